@@ -1,0 +1,1386 @@
+using System.Reflection;
+using System.Xml;
+using System.Collections;
+
+internal sealed class TaskModel : Condition
+{
+    public TaskModel.TextSource130 Color;
+    public TaskModel.TextSource131 Height;
+    public TaskModel.TextSource132 Width;
+    public TaskModel.TextSource133 Size;
+
+    public TaskModel(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+
+    public static Definition CreateDescriptor()
+    {
+        return new Definition(EmptyMarker.Binder.Entries()[EmptyMarker.TaskModelTypeIndex]);
+    }
+
+    private void InitializeMembers()
+    {
+        Color = new TaskModel.TextSource130(this, EmptyMarker.Binder.Entries()[EmptyMarker.TaskModelColorIndex]);
+        Height = new TaskModel.TextSource131(this, EmptyMarker.Binder.Entries()[EmptyMarker.TaskModelHeightIndex]);
+        Width = new TaskModel.TextSource132(this, EmptyMarker.Binder.Entries()[EmptyMarker.TaskModelWidthIndex]);
+        Size = new TaskModel.TextSource133(this, EmptyMarker.Binder.Entries()[EmptyMarker.TaskModelSizeIndex]);
+    }
+
+    public void ExportSchema()
+    {
+        XmlHelper.SetTypeAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742512), StringTable.DecodeString(521741102)));
+    }
+
+    internal sealed class PropertyGroupEnumerator : IteratorBase
+    {
+        public PropertyGroupEnumerator(IEnumerator inner) : base(inner)
+        {
+        }
+
+        public override object Current
+        {
+            get
+            {
+                return new TaskModel((XmlNode)CurrentNode());
+            }
+        }
+    }
+
+    public sealed class TextSource133
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public TextSource133(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+    }
+
+    public sealed class TextSource130
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public TextSource130(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+    }
+
+    public sealed class TextSource132
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public TextSource132(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+    }
+
+    public sealed class TextSource131
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public TextSource131(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+    }
+}
+
+internal sealed class ConditionModel : Condition
+{
+    public ConditionModel.TextSource134 Title;
+    public ConditionModel.TextSource135 Text;
+
+    public ConditionModel(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+
+    public static Definition CreateDescriptor()
+    {
+        return new Definition(EmptyMarker.Binder.Entries()[EmptyMarker.ConditionModelTypeIndex]);
+    }
+
+    private void InitializeMembers()
+    {
+        Title = new ConditionModel.TextSource134(this, EmptyMarker.Binder.Entries()[EmptyMarker.ConditionModelTitleIndex]);
+        Text = new ConditionModel.TextSource135(this, EmptyMarker.Binder.Entries()[EmptyMarker.ConditionModelTextIndex]);
+    }
+
+    public void ExportSchema()
+    {
+        XmlHelper.SetTypeAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742467), StringTable.DecodeString(521741102)));
+    }
+
+    internal sealed class ResourceGroupEnumerator : IteratorBase
+    {
+        public ResourceGroupEnumerator(IEnumerator inner) : base(inner)
+        {
+        }
+
+        public override object Current
+        {
+            get
+            {
+                return new ConditionModel((XmlNode)CurrentNode());
+            }
+        }
+    }
+
+    public sealed class TextSource134
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public TextSource134(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+    }
+
+    public sealed class TextSource135
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public TextSource135(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+    }
+}
+
+internal sealed class EventModel2 : Condition
+{
+    public EventModel2.TextSource117 Align;
+    public EventModel2.ItemList Items;
+    public EventModel2.OptionList Options;
+    public EventModel2.ValueList Values;
+    public EventModel2.FilterList Filters;
+
+    public EventModel2(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+
+    public static Definition CreateDescriptor()
+    {
+        return new Definition(EmptyMarker.Binder.Entries()[EmptyMarker.EventModel2TypeIndex]);
+    }
+
+    private void InitializeMembers()
+    {
+        Align = new EventModel2.TextSource117(this, EmptyMarker.Binder.Entries()[EmptyMarker.EventModel2AlignIndex]);
+        Items = new EventModel2.ItemList(this, EmptyMarker.Binder.Entries()[EmptyMarker.EventModel2ItemsIndex]);
+        Options = new EventModel2.OptionList(this, EmptyMarker.Binder.Entries()[EmptyMarker.EventModel2OptionsIndex]);
+        Values = new EventModel2.ValueList(this, EmptyMarker.Binder.Entries()[EmptyMarker.EventModel2ValuesIndex]);
+        Filters = new EventModel2.FilterList(this, EmptyMarker.Binder.Entries()[EmptyMarker.EventModel2FiltersIndex]);
+    }
+
+    public void ExportSchema()
+    {
+        XmlHelper.SetTypeAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742796), StringTable.DecodeString(521741102)));
+    }
+
+    internal sealed class ContentGroupEnumerator : IteratorBase
+    {
+        public ContentGroupEnumerator(IEnumerator inner) : base(inner)
+        {
+        }
+
+        public override object Current
+        {
+            get
+            {
+                return new EventModel2((XmlNode)CurrentNode());
+            }
+        }
+    }
+
+    public sealed class TextSource117
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public TextSource117(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+    }
+
+    [DefaultMember("Item")]
+    public sealed class ItemList : IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public ItemList(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+
+    [DefaultMember("Item")]
+    public sealed class FilterList : IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public FilterList(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+
+    [DefaultMember("Item")]
+    public sealed class OptionList : IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public OptionList(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+
+    [DefaultMember("Item")]
+    public sealed class ValueList : IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public ValueList(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}
+
+internal sealed class FlowModel : BaseModel
+{
+    public FlowModel.TextSource118 Name;
+    public FlowModel.TextSource119 Id;
+    public FlowModel.EntryList Entries;
+
+    public FlowModel(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+
+    public static Definition CreateDescriptor()
+    {
+        return new Definition(EmptyMarker.Binder.Entries()[EmptyMarker.FlowModelTypeIndex]);
+    }
+
+    private void InitializeMembers()
+    {
+        Name = new FlowModel.TextSource118(this, EmptyMarker.Binder.Entries()[EmptyMarker.FlowModelNameIndex]);
+        Id = new FlowModel.TextSource119(this, EmptyMarker.Binder.Entries()[EmptyMarker.FlowModelIdIndex]);
+        Entries = new FlowModel.EntryList(this, EmptyMarker.Binder.Entries()[EmptyMarker.FlowModelEntriesIndex]);
+    }
+
+    public void ExportSchema()
+    {
+        XmlHelper.SetTypeAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742812), StringTable.DecodeString(521741102)));
+    }
+
+    internal sealed class ServiceGroupEnumerator : IteratorBase
+    {
+        public ServiceGroupEnumerator(IEnumerator inner) : base(inner)
+        {
+        }
+
+        public override object Current
+        {
+            get
+            {
+                return new FlowModel((XmlNode)CurrentNode());
+            }
+        }
+    }
+
+    public sealed class TextSource119
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public TextSource119(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+    }
+
+    public sealed class TextSource118
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public TextSource118(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+    }
+
+    [DefaultMember("Item")]
+    public sealed class EntryList : IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public EntryList(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return new CallModel.ValidationGroupEnumerator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}
+
+internal sealed class AnnotationModel : Condition
+{
+    public AnnotationModel(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+
+    public static Definition CreateDescriptor()
+    {
+        return new Definition(EmptyMarker.Binder.Entries()[EmptyMarker.AnnotationModelTypeIndex]);
+    }
+
+    private void InitializeMembers()
+    {
+    }
+
+    public void ExportSchema()
+    {
+        XmlHelper.SetTypeAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521744225), StringTable.DecodeString(521741102)));
+    }
+
+    internal sealed class ProfileEnumerator : IteratorBase
+    {
+        public ProfileEnumerator(IEnumerator inner) : base(inner)
+        {
+        }
+
+        public override object Current
+        {
+            get
+            {
+                return new AnnotationModel((XmlNode)CurrentNode());
+            }
+        }
+    }
+}
+
+internal sealed class SubProcessModel : DocumentationBase
+{
+    public SubProcessModel(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+
+    public static Definition CreateDescriptor()
+    {
+        return new Definition(EmptyMarker.Binder.Entries()[EmptyMarker.SubProcessModelTypeIndex]);
+    }
+
+    private void InitializeMembers()
+    {
+    }
+
+    public void ExportSchema()
+    {
+        XmlHelper.SetTypeAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742731), StringTable.DecodeString(521741102)));
+    }
+
+    internal sealed class NotificationEnumerator : IteratorBase
+    {
+        public NotificationEnumerator(IEnumerator inner) : base(inner)
+        {
+        }
+
+        public override object Current
+        {
+            get
+            {
+                return new SubProcessModel((XmlNode)CurrentNode());
+            }
+        }
+    }
+}
+
+internal sealed class ServiceTaskModel : NoteModel
+{
+    public ServiceTaskModel.TextSource136 Level;
+    public ServiceTaskModel.TextSource137 Depth;
+    public ServiceTaskModel.TextSource138 Style;
+    public ServiceTaskModel.TextSource139 Format;
+    public ServiceTaskModel.RowList Rows;
+    public ServiceTaskModel.ColumnList Columns;
+    public ServiceTaskModel.CellList Cells;
+    public ServiceTaskModel.SheetList Sheets;
+    public ServiceTaskModel.PageList Pages;
+    public ServiceTaskModel.GroupList Groups;
+    public ServiceTaskModel.LineList Lines;
+
+    public ServiceTaskModel(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+
+    public static Definition CreateDescriptor()
+    {
+        return new Definition(EmptyMarker.Binder.Entries()[EmptyMarker.ServiceTaskModelTypeIndex]);
+    }
+
+    private void InitializeMembers()
+    {
+        Level = new ServiceTaskModel.TextSource136(this, EmptyMarker.Binder.Entries()[EmptyMarker.ServiceTaskModelLevelIndex]);
+        Depth = new ServiceTaskModel.TextSource137(this, EmptyMarker.Binder.Entries()[EmptyMarker.ServiceTaskModelDepthIndex]);
+        Style = new ServiceTaskModel.TextSource138(this, EmptyMarker.Binder.Entries()[EmptyMarker.ServiceTaskModelStyleIndex]);
+        Format = new ServiceTaskModel.TextSource139(this, EmptyMarker.Binder.Entries()[EmptyMarker.ServiceTaskModelFormatIndex]);
+        Rows = new ServiceTaskModel.RowList(this, EmptyMarker.Binder.Entries()[EmptyMarker.ServiceTaskModelRowsIndex]);
+        Columns = new ServiceTaskModel.ColumnList(this, EmptyMarker.Binder.Entries()[EmptyMarker.ServiceTaskModelColumnsIndex]);
+        Cells = new ServiceTaskModel.CellList(this, EmptyMarker.Binder.Entries()[EmptyMarker.ServiceTaskModelCellsIndex]);
+        Sheets = new ServiceTaskModel.SheetList(this, EmptyMarker.Binder.Entries()[EmptyMarker.ServiceTaskModelSheetsIndex]);
+        Pages = new ServiceTaskModel.PageList(this, EmptyMarker.Binder.Entries()[EmptyMarker.ServiceTaskModelPagesIndex]);
+        Groups = new ServiceTaskModel.GroupList(this, EmptyMarker.Binder.Entries()[EmptyMarker.ServiceTaskModelGroupsIndex]);
+        Lines = new ServiceTaskModel.LineList(this, EmptyMarker.Binder.Entries()[EmptyMarker.ServiceTaskModelLinesIndex]);
+    }
+
+    public void ExportSchema()
+    {
+        XmlHelper.SetTypeAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521744189), StringTable.DecodeString(521741102)));
+    }
+
+    internal sealed class ReportGroupEnumerator : IteratorBase
+    {
+        public ReportGroupEnumerator(IEnumerator inner) : base(inner)
+        {
+        }
+
+        public override object Current
+        {
+            get
+            {
+                return new ServiceTaskModel((XmlNode)CurrentNode());
+            }
+        }
+    }
+
+    public sealed class TextSource137
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public TextSource137(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+    }
+
+    public sealed class TextSource136
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public TextSource136(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+    }
+
+    public sealed class TextSource138
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public TextSource138(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+    }
+
+    public sealed class TextSource139
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public TextSource139(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+    }
+
+    [DefaultMember("Item")]
+    public sealed class LineList : IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public LineList(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return new ReportBanner.ReportBannerIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+
+    [DefaultMember("Item")]
+    public sealed class GroupList : IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public GroupList(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return new ParticipantModel2.ReportElementIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+
+    [DefaultMember("Item")]
+    public sealed class SheetList : IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public SheetList(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+
+        public ConditionModel2 GetAt(int index)
+        {
+            return ItemAt(index);
+        }
+
+        public ConditionModel2 ItemAt(int index)
+        {
+            return new ConditionModel2(owner.FindNodeAt(info, index));
+        }
+
+        public ConditionModel2 First()
+        {
+            return new ConditionModel2(owner.FindNode(info));
+        }
+
+        public ConditionModel2 Last()
+        {
+            return new ConditionModel2(owner.FindLastNode(info));
+        }
+
+        public ConditionModel2 Single()
+        {
+            return new ConditionModel2(owner.AppendNewElement(info));
+        }
+
+        public bool HasItems()
+        {
+            return Count() > 0;
+        }
+
+        public int Count()
+        {
+            return owner.CountMatches(info);
+        }
+
+        public void Clear()
+        {
+            owner.RemoveMatches(info);
+        }
+
+        public void SetCapacity(int index)
+        {
+            owner.RemoveAt(info, index);
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return new ConditionModel2.ConditionIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+
+        public ItemView CreateCursor()
+        {
+            return new ItemView(info);
+        }
+    }
+
+    [DefaultMember("Item")]
+    public sealed class RowList : IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public RowList(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+
+        public ReportBanner GetAt(int index)
+        {
+            return ItemAt(index);
+        }
+
+        public ReportBanner ItemAt(int index)
+        {
+            return new ReportBanner(owner.FindNodeAt(info, index));
+        }
+
+        public ReportBanner First()
+        {
+            return new ReportBanner(owner.FindNode(info));
+        }
+
+        public ReportBanner Last()
+        {
+            return new ReportBanner(owner.FindLastNode(info));
+        }
+
+        public ReportBanner Single()
+        {
+            return new ReportBanner(owner.AppendNewElement(info));
+        }
+
+        public bool HasItems()
+        {
+            return Count() > 0;
+        }
+
+        public int Count()
+        {
+            return owner.CountMatches(info);
+        }
+
+        public void Clear()
+        {
+            owner.RemoveMatches(info);
+        }
+
+        public void SetCapacity(int index)
+        {
+            owner.RemoveAt(info, index);
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return new ReportBanner.ReportBannerIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+
+        public ItemView CreateCursor()
+        {
+            return new ItemView(info);
+        }
+    }
+
+    [DefaultMember("Item")]
+    public sealed class ColumnList : IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public ColumnList(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+
+        public LoopCharacteristicsNode GetAt(int index)
+        {
+            return ItemAt(index);
+        }
+
+        public LoopCharacteristicsNode ItemAt(int index)
+        {
+            return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
+        }
+
+        public LoopCharacteristicsNode First()
+        {
+            return new LoopCharacteristicsNode(owner.FindNode(info));
+        }
+
+        public LoopCharacteristicsNode Last()
+        {
+            return new LoopCharacteristicsNode(owner.FindLastNode(info));
+        }
+
+        public LoopCharacteristicsNode Single()
+        {
+            return new LoopCharacteristicsNode(owner.AppendNewElement(info));
+        }
+
+        public bool HasItems()
+        {
+            return Count() > 0;
+        }
+
+        public int Count()
+        {
+            return owner.CountMatches(info);
+        }
+
+        public void Clear()
+        {
+            owner.RemoveMatches(info);
+        }
+
+        public void SetCapacity(int index)
+        {
+            owner.RemoveAt(info, index);
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+
+        public ItemView CreateCursor()
+        {
+            return new ItemView(info);
+        }
+    }
+
+    [DefaultMember("Item")]
+    public sealed class PageList : IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public PageList(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+
+        public Indexing GetAt(int index)
+        {
+            return ItemAt(index);
+        }
+
+        public Indexing ItemAt(int index)
+        {
+            return new Indexing(owner.FindNodeAt(info, index));
+        }
+
+        public Indexing First()
+        {
+            return new Indexing(owner.FindNode(info));
+        }
+
+        public Indexing Last()
+        {
+            return new Indexing(owner.FindLastNode(info));
+        }
+
+        public Indexing Single()
+        {
+            return new Indexing(owner.AppendNewElement(info));
+        }
+
+        public bool HasItems()
+        {
+            return Count() > 0;
+        }
+
+        public int Count()
+        {
+            return owner.CountMatches(info);
+        }
+
+        public void Clear()
+        {
+            owner.RemoveMatches(info);
+        }
+
+        public void SetCapacity(int index)
+        {
+            owner.RemoveAt(info, index);
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return new Indexing.IndexingIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+
+        public ItemView CreateCursor()
+        {
+            return new ItemView(info);
+        }
+    }
+
+    [DefaultMember("Item")]
+    public sealed class CellList : IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public CellList(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+
+        public LoopCharacteristicsNode GetAt(int index)
+        {
+            return ItemAt(index);
+        }
+
+        public LoopCharacteristicsNode ItemAt(int index)
+        {
+            return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
+        }
+
+        public LoopCharacteristicsNode First()
+        {
+            return new LoopCharacteristicsNode(owner.FindNode(info));
+        }
+
+        public LoopCharacteristicsNode Last()
+        {
+            return new LoopCharacteristicsNode(owner.FindLastNode(info));
+        }
+
+        public LoopCharacteristicsNode Single()
+        {
+            return new LoopCharacteristicsNode(owner.AppendNewElement(info));
+        }
+
+        public bool HasItems()
+        {
+            return Count() > 0;
+        }
+
+        public int Count()
+        {
+            return owner.CountMatches(info);
+        }
+
+        public void Clear()
+        {
+            owner.RemoveMatches(info);
+        }
+
+        public void SetCapacity(int index)
+        {
+            owner.RemoveAt(info, index);
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+
+        public ItemView CreateCursor()
+        {
+            return new ItemView(info);
+        }
+    }
+}
+
+internal sealed class ProcessModel : Event
+{
+    public ProcessModel(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+
+    public static Definition CreateDescriptor()
+    {
+        return new Definition(EmptyMarker.Binder.Entries()[EmptyMarker.ProcessModelTypeIndex]);
+    }
+
+    private void InitializeMembers()
+    {
+    }
+
+    public void ExportSchema()
+    {
+        XmlHelper.SetTypeAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742765), StringTable.DecodeString(521741102)));
+    }
+
+    internal sealed class LinkEnumerator : IteratorBase
+    {
+        public LinkEnumerator(IEnumerator inner) : base(inner)
+        {
+        }
+
+        public override object Current
+        {
+            get
+            {
+                return new ProcessModel((XmlNode)CurrentNode());
+            }
+        }
+    }
+}
+
+internal sealed class DataModel : BaseModel
+{
+    public DataModel.TextSource120 Toggle;
+    public DataModel.TextSource121 Mode;
+    public DataModel.TextSource122 Scale;
+
+    public DataModel(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+
+    public static Definition CreateDescriptor()
+    {
+        return new Definition(EmptyMarker.Binder.Entries()[EmptyMarker.DataModelTypeIndex]);
+    }
+
+    private void InitializeMembers()
+    {
+        Toggle = new DataModel.TextSource120(this, EmptyMarker.Binder.Entries()[EmptyMarker.DataModelToggleIndex]);
+        Mode = new DataModel.TextSource121(this, EmptyMarker.Binder.Entries()[EmptyMarker.DataModelModeIndex]);
+        Scale = new DataModel.TextSource122(this, EmptyMarker.Binder.Entries()[EmptyMarker.DataModelScaleIndex]);
+    }
+
+    public void ExportSchema()
+    {
+        XmlHelper.SetTypeAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742441), StringTable.DecodeString(521741102)));
+    }
+
+    internal sealed class ModeEnumerator : IteratorBase
+    {
+        public ModeEnumerator(IEnumerator inner) : base(inner)
+        {
+        }
+
+        public override object Current
+        {
+            get
+            {
+                return new DataModel((XmlNode)CurrentNode());
+            }
+        }
+    }
+
+    public sealed class TextSource121
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public TextSource121(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+    }
+
+    public sealed class TextSource122
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public TextSource122(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+    }
+
+    public sealed class TextSource120
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public TextSource120(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+    }
+}
+
+internal sealed class CallModel : Condition
+{
+    public CallModel.TextSource140 Mask;
+    public CallModel.TextSource141 Code;
+    public CallModel.ReasonList Reasons;
+    public CallModel.RuleList Rules;
+    public CallModel.CheckList Checks;
+
+    public CallModel(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+
+    public static Definition CreateDescriptor()
+    {
+        return new Definition(EmptyMarker.Binder.Entries()[EmptyMarker.CallModelTypeIndex]);
+    }
+
+    private void InitializeMembers()
+    {
+        Mask = new CallModel.TextSource140(this, EmptyMarker.Binder.Entries()[EmptyMarker.CallModelMaskIndex]);
+        Code = new CallModel.TextSource141(this, EmptyMarker.Binder.Entries()[EmptyMarker.CallModelCodeIndex]);
+        Reasons = new CallModel.ReasonList(this, EmptyMarker.Binder.Entries()[EmptyMarker.CallModelReasonsIndex]);
+        Rules = new CallModel.RuleList(this, EmptyMarker.Binder.Entries()[EmptyMarker.CallModelRulesIndex]);
+        Checks = new CallModel.CheckList(this, EmptyMarker.Binder.Entries()[EmptyMarker.CallModelChecksIndex]);
+    }
+
+    public void ExportSchema()
+    {
+        XmlHelper.SetTypeAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521744149), StringTable.DecodeString(521741102)));
+    }
+
+    internal sealed class ValidationGroupEnumerator : IteratorBase
+    {
+        public ValidationGroupEnumerator(IEnumerator inner) : base(inner)
+        {
+        }
+
+        public override object Current
+        {
+            get
+            {
+                return new CallModel((XmlNode)CurrentNode());
+            }
+        }
+    }
+
+    public sealed class TextSource141
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public TextSource141(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+    }
+
+    public sealed class TextSource140
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public TextSource140(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+    }
+
+    [DefaultMember("Item")]
+    public sealed class ReasonList : IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public ReasonList(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+
+    [DefaultMember("Item")]
+    public sealed class CheckList : IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public CheckList(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+
+    [DefaultMember("Item")]
+    public sealed class RuleList : IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public RuleList(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}
+
+internal sealed class ResourceModel : Condition
+{
+    public ResourceModel.TextSource142 Cost;
+    public ResourceModel.TagList Tags;
+    public ResourceModel.LabelList Labels;
+    public ResourceModel.NoteList Notes;
+    public ResourceModel.BadgeList Badges;
+
+    public ResourceModel(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+
+    public static Definition CreateDescriptor()
+    {
+        return new Definition(EmptyMarker.Binder.Entries()[EmptyMarker.ResourceModelTypeIndex]);
+    }
+
+    private void InitializeMembers()
+    {
+        Cost = new ResourceModel.TextSource142(this, EmptyMarker.Binder.Entries()[EmptyMarker.ResourceModelCostIndex]);
+        Tags = new ResourceModel.TagList(this, EmptyMarker.Binder.Entries()[EmptyMarker.ResourceModelTagsIndex]);
+        Labels = new ResourceModel.LabelList(this, EmptyMarker.Binder.Entries()[EmptyMarker.ResourceModelLabelsIndex]);
+        Notes = new ResourceModel.NoteList(this, EmptyMarker.Binder.Entries()[EmptyMarker.ResourceModelNotesIndex]);
+        Badges = new ResourceModel.BadgeList(this, EmptyMarker.Binder.Entries()[EmptyMarker.ResourceModelBadgesIndex]);
+    }
+
+    public void ExportSchema()
+    {
+        XmlHelper.SetTypeAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521744358), StringTable.DecodeString(521741102)));
+    }
+
+    internal sealed class EndpointGroupEnumerator : IteratorBase
+    {
+        public EndpointGroupEnumerator(IEnumerator inner) : base(inner)
+        {
+        }
+
+        public override object Current
+        {
+            get
+            {
+                return new ResourceModel((XmlNode)CurrentNode());
+            }
+        }
+    }
+
+    public sealed class TextSource142
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public TextSource142(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+    }
+
+    [DefaultMember("Item")]
+    public sealed class TagList : IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public TagList(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+
+    [DefaultMember("Item")]
+    public sealed class LabelList : IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public LabelList(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+
+    [DefaultMember("Item")]
+    public sealed class BadgeList : IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public BadgeList(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+
+    [DefaultMember("Item")]
+    public sealed class NoteList : IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public NoteList(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}
+
+internal sealed class DataModel2 : BaseModel
+{
+    public DataModel2.TextSource044 Scope;
+    public DataModel2.DocumentationNodes Policies;
+
+    public DataModel2(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+
+    public static Definition CreateDescriptor()
+    {
+        return new Definition(EmptyMarker.Binder.Entries()[EmptyMarker.DataModel2TypeIndex]);
+    }
+
+    private void InitializeMembers()
+    {
+        Scope = new DataModel2.TextSource044(this, EmptyMarker.Binder.Entries()[EmptyMarker.DataModel2ScopeIndex]);
+        Policies = new DataModel2.DocumentationNodes(this, EmptyMarker.Binder.Entries()[EmptyMarker.DataModel2PoliciesIndex]);
+    }
+
+    public void ExportSchema()
+    {
+        XmlHelper.SetTypeAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521740443), StringTable.DecodeString(521741102)));
+    }
+
+    internal sealed class TemplateGroupEnumerator : IteratorBase
+    {
+        public TemplateGroupEnumerator(IEnumerator inner) : base(inner)
+        {
+        }
+
+        public override object Current
+        {
+            get
+            {
+                return new DataModel2((XmlNode)CurrentNode());
+            }
+        }
+    }
+
+    public sealed class TextSource044
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public TextSource044(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+    }
+
+    [DefaultMember("Item")]
+    public sealed class DocumentationNodes : IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+
+        public DocumentationNodes(XmlRecordBase owner, NodeSpec info)
+        {
+            this.owner = owner;
+            this.info = info;
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return new MessageModel2.NodeEnumerator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}

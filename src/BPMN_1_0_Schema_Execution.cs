@@ -1,0 +1,149 @@
+using System.Collections;
+using System.Reflection;
+using System.Xml;
+
+/// <summary>
+/// Base of EventWithDefinitionModel. Four bindings are made here, and the derived class adds its
+/// own after the base constructor returns.
+/// </summary>
+internal class EventModel : Condition
+{
+	public EventModel.TextSource041 ConfigFieldA;
+	public EventModel.PoolNodes ConfigFieldB;
+	public EventModel.SignalNodes ConfigFieldC;
+	public EventModel.TimerNodes ConfigFieldD;
+	public EventModel(XmlNode node) : base(node)
+	{
+		Initialize();
+	}
+	public static Definition GetDefinition()
+	{
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelDefinition]);
+	}
+	private void Initialize()
+	{
+		ConfigFieldA = new EventModel.TextSource041(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelConfigA]);
+		// ConfigFieldB, C and D are separate collections over the same node. They differ only by
+		// spec key, and B and C also share an iterator type.
+		ConfigFieldB = new EventModel.PoolNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelConfigB]);
+		ConfigFieldC = new EventModel.SignalNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelConfigC]);
+		ConfigFieldD = new EventModel.TimerNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelConfigD]);
+	}
+	public void WriteQualifiedName()
+	{
+		XmlHelper.SetValue(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521741837), StringTable.DecodeString(521741102)));
+	}
+
+	internal sealed class ConfigBaseEnumerator : IteratorBase
+	{
+		public ConfigBaseEnumerator(IEnumerator enumerator) : base(enumerator)
+		{
+		}
+		public override object Current
+		{
+			get { return new EventModel((XmlNode)GetCurrentNode()); }
+		}
+	}
+
+	public sealed class TextSource041
+	{
+		XmlRecordBase owner; NodeSpec spec;
+		public TextSource041(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+	}
+
+	[DefaultMember("Item")]
+	public sealed class TimerNodes : IEnumerable
+	{
+		XmlRecordBase owner; NodeSpec spec;
+		public TimerNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public IEnumerator GetEnumerator()
+		{
+			// Same iterator type as ActivityModel2.ConversationNodes, so items are exposed as the
+			// same wrapper class.
+			return new Importing.ReportEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
+		}
+	}
+
+	/// <summary>
+	/// PoolNodes and SignalNodes both yield items through LoopCharacteristicsNode.TitleIterator.
+	/// Only the spec decides which children each one sees.
+	/// </summary>
+	[DefaultMember("Item")]
+	public sealed class PoolNodes : IEnumerable
+	{
+		XmlRecordBase owner; NodeSpec spec;
+		public PoolNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public IEnumerator GetEnumerator()
+		{
+			return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
+		}
+	}
+
+	[DefaultMember("Item")]
+	public sealed class SignalNodes : IEnumerable
+	{
+		XmlRecordBase owner; NodeSpec spec;
+		public SignalNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public IEnumerator GetEnumerator()
+		{
+			return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
+		}
+	}
+}
+
+/// <summary>
+/// The suffixed GetDefinition3 and WriteQualifiedName3 avoid hiding EventModel's members. The
+/// inherited WriteQualifiedName still writes EventModel's name.
+/// </summary>
+internal sealed class EventWithDefinitionModel : EventModel
+{
+	public EventWithDefinitionModel.TextSource042 ConfigBinding;
+	public EventWithDefinitionModel.ErrorNodes ConfigCollectionField;
+	public EventWithDefinitionModel(XmlNode node) : base(node)
+	{
+		// Binds only ConfigBinding and ConfigCollectionField. EventModel's fields were bound by
+		// its own constructor.
+		Initialize();
+	}
+	public static Definition GetDefinition3()
+	{
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventWithDefinitionModelDefinition]);
+	}
+	private void Initialize()
+	{
+		ConfigBinding = new EventWithDefinitionModel.TextSource042(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventWithDefinitionModelBinding]);
+		ConfigCollectionField = new EventWithDefinitionModel.ErrorNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventWithDefinitionModelCollection]);
+	}
+	public void WriteQualifiedName3()
+	{
+		XmlHelper.SetValue(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521740541), StringTable.DecodeString(521741102)));
+	}
+
+	internal sealed class ConfigEnumerator : IteratorBase
+	{
+		public ConfigEnumerator(IEnumerator enumerator) : base(enumerator)
+		{
+		}
+		public override object Current
+		{
+			get { return new EventWithDefinitionModel((XmlNode)GetCurrentNode()); }
+		}
+	}
+
+	public sealed class TextSource042
+	{
+		XmlRecordBase owner; NodeSpec spec;
+		public TextSource042(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+	}
+
+	[DefaultMember("Item")]
+	public sealed class ErrorNodes : IEnumerable
+	{
+		XmlRecordBase owner; NodeSpec spec;
+		public ErrorNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public IEnumerator GetEnumerator()
+		{
+			return new LinkModel.MetaEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
+		}
+	}
+}

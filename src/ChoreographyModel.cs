@@ -1,0 +1,91 @@
+using System.Collections;
+using System.Reflection;
+using System.Xml;
+
+/// <summary>
+/// Extends LaneModel2, so the base constructor sets Rows before the members here are set.
+/// </summary>
+internal sealed class ChoreographyModel : LaneModel2
+{
+	internal sealed class ColumnElementIterator : IteratorBase
+	{
+		public ColumnElementIterator(IEnumerator enumerator)
+			: base(enumerator)
+		{
+		}
+
+		public override object Current => new ChoreographyModel((XmlNode)ivx());
+	}
+
+	public sealed class CellAccessor
+	{
+		private XmlRecordBase record;
+
+		private NodeSpec spec;
+
+		public CellAccessor(XmlRecordBase record, NodeSpec spec)
+		{
+			this.record = record;
+			this.spec = spec;
+		}
+	}
+
+	[DefaultMember("Item")]
+	public sealed class SpanCollection : IEnumerable
+	{
+		private XmlRecordBase record;
+
+		private NodeSpec spec;
+
+		public SpanCollection(XmlRecordBase record, NodeSpec spec)
+		{
+			this.record = record;
+			this.spec = spec;
+		}
+
+		/// <summary>
+		/// Enumerates children that match spec and wraps them with the ReportBanner iterator.
+		/// </summary>
+		public IEnumerator GetEnumerator()
+		{
+			return new ReportBanner.ReportBannerIterator(XmlHelper.oax(record.GetNode(), spec).GetEnumerator());
+		}
+	}
+
+	public CellAccessor Cells;
+
+	public SpanCollection Spans;
+
+	public ChoreographyModel(XmlNode node)
+		: base(node)
+	{
+		InitializeChoreographyMembers();
+	}
+
+	/// <summary>
+	/// Named with a 2 because the base class already has a static CreateDefinition.
+	/// </summary>
+	public static Definition CreateDefinition2()
+	{
+		return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.fcy]);
+	}
+
+	/// <summary>
+	/// Named apart from the base InitializeMembers, which is private and still runs in the base
+	/// constructor.
+	/// </summary>
+	private void InitializeChoreographyMembers()
+	{
+		Cells = new CellAccessor(this, EmptyMarker.ivs.avg()[EmptyMarker.gcw]);
+		Spans = new SpanCollection(this, EmptyMarker.ivs.avg()[EmptyMarker.gde]);
+	}
+
+	/// <summary>
+	/// Keeps the base AddSchemaReference callable as well; calling this one adds the type reference
+	/// for this element kind.
+	/// </summary>
+	public void AddSchemaReference2()
+	{
+		XmlHelper.edj(this.GetNode(), StringTable.GetName(521734894), StringTable.GetName(521734697), new XmlQualifiedName(StringTable.GetName(521742218), StringTable.GetName(521741102)));
+	}
+}

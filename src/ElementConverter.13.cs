@@ -1,0 +1,560 @@
+using BPMN;
+
+internal sealed partial class ElementConverter
+{
+	/// <summary>
+	/// Each ToElement overload builds a fresh node: the TypeName comes from the source's
+	/// dfg().LocalName, each scalar value goes through FormatDisplayText into Attributes, and each
+	/// collection goes through ToElementList into Elements.
+	/// </summary>
+	public static Element ToElement(SourceFlowElement source)
+	{
+		Element element = new Element();
+		element.TypeName = source.dfg().LocalName;
+		// Key 521746943 labels eai here, but other overloads use the same key for axx or byh, so
+		// one attribute name can come from different members depending on the node type.
+		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.eai));
+		element.Attributes.Add(StringTable.GetName(521734477), FormatDisplayText(source.eaj));
+		element.Attributes.Add(StringTable.GetName(521733628), FormatDisplayText(source.eak));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		return element;
+	}
+
+	/// <summary>
+	/// The eaq and ear lists sit between the eap attribute and the shared trailing group, so
+	/// attributes and child lists are interleaved rather than grouped by kind.
+	/// </summary>
+	public static Element ToElement(TargetFlowElement source)
+	{
+		Element element = new Element();
+		element.TypeName = source.dfg().LocalName;
+		element.Attributes.Add(StringTable.GetName(521733581), FormatDisplayText(source.eap));
+		element.Elements.Add(StringTable.GetName(521733380), ToElementList(source.eaq));
+		element.Elements.Add(StringTable.GetName(521733397), ToElementList(source.ear));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		return element;
+	}
+
+	/// <summary>
+	/// Text nodes carry a single attribute, read through the nyo() call rather than a field, and no
+	/// child lists or trailing group.
+	/// </summary>
+	public static Element ToElement(TextElement source)
+	{
+		Element element = new Element();
+		element.TypeName = source.dfg().LocalName;
+		// Key 521747649 is also used for the DocumentationElement text, so both node kinds expose
+		// their text under the same attribute name.
+		element.Attributes.Add(StringTable.GetName(521747649), FormatDisplayText(source.nyo()));
+		return element;
+	}
+
+	/// <summary>
+	/// From ayj to aya, this block is repeated member for member in the SubProcess, Gateway,
+	/// ProcessModel and ReportSummary converters. Keys and members must stay paired the same way in
+	/// all of them.
+	/// </summary>
+	public static Element ToElement(TaskElement source)
+	{
+		Element element = new Element();
+		element.TypeName = source.dfg().LocalName;
+		// eau and eav are the only Task-specific entries; everything after them is the shared
+		// block.
+		element.Attributes.Add(StringTable.GetName(521733584), FormatDisplayText(source.eau));
+		element.Elements.Add(StringTable.GetName(521747807), ToElementList(source.eav));
+		element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.ayj));
+		element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.ayk));
+		element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.ayl));
+		element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.aym));
+		element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.ayn));
+		element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.ayo));
+		element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.ayp));
+		element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.ayq));
+		element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ayr));
+		element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.ays));
+		element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.ayt));
+		element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.ayu));
+		element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.ayv));
+		element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.ayw));
+		element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.ayx));
+		element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.azi));
+		element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.azj));
+		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.axx));
+		element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.axy));
+		element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.axz));
+		element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.aya));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		return element;
+	}
+
+	/// <summary>
+	/// Sub-process nodes add eay, eaz and eba ahead of the same shared block that Task nodes use.
+	/// </summary>
+	public static Element ToElement(SubProcessElement source)
+	{
+		Element element = new Element();
+		element.TypeName = source.dfg().LocalName;
+		// Key 521738653 is reused for Gateway ejr and ReportSummary SummaryLabel, so these three
+		// members appear under one attribute name.
+		element.Attributes.Add(StringTable.GetName(521738653), FormatDisplayText(source.eay));
+		element.Attributes.Add(StringTable.GetName(521739917), FormatDisplayText(source.eaz));
+		// Key 521732362 is shared with Gateway ejs.
+		element.Attributes.Add(StringTable.GetName(521732362), FormatDisplayText(source.eba));
+		element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.ayj));
+		element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.ayk));
+		element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.ayl));
+		element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.aym));
+		element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.ayn));
+		element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.ayo));
+		element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.ayp));
+		element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.ayq));
+		element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ayr));
+		element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.ays));
+		element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.ayt));
+		element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.ayu));
+		element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.ayv));
+		element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.ayw));
+		element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.ayx));
+		element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.azi));
+		element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.azj));
+		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.axx));
+		element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.axy));
+		element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.axz));
+		element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.aya));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		return element;
+	}
+
+	/// <summary>
+	/// Event definition nodes take only the axx to aya part of the shared block, without the ayj to
+	/// azj run that Task nodes carry.
+	/// </summary>
+	public static Element ToElement(EventDefinitionElement source)
+	{
+		Element element = new Element();
+		element.TypeName = source.dfg().LocalName;
+		element.Attributes.Add(StringTable.GetName(521746909), FormatDisplayText(source.ejl));
+		element.Attributes.Add(StringTable.GetName(521738729), FormatDisplayText(source.ejm));
+		element.Attributes.Add(StringTable.GetName(521733539), FormatDisplayText(source.ejn));
+		// ejo is the only child list specific to this type.
+		element.Elements.Add(StringTable.GetName(521746875), ToElementList(source.ejo));
+		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.axx));
+		element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.axy));
+		element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.axz));
+		element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.aya));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		return element;
+	}
+
+	/// <summary>
+	/// Gateway nodes are built like sub-process nodes, except that ejr and ejs replace eay and eba
+	/// and there is no counterpart to eaz.
+	/// </summary>
+	public static Element ToElement(GatewayElement source)
+	{
+		Element element = new Element();
+		element.TypeName = source.dfg().LocalName;
+		element.Attributes.Add(StringTable.GetName(521738653), FormatDisplayText(source.ejr));
+		element.Attributes.Add(StringTable.GetName(521732362), FormatDisplayText(source.ejs));
+		element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.ayj));
+		element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.ayk));
+		element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.ayl));
+		element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.aym));
+		element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.ayn));
+		element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.ayo));
+		element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.ayp));
+		element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.ayq));
+		element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ayr));
+		element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.ays));
+		element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.ayt));
+		element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.ayu));
+		element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.ayv));
+		element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.ayw));
+		element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.ayx));
+		element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.azi));
+		element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.azj));
+		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.axx));
+		element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.axy));
+		element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.axz));
+		element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.aya));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		return element;
+	}
+
+	/// <summary>
+	/// Data nodes use key 521746943 for ejv, the same key that other types fill from axx.
+	/// </summary>
+	public static Element ToElement(DataElement source)
+	{
+		Element element = new Element();
+		element.TypeName = source.dfg().LocalName;
+		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.ejv));
+		element.Attributes.Add(StringTable.GetName(521732725), FormatDisplayText(source.ejw));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		return element;
+	}
+
+	/// <summary>
+	/// Message nodes add only eke before the trailing group.
+	/// </summary>
+	public static Element ToElement(MessageElement source)
+	{
+		Element element = new Element();
+		element.TypeName = source.dfg().LocalName;
+		element.Attributes.Add(StringTable.GetName(521733557), FormatDisplayText(source.eke));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		return element;
+	}
+
+	/// <summary>
+	/// ekb is the participant's only own child list.
+	/// </summary>
+	public static Element ToElement(ParticipantElement source)
+	{
+		Element element = new Element();
+		element.TypeName = source.dfg().LocalName;
+		element.Attributes.Add(StringTable.GetName(521733509), FormatDisplayText(source.ejz));
+		element.Attributes.Add(StringTable.GetName(521733526), FormatDisplayText(source.eka));
+		element.Elements.Add(StringTable.GetName(521733240), ToElementList(source.ekb));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		return element;
+	}
+
+	/// <summary>
+	/// Process nodes reuse key 521737295 for awr and key 521737273 for awz. Both keys are used
+	/// again later in this method for ayo and ayq, so a Process node holds two lists under each of
+	/// those names.
+	/// </summary>
+	public static Element ToElement(ProcessElement source)
+	{
+		Element element = new Element();
+		element.TypeName = source.dfg().LocalName;
+		element.Attributes.Add(StringTable.GetName(521733196), FormatDisplayText(source.ekh));
+		// awx is kept as an attribute, while the many lists that follow it go into Elements.
+		element.Attributes.Add(StringTable.GetName(521748044), FormatDisplayText(source.awx));
+		element.Elements.Add(StringTable.GetName(521738701), ToElementList(source.awy));
+		element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.awz));
+		element.Elements.Add(StringTable.GetName(521738718), ToElementList(source.axa));
+		element.Elements.Add(StringTable.GetName(521738670), ToElementList(source.axb));
+		element.Elements.Add(StringTable.GetName(521746606), ToElementList(source.axc));
+		element.Elements.Add(StringTable.GetName(521746570), ToElementList(source.axd));
+		element.Elements.Add(StringTable.GetName(521748330), ToElementList(source.axe));
+		element.Elements.Add(StringTable.GetName(521748299), ToElementList(source.axf));
+		element.Elements.Add(StringTable.GetName(521748310), ToElementList(source.axg));
+		element.Elements.Add(StringTable.GetName(521748278), ToElementList(source.axh));
+		element.Elements.Add(StringTable.GetName(521748240), ToElementList(source.axi));
+		element.Elements.Add(StringTable.GetName(521748477), ToElementList(source.axj));
+		element.Elements.Add(StringTable.GetName(521748441), ToElementList(source.axk));
+		element.Elements.Add(StringTable.GetName(521748408), ToElementList(source.axl));
+		element.Elements.Add(StringTable.GetName(521738676), ToElementList(source.axm));
+		// awr is placed out of alphabetical order after axm. Its key matches ayo's, so this is one
+		// of the duplicated list names.
+		element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.awr));
+		// The azi and azj lists, together with the axx to aya and axr to axt groups, follow the
+		// same key pattern as in the other converters.
+		element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.azi));
+		element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.azj));
+		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.axx));
+		element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.axy));
+		element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.axz));
+		element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.aya));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		return element;
+	}
+
+	/// <summary>
+	/// The long ekk to elt run of child lists uses the same keys, in the same order, as the bad to
+	/// bbm run in ProcessModelElement. Adding or removing a list in one should be matched in the
+	/// other.
+	/// </summary>
+	public static Element ToElement(DefinitionsElement source)
+	{
+		Element element = new Element();
+		element.TypeName = source.dfg().LocalName;
+		element.Elements.Add(StringTable.GetName(521737344), ToElementList(source.ekk));
+		element.Elements.Add(StringTable.GetName(521737362), ToElementList(source.ekl));
+		element.Elements.Add(StringTable.GetName(521739128), ToElementList(source.ekm));
+		element.Elements.Add(StringTable.GetName(521739084), ToElementList(source.ekn));
+		element.Elements.Add(StringTable.GetName(521739091), ToElementList(source.eko));
+		element.Elements.Add(StringTable.GetName(521739046), ToElementList(source.ekp));
+		element.Elements.Add(StringTable.GetName(521739021), ToElementList(source.ekq));
+		element.Elements.Add(StringTable.GetName(521739028), ToElementList(source.ekr));
+		element.Elements.Add(StringTable.GetName(521739257), ToElementList(source.eks));
+		element.Elements.Add(StringTable.GetName(521739210), ToElementList(source.ekt));
+		element.Elements.Add(StringTable.GetName(521739220), ToElementList(source.eku));
+		element.Elements.Add(StringTable.GetName(521739197), ToElementList(source.ekv));
+		element.Elements.Add(StringTable.GetName(521734512), ToElementList(source.ekw));
+		element.Elements.Add(StringTable.GetName(521739148), ToElementList(source.ekx));
+		element.Elements.Add(StringTable.GetName(521739156), ToElementList(source.eky));
+		element.Elements.Add(StringTable.GetName(521738875), ToElementList(source.ekz));
+		element.Elements.Add(StringTable.GetName(521738820), ToElementList(source.ela));
+		element.Elements.Add(StringTable.GetName(521738795), ToElementList(source.elb));
+		element.Elements.Add(StringTable.GetName(521738760), ToElementList(source.elc));
+		element.Elements.Add(StringTable.GetName(521738773), ToElementList(source.eld));
+		element.Elements.Add(StringTable.GetName(521738982), ToElementList(source.ele));
+		element.Elements.Add(StringTable.GetName(521738956), ToElementList(source.elf));
+		element.Elements.Add(StringTable.GetName(521738974), ToElementList(source.elg));
+		element.Elements.Add(StringTable.GetName(521738927), ToElementList(source.elh));
+		element.Elements.Add(StringTable.GetName(521746890), ToElementList(source.eli));
+		element.Elements.Add(StringTable.GetName(521738942), ToElementList(source.elj));
+		element.Elements.Add(StringTable.GetName(521738880), ToElementList(source.elk));
+		element.Elements.Add(StringTable.GetName(521738897), ToElementList(source.ell));
+		element.Elements.Add(StringTable.GetName(521738599), ToElementList(source.elm));
+		element.Elements.Add(StringTable.GetName(521748163), ToElementList(source.eln));
+		element.Elements.Add(StringTable.GetName(521748155), ToElementList(source.elo));
+		element.Elements.Add(StringTable.GetName(521738568), ToElementList(source.elp));
+		element.Elements.Add(StringTable.GetName(521738567), ToElementList(source.elq));
+		element.Elements.Add(StringTable.GetName(521746525), ToElementList(source.elr));
+		element.Elements.Add(StringTable.GetName(521747509), ToElementList(source.els));
+		element.Elements.Add(StringTable.GetName(521738582), ToElementList(source.elt));
+		// bxg and bxh are attributes placed between the list runs. bxi and bxj use the same keys
+		// as byi and byk in LaneElement.
+		element.Attributes.Add(StringTable.GetName(521738338), FormatDisplayText(source.bxg));
+		element.Attributes.Add(StringTable.GetName(521747731), FormatDisplayText(source.bxh));
+		element.Elements.Add(StringTable.GetName(521738285), ToElementList(source.bxi));
+		element.Elements.Add(StringTable.GetName(521738290), ToElementList(source.bxj));
+		element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.azi));
+		element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.azj));
+		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.axx));
+		element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.axy));
+		element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.axz));
+		element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.aya));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		return element;
+	}
+
+	/// <summary>
+	/// Lane nodes start with four lane-specific lists and then use byh, byi, byj and byk instead of
+	/// the shared axx group.
+	/// </summary>
+	public static Element ToElement(LaneElement source)
+	{
+		Element element = new Element();
+		element.TypeName = source.dfg().LocalName;
+		element.Elements.Add(StringTable.GetName(521740145), ToElementList(source.jlo));
+		element.Elements.Add(StringTable.GetName(521740120), ToElementList(source.jlp));
+		element.Elements.Add(StringTable.GetName(521740079), ToElementList(source.jlq));
+		element.Elements.Add(StringTable.GetName(521740082), ToElementList(source.jlr));
+		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.byh));
+		// Key 521738285 matches Definitions bxi, and key 521738290 below matches bxj, so these
+		// lists share their names across both node types.
+		element.Elements.Add(StringTable.GetName(521738285), ToElementList(source.byi));
+		element.Elements.Add(StringTable.GetName(521738433), ToElementList(source.byj));
+		element.Elements.Add(StringTable.GetName(521738290), ToElementList(source.byk));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		return element;
+	}
+
+	/// <summary>
+	/// Artifact nodes carry only the shared trailing group, which makes this the smallest non-empty
+	/// mapping.
+	/// </summary>
+	public static Element ToElement(ArtifactElement source)
+	{
+		Element element = new Element();
+		element.TypeName = source.dfg().LocalName;
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		return element;
+	}
+
+	/// <summary>
+	/// The text is read through ozv() rather than a field, and it is stored under the same key as
+	/// TextElement's nyo() value.
+	/// </summary>
+	public static Element ToElement(DocumentationElement source)
+	{
+		Element element = new Element();
+		element.TypeName = source.dfg().LocalName;
+		// No trailing group is added, so documentation nodes have exactly one attribute and no
+		// child lists.
+		element.Attributes.Add(StringTable.GetName(521747649), FormatDisplayText(source.ozv()));
+		return element;
+	}
+
+	/// <summary>
+	/// jmd and jme are the only extension-specific entries.
+	/// </summary>
+	public static Element ToElement(ExtensionElement source)
+	{
+		Element element = new Element();
+		element.TypeName = source.dfg().LocalName;
+		element.Attributes.Add(StringTable.GetName(521733045), FormatDisplayText(source.jmd));
+		element.Elements.Add(StringTable.GetName(521747702), ToElementList(source.jme));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		return element;
+	}
+
+	/// <summary>
+	/// Collaboration nodes list jly, jlz and jma as children and have no own attributes.
+	/// </summary>
+	public static Element ToElement(CollaborationElement source)
+	{
+		Element element = new Element();
+		element.TypeName = source.dfg().LocalName;
+		element.Elements.Add(StringTable.GetName(521733201), ToElementList(source.jly));
+		element.Elements.Add(StringTable.GetName(521733152), ToElementList(source.jlz));
+		element.Elements.Add(StringTable.GetName(521733171), ToElementList(source.jma));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		return element;
+	}
+
+	/// <summary>
+	/// Process model nodes combine the jmh and bab attributes, the bac list, the Definitions-style
+	/// bad to bbm run and the full Task-style block. This gives the largest key set of any
+	/// converter.
+	/// </summary>
+	public static Element ToElement(ProcessModelElement source)
+	{
+		Element element = new Element();
+		element.TypeName = source.dfg().LocalName;
+		// jmh and bab are the only attributes placed before the list runs.
+		element.Attributes.Add(StringTable.GetName(521733123), FormatDisplayText(source.jmh));
+		element.Attributes.Add(StringTable.GetName(521747760), FormatDisplayText(source.bab));
+		element.Elements.Add(StringTable.GetName(521747595), ToElementList(source.bac));
+		// Keys from here through bbm mirror the ekk to elt keys in the Definitions converter one
+		// for one.
+		element.Elements.Add(StringTable.GetName(521737344), ToElementList(source.bad));
+		element.Elements.Add(StringTable.GetName(521737362), ToElementList(source.bae));
+		element.Elements.Add(StringTable.GetName(521739128), ToElementList(source.baf));
+		element.Elements.Add(StringTable.GetName(521739084), ToElementList(source.bag));
+		element.Elements.Add(StringTable.GetName(521739091), ToElementList(source.bah));
+		element.Elements.Add(StringTable.GetName(521739046), ToElementList(source.bai));
+		element.Elements.Add(StringTable.GetName(521739021), ToElementList(source.baj));
+		element.Elements.Add(StringTable.GetName(521739028), ToElementList(source.bak));
+		element.Elements.Add(StringTable.GetName(521739257), ToElementList(source.bal));
+		element.Elements.Add(StringTable.GetName(521739210), ToElementList(source.bam));
+		element.Elements.Add(StringTable.GetName(521739220), ToElementList(source.ban));
+		element.Elements.Add(StringTable.GetName(521739197), ToElementList(source.bao));
+		element.Elements.Add(StringTable.GetName(521734512), ToElementList(source.bap));
+		element.Elements.Add(StringTable.GetName(521739148), ToElementList(source.baq));
+		element.Elements.Add(StringTable.GetName(521739156), ToElementList(source.bar));
+		element.Elements.Add(StringTable.GetName(521738875), ToElementList(source.bas));
+		element.Elements.Add(StringTable.GetName(521738820), ToElementList(source.bat));
+		element.Elements.Add(StringTable.GetName(521738795), ToElementList(source.bau));
+		element.Elements.Add(StringTable.GetName(521738760), ToElementList(source.bav));
+		element.Elements.Add(StringTable.GetName(521738773), ToElementList(source.baw));
+		element.Elements.Add(StringTable.GetName(521738982), ToElementList(source.bax));
+		element.Elements.Add(StringTable.GetName(521738956), ToElementList(source.bay));
+		element.Elements.Add(StringTable.GetName(521738974), ToElementList(source.baz));
+		element.Elements.Add(StringTable.GetName(521738927), ToElementList(source.bba));
+		element.Elements.Add(StringTable.GetName(521746890), ToElementList(source.bbb));
+		element.Elements.Add(StringTable.GetName(521738942), ToElementList(source.bbc));
+		element.Elements.Add(StringTable.GetName(521738880), ToElementList(source.bbd));
+		element.Elements.Add(StringTable.GetName(521738897), ToElementList(source.bbe));
+		element.Elements.Add(StringTable.GetName(521738599), ToElementList(source.bbf));
+		element.Elements.Add(StringTable.GetName(521748163), ToElementList(source.bbg));
+		element.Elements.Add(StringTable.GetName(521748155), ToElementList(source.bbh));
+		element.Elements.Add(StringTable.GetName(521738568), ToElementList(source.bbi));
+		element.Elements.Add(StringTable.GetName(521738567), ToElementList(source.bbj));
+		element.Elements.Add(StringTable.GetName(521746525), ToElementList(source.bbk));
+		element.Elements.Add(StringTable.GetName(521747509), ToElementList(source.bbl));
+		element.Elements.Add(StringTable.GetName(521738582), ToElementList(source.bbm));
+		// From here on, the mapping repeats the Task converter's shared block exactly.
+		element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.ayj));
+		element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.ayk));
+		element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.ayl));
+		element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.aym));
+		element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.ayn));
+		element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.ayo));
+		element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.ayp));
+		element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.ayq));
+		element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ayr));
+		element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.ays));
+		element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.ayt));
+		element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.ayu));
+		element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.ayv));
+		element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.ayw));
+		element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.ayx));
+		element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.azi));
+		element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.azj));
+		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.axx));
+		element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.axy));
+		element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.axz));
+		element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.aya));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		return element;
+	}
+
+	/// <summary>
+	/// Empty nodes carry only the type name, with no attributes and no child lists.
+	/// </summary>
+	public static Element ToElement(EmptyElement source)
+	{
+		Element element = new Element();
+		element.TypeName = source.dfg().LocalName;
+		return element;
+	}
+
+	/// <summary>
+	/// SummaryLabel and SummaryValues are the only summary-specific entries, followed by the full
+	/// shared block that Task nodes use.
+	/// </summary>
+	public static Element ToElement(ReportSummary source)
+	{
+		Element element = new Element();
+		element.TypeName = source.dfg().LocalName;
+		// Key 521738653 puts the label under the same attribute name as sub-process eay and
+		// gateway ejr.
+		element.Attributes.Add(StringTable.GetName(521738653), FormatDisplayText(source.SummaryLabel));
+		// SummaryValues is converted like any other child list, so each value becomes a node
+		// through ToElementList.
+		element.Elements.Add(StringTable.GetName(521732774), ToElementList(source.SummaryValues));
+		element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.ayj));
+		element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.ayk));
+		element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.ayl));
+		element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.aym));
+		element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.ayn));
+		element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.ayo));
+		element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.ayp));
+		element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.ayq));
+		element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ayr));
+		element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.ays));
+		element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.ayt));
+		element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.ayu));
+		element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.ayv));
+		element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.ayw));
+		element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.ayx));
+		element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.azi));
+		element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.azj));
+		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.axx));
+		element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.axy));
+		element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.axz));
+		element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.aya));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		return element;
+	}
+}

@@ -1,0 +1,1294 @@
+using System.Collections.Generic;
+
+/// <summary>
+/// Class contains common functions for converting antetype of component to real BPMN 2.0 component
+/// </summary>
+internal sealed partial class ElementConverter
+{
+    /// <summary>
+    /// Builds one BPMN element per item in index order, so position i of the result holds the
+    /// conversion of item i. Returns null, never an empty list, when the collection is null or
+    /// mjr() fails, so callers must test for null before iterating.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(ActivityModel2.ChoreographyNodes child)
+    {
+        // The null test must stay first: the short-circuiting && then never calls mjr() on a null
+        // reference.
+        if (child != null && child.mjr())
+        {
+            // The array length comes from mjs(). Zero gives an empty but non-null list, and a
+            // negative value makes the allocation throw OverflowException.
+            BPMN.Element[] elems = new BPMN.Element[child.mjs()];
+
+            // mjs() is called again on every pass, so the loop bound matches the array length only
+            // while the collection stays unchanged during conversion.
+            for (int i = 0; i < child.mjs(); i++)
+            {
+                // Whatever ToElement returns is stored as is, including null or repeated
+                // references. If it throws, the exception propagates and no partial list is
+                // returned.
+                elems[i] = ToElement(child.cae(i));
+            }
+
+            // The List constructor copies the array, so 3 converted items give Count 3, and later
+            // changes to the list do not touch elems.
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Same rules as above: null unless mjw() holds, otherwise mjx() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(ActivityModel2.ConversationNodes child)
+    {
+        if (child != null && child.mjw())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mjx()];
+
+            for (int i = 0; i < child.mjx(); i++)
+            {
+                elems[i] = ToElement(child.caj(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mkj() holds, otherwise mkk() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(ActivityWithIoModel.CallNodes child)
+    {
+        if (child != null && child.mkj())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mkk()];
+
+            for (int i = 0; i < child.mkk(); i++)
+            {
+                elems[i] = ToElement(child.caw(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mkw() holds, otherwise mkx() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(EventWithDefinitionModel.ErrorNodes child)
+    {
+        if (child != null && child.mkw())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mkx()];
+
+            for (int i = 0; i < child.mkx(); i++)
+            {
+                elems[i] = ToElement(child.cbj(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless lol() holds, otherwise lom() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(SequenceFlow.DataNodes child)
+    {
+        if (child != null && child.lol())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.lom()];
+
+            for (int i = 0; i < child.lom(); i++)
+            {
+                elems[i] = ToElement(child.bbr(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless lov() holds, otherwise low() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(Event.ResourceNodes child)
+    {
+        if (child != null && child.lov())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.low()];
+
+            for (int i = 0; i < child.low(); i++)
+            {
+                elems[i] = ToElement(child.bcd(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless lpf() holds, otherwise lpg() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(Event.CompensationNodes child)
+    {
+        if (child != null && child.lpf())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.lpg()];
+
+            for (int i = 0; i < child.lpg(); i++)
+            {
+                elems[i] = ToElement(child.bcn(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless lpk() holds, otherwise lpl() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(Event.LoopNodes child)
+    {
+        if (child != null && child.lpk())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.lpl()];
+
+            for (int i = 0; i < child.lpl(); i++)
+            {
+                elems[i] = ToElement(child.bcs(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless lpu() holds, otherwise lpv() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(Event.ActivityNodes child)
+    {
+        if (child != null && child.lpu())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.lpv()];
+
+            for (int i = 0; i < child.lpv(); i++)
+            {
+                elems[i] = ToElement(child.bdc(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless lpz() holds, otherwise lqa() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(Event.BoundaryNodes child)
+    {
+        if (child != null && child.lpz())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.lqa()];
+
+            for (int i = 0; i < child.lqa(); i++)
+            {
+                elems[i] = ToElement(child.bdh(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless lud() holds, otherwise lue() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(Event.DefinitionNodes child)
+    {
+        if (child != null && child.lud())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.lue()];
+
+            for (int i = 0; i < child.lue(); i++)
+            {
+                elems[i] = ToElement(child.bhq(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless lui() holds, otherwise luj() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(Event.ImportNodes child)
+    {
+        if (child != null && child.lui())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.luj()];
+
+            for (int i = 0; i < child.luj(); i++)
+            {
+                elems[i] = ToElement(child.bhv(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless lun() holds, otherwise luo() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(Event.AssociationNodes child)
+    {
+        if (child != null && child.lun())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.luo()];
+
+            for (int i = 0; i < child.luo(); i++)
+            {
+                elems[i] = ToElement(child.bia(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless lus() holds, otherwise lut() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(Event.ExtensionNodes child)
+    {
+        if (child != null && child.lus())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.lut()];
+
+            for (int i = 0; i < child.lut(); i++)
+            {
+                elems[i] = ToElement(child.bif(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless lux() holds, otherwise luy() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(Event.AuditNodes child)
+    {
+        if (child != null && child.lux())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.luy()];
+
+            for (int i = 0; i < child.luy(); i++)
+            {
+                elems[i] = ToElement(child.bik(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless lvc() holds, otherwise lvd() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(Event.CorrelationNodes child)
+    {
+        if (child != null && child.lvc())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.lvd()];
+
+            for (int i = 0; i < child.lvd(); i++)
+            {
+                elems[i] = ToElement(child.bip(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless lvh() holds, otherwise lvi() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(Event.ConditionNodes child)
+    {
+        if (child != null && child.lvh())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.lvi()];
+
+            for (int i = 0; i < child.lvi(); i++)
+            {
+                elems[i] = ToElement(child.biu(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless lzn() holds, otherwise lzo() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(Event.PropertyNodes child)
+    {
+        if (child != null && child.lzn())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.lzo()];
+
+            for (int i = 0; i < child.lzo(); i++)
+            {
+                elems[i] = ToElement(child.bna(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless lzs() holds, otherwise lzt() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(Event.ParameterNodes child)
+    {
+        if (child != null && child.lzs())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.lzt()];
+
+            for (int i = 0; i < child.lzt(); i++)
+            {
+                elems[i] = ToElement(child.bnf(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless lzx() holds, otherwise lzy() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(Event.ItemNodes child)
+    {
+        if (child != null && child.lzx())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.lzy()];
+
+            for (int i = 0; i < child.lzy(); i++)
+            {
+                elems[i] = ToElement(child.bnk(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless lsp() holds, otherwise lsq() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(GatewayModel.TerminateNodes child)
+    {
+        if (child != null && child.lsp())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.lsq()];
+
+            for (int i = 0; i < child.lsq(); i++)
+            {
+                elems[i] = ToElement(child.bgc(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless lsz() holds, otherwise lta() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(Collaboration.LaneNodes child)
+    {
+        if (child != null && child.lsz())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.lta()];
+
+            for (int i = 0; i < child.lta(); i++)
+            {
+                elems[i] = ToElement(child.bgm(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless lte() holds, otherwise ltf() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(GatewayModel.EscalationNodes child)
+    {
+        if (child != null && child.lte())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.ltf()];
+
+            for (int i = 0; i < child.ltf(); i++)
+            {
+                elems[i] = ToElement(child.bgr(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless ltj() holds, otherwise ltk() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(GatewayModel.CancelNodes child)
+    {
+        if (child != null && child.ltj())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.ltk()];
+
+            for (int i = 0; i < child.ltk(); i++)
+            {
+                elems[i] = ToElement(child.bgw(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless lto() holds, otherwise ltp() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(Collaboration.ParticipantNodes child)
+    {
+        if (child != null && child.lto())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.ltp()];
+
+            for (int i = 0; i < child.ltp(); i++)
+            {
+                elems[i] = ToElement(child.bhb(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mdt() holds, otherwise mdu() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(Collaboration.CollaborationNodes child)
+    {
+        if (child != null && child.mdt())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mdu()];
+
+            for (int i = 0; i < child.mdu(); i++)
+            {
+                elems[i] = ToElement(child.brg(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mjf() holds, otherwise mjg() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(Diagram2.EventNodes child)
+    {
+        if (child != null && child.mjf())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mjg()];
+
+            for (int i = 0; i < child.mjg(); i++)
+            {
+                elems[i] = ToElement(child.bzt(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mli() holds, otherwise mlj() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(EventModel.TimerNodes child)
+    {
+        if (child != null && child.mli())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mlj()];
+
+            for (int i = 0; i < child.mlj(); i++)
+            {
+                elems[i] = ToElement(child.cbu(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mlq() holds, otherwise mlr() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(EventModel.PoolNodes child)
+    {
+        if (child != null && child.mlq())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mlr()];
+
+            for (int i = 0; i < child.mlr(); i++)
+            {
+                elems[i] = ToElement(child.ccc(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mlv() holds, otherwise mlw() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(EventModel.SignalNodes child)
+    {
+        if (child != null && child.mlv())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mlw()];
+
+            for (int i = 0; i < child.mlw(); i++)
+            {
+                elems[i] = ToElement(child.cch(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mmg() holds, otherwise mmh() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(Association2.SequenceFlowNodes child)
+    {
+        if (child != null && child.mmg())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mmh()];
+
+            for (int i = 0; i < child.mmh(); i++)
+            {
+                elems[i] = ToElement(child.ccs(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mml() holds, otherwise mmm() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(Association2.MessageFlowNodes child)
+    {
+        if (child != null && child.mml())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mmm()];
+
+            for (int i = 0; i < child.mmm(); i++)
+            {
+                elems[i] = ToElement(child.ccx(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mke() holds, otherwise mkf() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(Waypoint.GatewayNodes child)
+    {
+        if (child != null && child.mke())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mkf()];
+
+            for (int i = 0; i < child.mkf(); i++)
+            {
+                elems[i] = ToElement(child.car(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mko() holds, otherwise mkp() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(Waypoint.TaskNodes child)
+    {
+        if (child != null && child.mko())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mkp()];
+
+            for (int i = 0; i < child.mkp(); i++)
+            {
+                elems[i] = ToElement(child.cbb(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mvf() holds, otherwise mvg() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(ProcessModel2.ScriptNodes child)
+    {
+        if (child != null && child.mvf())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mvg()];
+
+            for (int i = 0; i < child.mvg(); i++)
+            {
+                elems[i] = ToElement(child.crg(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mva() holds, otherwise mvb() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(ProcessModel2.ExpressionNodes child)
+    {
+        if (child != null && child.mva())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mvb()];
+
+            for (int i = 0; i < child.mvb(); i++)
+            {
+                elems[i] = ToElement(child.crb(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mvk() holds, otherwise mvl() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(ProcessModel2.InputNodes child)
+    {
+        if (child != null && child.mvk())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mvl()];
+
+            for (int i = 0; i < child.mvl(); i++)
+            {
+                elems[i] = ToElement(child.crl(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mvp() holds, otherwise mvq() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(ProcessModel2.BusinessRuleNodes child)
+    {
+        if (child != null && child.mvp())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mvq()];
+
+            for (int i = 0; i < child.mvq(); i++)
+            {
+                elems[i] = ToElement(child.crq(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mun() holds, otherwise muo() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(DataModel2.DocumentationNodes child)
+    {
+        if (child != null && child.mun())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.muo()];
+
+            for (int i = 0; i < child.muo(); i++)
+            {
+                elems[i] = ToElement(child.cqm(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mxx() holds, otherwise mxy() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(ProcessModel2.ManualNodes child)
+    {
+        if (child != null && child.mxx())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mxy()];
+
+            for (int i = 0; i < child.mxy(); i++)
+            {
+                elems[i] = ToElement(child.cua(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless myh() holds, otherwise myi() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(ProcessModel2.ParticipantRefNodes child)
+    {
+        if (child != null && child.myh())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.myi()];
+
+            for (int i = 0; i < child.myi(); i++)
+            {
+                elems[i] = ToElement(child.cuk(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mym() holds, otherwise myn() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(ProcessModel2.ResultNodes child)
+    {
+        if (child != null && child.mym())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.myn()];
+
+            for (int i = 0; i < child.myn(); i++)
+            {
+                elems[i] = ToElement(child.cup(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mxi() holds, otherwise mxj() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(ProcessModel2.MultiInstanceNodes child)
+    {
+        if (child != null && child.mxi())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mxj()];
+
+            for (int i = 0; i < child.mxj(); i++)
+            {
+                elems[i] = ToElement(child.ctl(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mxn() holds, otherwise mxo() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(ProcessModel2.SendNodes child)
+    {
+        if (child != null && child.mxn())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mxo()];
+
+            for (int i = 0; i < child.mxo(); i++)
+            {
+                elems[i] = ToElement(child.ctq(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mxs() holds, otherwise mxt() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(ProcessModel2.EventDefinitionNodes child)
+    {
+        if (child != null && child.mxs())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mxt()];
+
+            for (int i = 0; i < child.mxt(); i++)
+            {
+                elems[i] = ToElement(child.ctv(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless nbn() holds, otherwise nbo() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(ProcessModel2.UserNodes child)
+    {
+        if (child != null && child.nbn())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.nbo()];
+
+            for (int i = 0; i < child.nbo(); i++)
+            {
+                elems[i] = ToElement(child.cxr(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless nbs() holds, otherwise nbt() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(ProcessModel2.AssignmentNodes child)
+    {
+        if (child != null && child.nbs())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.nbt()];
+
+            for (int i = 0; i < child.nbt(); i++)
+            {
+                elems[i] = ToElement(child.cxw(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless nbx() holds, otherwise nby() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(ProcessModel2.ServiceNodes child)
+    {
+        if (child != null && child.nbx())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.nby()];
+
+            for (int i = 0; i < child.nby(); i++)
+            {
+                elems[i] = ToElement(child.cyb(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless ncc() holds, otherwise ncd() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(ProcessModel2.LinkNodes child)
+    {
+        if (child != null && child.ncc())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.ncd()];
+
+            for (int i = 0; i < child.ncd(); i++)
+            {
+                elems[i] = ToElement(child.cyg(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless myc() holds, otherwise myd() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(ProcessModel2.OutputNodes child)
+    {
+        if (child != null && child.myc())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.myd()];
+
+            for (int i = 0; i < child.myd(); i++)
+            {
+                elems[i] = ToElement(child.cuf(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless nch() holds, otherwise nci() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(ProcessModel2.ReceiveNodes child)
+    {
+        if (child != null && child.nch())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.nci()];
+
+            for (int i = 0; i < child.nci(); i++)
+            {
+                elems[i] = ToElement(child.cyl(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mvu() holds, otherwise mvv() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(DefinitionsModel2.SignalDefinitionNodes child)
+    {
+        if (child != null && child.mvu())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mvv()];
+
+            for (int i = 0; i < child.mvv(); i++)
+            {
+                elems[i] = ToElement(child.crv(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mvz() holds, otherwise mwa() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(DefinitionsModel2.TimerDefinitionNodes child)
+    {
+        if (child != null && child.mvz())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mwa()];
+
+            for (int i = 0; i < child.mwa(); i++)
+            {
+                elems[i] = ToElement(child.csa(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mwe() holds, otherwise mwf() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(DefinitionsModel2.EscalationDefinitionNodes child)
+    {
+        if (child != null && child.mwe())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mwf()];
+
+            for (int i = 0; i < child.mwf(); i++)
+            {
+                elems[i] = ToElement(child.csf(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mwj() holds, otherwise mwk() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(DefinitionsModel2.ErrorDefinitionNodes child)
+    {
+        if (child != null && child.mwj())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mwk()];
+
+            for (int i = 0; i < child.mwk(); i++)
+            {
+                elems[i] = ToElement(child.csk(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mwo() holds, otherwise mwp() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(DefinitionsModel2.CancelDefinitionNodes child)
+    {
+        if (child != null && child.mwo())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mwp()];
+
+            for (int i = 0; i < child.mwp(); i++)
+            {
+                elems[i] = ToElement(child.csp(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mwt() holds, otherwise mwu() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(DefinitionsModel2.CompensateDefinitionNodes child)
+    {
+        if (child != null && child.mwt())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mwu()];
+
+            for (int i = 0; i < child.mwu(); i++)
+            {
+                elems[i] = ToElement(child.csu(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless myr() holds, otherwise mys() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(DefinitionsModel2.ConditionalDefinitionNodes child)
+    {
+        if (child != null && child.myr())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mys()];
+
+            for (int i = 0; i < child.mys(); i++)
+            {
+                elems[i] = ToElement(child.cuu(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mzg() holds, otherwise mzh() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(DefinitionsModel2.LinkDefinitionNodes child)
+    {
+        if (child != null && child.mzg())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mzh()];
+
+            for (int i = 0; i < child.mzh(); i++)
+            {
+                elems[i] = ToElement(child.cvj(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mzq() holds, otherwise mzr() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(DefinitionsModel2.TerminateDefinitionNodes child)
+    {
+        if (child != null && child.mzq())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mzr()];
+
+            for (int i = 0; i < child.mzr(); i++)
+            {
+                elems[i] = ToElement(child.cvt(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mzv() holds, otherwise mzw() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(DefinitionsModel2.ExclusiveNodes child)
+    {
+        if (child != null && child.mzv())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mzw()];
+
+            for (int i = 0; i < child.mzw(); i++)
+            {
+                elems[i] = ToElement(child.cvy(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless nak() holds, otherwise nal() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(DefinitionsModel2.DataStoreNodes child)
+    {
+        if (child != null && child.nak())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.nal()];
+
+            for (int i = 0; i < child.nal(); i++)
+            {
+                elems[i] = ToElement(child.cwn(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless nap() holds, otherwise naq() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(DefinitionsModel2.ParallelNodes child)
+    {
+        if (child != null && child.nap())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.naq()];
+
+            for (int i = 0; i < child.naq(); i++)
+            {
+                elems[i] = ToElement(child.cws(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless nbe() holds, otherwise nbf() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(DefinitionsModel2.InclusiveNodes child)
+    {
+        if (child != null && child.nbe())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.nbf()];
+
+            for (int i = 0; i < child.nbf(); i++)
+            {
+                elems[i] = ToElement(child.cxh(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless ncw() holds, otherwise ncx() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(DefinitionsModel2.MessageNodes child)
+    {
+        if (child != null && child.ncw())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.ncx()];
+
+            for (int i = 0; i < child.ncx(); i++)
+            {
+                elems[i] = ToElement(child.cza(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mcp() holds, otherwise mcq() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(Collaboration.SubProcessNodes child)
+    {
+        if (child != null && child.mcp())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mcq()];
+
+            for (int i = 0; i < child.mcq(); i++)
+            {
+                elems[i] = ToElement(child.bqc(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+    /// <summary>
+    /// Null unless mdj() holds, otherwise mdk() elements in order.
+    /// </summary>
+    private static List<BPMN.Element> ToElementList(Collaboration.ArtifactNodes child)
+    {
+        if (child != null && child.mdj())
+        {
+            BPMN.Element[] elems = new BPMN.Element[child.mdk()];
+
+            for (int i = 0; i < child.mdk(); i++)
+            {
+                elems[i] = ToElement(child.bqw(i));
+            }
+
+            return new List<BPMN.Element>(elems);
+        }
+
+        return null;
+    }
+}

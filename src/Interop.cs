@@ -1,0 +1,865 @@
+using System;
+
+internal class SchemaElement : ElementBase
+{
+    public SchemaElement (System.Xml.XmlNode node) : base (node)
+    {
+        Initialize ();
+    }
+
+    /// <summary>
+    /// Static, so a reference can be built without any XML node. Each call returns a new Definition
+    /// over the table entry that belongs to this type.
+    /// </summary>
+    public static Definition CreateRef ()
+    {
+        return new Definition (EmptyMarker.ivs.avg () [EmptyMarker.few]);
+    }
+
+    private void Initialize ()
+    {
+    }
+
+    public void WriteReference ()
+    {
+        // Writes a qualified type name onto this element's node. Every wrapper here passes the
+        // same first two strings and the same namespace string; only the local name differs from
+        // type to type.
+        XmlHelper.edj (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521743071), StringTable.DecodeString (521741102)));
+    }
+
+    /// <summary>
+    /// Adapts a raw enumerator over XML nodes so that each item comes out as a SchemaElement.
+    /// </summary>
+    internal sealed class SchemaElementIterator : IteratorBase
+    {
+        public SchemaElementIterator (System.Collections.IEnumerator node) : base (node)
+        {
+        }
+
+        public override object Current
+        {
+            get
+            {
+                // Each read of Current builds a new wrapper around the current node. Two reads
+                // give different objects for the same node, so compare the wrapped nodes, not the
+                // wrappers. If the underlying enumerator yields something other than an XmlNode,
+                // the cast throws InvalidCastException.
+                return new SchemaElement ((System.Xml.XmlNode) this.ivx ());
+            }
+        }
+    }
+}
+internal sealed class ArtifactModel : Condition
+{
+    public ArtifactModel.TextSource123 AttributeBinding;
+    public ArtifactModel.TextSource124 ParticleBinding;
+    public ArtifactModel.GroupList2 GroupList;
+    public ArtifactModel.AttributeList2 AttributeList;
+    public ArtifactModel.ElementList2 ElementList;
+
+    /// <summary>
+    /// Initialize runs only after the base constructor returns. Code in the base constructor
+    /// therefore sees all the binding and list fields as null.
+    /// </summary>
+    public ArtifactModel (System.Xml.XmlNode node) : base (node)
+    {
+        Initialize ();
+    }
+
+    public static Definition CreateRef ()
+    {
+        return new Definition (EmptyMarker.ivs.avg () [EmptyMarker.ffj]);
+    }
+
+    /// <summary>
+    /// Every field is filled from the same table, each with its own entry, so each binding or list
+    /// is tied to one kind of child node.
+    /// </summary>
+    private void Initialize ()
+    {
+        // Each binding keeps the owning wrapper, not its node, together with a NodeSpec from the
+        // shared table. Lookups that go through the owner use whatever node the owner holds at
+        // that moment.
+        this.AttributeBinding = new ArtifactModel.TextSource123 (this, EmptyMarker.ivs.avg () [EmptyMarker.hee]);
+        this.ParticleBinding = new ArtifactModel.TextSource124 (this, EmptyMarker.ivs.avg () [EmptyMarker.hef]);
+        this.GroupList = new ArtifactModel.GroupList2 (this, EmptyMarker.ivs.avg () [EmptyMarker.hei]);
+        this.AttributeList = new ArtifactModel.AttributeList2 (this, EmptyMarker.ivs.avg () [EmptyMarker.hej]);
+        this.ElementList = new ArtifactModel.ElementList2 (this, EmptyMarker.ivs.avg () [EmptyMarker.hek]);
+    }
+
+    public void WriteReference ()
+    {
+        XmlHelper.edj (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742368), StringTable.DecodeString (521741102)));
+    }
+
+    internal sealed class ComplexTypeIterator : IteratorBase
+    {
+        public ComplexTypeIterator (System.Collections.IEnumerator node) : base (node)
+        {
+        }
+
+        public override object Current
+        {
+            get
+            {
+                return new ArtifactModel ((System.Xml.XmlNode) this.ivx ());
+            }
+        }
+    }
+
+    public sealed class TextSource123
+    {
+        private XmlRecordBase _owner;
+        private NodeSpec _spec;
+        /// <summary>
+        /// Holds only the owner and the spec; no XML is read when this object is constructed.
+        /// </summary>
+        public TextSource123 (XmlRecordBase owner, NodeSpec spec)
+        {
+            this._owner = owner;
+            this._spec = spec;
+        }
+    }
+
+    public sealed class TextSource124
+    {
+        private XmlRecordBase _owner;
+        private NodeSpec _spec;
+        public TextSource124 (XmlRecordBase owner, NodeSpec spec)
+        {
+            this._owner = owner;
+            this._spec = spec;
+        }
+    }
+
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class AttributeList2 : System.Collections.IEnumerable
+    {
+        private XmlRecordBase _owner;
+        private NodeSpec _spec;
+        public AttributeList2 (XmlRecordBase owner, NodeSpec spec)
+        {
+            this._owner = owner;
+            this._spec = spec;
+        }
+        public System.Collections.IEnumerator GetEnumerator ()
+        {
+            // The child nodes are looked up again on every GetEnumerator call, so each loop sees
+            // the owner's node as it is at that moment; nothing is cached.
+            return new StandardLoopNode.LabelIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
+        }
+    }
+
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class ElementList2 : System.Collections.IEnumerable
+    {
+        private XmlRecordBase _owner;
+        private NodeSpec _spec;
+        public ElementList2 (XmlRecordBase owner, NodeSpec spec)
+        {
+            this._owner = owner;
+            this._spec = spec;
+        }
+        public System.Collections.IEnumerator GetEnumerator ()
+        {
+            // Items come out as MessageModel objects, because SimpleTypeIterator wraps each node
+            // in that type. The list name does not decide the wrapper type; the iterator does.
+            return new MessageModel.SimpleTypeIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
+        }
+    }
+
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class GroupList2 : System.Collections.IEnumerable
+    {
+        private XmlRecordBase _owner;
+        private NodeSpec _spec;
+        public GroupList2 (XmlRecordBase owner, NodeSpec spec)
+        {
+            this._owner = owner;
+            this._spec = spec;
+        }
+        public System.Collections.IEnumerator GetEnumerator ()
+        {
+            // Queries the owner's current node each time, as the other lists do. The wrapper type
+            // of each item comes from Condition.ComplexIterator.
+            return new Condition.ComplexIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
+        }
+    }
+}
+internal sealed class MessageModel : Condition
+{
+    public MessageModel.TextSource125 FacetBinding;
+    public MessageModel.FacetList2 FacetList;
+
+    public MessageModel (System.Xml.XmlNode node) : base (node)
+    {
+        Initialize ();
+    }
+
+    public static Definition CreateRef ()
+    {
+        return new Definition (EmptyMarker.ivs.avg () [EmptyMarker.ffk]);
+    }
+
+    private void Initialize ()
+    {
+        this.FacetBinding = new MessageModel.TextSource125 (this, EmptyMarker.ivs.avg () [EmptyMarker.heo]);
+        // FacetList2 yields ArtifactModel wrappers, not MessageModel ones, even though
+        // MessageModel owns the list.
+        this.FacetList = new MessageModel.FacetList2 (this, EmptyMarker.ivs.avg () [EmptyMarker.her]);
+    }
+
+    public void WriteReference ()
+    {
+        XmlHelper.edj (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742396), StringTable.DecodeString (521741102)));
+    }
+
+    internal sealed class SimpleTypeIterator : IteratorBase
+    {
+        public SimpleTypeIterator (System.Collections.IEnumerator node) : base (node)
+        {
+        }
+
+        public override object Current
+        {
+            get
+            {
+                return new MessageModel ((System.Xml.XmlNode) this.ivx ());
+            }
+        }
+    }
+
+    public sealed class TextSource125
+    {
+        private XmlRecordBase _owner;
+        private NodeSpec _spec;
+        public TextSource125 (XmlRecordBase owner, NodeSpec spec)
+        {
+            this._owner = owner;
+            this._spec = spec;
+        }
+    }
+
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class FacetList2 : System.Collections.IEnumerable
+    {
+        private XmlRecordBase _owner;
+        private NodeSpec _spec;
+        public FacetList2 (XmlRecordBase owner, NodeSpec spec)
+        {
+            this._owner = owner;
+            this._spec = spec;
+        }
+        public System.Collections.IEnumerator GetEnumerator ()
+        {
+            // Items come out as ArtifactModel objects, because ComplexTypeIterator wraps each node
+            // in that type.
+            return new ArtifactModel.ComplexTypeIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
+        }
+    }
+}
+internal sealed class LaneModel : ArtifactModel2
+{
+    public LaneModel.TextSource126 GroupBinding;
+    public LaneModel.GroupItemList2 GroupItemList;
+    public LaneModel.GroupAttributeList2 GroupAttributeList;
+
+    public LaneModel (System.Xml.XmlNode node) : base (node)
+    {
+        Initialize ();
+    }
+
+    public static Definition CreateRef ()
+    {
+        return new Definition (EmptyMarker.ivs.avg () [EmptyMarker.ffl]);
+    }
+
+    private void Initialize ()
+    {
+        this.GroupBinding = new LaneModel.TextSource126 (this, EmptyMarker.ivs.avg () [EmptyMarker.hev]);
+        this.GroupItemList = new LaneModel.GroupItemList2 (this, EmptyMarker.ivs.avg () [EmptyMarker.hey]);
+        this.GroupAttributeList = new LaneModel.GroupAttributeList2 (this, EmptyMarker.ivs.avg () [EmptyMarker.hez]);
+    }
+
+    public void WriteReference ()
+    {
+        XmlHelper.edj (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742347), StringTable.DecodeString (521741102)));
+    }
+
+    internal sealed class GroupIterator : IteratorBase
+    {
+        public GroupIterator (System.Collections.IEnumerator node) : base (node)
+        {
+        }
+
+        public override object Current
+        {
+            get
+            {
+                return new LaneModel ((System.Xml.XmlNode) this.ivx ());
+            }
+        }
+    }
+
+    public sealed class TextSource126
+    {
+        private XmlRecordBase _owner;
+        private NodeSpec _spec;
+        public TextSource126 (XmlRecordBase owner, NodeSpec spec)
+        {
+            this._owner = owner;
+            this._spec = spec;
+        }
+    }
+
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class GroupItemList2 : System.Collections.IEnumerable
+    {
+        private XmlRecordBase _owner;
+        private NodeSpec _spec;
+        public GroupItemList2 (XmlRecordBase owner, NodeSpec spec)
+        {
+            this._owner = owner;
+            this._spec = spec;
+        }
+        public System.Collections.IEnumerator GetEnumerator ()
+        {
+            // This list and GroupAttributeList2 use the same iterator, so their items have the
+            // same wrapper type. They differ only in the NodeSpec that selects which child nodes
+            // are returned.
+            return new LoopCharacteristicsNode.TitleIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
+        }
+    }
+
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class GroupAttributeList2 : System.Collections.IEnumerable
+    {
+        private XmlRecordBase _owner;
+        private NodeSpec _spec;
+        public GroupAttributeList2 (XmlRecordBase owner, NodeSpec spec)
+        {
+            this._owner = owner;
+            this._spec = spec;
+        }
+        public System.Collections.IEnumerator GetEnumerator ()
+        {
+            // Same iterator as GroupItemList2, but driven by a different NodeSpec.
+            return new LoopCharacteristicsNode.TitleIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
+        }
+    }
+}
+internal sealed class ParticipantModel : Pool
+{
+    public ParticipantModel (System.Xml.XmlNode node) : base (node)
+    {
+        Initialize ();
+    }
+
+    public static Definition CreateRef ()
+    {
+        return new Definition (EmptyMarker.ivs.avg () [EmptyMarker.ffn]);
+    }
+
+    private void Initialize ()
+    {
+    }
+
+    public void WriteReference ()
+    {
+        XmlHelper.edj (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742577), StringTable.DecodeString (521741102)));
+    }
+
+    internal sealed class AnnotationIterator : IteratorBase
+    {
+        public AnnotationIterator (System.Collections.IEnumerator node) : base (node)
+        {
+        }
+
+        public override object Current
+        {
+            get
+            {
+                return new ParticipantModel ((System.Xml.XmlNode) this.ivx ());
+            }
+        }
+    }
+}
+internal sealed class RestrictionElement : XmlRecordBase
+{
+    public RestrictionElement.TextSource110 LengthBinding;
+    public RestrictionElement.TextSource111 PatternBinding;
+    public RestrictionElement.TextSource112 EnumerationBinding;
+
+    public RestrictionElement (System.Xml.XmlNode node) : base (node)
+    {
+        Initialize ();
+    }
+
+    public static Definition CreateRef ()
+    {
+        return new Definition (EmptyMarker.ivs.avg () [EmptyMarker.fez]);
+    }
+
+    private void Initialize ()
+    {
+        this.LengthBinding = new RestrictionElement.TextSource110 (this, EmptyMarker.ivs.avg () [EmptyMarker.gzp]);
+        this.PatternBinding = new RestrictionElement.TextSource111 (this, EmptyMarker.ivs.avg () [EmptyMarker.gzq]);
+        this.EnumerationBinding = new RestrictionElement.TextSource112 (this, EmptyMarker.ivs.avg () [EmptyMarker.gzr]);
+    }
+
+    public void WriteReference ()
+    {
+        XmlHelper.edj (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742636), StringTable.DecodeString (521741102)));
+    }
+
+    internal sealed class RestrictionIterator : IteratorBase
+    {
+        public RestrictionIterator (System.Collections.IEnumerator node) : base (node)
+        {
+        }
+
+        public override object Current
+        {
+            get
+            {
+                return new RestrictionElement ((System.Xml.XmlNode) this.ivx ());
+            }
+        }
+    }
+
+    public sealed class TextSource112
+    {
+        private XmlRecordBase _owner;
+        private NodeSpec _spec;
+        public TextSource112 (XmlRecordBase owner, NodeSpec spec)
+        {
+            this._owner = owner;
+            this._spec = spec;
+        }
+    }
+
+    public sealed class TextSource111
+    {
+        private XmlRecordBase _owner;
+        private NodeSpec _spec;
+        public TextSource111 (XmlRecordBase owner, NodeSpec spec)
+        {
+            this._owner = owner;
+            this._spec = spec;
+        }
+    }
+
+    public sealed class TextSource110
+    {
+        private XmlRecordBase _owner;
+        private NodeSpec _spec;
+        public TextSource110 (XmlRecordBase owner, NodeSpec spec)
+        {
+            this._owner = owner;
+            this._spec = spec;
+        }
+    }
+}
+internal class NoteModel : Condition
+{
+    public NoteModel (System.Xml.XmlNode node) : base (node)
+    {
+        Initialize ();
+    }
+
+    public static Definition CreateRef ()
+    {
+        return new Definition (EmptyMarker.ivs.avg () [EmptyMarker.ffm]);
+    }
+
+    private void Initialize ()
+    {
+    }
+
+    public void WriteReference ()
+    {
+        XmlHelper.edj (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742358), StringTable.DecodeString (521741102)));
+    }
+
+    internal sealed class WildcardIterator : IteratorBase
+    {
+        public WildcardIterator (System.Collections.IEnumerator node) : base (node)
+        {
+        }
+
+        public override object Current
+        {
+            get
+            {
+                return new NoteModel ((System.Xml.XmlNode) this.ivx ());
+            }
+        }
+    }
+}
+internal sealed class AdapterHost : DocumentationBase
+{
+    public AdapterHost (System.Xml.XmlNode node) : base (node)
+    {
+        Initialize ();
+    }
+
+    public static Definition CreateRef ()
+    {
+        return new Definition (EmptyMarker.ivs.avg () [EmptyMarker.fey]);
+    }
+
+    private void Initialize ()
+    {
+    }
+
+    public void WriteReference ()
+    {
+        XmlHelper.edj (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742658), StringTable.DecodeString (521741102)));
+    }
+
+    internal sealed class EnumeratorWrapper : IteratorBase
+    {
+        public EnumeratorWrapper (System.Collections.IEnumerator node) : base (node)
+        {
+        }
+
+        public override object Current
+        {
+            get
+            {
+                return new AdapterHost ((System.Xml.XmlNode) this.ivx ());
+            }
+        }
+    }
+}
+internal sealed class CollaborationModel : BaseModel
+{
+    public CollaborationModel.TextSource127 SchemaLocationBinding;
+    public CollaborationModel.TextSource128 NamespaceBinding;
+
+    public CollaborationModel (System.Xml.XmlNode node) : base (node)
+    {
+        Initialize ();
+    }
+
+    public static Definition CreateRef ()
+    {
+        return new Definition (EmptyMarker.ivs.avg () [EmptyMarker.ffo]);
+    }
+
+    private void Initialize ()
+    {
+        this.SchemaLocationBinding = new CollaborationModel.TextSource127 (this, EmptyMarker.ivs.avg () [EmptyMarker.hgi]);
+        this.NamespaceBinding = new CollaborationModel.TextSource128 (this, EmptyMarker.ivs.avg () [EmptyMarker.hgj]);
+    }
+
+    public void WriteReference ()
+    {
+        XmlHelper.edj (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742531), StringTable.DecodeString (521741102)));
+    }
+
+    internal sealed class ImportIterator : IteratorBase
+    {
+        public ImportIterator (System.Collections.IEnumerator node) : base (node)
+        {
+        }
+
+        public override object Current
+        {
+            get
+            {
+                return new CollaborationModel ((System.Xml.XmlNode) this.ivx ());
+            }
+        }
+    }
+
+    public sealed class TextSource128
+    {
+        private XmlRecordBase _owner;
+        private NodeSpec _spec;
+        public TextSource128 (XmlRecordBase owner, NodeSpec spec)
+        {
+            this._owner = owner;
+            this._spec = spec;
+        }
+    }
+
+    public sealed class TextSource127
+    {
+        private XmlRecordBase _owner;
+        private NodeSpec _spec;
+        public TextSource127 (XmlRecordBase owner, NodeSpec spec)
+        {
+            this._owner = owner;
+            this._spec = spec;
+        }
+    }
+}
+internal sealed class IncludeElement : LaneModel2
+{
+    public IncludeElement.TextSource113 IncludeBinding;
+
+    public IncludeElement (System.Xml.XmlNode node) : base (node)
+    {
+        Initialize ();
+    }
+
+    public static Definition CreateRef ()
+    {
+        return new Definition (EmptyMarker.ivs.avg () [EmptyMarker.ffa]);
+    }
+
+    private void Initialize ()
+    {
+        this.IncludeBinding = new IncludeElement.TextSource113 (this, EmptyMarker.ivs.avg () [EmptyMarker.gzx]);
+    }
+
+    public void WriteReference ()
+    {
+        XmlHelper.edj (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742650), StringTable.DecodeString (521741102)));
+    }
+
+    internal sealed class IncludeIterator : IteratorBase
+    {
+        public IncludeIterator (System.Collections.IEnumerator node) : base (node)
+        {
+        }
+
+        public override object Current
+        {
+            get
+            {
+                return new IncludeElement ((System.Xml.XmlNode) this.ivx ());
+            }
+        }
+    }
+
+    public sealed class TextSource113
+    {
+        private XmlRecordBase _owner;
+        private NodeSpec _spec;
+        public TextSource113 (XmlRecordBase owner, NodeSpec spec)
+        {
+            this._owner = owner;
+            this._spec = spec;
+        }
+    }
+}
+internal sealed class DefinitionsModel : ArtifactModel2
+{
+    public DefinitionsModel.TextSource129 SequenceBinding;
+    public DefinitionsModel.SequenceItemList2 SequenceItemList;
+
+    public DefinitionsModel (System.Xml.XmlNode node) : base (node)
+    {
+        Initialize ();
+    }
+
+    public static Definition CreateRef ()
+    {
+        return new Definition (EmptyMarker.ivs.avg () [EmptyMarker.ffp]);
+    }
+
+    private void Initialize ()
+    {
+        this.SequenceBinding = new DefinitionsModel.TextSource129 (this, EmptyMarker.ivs.avg () [EmptyMarker.hgp]);
+        this.SequenceItemList = new DefinitionsModel.SequenceItemList2 (this, EmptyMarker.ivs.avg () [EmptyMarker.hgs]);
+    }
+
+    public void WriteReference ()
+    {
+        XmlHelper.edj (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742546), StringTable.DecodeString (521741102)));
+    }
+
+    internal sealed class SequenceIterator : IteratorBase
+    {
+        public SequenceIterator (System.Collections.IEnumerator node) : base (node)
+        {
+        }
+
+        public override object Current
+        {
+            get
+            {
+                return new DefinitionsModel ((System.Xml.XmlNode) this.ivx ());
+            }
+        }
+    }
+
+    public sealed class TextSource129
+    {
+        private XmlRecordBase _owner;
+        private NodeSpec _spec;
+        public TextSource129 (XmlRecordBase owner, NodeSpec spec)
+        {
+            this._owner = owner;
+            this._spec = spec;
+        }
+    }
+
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class SequenceItemList2 : System.Collections.IEnumerable
+    {
+        private XmlRecordBase _owner;
+        private NodeSpec _spec;
+        public SequenceItemList2 (XmlRecordBase owner, NodeSpec spec)
+        {
+            this._owner = owner;
+            this._spec = spec;
+        }
+        public System.Collections.IEnumerator GetEnumerator ()
+        {
+            // Looked up fresh from the owner's node on every enumeration.
+            return new LoopCharacteristicsNode.TitleIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
+        }
+    }
+}
+internal sealed class ActivityModel : Condition
+{
+    public ActivityModel.TextSource114 MinOccursBinding;
+    public ActivityModel.TextSource115 ChoiceBinding;
+    public ActivityModel.TextSource116 MaxOccursBinding;
+
+    public ActivityModel (System.Xml.XmlNode node) : base (node)
+    {
+        Initialize ();
+    }
+
+    public static Definition CreateRef ()
+    {
+        return new Definition (EmptyMarker.ivs.avg () [EmptyMarker.ffb]);
+    }
+
+    private void Initialize ()
+    {
+        this.MinOccursBinding = new ActivityModel.TextSource114 (this, EmptyMarker.ivs.avg () [EmptyMarker.hai]);
+        this.ChoiceBinding = new ActivityModel.TextSource115 (this, EmptyMarker.ivs.avg () [EmptyMarker.haj]);
+        this.MaxOccursBinding = new ActivityModel.TextSource116 (this, EmptyMarker.ivs.avg () [EmptyMarker.hak]);
+    }
+
+    public void WriteReference ()
+    {
+        XmlHelper.edj (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742594), StringTable.DecodeString (521741102)));
+    }
+
+    internal sealed class ChoiceIterator : IteratorBase
+    {
+        public ChoiceIterator (System.Collections.IEnumerator node) : base (node)
+        {
+        }
+
+        public override object Current
+        {
+            get
+            {
+                return new ActivityModel ((System.Xml.XmlNode) this.ivx ());
+            }
+        }
+    }
+
+    public sealed class TextSource115
+    {
+        private XmlRecordBase _owner;
+        private NodeSpec _spec;
+        public TextSource115 (XmlRecordBase owner, NodeSpec spec)
+        {
+            this._owner = owner;
+            this._spec = spec;
+        }
+    }
+
+    public sealed class TextSource114
+    {
+        private XmlRecordBase _owner;
+        private NodeSpec _spec;
+        public TextSource114 (XmlRecordBase owner, NodeSpec spec)
+        {
+            this._owner = owner;
+            this._spec = spec;
+        }
+    }
+
+    public sealed class TextSource116
+    {
+        private XmlRecordBase _owner;
+        private NodeSpec _spec;
+        public TextSource116 (XmlRecordBase owner, NodeSpec spec)
+        {
+            this._owner = owner;
+            this._spec = spec;
+        }
+    }
+}
+/// <summary>
+/// Output target that forwards everything to a caller-supplied TextWriter.
+/// </summary>
+internal class TextWriterOutput : OutputBase
+{
+    /// <summary>
+    /// Stored as given, so a null target is not caught here and only fails when the writer is first
+    /// used or closed.
+    /// </summary>
+    private System.IO.TextWriter writer;
+
+    /// <summary>
+    /// The kind passed to the base is Text, and GetTextWriter is the only getter in this class that
+    /// does not throw. Anything that needs a stream or a document must use a different output.
+    /// </summary>
+    public TextWriterOutput (System.IO.TextWriter target) : base (OutputBase.OutputKind.Text) {
+        this.writer = target;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public override System.IO.Stream GetStream ()
+    {
+        // Always throws, because this output has no underlying stream.
+        throw new System.Exception(StringTable.DecodeString (521744701));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public override System.IO.TextWriter GetTextWriter ()
+    {
+        // Returns the same writer every time; callers share it and must not close it separately if
+        // Close is also called.
+        return this.writer;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public override System.Xml.XmlDocument GetDocument ()
+    {
+        // Always throws, because this output only writes text and never builds an XmlDocument.
+        throw new System.Exception(StringTable.DecodeString (521744867));
+    }
+
+    public override void Close ()
+    {
+        // Closes the wrapped writer, which the caller supplied. After Close, that writer cannot be
+        // written to, including by the code that created it.
+        this.writer.Close ();
+    }
+}
+/// <summary>
+/// Input source whose data is fetched over the network at construction time rather than when it is
+/// first read.
+/// </summary>
+internal sealed class RemoteStreamSource : StreamSource
+{
+    private string address;
+    /// <summary>
+    /// WebRequest.Create and GetResponse both run inside the base-constructor call, before
+    /// `address` is set. A null or malformed URL, or a failed request, throws here, so no
+    /// half-built instance exists. Only the response stream is passed to the base; the response
+    /// object is not kept in any field.
+    /// </summary>
+    public RemoteStreamSource (string url) : base (System.Net.WebRequest.Create (url).GetResponse ().GetResponseStream ())
+    {
+        this.address = url;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public sealed override string Address ()
+    {
+        return this.address;
+    }
+}

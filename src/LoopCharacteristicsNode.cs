@@ -1,0 +1,51 @@
+/// <summary>
+/// Wrapper over a loop characteristics element with one title attribute. The title spec is looked
+/// up in the shared table on every get and set.
+/// </summary>
+internal sealed class LoopCharacteristicsNode : XmlRecordBase {
+  
+    public LoopCharacteristicsNode(System.Xml.XmlNode node) : base(node) {
+
+    }
+    
+    public static Definition CreateDescriptor() {
+        return new Definition(EmptyMarker.Instance.GetSpecs()[EmptyMarker.LoopCharacteristicsType]);
+    }
+    
+    public string GetTitle() {
+        NodeSpec @__descriptor = EmptyMarker.Instance.GetSpecs()[EmptyMarker.TitleAttribute];
+        return XmlHelper.GetAttribute(this.GetNode(),@__descriptor);
+    }   
+     
+    public void SetTitle(string newValue) {
+        NodeSpec @__descriptor = EmptyMarker.Instance.GetSpecs()[EmptyMarker.TitleAttribute];
+        XmlHelper.SetAttribute(this.GetNode(),@__descriptor,newValue);
+    } 
+    
+    /// <summary>
+    /// Writes the same attribute as Subprocess.WriteSchemaAttribute. The second part of the
+    /// qualified name is shared with StandardLoopNode.
+    /// </summary>
+    public void WriteQualifiedName() {
+        XmlHelper.SetAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString(521736861), StringTable.DecodeString(521741196)));
+    }
+
+    #region  TitleIterator
+
+    internal sealed class TitleIterator : IteratorBase {
+       
+        public TitleIterator(System.Collections.IEnumerator enumerator) : 
+            base(enumerator) {
+        }
+        
+        public override object Current {
+            get {
+                // Builds a new wrapper per read. A non-XmlNode item throws InvalidCastException.
+                return new LoopCharacteristicsNode(((System.Xml.XmlNode)(GetNative())));
+            }
+        }
+    }
+
+    #endregion
+
+}

@@ -1,0 +1,79 @@
+using System.Collections;
+using System.Xml;
+
+/// <summary>
+/// Typed view of one element node with two child accessors; each only holds its record and spec.
+/// </summary>
+internal sealed class MessageFlowModel : Condition
+{
+	internal sealed class BorderElementIterator : IteratorBase
+	{
+		public BorderElementIterator(IEnumerator enumerator)
+			: base(enumerator)
+		{
+		}
+
+		/// <summary>
+		/// Each step wraps the current node in a new MessageFlowModel.
+		/// </summary>
+		public override object Current => new MessageFlowModel((XmlNode)ivx());
+	}
+
+	public sealed class BorderAccessor
+	{
+		private XmlRecordBase record;
+
+		private NodeSpec spec;
+
+		public BorderAccessor(XmlRecordBase record, NodeSpec spec)
+		{
+			this.record = record;
+			this.spec = spec;
+		}
+	}
+
+	public sealed class LineAccessor
+	{
+		private XmlRecordBase record;
+
+		private NodeSpec spec;
+
+		public LineAccessor(XmlRecordBase record, NodeSpec spec)
+		{
+			this.record = record;
+			this.spec = spec;
+		}
+	}
+
+	public BorderAccessor Borders;
+
+	public LineAccessor Lines;
+
+	public MessageFlowModel(XmlNode node)
+		: base(node)
+	{
+		InitializeMembers();
+	}
+
+	public static Definition CreateDefinition()
+	{
+		return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.fdb]);
+	}
+
+	/// <summary>
+	/// Both accessors share this node as their record and differ only in their spec.
+	/// </summary>
+	private void InitializeMembers()
+	{
+		Borders = new BorderAccessor(this, EmptyMarker.ivs.avg()[EmptyMarker.gdx]);
+		Lines = new LineAccessor(this, EmptyMarker.ivs.avg()[EmptyMarker.gdy]);
+	}
+
+	/// <summary>
+	/// Adds the schema type reference for this element kind to the wrapped node.
+	/// </summary>
+	public void AddSchemaReference()
+	{
+		XmlHelper.edj(this.GetNode(), StringTable.GetName(521734894), StringTable.GetName(521734697), new XmlQualifiedName(StringTable.GetName(521741894), StringTable.GetName(521741102)));
+	}
+}

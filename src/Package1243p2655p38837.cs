@@ -1,0 +1,78 @@
+using System;
+
+/// <summary>
+/// Turns typed values into their text form; subclasses may override any overload.
+/// </summary>
+internal class ValueFormatter : ObjectBase
+{
+	public ValueFormatter()
+	{
+	}
+
+	public virtual string Format(ValueSource value)
+	{
+		return ValueConverter.aui(value);
+	}
+
+	public virtual string Format(Period value)
+	{
+		return ValueConverter.aui(value);
+	}
+
+	public virtual string Format(long value)
+	{
+		return ValueConverter.lky(value);
+	}
+
+	public virtual string Format(ulong value)
+	{
+		return ValueConverter.llf(value);
+	}
+
+	public virtual string Format(double value)
+	{
+		return ValueConverter.lkg(value);
+	}
+
+	public virtual string Format(string value)
+	{
+		return ValueConverter.lkn(value);
+	}
+
+	/// <summary>
+	/// Byte arrays go through Base64 both ways, so ParseBytes reverses this overload.
+	/// </summary>
+	public virtual string Format(byte[] value)
+	{
+		return Convert.ToBase64String(value);
+	}
+
+	public virtual string Format(bool value)
+	{
+		return ValueConverter.llq(value);
+	}
+
+	public virtual string Format(decimal value)
+	{
+		return ValueConverter.llm(value);
+	}
+
+	public virtual byte[] ParseBytes(string value)
+	{
+		return Convert.FromBase64String(value);
+	}
+}
+/// <summary>
+/// Differs from the base only in writing ValueSource values with the Compact option.
+/// </summary>
+internal sealed class CompactValueFormatter : ValueFormatter
+{
+	public CompactValueFormatter()
+	{
+	}
+
+	public override string Format(ValueSource value)
+	{
+		return value.bwl(FormatOption.Compact);
+	}
+}

@@ -1,0 +1,95 @@
+using System.Collections;
+using System.Xml;
+
+/// <summary>
+/// Typed view of one element node with three child accessors, each keyed by its own spec.
+/// </summary>
+internal sealed class ResourceModel2 : Condition
+{
+	internal sealed class ShadingElementIterator : IteratorBase
+	{
+		public ShadingElementIterator(IEnumerator enumerator)
+			: base(enumerator)
+		{
+		}
+
+		/// <summary>
+		/// Each step wraps the current node in a new ResourceModel2.
+		/// </summary>
+		public override object Current => new ResourceModel2((XmlNode)ivx());
+	}
+
+	public sealed class ShadingAccessor
+	{
+		private XmlRecordBase record;
+
+		private NodeSpec spec;
+
+		public ShadingAccessor(XmlRecordBase record, NodeSpec spec)
+		{
+			this.record = record;
+			this.spec = spec;
+		}
+	}
+
+	public sealed class FillAccessor
+	{
+		private XmlRecordBase record;
+
+		private NodeSpec spec;
+
+		public FillAccessor(XmlRecordBase record, NodeSpec spec)
+		{
+			this.record = record;
+			this.spec = spec;
+		}
+	}
+
+	public sealed class PatternAccessor
+	{
+		private XmlRecordBase record;
+
+		private NodeSpec spec;
+
+		public PatternAccessor(XmlRecordBase record, NodeSpec spec)
+		{
+			this.record = record;
+			this.spec = spec;
+		}
+	}
+
+	public ShadingAccessor Shadings;
+
+	public FillAccessor Fills;
+
+	public PatternAccessor Patterns;
+
+	public ResourceModel2(XmlNode node)
+		: base(node)
+	{
+		InitializeMembers();
+	}
+
+	public static Definition CreateDefinition()
+	{
+		return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.fdc]);
+	}
+
+	/// <summary>
+	/// All three accessors point at this same node; only their specs tell them apart.
+	/// </summary>
+	private void InitializeMembers()
+	{
+		Shadings = new ShadingAccessor(this, EmptyMarker.ivs.avg()[EmptyMarker.gee]);
+		Fills = new FillAccessor(this, EmptyMarker.ivs.avg()[EmptyMarker.gef]);
+		Patterns = new PatternAccessor(this, EmptyMarker.ivs.avg()[EmptyMarker.geg]);
+	}
+
+	/// <summary>
+	/// Adds the schema type reference for this element kind to the wrapped node.
+	/// </summary>
+	public void AddSchemaReference()
+	{
+		XmlHelper.edj(this.GetNode(), StringTable.GetName(521734894), StringTable.GetName(521734697), new XmlQualifiedName(StringTable.GetName(521741861), StringTable.GetName(521741102)));
+	}
+}

@@ -1,0 +1,51 @@
+/// <summary>
+/// Wrapper over a standard loop element with one label attribute. The label spec is looked up in
+/// the shared table on every get and set.
+/// </summary>
+internal sealed class StandardLoopNode : XmlRecordBase {
+  
+    public StandardLoopNode(System.Xml.XmlNode node) : base(node) {
+
+    }
+    
+    public static Definition CreateDescriptor() {
+        return new Definition(EmptyMarker.Instance.GetSpecs()[EmptyMarker.StandardLoopType]);
+    }
+    
+    public string GetLabel() {
+        NodeSpec @__descriptor = EmptyMarker.Instance.GetSpecs()[EmptyMarker.LabelAttribute];
+        return XmlHelper.GetAttribute(this.GetNode(),@__descriptor);
+    }   
+     
+    public void SetLabel(string newValue) {
+        NodeSpec @__descriptor = EmptyMarker.Instance.GetSpecs()[EmptyMarker.LabelAttribute];
+        XmlHelper.SetAttribute(this.GetNode(),@__descriptor,newValue);
+    } 
+    
+    /// <summary>
+    /// Writes the same attribute as Subprocess.WriteSchemaAttribute. The second part of the
+    /// qualified name is shared with LoopCharacteristicsNode.
+    /// </summary>
+    public void WriteQualifiedName() {
+        XmlHelper.SetAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString(521736706), StringTable.DecodeString(521741196)));
+    }
+
+    #region  LabelIterator
+
+    internal sealed class LabelIterator : IteratorBase {
+       
+        public LabelIterator(System.Collections.IEnumerator enumerator) : 
+            base(enumerator) {
+        }
+        
+        public override object Current {
+            get {
+                // Builds a new wrapper per read. A non-XmlNode item throws InvalidCastException.
+                return new StandardLoopNode(((System.Xml.XmlNode)(GetNative())));
+            }
+        }
+    }
+
+    #endregion
+
+}

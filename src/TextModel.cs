@@ -1,0 +1,71 @@
+using System.Collections;
+using System.Reflection;
+using System.Xml;
+
+/// <summary>
+/// Typed view of one element node that exposes its image children as a collection.
+/// </summary>
+internal sealed class TextModel : ArtifactModel2
+{
+	internal sealed class ImageElementIterator : IteratorBase
+	{
+		public ImageElementIterator(IEnumerator enumerator)
+			: base(enumerator)
+		{
+		}
+
+		/// <summary>
+		/// Each step wraps the current node in a new TextModel rather than reusing one.
+		/// </summary>
+		public override object Current => new TextModel((XmlNode)ivx());
+	}
+
+	[DefaultMember("Item")]
+	public sealed class ImageCollection : IEnumerable
+	{
+		private XmlRecordBase record;
+
+		private NodeSpec spec;
+
+		public ImageCollection(XmlRecordBase record, NodeSpec spec)
+		{
+			this.record = record;
+			this.spec = spec;
+		}
+
+		/// <summary>
+		/// The ReportBanner iterator is shared with ChoreographyModel.Spans, so both yield the same
+		/// wrapper type.
+		/// </summary>
+		public IEnumerator GetEnumerator()
+		{
+			return new ReportBanner.ReportBannerIterator(XmlHelper.oax(record.GetNode(), spec).GetEnumerator());
+		}
+	}
+
+	public ImageCollection Images;
+
+	public TextModel(XmlNode node)
+		: base(node)
+	{
+		InitializeMembers();
+	}
+
+	public static Definition CreateDefinition()
+	{
+		return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.fcz]);
+	}
+
+	private void InitializeMembers()
+	{
+		Images = new ImageCollection(this, EmptyMarker.ivs.avg()[EmptyMarker.gdk]);
+	}
+
+	/// <summary>
+	/// Adds the schema type reference for this element kind to the wrapped node.
+	/// </summary>
+	public void AddSchemaReference()
+	{
+		XmlHelper.edj(this.GetNode(), StringTable.GetName(521734894), StringTable.GetName(521734697), new XmlQualifiedName(StringTable.GetName(521742224), StringTable.GetName(521741102)));
+	}
+}

@@ -1,0 +1,19 @@
+internal sealed class ValueFormatter : Formatter
+{
+
+    /// <summary>
+    /// Initializes a new instance of the <see cref="ValueFormatter"/> class.
+    /// </summary>
+    public ValueFormatter() : base()
+    {
+
+    }
+
+    /// <summary>
+    /// A null source throws NullReferenceException; the option never varies per call.
+    /// </summary>
+    public override string Format(ValueSource source)
+    {
+        return source.bwl((FormatOption)7);
+    }
+}
