@@ -3,9 +3,9 @@ using System;
 /// <summary>
 /// Turns typed values into their text form; subclasses may override any overload.
 /// </summary>
-internal class ValueFormatter : ObjectBase
+internal class Formatter : ObjectBase
 {
-	public ValueFormatter()
+	public Formatter()
 	{
 	}
 
@@ -65,7 +65,7 @@ internal class ValueFormatter : ObjectBase
 /// <summary>
 /// Differs from the base only in writing ValueSource values with the Compact option.
 /// </summary>
-internal sealed class CompactValueFormatter : ValueFormatter
+internal sealed class CompactValueFormatter : Formatter
 {
 	public CompactValueFormatter()
 	{

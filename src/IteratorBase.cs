@@ -1,0 +1,60 @@
+using System.Collections;
+
+/// <summary>
+/// Wraps an enumerator of XML nodes; each generated iterator overrides Current to wrap the current
+/// node in its own class.
+/// </summary>
+internal abstract class IteratorBase : IEnumerator
+{
+    private readonly IEnumerator inner;
+
+    protected IteratorBase(IEnumerator inner)
+    {
+        this.inner = inner;
+    }
+
+    public abstract object Current { get; }
+
+    public bool MoveNext()
+    {
+        return inner.MoveNext();
+    }
+
+    public void Reset()
+    {
+        inner.Reset();
+    }
+
+    /// <summary>
+    /// The current node of the wrapped enumerator.
+    /// </summary>
+    protected object ivx()
+    {
+        return inner.Current;
+    }
+
+    protected object GetNative()
+    {
+        return ivx();
+    }
+
+    protected object GetCurrentNode()
+    {
+        return ivx();
+    }
+
+    protected object CurrentNode()
+    {
+        return ivx();
+    }
+
+    protected object InnerCurrent()
+    {
+        return ivx();
+    }
+
+    protected object GetCurrentItem()
+    {
+        return ivx();
+    }
+}

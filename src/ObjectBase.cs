@@ -1,0 +1,6 @@
+/// <summary>
+/// Common base of the value formatters.
+/// </summary>
+internal class ObjectBase
+{
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// What a ContentSource holds its content as.
+/// </summary>
+internal enum SourceKind
+{
+    StreamContent
+}
