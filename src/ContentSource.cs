@@ -23,7 +23,10 @@ internal abstract class ContentSource
     public abstract void Close();
 
     /// <summary>
-    /// Where the content comes from.
+    /// Where the content comes from; a bare stream has no address.
     /// </summary>
-    public abstract string Address();
+    public virtual string Address()
+    {
+        return null;
+    }
 }
