@@ -57,6 +57,18 @@ internal sealed class TaskModel : Condition
             this.owner = owner;
             this.info = info;
         }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
     }
 
     public sealed class TextSource130
@@ -68,6 +80,18 @@ internal sealed class TaskModel : Condition
         {
             this.owner = owner;
             this.info = info;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
         }
     }
 
@@ -81,6 +105,18 @@ internal sealed class TaskModel : Condition
             this.owner = owner;
             this.info = info;
         }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
     }
 
     public sealed class TextSource131
@@ -92,6 +128,18 @@ internal sealed class TaskModel : Condition
         {
             this.owner = owner;
             this.info = info;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
         }
     }
 }
@@ -147,6 +195,18 @@ internal sealed class ConditionModel : Condition
             this.owner = owner;
             this.info = info;
         }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
     }
 
     public sealed class TextSource135
@@ -158,6 +218,18 @@ internal sealed class ConditionModel : Condition
         {
             this.owner = owner;
             this.info = info;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
         }
     }
 }
@@ -219,6 +291,18 @@ internal sealed class EventModel2 : Condition
             this.owner = owner;
             this.info = info;
         }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
     }
 
     [DefaultMember("Item")]
@@ -236,6 +320,18 @@ internal sealed class EventModel2 : Condition
         public IEnumerator GetEnumerator()
         {
             return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public StandardLoopNode GetAt(int index)
+        {
+            return new StandardLoopNode(owner.FindNodeAt(info, index));
         }
     }
 
@@ -255,6 +351,18 @@ internal sealed class EventModel2 : Condition
         {
             return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
         }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public StandardLoopNode GetAt(int index)
+        {
+            return new StandardLoopNode(owner.FindNodeAt(info, index));
+        }
     }
 
     [DefaultMember("Item")]
@@ -273,6 +381,18 @@ internal sealed class EventModel2 : Condition
         {
             return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
         }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public StandardLoopNode GetAt(int index)
+        {
+            return new StandardLoopNode(owner.FindNodeAt(info, index));
+        }
     }
 
     [DefaultMember("Item")]
@@ -290,6 +410,18 @@ internal sealed class EventModel2 : Condition
         public IEnumerator GetEnumerator()
         {
             return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public StandardLoopNode GetAt(int index)
+        {
+            return new StandardLoopNode(owner.FindNodeAt(info, index));
         }
     }
 }
@@ -347,6 +479,18 @@ internal sealed class FlowModel : BaseModel
             this.owner = owner;
             this.info = info;
         }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
     }
 
     public sealed class TextSource118
@@ -358,6 +502,18 @@ internal sealed class FlowModel : BaseModel
         {
             this.owner = owner;
             this.info = info;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
         }
     }
 
@@ -376,6 +532,18 @@ internal sealed class FlowModel : BaseModel
         public IEnumerator GetEnumerator()
         {
             return new CallModel.ValidationGroupEnumerator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public CallModel GetAt(int index)
+        {
+            return new CallModel(owner.FindNodeAt(info, index));
         }
     }
 }
@@ -523,6 +691,18 @@ internal sealed class ServiceTaskModel : NoteModel
             this.owner = owner;
             this.info = info;
         }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
     }
 
     public sealed class TextSource136
@@ -534,6 +714,18 @@ internal sealed class ServiceTaskModel : NoteModel
         {
             this.owner = owner;
             this.info = info;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
         }
     }
 
@@ -547,6 +739,18 @@ internal sealed class ServiceTaskModel : NoteModel
             this.owner = owner;
             this.info = info;
         }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
     }
 
     public sealed class TextSource139
@@ -558,6 +762,18 @@ internal sealed class ServiceTaskModel : NoteModel
         {
             this.owner = owner;
             this.info = info;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
         }
     }
 
@@ -577,6 +793,18 @@ internal sealed class ServiceTaskModel : NoteModel
         {
             return new ReportBanner.ReportBannerIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
         }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportBanner GetAt(int index)
+        {
+            return new ReportBanner(owner.FindNodeAt(info, index));
+        }
     }
 
     [DefaultMember("Item")]
@@ -594,6 +822,18 @@ internal sealed class ServiceTaskModel : NoteModel
         public IEnumerator GetEnumerator()
         {
             return new ParticipantModel2.ReportElementIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ParticipantModel2 GetAt(int index)
+        {
+            return new ParticipantModel2(owner.FindNodeAt(info, index));
         }
     }
 
@@ -1028,6 +1268,18 @@ internal sealed class DataModel : BaseModel
             this.owner = owner;
             this.info = info;
         }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
     }
 
     public sealed class TextSource122
@@ -1040,6 +1292,18 @@ internal sealed class DataModel : BaseModel
             this.owner = owner;
             this.info = info;
         }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
     }
 
     public sealed class TextSource120
@@ -1051,6 +1315,18 @@ internal sealed class DataModel : BaseModel
         {
             this.owner = owner;
             this.info = info;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
         }
     }
 }
@@ -1112,6 +1388,18 @@ internal sealed class CallModel : Condition
             this.owner = owner;
             this.info = info;
         }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
     }
 
     public sealed class TextSource140
@@ -1123,6 +1411,18 @@ internal sealed class CallModel : Condition
         {
             this.owner = owner;
             this.info = info;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
         }
     }
 
@@ -1142,6 +1442,18 @@ internal sealed class CallModel : Condition
         {
             return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
         }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public LoopCharacteristicsNode GetAt(int index)
+        {
+            return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
+        }
     }
 
     [DefaultMember("Item")]
@@ -1160,6 +1472,18 @@ internal sealed class CallModel : Condition
         {
             return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
         }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public LoopCharacteristicsNode GetAt(int index)
+        {
+            return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
+        }
     }
 
     [DefaultMember("Item")]
@@ -1177,6 +1501,18 @@ internal sealed class CallModel : Condition
         public IEnumerator GetEnumerator()
         {
             return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public LoopCharacteristicsNode GetAt(int index)
+        {
+            return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
     }
 }
@@ -1238,6 +1574,18 @@ internal sealed class ResourceModel : Condition
             this.owner = owner;
             this.info = info;
         }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
     }
 
     [DefaultMember("Item")]
@@ -1255,6 +1603,18 @@ internal sealed class ResourceModel : Condition
         public IEnumerator GetEnumerator()
         {
             return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public StandardLoopNode GetAt(int index)
+        {
+            return new StandardLoopNode(owner.FindNodeAt(info, index));
         }
     }
 
@@ -1274,6 +1634,18 @@ internal sealed class ResourceModel : Condition
         {
             return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
         }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public StandardLoopNode GetAt(int index)
+        {
+            return new StandardLoopNode(owner.FindNodeAt(info, index));
+        }
     }
 
     [DefaultMember("Item")]
@@ -1292,6 +1664,18 @@ internal sealed class ResourceModel : Condition
         {
             return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
         }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public StandardLoopNode GetAt(int index)
+        {
+            return new StandardLoopNode(owner.FindNodeAt(info, index));
+        }
     }
 
     [DefaultMember("Item")]
@@ -1309,6 +1693,18 @@ internal sealed class ResourceModel : Condition
         public IEnumerator GetEnumerator()
         {
             return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public StandardLoopNode GetAt(int index)
+        {
+            return new StandardLoopNode(owner.FindNodeAt(info, index));
         }
     }
 }
@@ -1364,6 +1760,18 @@ internal sealed class DataModel2 : BaseModel
             this.owner = owner;
             this.info = info;
         }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
     }
 
     [DefaultMember("Item")]
@@ -1381,6 +1789,18 @@ internal sealed class DataModel2 : BaseModel
         public IEnumerator GetEnumerator()
         {
             return new MessageModel2.NodeEnumerator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public MessageModel2 GetAt(int index)
+        {
+            return new MessageModel2(owner.FindNodeAt(info, index));
         }
     }
 }

@@ -49,11 +49,35 @@ internal class ActivityModel2 : Activity2
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public TextSource038(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public string GetValue()
+		{
+			return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+		}
+		public void SetValue(string value)
+		{
+			XmlHelper.edj(owner.GetNode(), spec, value);
+		}
+		public bool HasValue()
+		{
+			return !(owner.GetValueNode(spec) == null);
+		}
 	}
 	public sealed class TextSource039
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public TextSource039(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public string GetValue()
+		{
+			return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+		}
+		public void SetValue(string value)
+		{
+			XmlHelper.edj(owner.GetNode(), spec, value);
+		}
+		public bool HasValue()
+		{
+			return !(owner.GetValueNode(spec) == null);
+		}
 	}
 
 	[DefaultMember("Item")]
@@ -61,6 +85,18 @@ internal class ActivityModel2 : Activity2
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public ChoreographyNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public LoopCharacteristicsNode GetAt(int index)
+		{
+			return new LoopCharacteristicsNode(owner.FindNodeAt(spec, index));
+		}
+		public bool HasItems()
+		{
+			return GetCount() > 0;
+		}
+		public int GetCount()
+		{
+			return owner.CountMatches(spec);
+		}
 		public IEnumerator GetEnumerator()
 		{
 			// Uses the same iterator type as EventModel's PoolNodes and SignalNodes, so those
@@ -74,6 +110,18 @@ internal class ActivityModel2 : Activity2
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public ConversationNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public Importing GetAt(int index)
+		{
+			return new Importing(owner.FindNodeAt(spec, index));
+		}
+		public bool HasItems()
+		{
+			return GetCount() > 0;
+		}
+		public int GetCount()
+		{
+			return owner.CountMatches(spec);
+		}
 		public IEnumerator GetEnumerator()
 		{
 			return new Importing.ReportEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
@@ -128,6 +176,18 @@ internal sealed class ActivityWithIoModel : ActivityModel2
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public TextSource040(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public string GetValue()
+		{
+			return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+		}
+		public void SetValue(string value)
+		{
+			XmlHelper.edj(owner.GetNode(), spec, value);
+		}
+		public bool HasValue()
+		{
+			return !(owner.GetValueNode(spec) == null);
+		}
 	}
 
 	[DefaultMember("Item")]
@@ -135,6 +195,18 @@ internal sealed class ActivityWithIoModel : ActivityModel2
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public CallNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public LinkModel GetAt(int index)
+		{
+			return new LinkModel(owner.FindNodeAt(spec, index));
+		}
+		public bool HasItems()
+		{
+			return GetCount() > 0;
+		}
+		public int GetCount()
+		{
+			return owner.CountMatches(spec);
+		}
 		public IEnumerator GetEnumerator()
 		{
 			return new LinkModel.MetaEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());

@@ -48,11 +48,35 @@ internal sealed class Diagram2 : Collaboration
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public TextSource027(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public string GetValue()
+		{
+			return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+		}
+		public bool HasValue()
+		{
+			return !(owner.GetValueNode(spec) == null);
+		}
+		public void SetValue(string value)
+		{
+			XmlHelper.edj(owner.GetNode(), spec, value);
+		}
 	}
 	public sealed class TextSource028
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public TextSource028(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public string GetValue()
+		{
+			return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+		}
+		public bool HasValue()
+		{
+			return !(owner.GetValueNode(spec) == null);
+		}
+		public void SetValue(string value)
+		{
+			XmlHelper.edj(owner.GetNode(), spec, value);
+		}
 	}
 
 	/// <summary>
@@ -64,6 +88,18 @@ internal sealed class Diagram2 : Collaboration
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public EventNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public bool HasItems()
+		{
+			return GetCount() > 0;
+		}
+		public int GetCount()
+		{
+			return owner.CountMatches(spec);
+		}
+		public ReportBanner GetAt(int index)
+		{
+			return new ReportBanner(owner.FindNodeAt(spec, index));
+		}
 		public IEnumerator GetEnumerator()
 		{
 			// The iterator type decides which wrapper class each child is exposed as.
@@ -108,7 +144,7 @@ internal class Association2 : XmlRecordBase
 		NodeSpec spec = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Association2Value];
 		// Writes through the owner's current node. Each call looks up the spec again from the
 		// shared table.
-		XmlHelper.SetValue(GetNode(), spec, value);
+		XmlHelper.edj(GetNode(), spec, value);
 	}
 	public void WriteQualifiedName()
 	{
@@ -135,6 +171,18 @@ internal class Association2 : XmlRecordBase
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public TextSource032(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public string GetValue()
+		{
+			return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+		}
+		public bool HasValue()
+		{
+			return !(owner.GetValueNode(spec) == null);
+		}
+		public void SetValue(string value)
+		{
+			XmlHelper.edj(owner.GetNode(), spec, value);
+		}
 	}
 
 	/// <summary>
@@ -146,6 +194,18 @@ internal class Association2 : XmlRecordBase
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public SequenceFlowNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public bool HasItems()
+		{
+			return GetCount() > 0;
+		}
+		public int GetCount()
+		{
+			return owner.CountMatches(spec);
+		}
+		public CollectionEnumeratorF GetAt(int index)
+		{
+			return new CollectionEnumeratorF(owner.FindNodeAt(spec, index));
+		}
 		public IEnumerator GetEnumerator()
 		{
 			return new CollectionEnumeratorF.ItemIterator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
@@ -157,6 +217,18 @@ internal class Association2 : XmlRecordBase
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public MessageFlowNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public bool HasItems()
+		{
+			return GetCount() > 0;
+		}
+		public int GetCount()
+		{
+			return owner.CountMatches(spec);
+		}
+		public ReportPreface GetAt(int index)
+		{
+			return new ReportPreface(owner.FindNodeAt(spec, index));
+		}
 		public IEnumerator GetEnumerator()
 		{
 			return new ReportPreface.ReportPrefaceIterator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());

@@ -88,16 +88,52 @@ internal sealed class Label2 : Bounds
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public TextSource031(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public string GetValue()
+		{
+			return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+		}
+		public bool HasValue()
+		{
+			return !(owner.GetValueNode(spec) == null);
+		}
+		public void SetValue(string value)
+		{
+			XmlHelper.edj(owner.GetNode(), spec, value);
+		}
 	}
 	public sealed class TextSource029
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public TextSource029(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public string GetValue()
+		{
+			return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+		}
+		public bool HasValue()
+		{
+			return !(owner.GetValueNode(spec) == null);
+		}
+		public void SetValue(string value)
+		{
+			XmlHelper.edj(owner.GetNode(), spec, value);
+		}
 	}
 	public sealed class TextSource030
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public TextSource030(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public string GetValue()
+		{
+			return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+		}
+		public bool HasValue()
+		{
+			return !(owner.GetValueNode(spec) == null);
+		}
+		public void SetValue(string value)
+		{
+			XmlHelper.edj(owner.GetNode(), spec, value);
+		}
 	}
 }
 
@@ -147,6 +183,18 @@ internal sealed class Waypoint : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public GatewayNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public bool HasItems()
+		{
+			return GetCount() > 0;
+		}
+		public int GetCount()
+		{
+			return owner.CountMatches(spec);
+		}
+		public ReportBanner GetAt(int index)
+		{
+			return new ReportBanner(owner.FindNodeAt(spec, index));
+		}
 		public IEnumerator GetEnumerator()
 		{
 			return new ReportBanner.ReportBannerIterator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
@@ -158,6 +206,18 @@ internal sealed class Waypoint : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public TaskNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public bool HasItems()
+		{
+			return GetCount() > 0;
+		}
+		public int GetCount()
+		{
+			return owner.CountMatches(spec);
+		}
+		public ReportBanner GetAt(int index)
+		{
+			return new ReportBanner(owner.FindNodeAt(spec, index));
+		}
 		public IEnumerator GetEnumerator()
 		{
 			return new ReportBanner.ReportBannerIterator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());

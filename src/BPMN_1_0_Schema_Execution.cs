@@ -49,6 +49,18 @@ internal class EventModel : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public TextSource041(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public string GetValue()
+		{
+			return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+		}
+		public void SetValue(string value)
+		{
+			XmlHelper.edj(owner.GetNode(), spec, value);
+		}
+		public bool HasValue()
+		{
+			return !(owner.GetValueNode(spec) == null);
+		}
 	}
 
 	[DefaultMember("Item")]
@@ -56,6 +68,18 @@ internal class EventModel : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public TimerNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public Importing GetAt(int index)
+		{
+			return new Importing(owner.FindNodeAt(spec, index));
+		}
+		public bool HasItems()
+		{
+			return GetCount() > 0;
+		}
+		public int GetCount()
+		{
+			return owner.CountMatches(spec);
+		}
 		public IEnumerator GetEnumerator()
 		{
 			// Same iterator type as ActivityModel2.ConversationNodes, so items are exposed as the
@@ -73,6 +97,18 @@ internal class EventModel : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public PoolNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public LoopCharacteristicsNode GetAt(int index)
+		{
+			return new LoopCharacteristicsNode(owner.FindNodeAt(spec, index));
+		}
+		public bool HasItems()
+		{
+			return GetCount() > 0;
+		}
+		public int GetCount()
+		{
+			return owner.CountMatches(spec);
+		}
 		public IEnumerator GetEnumerator()
 		{
 			return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
@@ -84,6 +120,18 @@ internal class EventModel : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public SignalNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public LoopCharacteristicsNode GetAt(int index)
+		{
+			return new LoopCharacteristicsNode(owner.FindNodeAt(spec, index));
+		}
+		public bool HasItems()
+		{
+			return GetCount() > 0;
+		}
+		public int GetCount()
+		{
+			return owner.CountMatches(spec);
+		}
 		public IEnumerator GetEnumerator()
 		{
 			return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
@@ -134,6 +182,18 @@ internal sealed class EventWithDefinitionModel : EventModel
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public TextSource042(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public string GetValue()
+		{
+			return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+		}
+		public void SetValue(string value)
+		{
+			XmlHelper.edj(owner.GetNode(), spec, value);
+		}
+		public bool HasValue()
+		{
+			return !(owner.GetValueNode(spec) == null);
+		}
 	}
 
 	[DefaultMember("Item")]
@@ -141,6 +201,18 @@ internal sealed class EventWithDefinitionModel : EventModel
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public ErrorNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public LinkModel GetAt(int index)
+		{
+			return new LinkModel(owner.FindNodeAt(spec, index));
+		}
+		public bool HasItems()
+		{
+			return GetCount() > 0;
+		}
+		public int GetCount()
+		{
+			return owner.CountMatches(spec);
+		}
 		public IEnumerator GetEnumerator()
 		{
 			return new LinkModel.MetaEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());

@@ -28,6 +28,18 @@ internal sealed class ChoreographyModel : LaneModel2
 			this.record = record;
 			this.spec = spec;
 		}
+		public string GetValue()
+		{
+			return XmlHelper.oba(XmlHelper.obn(record.GetNode(), spec), spec);
+		}
+		public bool HasValue()
+		{
+			return !(record.GetValueNode(spec) == null);
+		}
+		public void SetValue(string value)
+		{
+			XmlHelper.edj(record.GetNode(), spec, value);
+		}
 	}
 
 	[DefaultMember("Item")]
@@ -49,6 +61,18 @@ internal sealed class ChoreographyModel : LaneModel2
 		public IEnumerator GetEnumerator()
 		{
 			return new ReportBanner.ReportBannerIterator(XmlHelper.oax(record.GetNode(), spec).GetEnumerator());
+		}
+		public bool HasItems()
+		{
+			return GetCount() > 0;
+		}
+		public int GetCount()
+		{
+			return record.CountMatches(spec);
+		}
+		public ReportBanner GetAt(int index)
+		{
+			return new ReportBanner(record.FindNodeAt(spec, index));
 		}
 	}
 

@@ -146,6 +146,15 @@ internal class Collaboration : Subprocess {
             record = owner;
             spec = nodeSpec;
         }
+        public string GetValue() {
+            return XmlHelper.oba(XmlHelper.obn(record.GetNode(), spec), spec);
+        }
+        public void SetValue(string value) {
+            XmlHelper.edj(record.GetNode(), spec, value);
+        }
+        public bool HasValue() {
+            return !(record.GetValueNode(spec) == null);
+        }
     }
     /// <summary>
     /// Enumeration-only accessor behind ChildCollection, over children matched by the
@@ -159,6 +168,15 @@ internal class Collaboration : Subprocess {
         public DiagramLaneSet(XmlRecordBase owner, NodeSpec nodeSpec) {
             record = owner;
             spec = nodeSpec;
+        }
+        public Diagram2 GetAt(int index) {
+            return new Diagram2(record.FindNodeAt(spec, index));
+        }
+        public bool HasItems() {
+            return GetCount() > 0;
+        }
+        public int GetCount() {
+            return record.CountMatches(spec);
         }
         public System.Collections.IEnumerator GetEnumerator() {
             return new Diagram2.ComplexItemEnumerator(XmlHelper.GetChildElements(record.GetNode(), spec).GetEnumerator());
@@ -176,6 +194,15 @@ internal class Collaboration : Subprocess {
             record = owner;
             spec = nodeSpec;
         }
+        public Label2 GetAt(int index) {
+            return new Label2(record.FindNodeAt(spec, index));
+        }
+        public bool HasItems() {
+            return GetCount() > 0;
+        }
+        public int GetCount() {
+            return record.CountMatches(spec);
+        }
         public System.Collections.IEnumerator GetEnumerator() {
             return new Label2.ExtendedEnumerator(XmlHelper.GetChildElements(record.GetNode(), spec).GetEnumerator());
         }
@@ -191,6 +218,15 @@ internal class Collaboration : Subprocess {
         public ParticipantNodes(XmlRecordBase owner, NodeSpec nodeSpec) {
             record = owner;
             spec = nodeSpec;
+        }
+        public Bounds GetAt(int index) {
+            return new Bounds(record.FindNodeAt(spec, index));
+        }
+        public bool HasItems() {
+            return GetCount() > 0;
+        }
+        public int GetCount() {
+            return record.CountMatches(spec);
         }
         public System.Collections.IEnumerator GetEnumerator() {
             return new Bounds.ContentEnumerator(XmlHelper.GetChildElements(record.GetNode(), spec).GetEnumerator());
@@ -208,6 +244,15 @@ internal class Collaboration : Subprocess {
             record = owner;
             spec = nodeSpec;
         }
+        public IntermediateEvent GetAt(int index) {
+            return new IntermediateEvent(record.FindNodeAt(spec, index));
+        }
+        public bool HasItems() {
+            return GetCount() > 0;
+        }
+        public int GetCount() {
+            return record.CountMatches(spec);
+        }
         public System.Collections.IEnumerator GetEnumerator() {
             return new IntermediateEvent.AccountEnumerator(XmlHelper.GetChildElements(record.GetNode(), spec).GetEnumerator());
         }
@@ -223,6 +268,15 @@ internal class Collaboration : Subprocess {
         public DiagramGroupSet(XmlRecordBase owner, NodeSpec nodeSpec) {
             record = owner;
             spec = nodeSpec;
+        }
+        public LoopActivity GetAt(int index) {
+            return new LoopActivity(record.FindNodeAt(spec, index));
+        }
+        public bool HasItems() {
+            return GetCount() > 0;
+        }
+        public int GetCount() {
+            return record.CountMatches(spec);
         }
         public System.Collections.IEnumerator GetEnumerator() {
             return new LoopActivity.ButtonGroupEnumerator(XmlHelper.GetChildElements(record.GetNode(), spec).GetEnumerator());

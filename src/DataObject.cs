@@ -42,5 +42,17 @@ internal sealed class DataObject : Subprocess
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public TextSource037(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public string GetValue()
+		{
+			return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+		}
+		public void SetValue(string value)
+		{
+			XmlHelper.edj(owner.GetNode(), spec, value);
+		}
+		public bool HasValue()
+		{
+			return !(owner.GetValueNode(spec) == null);
+		}
 	}
 }

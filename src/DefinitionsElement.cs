@@ -165,6 +165,21 @@ internal sealed class DefinitionsElement : ActivityModel2
             this.spec = spec;
         }
 
+        public Diagram2 GetAt(int index)
+        {
+            return new Diagram2(owner.FindNodeAt(spec, index));
+        }
+
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+
+        public int GetCount()
+        {
+            return owner.CountMatches(spec);
+        }
+
         public IEnumerator GetEnumerator()
         {
             return new Diagram2.ComplexItemEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
@@ -185,6 +200,21 @@ internal sealed class DefinitionsElement : ActivityModel2
         {
             this.owner = owner;
             this.spec = spec;
+        }
+
+        public Bounds GetAt(int index)
+        {
+            return new Bounds(owner.FindNodeAt(spec, index));
+        }
+
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+
+        public int GetCount()
+        {
+            return owner.CountMatches(spec);
         }
 
         public IEnumerator GetEnumerator()
@@ -209,6 +239,21 @@ internal sealed class DefinitionsElement : ActivityModel2
             this.spec = spec;
         }
 
+        public IntermediateEvent GetAt(int index)
+        {
+            return new IntermediateEvent(owner.FindNodeAt(spec, index));
+        }
+
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+
+        public int GetCount()
+        {
+            return owner.CountMatches(spec);
+        }
+
         public IEnumerator GetEnumerator()
         {
             return new IntermediateEvent.AccountEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
@@ -229,6 +274,21 @@ internal sealed class DefinitionsElement : ActivityModel2
         {
             this.owner = owner;
             this.spec = spec;
+        }
+
+        public Label2 GetAt(int index)
+        {
+            return new Label2(owner.FindNodeAt(spec, index));
+        }
+
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+
+        public int GetCount()
+        {
+            return owner.CountMatches(spec);
         }
 
         public IEnumerator GetEnumerator()
@@ -253,6 +313,21 @@ internal sealed class DefinitionsElement : ActivityModel2
             this.spec = spec;
         }
 
+        public LoopActivity GetAt(int index)
+        {
+            return new LoopActivity(owner.FindNodeAt(spec, index));
+        }
+
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+
+        public int GetCount()
+        {
+            return owner.CountMatches(spec);
+        }
+
         public IEnumerator GetEnumerator()
         {
             return new LoopActivity.ButtonGroupEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
@@ -273,6 +348,21 @@ internal sealed class DefinitionsElement : ActivityModel2
         {
             this.owner = owner;
             this.spec = spec;
+        }
+
+        public DataObject GetAt(int index)
+        {
+            return new DataObject(owner.FindNodeAt(spec, index));
+        }
+
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+
+        public int GetCount()
+        {
+            return owner.CountMatches(spec);
         }
 
         public IEnumerator GetEnumerator()

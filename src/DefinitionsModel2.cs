@@ -174,6 +174,21 @@ internal class DefinitionsModel2 : ProcessModel2
             this.spec = spec;
         }
         
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        
+        public int GetCount()
+        {
+            return owner.CountMatches(spec);
+        }
+        
+        public Diagram2 GetAt(int index)
+        {
+            return new Diagram2(owner.FindNodeAt(spec, index));
+        }
+        
         public IEnumerator GetEnumerator()
         {
             return new Diagram2.ComplexItemEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
@@ -195,6 +210,21 @@ internal class DefinitionsModel2 : ProcessModel2
             this.spec = spec;
         }
         
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        
+        public int GetCount()
+        {
+            return owner.CountMatches(spec);
+        }
+        
+        public IntermediateEvent GetAt(int index)
+        {
+            return new IntermediateEvent(owner.FindNodeAt(spec, index));
+        }
+        
         public IEnumerator GetEnumerator()
         {
             return new IntermediateEvent.AccountEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
@@ -213,6 +243,21 @@ internal class DefinitionsModel2 : ProcessModel2
         {
             this.owner = owner;
             this.spec = spec;
+        }
+        
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        
+        public int GetCount()
+        {
+            return owner.CountMatches(spec);
+        }
+        
+        public DataObject GetAt(int index)
+        {
+            return new DataObject(owner.FindNodeAt(spec, index));
         }
         
         public IEnumerator GetEnumerator()
@@ -236,6 +281,21 @@ internal class DefinitionsModel2 : ProcessModel2
             this.spec = spec;
         }
         
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        
+        public int GetCount()
+        {
+            return owner.CountMatches(spec);
+        }
+        
+        public LoopActivity GetAt(int index)
+        {
+            return new LoopActivity(owner.FindNodeAt(spec, index));
+        }
+        
         public IEnumerator GetEnumerator()
         {
             return new LoopActivity.ButtonGroupEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
@@ -257,6 +317,21 @@ internal class DefinitionsModel2 : ProcessModel2
             this.spec = spec;
         }
         
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        
+        public int GetCount()
+        {
+            return owner.CountMatches(spec);
+        }
+        
+        public ActivityWithIoModel GetAt(int index)
+        {
+            return new ActivityWithIoModel(owner.FindNodeAt(spec, index));
+        }
+        
         public IEnumerator GetEnumerator()
         {
             return new ActivityWithIoModel.DerivedEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
@@ -275,6 +350,21 @@ internal class DefinitionsModel2 : ProcessModel2
         {
             this.owner = owner;
             this.spec = spec;
+        }
+        
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        
+        public int GetCount()
+        {
+            return owner.CountMatches(spec);
+        }
+        
+        public Engine GetAt(int index)
+        {
+            return new Engine(owner.FindNodeAt(spec, index));
         }
         
         public IEnumerator GetEnumerator()

@@ -232,6 +232,18 @@ internal sealed class DefinitionsRootModel : GatewayModel {
       this.owner = owner;
       this.spec = spec;
     }
+
+    public string GetValue() {
+      return XmlHelper.oba(XmlHelper.obn(this.owner.GetNode(), this.spec), this.spec);
+    }
+
+    public bool HasValue() {
+      return !(this.owner.GetValueNode(this.spec) == null);
+    }
+
+    public void SetValue(string value) {
+      XmlHelper.edj(this.owner.GetNode(), this.spec, value);
+    }
   }
 
   /// <summary>
@@ -246,6 +258,18 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     public TextSource150(XmlRecordBase owner, NodeSpec spec) {
       this.owner = owner;
       this.spec = spec;
+    }
+
+    public string GetValue() {
+      return XmlHelper.oba(XmlHelper.obn(this.owner.GetNode(), this.spec), this.spec);
+    }
+
+    public bool HasValue() {
+      return !(this.owner.GetValueNode(this.spec) == null);
+    }
+
+    public void SetValue(string value) {
+      XmlHelper.edj(this.owner.GetNode(), this.spec, value);
     }
   }
 
@@ -262,6 +286,18 @@ internal sealed class DefinitionsRootModel : GatewayModel {
       this.owner = owner;
       this.spec = spec;
     }
+
+    public string GetValue() {
+      return XmlHelper.oba(XmlHelper.obn(this.owner.GetNode(), this.spec), this.spec);
+    }
+
+    public bool HasValue() {
+      return !(this.owner.GetValueNode(this.spec) == null);
+    }
+
+    public void SetValue(string value) {
+      XmlHelper.edj(this.owner.GetNode(), this.spec, value);
+    }
   }
 
   /// <summary>
@@ -276,6 +312,18 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     public TextSource151(XmlRecordBase owner, NodeSpec spec) {
       this.owner = owner;
       this.spec = spec;
+    }
+
+    public string GetValue() {
+      return XmlHelper.oba(XmlHelper.obn(this.owner.GetNode(), this.spec), this.spec);
+    }
+
+    public bool HasValue() {
+      return !(this.owner.GetValueNode(this.spec) == null);
+    }
+
+    public void SetValue(string value) {
+      XmlHelper.edj(this.owner.GetNode(), this.spec, value);
     }
   }
 
@@ -293,6 +341,18 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     public ArtifactSource(XmlRecordBase owner, NodeSpec spec) {
       this.owner = owner;
       this.spec = spec;
+    }
+
+    public bool HasItems() {
+      return this.GetCount() > 0;
+    }
+
+    public int GetCount() {
+      return this.owner.CountMatches(this.spec);
+    }
+
+    public Diagram2 GetAt(int index) {
+      return new Diagram2(this.owner.FindNodeAt(this.spec, index));
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
@@ -314,6 +374,18 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     public DiagramSource(XmlRecordBase owner, NodeSpec spec) {
       this.owner = owner;
       this.spec = spec;
+    }
+
+    public bool HasItems() {
+      return this.GetCount() > 0;
+    }
+
+    public int GetCount() {
+      return this.owner.CountMatches(this.spec);
+    }
+
+    public Bounds GetAt(int index) {
+      return new Bounds(this.owner.FindNodeAt(this.spec, index));
     }
 
     public System.Collections.IEnumerator GetEnumerator() {

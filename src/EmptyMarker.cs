@@ -73,16 +73,17 @@ internal sealed partial class EmptyMarker
     public static readonly int xmlToken = Predefined("token");
     public static readonly int xmlUnsignedInt = Predefined("unsignedInt");
 
-    // The loop characteristics types and their one attribute.
-    public static readonly int LoopCharacteristicsType = Type("tLoopCharacteristics", MODEL);
-    public static readonly int TitleAttribute = Attribute("id");
-    public static readonly int StandardLoopType = Type("tStandardLoopCharacteristics", MODEL);
-    public static readonly int LabelAttribute = Attribute("id");
+    // Elements whose content is a reference: a QName (LoopCharacteristicsNode) or an IDREF
+    // (StandardLoopNode), read as their text.
+    public static readonly int LoopCharacteristicsType = Type("QName", XSD);
+    public static readonly int TitleAttribute = Text();
+    public static readonly int StandardLoopType = Type("IDREF", XSD);
+    public static readonly int LabelAttribute = Text();
 
     // Simple types.
-    public static readonly int ffi = Type("tAdHocOrdering", MODEL);
-    public static readonly int fft = Type("tAssociationDirection", MODEL);
-    public static readonly int fkd = Type("tChoreographyLoopType", MODEL);
+    public static readonly int ffi = Type("tItemKind", MODEL);
+    public static readonly int fft = Type("tMultiInstanceFlowCondition", MODEL);
+    public static readonly int fkd = Type("ParticipantBandKind", BPMNDI);
 
     private static int Predefined(string name)
     {

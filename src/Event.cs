@@ -118,6 +118,18 @@ internal class Event : SequenceFlow {
             this.owner = owner;
             this.spec = spec;
         }
+
+        public string GetValue() {
+            return XmlHelper.oba(XmlHelper.obn(this.owner.GetNode(), this.spec), this.spec);
+        }
+
+        public void SetValue(string value) {
+            XmlHelper.edj(this.owner.GetNode(), this.spec, value);
+        }
+
+        public bool HasValue() {
+            return !(this.owner.GetValueNode(this.spec) == null);
+        }
     }
     
     /// <summary>
@@ -134,6 +146,18 @@ internal class Event : SequenceFlow {
         public ResourceNodes(XmlRecordBase owner, NodeSpec spec) {
             this.owner = owner;
             this.spec = spec;
+        }
+
+        public ConnectorModel GetAt(int index) {
+            return new ConnectorModel(this.owner.FindNodeAt(this.spec, index));
+        }
+
+        public bool HasItems() {
+            return this.GetCount() > 0;
+        }
+
+        public int GetCount() {
+            return this.owner.CountMatches(this.spec);
         }
         
         public System.Collections.IEnumerator GetEnumerator() {
@@ -156,6 +180,18 @@ internal class Event : SequenceFlow {
             this.owner = owner;
             this.spec = spec;
         }
+
+        public TextModel GetAt(int index) {
+            return new TextModel(this.owner.FindNodeAt(this.spec, index));
+        }
+
+        public bool HasItems() {
+            return this.GetCount() > 0;
+        }
+
+        public int GetCount() {
+            return this.owner.CountMatches(this.spec);
+        }
         
         public System.Collections.IEnumerator GetEnumerator() {
             return new TextModel.ImageElementIterator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
@@ -176,6 +212,18 @@ internal class Event : SequenceFlow {
         public LoopNodes(XmlRecordBase owner, NodeSpec spec) {
             this.owner = owner;
             this.spec = spec;
+        }
+
+        public AssociationModel GetAt(int index) {
+            return new AssociationModel(this.owner.FindNodeAt(this.spec, index));
+        }
+
+        public bool HasItems() {
+            return this.GetCount() > 0;
+        }
+
+        public int GetCount() {
+            return this.owner.CountMatches(this.spec);
         }
         
         public System.Collections.IEnumerator GetEnumerator() {
@@ -198,6 +246,18 @@ internal class Event : SequenceFlow {
             this.owner = owner;
             this.spec = spec;
         }
+
+        public Indexing GetAt(int index) {
+            return new Indexing(this.owner.FindNodeAt(this.spec, index));
+        }
+
+        public bool HasItems() {
+            return this.GetCount() > 0;
+        }
+
+        public int GetCount() {
+            return this.owner.CountMatches(this.spec);
+        }
         
         public System.Collections.IEnumerator GetEnumerator() {
             return new Indexing.Enumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
@@ -218,6 +278,18 @@ internal class Event : SequenceFlow {
         public BoundaryNodes(XmlRecordBase owner, NodeSpec spec) {
             this.owner = owner;
             this.spec = spec;
+        }
+
+        public CatchModel GetAt(int index) {
+            return new CatchModel(this.owner.FindNodeAt(this.spec, index));
+        }
+
+        public bool HasItems() {
+            return this.GetCount() > 0;
+        }
+
+        public int GetCount() {
+            return this.owner.CountMatches(this.spec);
         }
         
         public System.Collections.IEnumerator GetEnumerator() {

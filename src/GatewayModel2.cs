@@ -54,6 +54,18 @@ internal sealed class GatewayModel2 : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public DataCollectionA(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public ConditionModel2 GetAt(int index)
+		{
+			return new ConditionModel2(owner.FindNodeAt(spec, index));
+		}
+		public bool HasItems()
+		{
+			return GetCount() > 0;
+		}
+		public int GetCount()
+		{
+			return owner.CountMatches(spec);
+		}
 		public IEnumerator GetEnumerator()
 		{
 			return new ConditionModel2.ConditionIterator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
@@ -65,6 +77,18 @@ internal sealed class GatewayModel2 : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public DataCollectionB(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public Indexing GetAt(int index)
+		{
+			return new Indexing(owner.FindNodeAt(spec, index));
+		}
+		public bool HasItems()
+		{
+			return GetCount() > 0;
+		}
+		public int GetCount()
+		{
+			return owner.CountMatches(spec);
+		}
 		public IEnumerator GetEnumerator()
 		{
 			return new Indexing.IndexIterator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
@@ -76,6 +100,18 @@ internal sealed class GatewayModel2 : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public DataCollectionD(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public ResourceModel GetAt(int index)
+		{
+			return new ResourceModel(owner.FindNodeAt(spec, index));
+		}
+		public bool HasItems()
+		{
+			return GetCount() > 0;
+		}
+		public int GetCount()
+		{
+			return owner.CountMatches(spec);
+		}
 		public IEnumerator GetEnumerator()
 		{
 			// Items come out as whatever ResourceModel.EndpointGroupEnumerator builds. The spec
@@ -89,6 +125,18 @@ internal sealed class GatewayModel2 : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public DataCollectionC(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
+		public EventModel2 GetAt(int index)
+		{
+			return new EventModel2(owner.FindNodeAt(spec, index));
+		}
+		public bool HasItems()
+		{
+			return GetCount() > 0;
+		}
+		public int GetCount()
+		{
+			return owner.CountMatches(spec);
+		}
 		public IEnumerator GetEnumerator()
 		{
 			return new EventModel2.ContentGroupEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());

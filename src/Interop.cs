@@ -120,6 +120,18 @@ internal sealed class ArtifactModel : Condition
             this._owner = owner;
             this._spec = spec;
         }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+        }
+        public bool HasValue()
+        {
+            return !(_owner.GetValueNode(_spec) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(_owner.GetNode(), _spec, value);
+        }
     }
 
     public sealed class TextSource124
@@ -130,6 +142,18 @@ internal sealed class ArtifactModel : Condition
         {
             this._owner = owner;
             this._spec = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+        }
+        public bool HasValue()
+        {
+            return !(_owner.GetValueNode(_spec) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(_owner.GetNode(), _spec, value);
         }
     }
 
@@ -149,6 +173,18 @@ internal sealed class ArtifactModel : Condition
             // the owner's node as it is at that moment; nothing is cached.
             return new StandardLoopNode.LabelIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
         }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return _owner.CountMatches(_spec);
+        }
+        public StandardLoopNode GetAt(int index)
+        {
+            return new StandardLoopNode(_owner.FindNodeAt(_spec, index));
+        }
     }
 
     [System.Reflection.DefaultMember("Item")]
@@ -167,6 +203,18 @@ internal sealed class ArtifactModel : Condition
             // in that type. The list name does not decide the wrapper type; the iterator does.
             return new MessageModel.SimpleTypeIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
         }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return _owner.CountMatches(_spec);
+        }
+        public MessageModel GetAt(int index)
+        {
+            return new MessageModel(_owner.FindNodeAt(_spec, index));
+        }
     }
 
     [System.Reflection.DefaultMember("Item")]
@@ -184,6 +232,18 @@ internal sealed class ArtifactModel : Condition
             // Queries the owner's current node each time, as the other lists do. The wrapper type
             // of each item comes from Condition.ComplexIterator.
             return new Condition.ComplexIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return _owner.CountMatches(_spec);
+        }
+        public Condition GetAt(int index)
+        {
+            return new Condition(_owner.FindNodeAt(_spec, index));
         }
     }
 }
@@ -239,6 +299,18 @@ internal sealed class MessageModel : Condition
             this._owner = owner;
             this._spec = spec;
         }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+        }
+        public bool HasValue()
+        {
+            return !(_owner.GetValueNode(_spec) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(_owner.GetNode(), _spec, value);
+        }
     }
 
     [System.Reflection.DefaultMember("Item")]
@@ -256,6 +328,18 @@ internal sealed class MessageModel : Condition
             // Items come out as ArtifactModel objects, because ComplexTypeIterator wraps each node
             // in that type.
             return new ArtifactModel.ComplexTypeIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return _owner.CountMatches(_spec);
+        }
+        public ArtifactModel GetAt(int index)
+        {
+            return new ArtifactModel(_owner.FindNodeAt(_spec, index));
         }
     }
 }
@@ -311,6 +395,18 @@ internal sealed class LaneModel : ArtifactModel2
             this._owner = owner;
             this._spec = spec;
         }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+        }
+        public bool HasValue()
+        {
+            return !(_owner.GetValueNode(_spec) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(_owner.GetNode(), _spec, value);
+        }
     }
 
     [System.Reflection.DefaultMember("Item")]
@@ -330,6 +426,18 @@ internal sealed class LaneModel : ArtifactModel2
             // are returned.
             return new LoopCharacteristicsNode.TitleIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
         }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return _owner.CountMatches(_spec);
+        }
+        public LoopCharacteristicsNode GetAt(int index)
+        {
+            return new LoopCharacteristicsNode(_owner.FindNodeAt(_spec, index));
+        }
     }
 
     [System.Reflection.DefaultMember("Item")]
@@ -346,6 +454,18 @@ internal sealed class LaneModel : ArtifactModel2
         {
             // Same iterator as GroupItemList2, but driven by a different NodeSpec.
             return new LoopCharacteristicsNode.TitleIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return _owner.CountMatches(_spec);
+        }
+        public LoopCharacteristicsNode GetAt(int index)
+        {
+            return new LoopCharacteristicsNode(_owner.FindNodeAt(_spec, index));
         }
     }
 }
@@ -437,6 +557,18 @@ internal sealed class RestrictionElement : XmlRecordBase
             this._owner = owner;
             this._spec = spec;
         }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+        }
+        public bool HasValue()
+        {
+            return !(_owner.GetValueNode(_spec) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(_owner.GetNode(), _spec, value);
+        }
     }
 
     public sealed class TextSource111
@@ -448,6 +580,18 @@ internal sealed class RestrictionElement : XmlRecordBase
             this._owner = owner;
             this._spec = spec;
         }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+        }
+        public bool HasValue()
+        {
+            return !(_owner.GetValueNode(_spec) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(_owner.GetNode(), _spec, value);
+        }
     }
 
     public sealed class TextSource110
@@ -458,6 +602,18 @@ internal sealed class RestrictionElement : XmlRecordBase
         {
             this._owner = owner;
             this._spec = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+        }
+        public bool HasValue()
+        {
+            return !(_owner.GetValueNode(_spec) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(_owner.GetNode(), _spec, value);
         }
     }
 }
@@ -583,6 +739,18 @@ internal sealed class CollaborationModel : BaseModel
             this._owner = owner;
             this._spec = spec;
         }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+        }
+        public bool HasValue()
+        {
+            return !(_owner.GetValueNode(_spec) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(_owner.GetNode(), _spec, value);
+        }
     }
 
     public sealed class TextSource127
@@ -593,6 +761,18 @@ internal sealed class CollaborationModel : BaseModel
         {
             this._owner = owner;
             this._spec = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+        }
+        public bool HasValue()
+        {
+            return !(_owner.GetValueNode(_spec) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(_owner.GetNode(), _spec, value);
         }
     }
 }
@@ -643,6 +823,18 @@ internal sealed class IncludeElement : LaneModel2
         {
             this._owner = owner;
             this._spec = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+        }
+        public bool HasValue()
+        {
+            return !(_owner.GetValueNode(_spec) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(_owner.GetNode(), _spec, value);
         }
     }
 }
@@ -696,6 +888,18 @@ internal sealed class DefinitionsModel : ArtifactModel2
             this._owner = owner;
             this._spec = spec;
         }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+        }
+        public bool HasValue()
+        {
+            return !(_owner.GetValueNode(_spec) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(_owner.GetNode(), _spec, value);
+        }
     }
 
     [System.Reflection.DefaultMember("Item")]
@@ -712,6 +916,18 @@ internal sealed class DefinitionsModel : ArtifactModel2
         {
             // Looked up fresh from the owner's node on every enumeration.
             return new LoopCharacteristicsNode.TitleIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return _owner.CountMatches(_spec);
+        }
+        public LoopCharacteristicsNode GetAt(int index)
+        {
+            return new LoopCharacteristicsNode(_owner.FindNodeAt(_spec, index));
         }
     }
 }
@@ -767,6 +983,18 @@ internal sealed class ActivityModel : Condition
             this._owner = owner;
             this._spec = spec;
         }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+        }
+        public bool HasValue()
+        {
+            return !(_owner.GetValueNode(_spec) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(_owner.GetNode(), _spec, value);
+        }
     }
 
     public sealed class TextSource114
@@ -778,6 +1006,18 @@ internal sealed class ActivityModel : Condition
             this._owner = owner;
             this._spec = spec;
         }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+        }
+        public bool HasValue()
+        {
+            return !(_owner.GetValueNode(_spec) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(_owner.GetNode(), _spec, value);
+        }
     }
 
     public sealed class TextSource116
@@ -788,6 +1028,18 @@ internal sealed class ActivityModel : Condition
         {
             this._owner = owner;
             this._spec = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+        }
+        public bool HasValue()
+        {
+            return !(_owner.GetValueNode(_spec) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(_owner.GetNode(), _spec, value);
         }
     }
 }

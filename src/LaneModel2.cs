@@ -27,6 +27,18 @@ internal class LaneModel2 : Activity2
 			this.record = record;
 			this.spec = spec;
 		}
+		public string GetValue()
+		{
+			return XmlHelper.oba(XmlHelper.obn(record.GetNode(), spec), spec);
+		}
+		public void SetValue(string value)
+		{
+			XmlHelper.edj(record.GetNode(), spec, value);
+		}
+		public bool HasValue()
+		{
+			return !(record.GetValueNode(spec) == null);
+		}
 	}
 
 	public RowAccessor Rows;

@@ -30,6 +30,18 @@ internal sealed class MessageFlowModel : Condition
 			this.record = record;
 			this.spec = spec;
 		}
+		public string GetValue()
+		{
+			return XmlHelper.oba(XmlHelper.obn(record.GetNode(), spec), spec);
+		}
+		public bool HasValue()
+		{
+			return !(record.GetValueNode(spec) == null);
+		}
+		public void SetValue(string value)
+		{
+			XmlHelper.edj(record.GetNode(), spec, value);
+		}
 	}
 
 	public sealed class LineAccessor
@@ -42,6 +54,18 @@ internal sealed class MessageFlowModel : Condition
 		{
 			this.record = record;
 			this.spec = spec;
+		}
+		public string GetValue()
+		{
+			return XmlHelper.oba(XmlHelper.obn(record.GetNode(), spec), spec);
+		}
+		public bool HasValue()
+		{
+			return !(record.GetValueNode(spec) == null);
+		}
+		public void SetValue(string value)
+		{
+			XmlHelper.edj(record.GetNode(), spec, value);
 		}
 	}
 

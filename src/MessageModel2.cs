@@ -39,5 +39,17 @@ internal sealed class MessageModel2 : Condition
             _parent = @as;
             _child = ex;
         }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(_parent.GetNode(), _child), _child);
+        }
+        public bool HasValue()
+        {
+            return !(_parent.GetValueNode(_child) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(_parent.GetNode(), _child, value);
+        }
     }
 }

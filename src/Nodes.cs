@@ -59,6 +59,7 @@ internal sealed class Nodes : XmlRecordBase
     public EntryList38 Slot44;
     public EntryList03 Slot45;
     public EntryList33 Slot46;
+    public EntryList03 BpmnDiagram { get { return Slot45; } }
     /// <summary>
     /// The base constructor stores the node before InitializeMembers runs. The accessors keep only
     /// "this" and call GetNode() on each use, never at construction time, so they follow whatever
@@ -187,6 +188,18 @@ internal sealed class Nodes : XmlRecordBase
 			owner = parent;
 			info = spec;
 		}
+		public string GetValue ()
+		{
+			return XmlHelper.oba (XmlHelper.obn (owner.GetNode (), info), info);
+		}
+		public void SetValue (string value)
+		{
+			XmlHelper.edj (owner.GetNode (), info, value);
+		}
+		public bool HasValue ()
+		{
+			return ! (owner.GetValueNode (info) == null) ;
+		}
 	}
 	public sealed  class TextSource086
 	{
@@ -196,6 +209,18 @@ internal sealed class Nodes : XmlRecordBase
 		{
 			owner = parent;
 			info = spec;
+		}
+		public string GetValue ()
+		{
+			return XmlHelper.oba (XmlHelper.obn (owner.GetNode (), info), info);
+		}
+		public void SetValue (string value)
+		{
+			XmlHelper.edj (owner.GetNode (), info, value);
+		}
+		public bool HasValue ()
+		{
+			return ! (owner.GetValueNode (info) == null) ;
 		}
 	}
 	public sealed  class TextSource080
@@ -207,6 +232,18 @@ internal sealed class Nodes : XmlRecordBase
 			owner = parent;
 			info = spec;
 		}
+		public string GetValue ()
+		{
+			return XmlHelper.oba (XmlHelper.obn (owner.GetNode (), info), info);
+		}
+		public void SetValue (string value)
+		{
+			XmlHelper.edj (owner.GetNode (), info, value);
+		}
+		public bool HasValue ()
+		{
+			return ! (owner.GetValueNode (info) == null) ;
+		}
 	}
 	public sealed  class TextSource083
 	{
@@ -216,6 +253,18 @@ internal sealed class Nodes : XmlRecordBase
 		{
 			owner = parent;
 			info = spec;
+		}
+		public string GetValue ()
+		{
+			return XmlHelper.oba (XmlHelper.obn (owner.GetNode (), info), info);
+		}
+		public void SetValue (string value)
+		{
+			XmlHelper.edj (owner.GetNode (), info, value);
+		}
+		public bool HasValue ()
+		{
+			return ! (owner.GetValueNode (info) == null) ;
 		}
 	}
 	public sealed  class TextSource081
@@ -227,6 +276,18 @@ internal sealed class Nodes : XmlRecordBase
 			owner = parent;
 			info = spec;
 		}
+		public string GetValue ()
+		{
+			return XmlHelper.oba (XmlHelper.obn (owner.GetNode (), info), info);
+		}
+		public void SetValue (string value)
+		{
+			XmlHelper.edj (owner.GetNode (), info, value);
+		}
+		public bool HasValue ()
+		{
+			return ! (owner.GetValueNode (info) == null) ;
+		}
 	}
 	public sealed  class TextSource082
 	{
@@ -236,6 +297,18 @@ internal sealed class Nodes : XmlRecordBase
 		{
 			owner = parent;
 			info = spec;
+		}
+		public string GetValue ()
+		{
+			return XmlHelper.oba (XmlHelper.obn (owner.GetNode (), info), info);
+		}
+		public void SetValue (string value)
+		{
+			XmlHelper.edj (owner.GetNode (), info, value);
+		}
+		public bool HasValue ()
+		{
+			return ! (owner.GetValueNode (info) == null) ;
 		}
 	}
 	/// <summary>

@@ -41,6 +41,18 @@ internal sealed class ParticipantModel2 : Condition
 		{
 			return new ReportContents.ReportContentsIterator(XmlHelper.oax(record.GetNode(), spec).GetEnumerator());
 		}
+		public bool HasItems()
+		{
+			return GetCount() > 0;
+		}
+		public int GetCount()
+		{
+			return record.CountMatches(spec);
+		}
+		public ReportContents GetAt(int index)
+		{
+			return new ReportContents(record.FindNodeAt(spec, index));
+		}
 	}
 
 	[DefaultMember("Item")]
@@ -59,6 +71,18 @@ internal sealed class ParticipantModel2 : Condition
 		public IEnumerator GetEnumerator()
 		{
 			return new AdapterHost.EnumeratorWrapper(XmlHelper.oax(record.GetNode(), spec).GetEnumerator());
+		}
+		public bool HasItems()
+		{
+			return GetCount() > 0;
+		}
+		public int GetCount()
+		{
+			return record.CountMatches(spec);
+		}
+		public AdapterHost GetAt(int index)
+		{
+			return new AdapterHost(record.FindNodeAt(spec, index));
 		}
 	}
 

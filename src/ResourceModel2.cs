@@ -30,6 +30,18 @@ internal sealed class ResourceModel2 : Condition
 			this.record = record;
 			this.spec = spec;
 		}
+		public string GetValue()
+		{
+			return XmlHelper.oba(XmlHelper.obn(record.GetNode(), spec), spec);
+		}
+		public bool HasValue()
+		{
+			return !(record.GetValueNode(spec) == null);
+		}
+		public void SetValue(string value)
+		{
+			XmlHelper.edj(record.GetNode(), spec, value);
+		}
 	}
 
 	public sealed class FillAccessor
@@ -43,6 +55,18 @@ internal sealed class ResourceModel2 : Condition
 			this.record = record;
 			this.spec = spec;
 		}
+		public string GetValue()
+		{
+			return XmlHelper.oba(XmlHelper.obn(record.GetNode(), spec), spec);
+		}
+		public bool HasValue()
+		{
+			return !(record.GetValueNode(spec) == null);
+		}
+		public void SetValue(string value)
+		{
+			XmlHelper.edj(record.GetNode(), spec, value);
+		}
 	}
 
 	public sealed class PatternAccessor
@@ -55,6 +79,18 @@ internal sealed class ResourceModel2 : Condition
 		{
 			this.record = record;
 			this.spec = spec;
+		}
+		public string GetValue()
+		{
+			return XmlHelper.oba(XmlHelper.obn(record.GetNode(), spec), spec);
+		}
+		public bool HasValue()
+		{
+			return !(record.GetValueNode(spec) == null);
+		}
+		public void SetValue(string value)
+		{
+			XmlHelper.edj(record.GetNode(), spec, value);
 		}
 	}
 

@@ -103,6 +103,18 @@ internal class Subprocess : Activity2 {
             this.owner = owner;
             this.spec = spec;
         }
+
+        public string GetValue() {
+            return XmlHelper.oba(XmlHelper.obn(this.owner.GetNode(), this.spec), this.spec);
+        }
+
+        public void SetValue(string value) {
+            XmlHelper.edj(this.owner.GetNode(), this.spec, value);
+        }
+
+        public bool HasValue() {
+            return !(this.owner.GetValueNode(this.spec) == null);
+        }
     }
 
     /// <summary>
@@ -118,6 +130,18 @@ internal class Subprocess : Activity2 {
             this.owner = owner;
             this.spec = spec;
         }
+
+        public string GetValue() {
+            return XmlHelper.oba(XmlHelper.obn(this.owner.GetNode(), this.spec), this.spec);
+        }
+
+        public void SetValue(string value) {
+            XmlHelper.edj(this.owner.GetNode(), this.spec, value);
+        }
+
+        public bool HasValue() {
+            return !(this.owner.GetValueNode(this.spec) == null);
+        }
     }
 
     public sealed class TextSource023 {
@@ -130,6 +154,18 @@ internal class Subprocess : Activity2 {
             this.owner = owner;
             this.spec = spec;
         }
+
+        public string GetValue() {
+            return XmlHelper.oba(XmlHelper.obn(this.owner.GetNode(), this.spec), this.spec);
+        }
+
+        public void SetValue(string value) {
+            XmlHelper.edj(this.owner.GetNode(), this.spec, value);
+        }
+
+        public bool HasValue() {
+            return !(this.owner.GetValueNode(this.spec) == null);
+        }
     }
 
     public sealed class TextSource022 {
@@ -141,6 +177,18 @@ internal class Subprocess : Activity2 {
         public TextSource022(XmlRecordBase owner, NodeSpec spec) {
             this.owner = owner;
             this.spec = spec;
+        }
+
+        public string GetValue() {
+            return XmlHelper.oba(XmlHelper.obn(this.owner.GetNode(), this.spec), this.spec);
+        }
+
+        public void SetValue(string value) {
+            XmlHelper.edj(this.owner.GetNode(), this.spec, value);
+        }
+
+        public bool HasValue() {
+            return !(this.owner.GetValueNode(this.spec) == null);
         }
     }
 
@@ -164,6 +212,18 @@ internal class Subprocess : Activity2 {
         public DefinitionGroup(XmlRecordBase owner, NodeSpec spec) {
             this.owner = owner;
             this.spec = spec;
+        }
+
+        public TransactionModel GetAt(int index) {
+            return new TransactionModel(this.owner.FindNodeAt(this.spec, index));
+        }
+
+        public bool HasItems() {
+            return this.GetCount() > 0;
+        }
+
+        public int GetCount() {
+            return this.owner.CountMatches(this.spec);
         }
         
         /// <summary>
@@ -191,6 +251,18 @@ internal class Subprocess : Activity2 {
         public DefinitionSet(XmlRecordBase owner, NodeSpec spec) {
             this.owner = owner;
             this.spec = spec;
+        }
+
+        public CatchModel GetAt(int index) {
+            return new CatchModel(this.owner.FindNodeAt(this.spec, index));
+        }
+
+        public bool HasItems() {
+            return this.GetCount() > 0;
+        }
+
+        public int GetCount() {
+            return this.owner.CountMatches(this.spec);
         }
         
         public System.Collections.IEnumerator GetEnumerator() {

@@ -41,6 +41,18 @@ internal sealed class TextModel : ArtifactModel2
 		{
 			return new ReportBanner.ReportBannerIterator(XmlHelper.oax(record.GetNode(), spec).GetEnumerator());
 		}
+		public bool HasItems()
+		{
+			return GetCount() > 0;
+		}
+		public int GetCount()
+		{
+			return record.CountMatches(spec);
+		}
+		public ReportBanner GetAt(int index)
+		{
+			return new ReportBanner(record.FindNodeAt(spec, index));
+		}
 	}
 
 	public ImageCollection Images;

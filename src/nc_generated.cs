@@ -99,6 +99,18 @@ internal class ProcessModel2 : BaseModel {
             this.owner = owner;
             this.spec = spec;
         }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(spec) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), spec, value);
+        }
     }
 
     public sealed class TextSource046 {
@@ -108,6 +120,18 @@ internal class ProcessModel2 : BaseModel {
         public TextSource046(XmlRecordBase owner, NodeSpec spec) {
             this.owner = owner;
             this.spec = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(spec) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), spec, value);
         }
     }
 
@@ -130,6 +154,18 @@ internal class ProcessModel2 : BaseModel {
         public IEnumerator GetEnumerator() {
             return new Label2.ExtendedEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
         }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(spec);
+        }
+        public Label2 GetAt(int index)
+        {
+            return new Label2(owner.FindNodeAt(spec, index));
+        }
     }
 
     /// <summary>
@@ -147,6 +183,18 @@ internal class ProcessModel2 : BaseModel {
 
         public IEnumerator GetEnumerator() {
             return new Bounds.ContentEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(spec);
+        }
+        public Bounds GetAt(int index)
+        {
+            return new Bounds(owner.FindNodeAt(spec, index));
         }
     }
 
@@ -166,6 +214,18 @@ internal class ProcessModel2 : BaseModel {
         public IEnumerator GetEnumerator() {
             return new EventWithDefinitionModel.ConfigEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
         }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(spec);
+        }
+        public EventWithDefinitionModel GetAt(int index)
+        {
+            return new EventWithDefinitionModel(owner.FindNodeAt(spec, index));
+        }
     }
 
     /// <summary>
@@ -183,6 +243,18 @@ internal class ProcessModel2 : BaseModel {
 
         public IEnumerator GetEnumerator() {
             return new LoopCharacteristicsNode.TitleIterator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(spec);
+        }
+        public LoopCharacteristicsNode GetAt(int index)
+        {
+            return new LoopCharacteristicsNode(owner.FindNodeAt(spec, index));
         }
     }
 

@@ -1,0 +1,85 @@
+using System.Xml;
+
+/// <summary>Wraps tCompensateEventDefinition.</summary>
+internal sealed class AssociationModel : ArtifactModel2
+{
+    public TextSource048 AssociationSource;
+    public TextSource049 AssociationTarget;
+    public AssociationModel(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateDefinition()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.AssociationModelType]);
+    }
+    private void InitializeMembers()
+    {
+        AssociationSource = new TextSource048(this, EmptyMarker.ivs.avg()[EmptyMarker.AssociationModelWaitForCompletion]);
+        AssociationTarget = new TextSource049(this, EmptyMarker.ivs.avg()[EmptyMarker.AssociationModelActivityRef]);
+    }
+    internal sealed class oh : IteratorBase
+    {
+        public oh(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new AssociationModel((XmlNode)ivx()); }
+        }
+    }
+    internal sealed class Enumerator : IteratorBase
+    {
+        public Enumerator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new AssociationModel((XmlNode)ivx()); }
+        }
+    }
+    public sealed class TextSource048
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource048(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class TextSource049
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource049(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System.Xml;
+
+/// <summary>Wraps tEndPoint.</summary>
+internal sealed class AssociationModel2 : BaseModel
+{
+    public AssociationModel2(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateDefinition()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.AssociationModel2Type]);
+    }
+    private void InitializeMembers()
+    {
+    }
+    internal sealed class adz : IteratorBase
+    {
+        public adz(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new AssociationModel2((XmlNode)ivx()); }
+        }
+    }
+}

@@ -1,0 +1,80 @@
+using System.Xml;
+
+/// <summary>Wraps tGlobalScriptTask.</summary>
+internal sealed class BoundaryEventModel : ReportFilter
+{
+    public ase Trigger;
+    public asf Attachment;
+    public BoundaryEventModel(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateDefinition()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.BoundaryEventModelType]);
+    }
+    private void InitializeMembers()
+    {
+        Trigger = new ase(this, EmptyMarker.ivs.avg()[EmptyMarker.BoundaryEventModelScriptLanguage]);
+        Attachment = new asf(this, EmptyMarker.ivs.avg()[EmptyMarker.BoundaryEventModelScript]);
+    }
+    internal sealed class asd : IteratorBase
+    {
+        public asd(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new BoundaryEventModel((XmlNode)ivx()); }
+        }
+    }
+    public sealed class ase
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ase(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class asf : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public asf(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public TextElement GetAt(int index)
+        {
+            return new TextElement(owner.FindNodeAt(info, index));
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new TextElement.TextElementIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}

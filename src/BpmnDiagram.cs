@@ -1,0 +1,644 @@
+using System.Collections.Generic;
+using System.Xml;
+
+/// <summary>Wraps bpmndi:BPMNDiagram.</summary>
+internal sealed class ContainerNode : PlainNode
+{
+    public PoolCollection BpmnPlane;
+    public PoolList BpmnLabelStyle;
+    public ContainerNode(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ContainerNodeType]);
+    }
+    private void InitializeMembers()
+    {
+        BpmnPlane = new PoolCollection(this, EmptyMarker.ivs.avg()[EmptyMarker.ContainerNodeBPMNPlane]);
+        BpmnLabelStyle = new PoolList(this, EmptyMarker.ivs.avg()[EmptyMarker.ContainerNodeBPMNLabelStyle]);
+    }
+    internal sealed class aot : IteratorBase
+    {
+        public aot(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new ContainerNode((XmlNode)ivx()); }
+        }
+    }
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class PoolCollection : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public PoolCollection(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportGlossary GetAt(int index)
+        {
+            return new ReportGlossary(owner.FindNodeAt(info, index));
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new ReportGlossary.ReportGlossaryIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class PoolList : IEnumerable<ReportIndex>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public PoolList(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportIndex GetAt(int index)
+        {
+            return new ReportIndex(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportIndex> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportIndex(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return new ReportIndex.ReportIndexIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}
+
+/// <summary>Wraps bpmndi:BPMNPlane.</summary>
+internal sealed class ReportGlossary : ReportAttachment
+{
+    public ReportGlossaryDefinitions GlossaryDefinitions;
+    public ReportGlossary(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportGlossaryType]);
+    }
+    private void InitializeMembers()
+    {
+        GlossaryDefinitions = new ReportGlossaryDefinitions(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportGlossaryBpmnElement]);
+    }
+    internal sealed class ReportGlossaryIterator : IteratorBase
+    {
+        public ReportGlossaryIterator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new ReportGlossary((XmlNode)ivx()); }
+        }
+    }
+    public sealed class ReportGlossaryDefinitions
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ReportGlossaryDefinitions(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+}
+
+/// <summary>Wraps bpmndi:BPMNEdge.</summary>
+internal sealed class ReportSection : ReportHeader
+{
+    public ReportSectionHeaderBinding HeaderBinding;
+    public ReportSectionFooterBinding FooterBinding;
+    public ReportSectionTitleBinding TitleBinding;
+    public ReportSectionBodyBinding BodyBinding;
+    public ReportSectionItems SectionItems;
+    public ReportSection(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportSectionType]);
+    }
+    private void InitializeMembers()
+    {
+        HeaderBinding = new ReportSectionHeaderBinding(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportSectionBpmnElement]);
+        FooterBinding = new ReportSectionFooterBinding(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportSectionSourceElement]);
+        TitleBinding = new ReportSectionTitleBinding(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportSectionTargetElement]);
+        BodyBinding = new ReportSectionBodyBinding(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportSectionMessageVisibleKind]);
+        SectionItems = new ReportSectionItems(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportSectionBPMNLabel]);
+    }
+    internal sealed class ReportSectionIterator : IteratorBase
+    {
+        public ReportSectionIterator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new ReportSection((XmlNode)ivx()); }
+        }
+    }
+    public sealed class ReportSectionHeaderBinding
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ReportSectionHeaderBinding(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+    public sealed class ReportSectionFooterBinding
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ReportSectionFooterBinding(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+    public sealed class ReportSectionTitleBinding
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ReportSectionTitleBinding(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+    public sealed class ReportSectionBodyBinding
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ReportSectionBodyBinding(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class ReportSectionItems : IEnumerable<ReportDetail>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ReportSectionItems(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportDetail GetAt(int index)
+        {
+            return new ReportDetail(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportDetail> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportDetail(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return new ReportDetail.ReportDetailIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}
+
+/// <summary>Wraps bpmndi:BPMNShape.</summary>
+internal sealed class ShapeSpec : ReportRevision
+{
+    public TextSource013 BpmnElement;
+    public TextSource014 IsHorizontal;
+    public TextSource015 IsExpanded;
+    public TextSource016 IsMarkerVisible;
+    public TextSource017 IsMessageVisible;
+    public TextSource018 ParticipantBandKind;
+    public TextSource019 ChoreographyActivityShape;
+    public SignalCollection BPMNLabel;
+    public ShapeSpec(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ShapeSpecType]);
+    }
+    private void InitializeMembers()
+    {
+        BpmnElement = new TextSource013(this, EmptyMarker.ivs.avg()[EmptyMarker.ShapeSpecBpmnElement]);
+        IsHorizontal = new TextSource014(this, EmptyMarker.ivs.avg()[EmptyMarker.ShapeSpecIsHorizontal]);
+        IsExpanded = new TextSource015(this, EmptyMarker.ivs.avg()[EmptyMarker.ShapeSpecIsExpanded]);
+        IsMarkerVisible = new TextSource016(this, EmptyMarker.ivs.avg()[EmptyMarker.ShapeSpecIsMarkerVisible]);
+        IsMessageVisible = new TextSource017(this, EmptyMarker.ivs.avg()[EmptyMarker.ShapeSpecIsMessageVisible]);
+        ParticipantBandKind = new TextSource018(this, EmptyMarker.ivs.avg()[EmptyMarker.ShapeSpecParticipantBandKind]);
+        ChoreographyActivityShape = new TextSource019(this, EmptyMarker.ivs.avg()[EmptyMarker.ShapeSpecChoreographyActivityShape]);
+        BPMNLabel = new SignalCollection(this, EmptyMarker.ivs.avg()[EmptyMarker.ShapeSpecBPMNLabel]);
+    }
+    internal sealed class ShapeSpecIterator : IteratorBase
+    {
+        public ShapeSpecIterator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new ShapeSpec((XmlNode)ivx()); }
+        }
+    }
+    public sealed class TextSource013
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource013(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+    public sealed class TextSource014
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource014(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool GetValue()
+        {
+            return XmlConvert.ToBoolean(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+    public sealed class TextSource015
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource015(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool GetValue()
+        {
+            return XmlConvert.ToBoolean(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+    public sealed class TextSource016
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource016(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool GetValue()
+        {
+            return XmlConvert.ToBoolean(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+    public sealed class TextSource017
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource017(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool GetValue()
+        {
+            return XmlConvert.ToBoolean(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+    public sealed class TextSource018
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource018(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+    public sealed class TextSource019
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource019(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class SignalCollection : IEnumerable<ReportDetail>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SignalCollection(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportDetail GetAt(int index)
+        {
+            return new ReportDetail(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportDetail> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportDetail(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return new ReportDetail.ReportDetailIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}
+
+/// <summary>Wraps bpmndi:BPMNLabel.</summary>
+internal sealed class ReportDetail : ReportTable
+{
+    public ReportDetailRecords DetailRecords;
+    public ReportDetail(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportDetailType]);
+    }
+    private void InitializeMembers()
+    {
+        DetailRecords = new ReportDetailRecords(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportDetailLabelStyle]);
+    }
+    internal sealed class ReportDetailIterator : IteratorBase
+    {
+        public ReportDetailIterator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new ReportDetail((XmlNode)ivx()); }
+        }
+    }
+    public sealed class ReportDetailRecords
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ReportDetailRecords(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+}
+
+/// <summary>Wraps bpmndi:BPMNLabelStyle.</summary>
+internal sealed class ReportIndex : ReportAppendix
+{
+    public ReportIndexTerms IndexTerms;
+    public ReportIndex(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportIndexType]);
+    }
+    private void InitializeMembers()
+    {
+        IndexTerms = new ReportIndexTerms(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportIndexFont]);
+    }
+    internal sealed class ReportIndexIterator : IteratorBase
+    {
+        public ReportIndexIterator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new ReportIndex((XmlNode)ivx()); }
+        }
+    }
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class ReportIndexTerms : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ReportIndexTerms(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasValue()
+        {
+            return owner.FindNode(info) != null;
+        }
+        public FontSpec GetValue()
+        {
+            return new FontSpec(owner.FindNode(info));
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public FontSpec GetAt(int index)
+        {
+            return new FontSpec(owner.FindNodeAt(info, index));
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new FontSpec.FontSpecIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}

@@ -1,0 +1,106 @@
+using System.Xml;
+
+/// <summary>Wraps tDataObjectReference (dataObjectReference).</summary>
+internal sealed class Caching : Gateway
+{
+    public TextSource068 CacheLanguage;
+    public TextSource069 CacheMode;
+    public Color CacheBody;
+    public Caching(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CachingType]);
+    }
+    private void InitializeMembers()
+    {
+        CacheLanguage = new TextSource068(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CachingItemSubjectRef]);
+        CacheMode = new TextSource069(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CachingDataObjectRef]);
+        CacheBody = new Color(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CachingDataState]);
+    }
+    internal sealed class GroupEnumerator : IteratorBase
+    {
+        public GroupEnumerator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get
+            {
+                return new Caching((XmlNode)ivx());
+            }
+        }
+    }
+    public sealed class TextSource068
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource068(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class TextSource069
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource069(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class Color : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public Color(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public ItemModel GetAt(int index)
+        {
+            return new ItemModel(owner.FindNodeAt(info, index));
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new ItemModel.ItemModelIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}

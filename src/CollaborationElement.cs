@@ -1,0 +1,124 @@
+using System.Xml;
+
+/// <summary>Wraps tTimerEventDefinition.</summary>
+internal sealed class CollaborationElement : ArtifactModel2
+{
+    public agq jly;
+    public agr jlz;
+    public ags jma;
+    public CollaborationElement(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateDefinition()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.CollaborationElementType]);
+    }
+    private void InitializeMembers()
+    {
+        jly = new agq(this, EmptyMarker.ivs.avg()[EmptyMarker.CollaborationElementTimeDate]);
+        jlz = new agr(this, EmptyMarker.ivs.avg()[EmptyMarker.CollaborationElementTimeDuration]);
+        jma = new ags(this, EmptyMarker.ivs.avg()[EmptyMarker.CollaborationElementTimeCycle]);
+    }
+    internal sealed class agp : IteratorBase
+    {
+        public agp(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new CollaborationElement((XmlNode)ivx()); }
+        }
+    }
+    internal sealed class Enumerator : IteratorBase
+    {
+        public Enumerator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new CollaborationElement((XmlNode)ivx()); }
+        }
+    }
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class agq : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public agq(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public ReportBanner GetAt(int index)
+        {
+            return new ReportBanner(owner.FindNodeAt(info, index));
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new ReportBanner.ReportBannerIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class agr : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public agr(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public ReportBanner GetAt(int index)
+        {
+            return new ReportBanner(owner.FindNodeAt(info, index));
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new ReportBanner.ReportBannerIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class ags : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ags(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public ReportBanner GetAt(int index)
+        {
+            return new ReportBanner(owner.FindNodeAt(info, index));
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new ReportBanner.ReportBannerIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}

@@ -1,0 +1,93 @@
+using System.Xml;
+
+/// <summary>Wraps tDocumentation: id, textFormat and the text content.</summary>
+internal sealed class CollectionEnumeratorF : XmlRecordBase
+{
+    public TextSource087 Caption;
+    public TextSource088 Summary;
+
+    public CollectionEnumeratorF(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.CollectionEnumeratorFType]);
+    }
+
+    private void InitializeMembers()
+    {
+        Caption = new TextSource087(this, EmptyMarker.ivs.avg()[EmptyMarker.CollectionEnumeratorFId]);
+        Summary = new TextSource088(this, EmptyMarker.ivs.avg()[EmptyMarker.CollectionEnumeratorFTextFormat]);
+    }
+
+    public string GetIdentifier()
+    {
+        NodeSpec spec = EmptyMarker.ivs.avg()[EmptyMarker.CollectionEnumeratorFText];
+        return XmlHelper.GetValue(GetNode(), spec);
+    }
+
+    public void SetIdentifier(string value)
+    {
+        NodeSpec spec = EmptyMarker.ivs.avg()[EmptyMarker.CollectionEnumeratorFText];
+        XmlHelper.edj(GetNode(), spec, value);
+    }
+
+    internal sealed class ItemIterator : IteratorBase
+    {
+        public ItemIterator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new CollectionEnumeratorF((System.Xml.XmlNode)ivx()); }
+        }
+    }
+
+    public sealed class TextSource087
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource087(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+
+    public sealed class TextSource088
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource088(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+}

@@ -1,0 +1,75 @@
+using System.Xml;
+
+/// <summary>Wraps tSignal.</summary>
+internal sealed class DataElement : BaseModel
+{
+    public TextSource175 ejv;
+    public TextSource176 ejw;
+    public DataElement(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateDefinition()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.DataElementType]);
+    }
+    private void InitializeMembers()
+    {
+        ejv = new TextSource175(this, EmptyMarker.ivs.avg()[EmptyMarker.DataElementName]);
+        ejw = new TextSource176(this, EmptyMarker.ivs.avg()[EmptyMarker.DataElementStructureRef]);
+    }
+    internal sealed class aaf : IteratorBase
+    {
+        public aaf(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new DataElement((XmlNode)ivx()); }
+        }
+    }
+    public sealed class TextSource175
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource175(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class TextSource176
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource176(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using System.Xml;
+
+/// <summary>Wraps tGroup (the group artifact).</summary>
+internal sealed class DataObjectModel : Bounds
+{
+    public StateValue State;
+    public DataObjectModel(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataObjectModelType]);
+    }
+    private void InitializeMembers()
+    {
+        State = new StateValue(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataObjectModelCategoryValueRef]);
+    }
+    internal sealed class TextEnumerator : IteratorBase
+    {
+        public TextEnumerator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get
+            {
+                return new DataObjectModel((XmlNode)ivx());
+            }
+        }
+    }
+    public sealed class StateValue
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public StateValue(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+}

@@ -1,0 +1,171 @@
+using System.Xml;
+
+/// <summary>Wraps tParticipant.</summary>
+internal sealed class DataStoreModel : Condition
+{
+    public TextSource143 dbo;
+    public TextSource144 dbp;
+    public qv dbq;
+    public qw dbr;
+    public ProcessSource dbs;
+
+    public DataStoreModel(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.DataStoreModelType]);
+    }
+
+    private void InitializeMembers()
+    {
+        dbo = new TextSource143(this, EmptyMarker.ivs.avg()[EmptyMarker.DataStoreModelName]);
+        dbp = new TextSource144(this, EmptyMarker.ivs.avg()[EmptyMarker.DataStoreModelProcessRef]);
+        dbq = new qv(this, EmptyMarker.ivs.avg()[EmptyMarker.DataStoreModelInterfaceRef]);
+        dbr = new qw(this, EmptyMarker.ivs.avg()[EmptyMarker.DataStoreModelEndPointRef]);
+        dbs = new ProcessSource(this, EmptyMarker.ivs.avg()[EmptyMarker.DataStoreModelParticipantMultiplicity]);
+    }
+
+    internal sealed class QueryEnumerator : IteratorBase
+    {
+        public QueryEnumerator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new DataStoreModel((System.Xml.XmlNode)ivx()); }
+        }
+    }
+
+    public sealed class TextSource143
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource143(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+
+    public sealed class TextSource144
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource144(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class qv : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public qv(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public LoopCharacteristicsNode GetAt(int index)
+        {
+            return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class qw : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public qw(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public LoopCharacteristicsNode GetAt(int index)
+        {
+            return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class ProcessSource : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ProcessSource(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public SignalModel GetAt(int index)
+        {
+            return new SignalModel(owner.FindNodeAt(info, index));
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new SignalModel.SignalModelIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}

@@ -1,0 +1,5374 @@
+using System.Collections.Generic;
+using System.Xml;
+
+/// <summary>Wraps a loaded BPMN document: one list per global element of the schemas (BPMNDI, MODEL, DC, DI).</summary>
+internal sealed class DefinitionsLoader : XmlRecordBase
+{
+    public aha evh;
+    public ahb evi;
+    public ahc evj;
+    public ahd evk;
+    public ahe evl;
+    public ahf evm;
+    public ahm evn;
+    public ahn evo;
+    public aho evp;
+    public ahp evq;
+    public ahq evr;
+    public ahr evs;
+    public ahs evt;
+    public aht evu;
+    public ahu evv;
+    public ahw evw;
+    public ahx evx;
+    public ahy evy;
+    public ahz evz;
+    public aio ewa;
+    public aip ewb;
+    public air ewc;
+    public ais ewd;
+    public aiu ewe;
+    public aix ewf;
+    public aiz ewg;
+    public ajb ewh;
+    public ElementSource01 ewi;
+    public ElementSource02 ewj;
+    public ElementSource03 ewk;
+    public ElementSource04 ewl;
+    public ElementSource05 ewm;
+    public ElementSource06 ewn;
+    public ElementSource07 ewo;
+    public ElementSource08 ewp;
+    public ElementSource09 ewq;
+    public ElementSource10 ewr;
+    public ElementSource11 ews;
+    public ElementSource12 ewt;
+    public ElementSource13 ewu;
+    public ElementSource14 ewv;
+    public ElementSource15 eww;
+    public ElementSource16 ewx;
+    public ElementSource17 ewy;
+    public ElementSource18 ewz;
+    public ElementSource19 exa;
+    public ElementSource20 exb;
+    public ElementSource21 exc;
+    public ElementSource22 exd;
+    public ElementSource23 exe;
+    public ElementSource24 exf;
+    public ElementSource25 exg;
+    public ElementSource26 exh;
+    public ElementSource27 exi;
+    public ElementSource28 exj;
+    public ElementSource29 exk;
+    public ElementSource30 exl;
+    public ElementSource31 exm;
+    public ElementSource32 exn;
+    public ElementSource33 exo;
+    public ElementSource34 exp;
+    public ElementSource35 exq;
+    public ElementSource36 exr;
+    public ElementSource37 exs;
+    public ElementSource38 ext;
+    public ElementSource39 exu;
+    public ElementSource40 exv;
+    public ElementSource41 exw;
+    public ElementSource42 exx;
+    public ElementSource43 exy;
+    public ElementSource44 exz;
+    public ElementSource45 eya;
+    public ElementSource46 eyb;
+    public ElementSource47 eyc;
+    public ElementSource48 eyd;
+    public ElementSource49 eye;
+    public ElementSource50 eyf;
+    public ElementSource51 eyg;
+    public ElementSource52 eyh;
+    public ElementSource53 eyi;
+    public ElementSource54 eyj;
+    public ElementSource55 eyk;
+    public ElementSource56 eyl;
+    public ElementSource57 eym;
+    public ElementSource58 eyn;
+    public ElementSource59 eyo;
+    public ElementSource60 eyp;
+    public ElementSource61 eyq;
+    public ElementSource62 eyr;
+    public ElementSource63 eys;
+    public ElementSource64 eyt;
+    public ElementSource65 eyu;
+    public ElementSource66 eyv;
+    public ElementSource67 eyw;
+    public SourceNodeList01 eyx;
+    public SourceNodeList02 eyy;
+    public SourceNodeList03 eyz;
+    public SourceNodeList04 eza;
+    public SourceNodeList05 ezb;
+    public SourceNodeList06 ezc;
+    public SourceNodeList07 ezd;
+    public SourceNodeList08 eze;
+    public SourceNodeList09 ezf;
+    public SourceNodeList10 ezg;
+    public SourceNodeList11 ezh;
+    public SourceNodeList12 ezi;
+    public SourceNodeList13 ezj;
+    public SourceNodeList14 ezk;
+    public SourceNodeList15 ezl;
+    public SourceNodeList16 ezm;
+    public SourceNodeList17 ezn;
+    public SourceNodeList18 ezo;
+    public SourceNodeList19 ezp;
+    public SourceNodeList20 ezq;
+    public SourceNodeList21 ezr;
+    public SourceNodeList22 ezs;
+    public SourceNodeList23 ezt;
+    public SourceNodeList24 ezu;
+    public SourceNodeList25 ezv;
+    public SourceNodeList26 ezw;
+    public SourceNodeList27 ezx;
+    public SourceNodeList28 ezy;
+    public SourceNodeList29 ezz;
+    public SourceNodeList30 faa;
+    public SourceNodeList31 fab;
+    public SourceNodeList32 fac;
+    public SourceNodeList33 fad;
+    public SourceNodeList34 fae;
+    public SourceNodeList35 faf;
+    public SourceNodeList36 fag;
+    public SourceNodeList37 fah;
+    public SourceNodeList38 fai;
+    public SourceNodeList39 faj;
+    public SourceNodeList40 fak;
+    public SourceNodeList41 fal;
+    public SourceNodeList42 fam;
+    public SourceNodeList43 fan;
+    public SourceNodeList44 fao;
+    public SourceNodeList45 fap;
+    public SourceNodeList46 faq;
+    public SourceNodeList47 far;
+    public SourceNodeList48 fas;
+    public SourceNodeList49 fat;
+    public SourceNodeList50 fau;
+    public SourceNodeList51 fav;
+    public SourceNodeList52 faw;
+    public SourceNodeList53 fax;
+    public SourceNodeList54 fay;
+    public SourceNodeList55 faz;
+    public SourceNodeList56 fba;
+    public SourceNodeList57 fbb;
+    public SourceNodeList58 fbc;
+    public SourceNodeList59 fbd;
+    public ElementSource25 Items { get { return exg; } }
+    public DefinitionsLoader(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static DefinitionsLoader LoadDefinitions(string file)
+    {
+        return new DefinitionsLoader(XmlDocumentHelper.LoadDocument(file));
+    }
+    private void InitializeMembers()
+    {
+        evh = new aha(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderBPMNDiagram]);
+        evi = new ahb(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderBPMNEdge]);
+        evj = new ahc(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderBPMNLabel]);
+        evk = new ahd(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderBPMNLabelStyle]);
+        evl = new ahe(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderBPMNPlane]);
+        evm = new ahf(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderBPMNShape]);
+        evn = new ahm(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderActivity]);
+        evo = new ahn(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderAdHocSubProcess]);
+        evp = new aho(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderArtifact]);
+        evq = new ahp(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderAssignment]);
+        evr = new ahq(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderAssociation]);
+        evs = new ahr(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderAuditing]);
+        evt = new ahs(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderBaseElement]);
+        evu = new aht(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderBaseElementWithMixedContent]);
+        evv = new ahu(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderBoundaryEvent]);
+        evw = new ahw(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderBusinessRuleTask]);
+        evx = new ahx(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCallableElement]);
+        evy = new ahy(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCallActivity]);
+        evz = new ahz(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCallChoreography]);
+        ewa = new aio(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCallConversation]);
+        ewb = new aip(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCancelEventDefinition]);
+        ewc = new air(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCatchEvent]);
+        ewd = new ais(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCategory]);
+        ewe = new aiu(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCategoryValue]);
+        ewf = new aix(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderChoreography]);
+        ewg = new aiz(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderChoreographyActivity]);
+        ewh = new ajb(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderChoreographyTask]);
+        ewi = new ElementSource01(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCollaboration]);
+        ewj = new ElementSource02(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCompensateEventDefinition]);
+        ewk = new ElementSource03(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderComplexBehaviorDefinition]);
+        ewl = new ElementSource04(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderComplexGateway]);
+        ewm = new ElementSource05(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderConditionalEventDefinition]);
+        ewn = new ElementSource06(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderConversation]);
+        ewo = new ElementSource07(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderConversationAssociation]);
+        ewp = new ElementSource08(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderConversationLink]);
+        ewq = new ElementSource09(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderConversationNode]);
+        ewr = new ElementSource10(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCorrelationKey]);
+        ews = new ElementSource11(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCorrelationProperty]);
+        ewt = new ElementSource12(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCorrelationPropertyBinding]);
+        ewu = new ElementSource13(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCorrelationPropertyRetrievalExpression]);
+        ewv = new ElementSource14(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCorrelationSubscription]);
+        eww = new ElementSource15(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDataAssociation]);
+        ewx = new ElementSource16(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDataInput]);
+        ewy = new ElementSource17(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDataInputAssociation]);
+        ewz = new ElementSource18(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDataObject]);
+        exa = new ElementSource19(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDataObjectReference]);
+        exb = new ElementSource20(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDataOutput]);
+        exc = new ElementSource21(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDataOutputAssociation]);
+        exd = new ElementSource22(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDataState]);
+        exe = new ElementSource23(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDataStore]);
+        exf = new ElementSource24(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDataStoreReference]);
+        exg = new ElementSource25(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDefinitions]);
+        exh = new ElementSource26(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDocumentation]);
+        exi = new ElementSource27(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderEndEvent]);
+        exj = new ElementSource28(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderEndPoint]);
+        exk = new ElementSource29(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderError]);
+        exl = new ElementSource30(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderErrorEventDefinition]);
+        exm = new ElementSource31(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderEscalation]);
+        exn = new ElementSource32(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderEscalationEventDefinition]);
+        exo = new ElementSource33(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderEvent]);
+        exp = new ElementSource34(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderEventBasedGateway]);
+        exq = new ElementSource35(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderEventDefinition]);
+        exr = new ElementSource36(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderExclusiveGateway]);
+        exs = new ElementSource37(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderExpression]);
+        ext = new ElementSource38(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderExtension]);
+        exu = new ElementSource39(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderExtensionElements]);
+        exv = new ElementSource40(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderFlowElement]);
+        exw = new ElementSource41(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderFlowNode]);
+        exx = new ElementSource42(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderFormalExpression]);
+        exy = new ElementSource43(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderGlobalBusinessRuleTask]);
+        exz = new ElementSource44(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderGlobalChoreographyTask]);
+        eya = new ElementSource45(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderGlobalConversation]);
+        eyb = new ElementSource46(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderGlobalManualTask]);
+        eyc = new ElementSource47(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderGlobalScriptTask]);
+        eyd = new ElementSource48(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderGlobalTask]);
+        eye = new ElementSource49(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderGlobalUserTask]);
+        eyf = new ElementSource50(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderGroup]);
+        eyg = new ElementSource51(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderHumanPerformer]);
+        eyh = new ElementSource52(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderImplicitThrowEvent]);
+        eyi = new ElementSource53(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderImport]);
+        eyj = new ElementSource54(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderInclusiveGateway]);
+        eyk = new ElementSource55(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderInputSet]);
+        eyl = new ElementSource56(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderInterface]);
+        eym = new ElementSource57(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderIntermediateCatchEvent]);
+        eyn = new ElementSource58(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderIntermediateThrowEvent]);
+        eyo = new ElementSource59(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderIoBinding]);
+        eyp = new ElementSource60(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderIoSpecification]);
+        eyq = new ElementSource61(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderItemDefinition]);
+        eyr = new ElementSource62(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderLane]);
+        eys = new ElementSource63(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderLaneSet]);
+        eyt = new ElementSource64(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderLinkEventDefinition]);
+        eyu = new ElementSource65(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderLoopCharacteristics]);
+        eyv = new ElementSource66(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderManualTask]);
+        eyw = new ElementSource67(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderMessage]);
+        eyx = new SourceNodeList01(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderMessageEventDefinition]);
+        eyy = new SourceNodeList02(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderMessageFlow]);
+        eyz = new SourceNodeList03(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderMessageFlowAssociation]);
+        eza = new SourceNodeList04(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderMonitoring]);
+        ezb = new SourceNodeList05(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderMultiInstanceLoopCharacteristics]);
+        ezc = new SourceNodeList06(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderOperation]);
+        ezd = new SourceNodeList07(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderOutputSet]);
+        eze = new SourceNodeList08(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderParallelGateway]);
+        ezf = new SourceNodeList09(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderParticipant]);
+        ezg = new SourceNodeList10(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderParticipantAssociation]);
+        ezh = new SourceNodeList11(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderParticipantMultiplicity]);
+        ezi = new SourceNodeList12(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderPartnerEntity]);
+        ezj = new SourceNodeList13(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderPartnerRole]);
+        ezk = new SourceNodeList14(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderPerformer]);
+        ezl = new SourceNodeList15(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderPotentialOwner]);
+        ezm = new SourceNodeList16(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderProcess]);
+        ezn = new SourceNodeList17(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderProperty]);
+        ezo = new SourceNodeList18(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderReceiveTask]);
+        ezp = new SourceNodeList19(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderRelationship]);
+        ezq = new SourceNodeList20(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderRendering]);
+        ezr = new SourceNodeList21(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderResource]);
+        ezs = new SourceNodeList22(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderResourceAssignmentExpression]);
+        ezt = new SourceNodeList23(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderResourceParameter]);
+        ezu = new SourceNodeList24(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderResourceParameterBinding]);
+        ezv = new SourceNodeList25(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderResourceRole]);
+        ezw = new SourceNodeList26(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderRootElement]);
+        ezx = new SourceNodeList27(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderScript]);
+        ezy = new SourceNodeList28(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderScriptTask]);
+        ezz = new SourceNodeList29(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderSendTask]);
+        faa = new SourceNodeList30(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderSequenceFlow]);
+        fab = new SourceNodeList31(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderServiceTask]);
+        fac = new SourceNodeList32(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderSignal]);
+        fad = new SourceNodeList33(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderSignalEventDefinition]);
+        fae = new SourceNodeList34(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderStandardLoopCharacteristics]);
+        faf = new SourceNodeList35(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderStartEvent]);
+        fag = new SourceNodeList36(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderSubChoreography]);
+        fah = new SourceNodeList37(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderSubConversation]);
+        fai = new SourceNodeList38(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderSubProcess]);
+        faj = new SourceNodeList39(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderTask]);
+        fak = new SourceNodeList40(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderTerminateEventDefinition]);
+        fal = new SourceNodeList41(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderText]);
+        fam = new SourceNodeList42(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderTextAnnotation]);
+        fan = new SourceNodeList43(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderThrowEvent]);
+        fao = new SourceNodeList44(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderTimerEventDefinition]);
+        fap = new SourceNodeList45(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderTransaction]);
+        faq = new SourceNodeList46(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderUserTask]);
+        far = new SourceNodeList47(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderBounds]);
+        fas = new SourceNodeList48(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderFont]);
+        fat = new SourceNodeList49(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderPoint]);
+        fau = new SourceNodeList50(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDiagram]);
+        fav = new SourceNodeList51(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDiagramElement]);
+        faw = new SourceNodeList52(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderEdge]);
+        fax = new SourceNodeList53(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderLabel]);
+        fay = new SourceNodeList54(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderLabeledEdge]);
+        faz = new SourceNodeList55(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderLabeledShape]);
+        fba = new SourceNodeList56(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderNode]);
+        fbb = new SourceNodeList57(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderPlane]);
+        fbc = new SourceNodeList58(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderShape]);
+        fbd = new SourceNodeList59(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderStyle]);
+    }
+    public sealed class aha : IEnumerable<ContainerNode>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public aha(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ContainerNode GetAt(int index)
+        {
+            return new ContainerNode(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ContainerNode> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ContainerNode(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ahb : IEnumerable<ReportSection>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ahb(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportSection GetAt(int index)
+        {
+            return new ReportSection(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportSection> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportSection(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ahc : IEnumerable<ReportDetail>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ahc(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportDetail GetAt(int index)
+        {
+            return new ReportDetail(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportDetail> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportDetail(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ahd : IEnumerable<ReportIndex>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ahd(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportIndex GetAt(int index)
+        {
+            return new ReportIndex(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportIndex> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportIndex(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ahe : IEnumerable<ReportGlossary>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ahe(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportGlossary GetAt(int index)
+        {
+            return new ReportGlossary(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportGlossary> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportGlossary(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ahf : IEnumerable<ShapeSpec>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ahf(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ShapeSpec GetAt(int index)
+        {
+            return new ShapeSpec(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ShapeSpec> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ShapeSpec(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ahm : IEnumerable<Subprocess>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ahm(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public Subprocess GetAt(int index)
+        {
+            return new Subprocess(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<Subprocess> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new Subprocess(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ahn : IEnumerable<Diagram2>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ahn(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public Diagram2 GetAt(int index)
+        {
+            return new Diagram2(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<Diagram2> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new Diagram2(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class aho : IEnumerable<Bounds>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public aho(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public Bounds GetAt(int index)
+        {
+            return new Bounds(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<Bounds> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new Bounds(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ahp : IEnumerable<Waypoint>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ahp(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public Waypoint GetAt(int index)
+        {
+            return new Waypoint(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<Waypoint> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new Waypoint(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ahq : IEnumerable<Label2>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ahq(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public Label2 GetAt(int index)
+        {
+            return new Label2(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<Label2> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new Label2(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ahr : IEnumerable<Point2>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ahr(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public Point2 GetAt(int index)
+        {
+            return new Point2(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<Point2> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new Point2(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ahs : IEnumerable<Condition>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ahs(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public Condition GetAt(int index)
+        {
+            return new Condition(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<Condition> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new Condition(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class aht : IEnumerable<Association2>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public aht(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public Association2 GetAt(int index)
+        {
+            return new Association2(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<Association2> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new Association2(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ahu : IEnumerable<IntermediateEvent>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ahu(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public IntermediateEvent GetAt(int index)
+        {
+            return new IntermediateEvent(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<IntermediateEvent> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new IntermediateEvent(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ahw : IEnumerable<LoopActivity>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ahw(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public LoopActivity GetAt(int index)
+        {
+            return new LoopActivity(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<LoopActivity> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new LoopActivity(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ahx : IEnumerable<GatewayModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ahx(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public GatewayModel GetAt(int index)
+        {
+            return new GatewayModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<GatewayModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new GatewayModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ahy : IEnumerable<DataObject>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ahy(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public DataObject GetAt(int index)
+        {
+            return new DataObject(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<DataObject> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new DataObject(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ahz : IEnumerable<ActivityWithIoModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ahz(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ActivityWithIoModel GetAt(int index)
+        {
+            return new ActivityWithIoModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ActivityWithIoModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ActivityWithIoModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class aio : IEnumerable<EventWithDefinitionModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public aio(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public EventWithDefinitionModel GetAt(int index)
+        {
+            return new EventWithDefinitionModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<EventWithDefinitionModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new EventWithDefinitionModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class aip : IEnumerable<ConnectorModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public aip(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ConnectorModel GetAt(int index)
+        {
+            return new ConnectorModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ConnectorModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ConnectorModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class air : IEnumerable<Event>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public air(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public Event GetAt(int index)
+        {
+            return new Event(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<Event> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new Event(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ais : IEnumerable<DataModel2>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ais(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public DataModel2 GetAt(int index)
+        {
+            return new DataModel2(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<DataModel2> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new DataModel2(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class aiu : IEnumerable<MessageModel2>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public aiu(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public MessageModel2 GetAt(int index)
+        {
+            return new MessageModel2(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<MessageModel2> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new MessageModel2(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class aix : IEnumerable<DefinitionsModel2>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public aix(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public DefinitionsModel2 GetAt(int index)
+        {
+            return new DefinitionsModel2(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<DefinitionsModel2> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new DefinitionsModel2(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class aiz : IEnumerable<ActivityModel2>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public aiz(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ActivityModel2 GetAt(int index)
+        {
+            return new ActivityModel2(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ActivityModel2> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ActivityModel2(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ajb : IEnumerable<Engine>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ajb(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public Engine GetAt(int index)
+        {
+            return new Engine(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<Engine> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new Engine(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource01 : IEnumerable<ProcessModel2>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource01(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ProcessModel2 GetAt(int index)
+        {
+            return new ProcessModel2(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ProcessModel2> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ProcessModel2(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource02 : IEnumerable<AssociationModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource02(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public AssociationModel GetAt(int index)
+        {
+            return new AssociationModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<AssociationModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new AssociationModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource03 : IEnumerable<ParticipantModel2>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource03(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ParticipantModel2 GetAt(int index)
+        {
+            return new ParticipantModel2(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ParticipantModel2> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ParticipantModel2(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource04 : IEnumerable<ChoreographyModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource04(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ChoreographyModel GetAt(int index)
+        {
+            return new ChoreographyModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ChoreographyModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ChoreographyModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource05 : IEnumerable<TextModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource05(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public TextModel GetAt(int index)
+        {
+            return new TextModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<TextModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new TextModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource06 : IEnumerable<DataStoreModel2>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource06(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public DataStoreModel2 GetAt(int index)
+        {
+            return new DataStoreModel2(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<DataStoreModel2> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new DataStoreModel2(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource07 : IEnumerable<MessageFlowModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource07(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public MessageFlowModel GetAt(int index)
+        {
+            return new MessageFlowModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<MessageFlowModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new MessageFlowModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource08 : IEnumerable<ResourceModel2>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource08(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ResourceModel2 GetAt(int index)
+        {
+            return new ResourceModel2(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ResourceModel2> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ResourceModel2(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource09 : IEnumerable<EventModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource09(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public EventModel GetAt(int index)
+        {
+            return new EventModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<EventModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new EventModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource10 : IEnumerable<Importing>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource10(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public Importing GetAt(int index)
+        {
+            return new Importing(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<Importing> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new Importing(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource11 : IEnumerable<InterfaceModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource11(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public InterfaceModel GetAt(int index)
+        {
+            return new InterfaceModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<InterfaceModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new InterfaceModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource12 : IEnumerable<ErrorModel2>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource12(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ErrorModel2 GetAt(int index)
+        {
+            return new ErrorModel2(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ErrorModel2> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ErrorModel2(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource13 : IEnumerable<Mapping>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource13(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public Mapping GetAt(int index)
+        {
+            return new Mapping(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<Mapping> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new Mapping(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource14 : IEnumerable<EscalationModel2>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource14(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public EscalationModel2 GetAt(int index)
+        {
+            return new EscalationModel2(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<EscalationModel2> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new EscalationModel2(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource15 : IEnumerable<SequenceFlowModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource15(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public SequenceFlowModel GetAt(int index)
+        {
+            return new SequenceFlowModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<SequenceFlowModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new SequenceFlowModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource16 : IEnumerable<ConditionModel2>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource16(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ConditionModel2 GetAt(int index)
+        {
+            return new ConditionModel2(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ConditionModel2> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ConditionModel2(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource17 : IEnumerable<TransactionModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource17(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public TransactionModel GetAt(int index)
+        {
+            return new TransactionModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<TransactionModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new TransactionModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource18 : IEnumerable<ExtensionModel2>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource18(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ExtensionModel2 GetAt(int index)
+        {
+            return new ExtensionModel2(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ExtensionModel2> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ExtensionModel2(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource19 : IEnumerable<Caching>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource19(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public Caching GetAt(int index)
+        {
+            return new Caching(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<Caching> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new Caching(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource20 : IEnumerable<Indexing>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource20(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public Indexing GetAt(int index)
+        {
+            return new Indexing(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<Indexing> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new Indexing(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource21 : IEnumerable<CatchModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource21(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public CatchModel GetAt(int index)
+        {
+            return new CatchModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<CatchModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new CatchModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource22 : IEnumerable<ItemModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource22(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ItemModel GetAt(int index)
+        {
+            return new ItemModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ItemModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ItemModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource23 : IEnumerable<DocumentModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource23(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public DocumentModel GetAt(int index)
+        {
+            return new DocumentModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<DocumentModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new DocumentModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource24 : IEnumerable<SchemaModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource24(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public SchemaModel GetAt(int index)
+        {
+            return new SchemaModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<SchemaModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new SchemaModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource25 : IEnumerable<Nodes>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource25(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public Nodes GetAt(int index)
+        {
+            return new Nodes(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<Nodes> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new Nodes(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource26 : IEnumerable<CollectionEnumeratorF>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource26(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public CollectionEnumeratorF GetAt(int index)
+        {
+            return new CollectionEnumeratorF(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<CollectionEnumeratorF> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new CollectionEnumeratorF(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource27 : IEnumerable<ExecutableProcessModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource27(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ExecutableProcessModel GetAt(int index)
+        {
+            return new ExecutableProcessModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ExecutableProcessModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ExecutableProcessModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource28 : IEnumerable<AssociationModel2>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource28(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public AssociationModel2 GetAt(int index)
+        {
+            return new AssociationModel2(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<AssociationModel2> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new AssociationModel2(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource29 : IEnumerable<SignalModel2>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource29(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public SignalModel2 GetAt(int index)
+        {
+            return new SignalModel2(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<SignalModel2> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new SignalModel2(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource30 : IEnumerable<ReportChart>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource30(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportChart GetAt(int index)
+        {
+            return new ReportChart(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportChart> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportChart(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource31 : IEnumerable<ReportGrid>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource31(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportGrid GetAt(int index)
+        {
+            return new ReportGrid(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportGrid> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportGrid(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource32 : IEnumerable<ReportLegend>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource32(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportLegend GetAt(int index)
+        {
+            return new ReportLegend(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportLegend> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportLegend(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource33 : IEnumerable<SequenceFlow>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource33(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public SequenceFlow GetAt(int index)
+        {
+            return new SequenceFlow(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<SequenceFlow> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new SequenceFlow(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource34 : IEnumerable<ReportImage>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource34(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportImage GetAt(int index)
+        {
+            return new ReportImage(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportImage> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportImage(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource35 : IEnumerable<ArtifactModel2>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource35(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ArtifactModel2 GetAt(int index)
+        {
+            return new ArtifactModel2(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ArtifactModel2> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ArtifactModel2(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource36 : IEnumerable<ReportLink>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource36(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportLink GetAt(int index)
+        {
+            return new ReportLink(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportLink> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportLink(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource37 : IEnumerable<ReportBanner>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource37(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportBanner GetAt(int index)
+        {
+            return new ReportBanner(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportBanner> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportBanner(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource38 : IEnumerable<ReportLayout>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource38(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportLayout GetAt(int index)
+        {
+            return new ReportLayout(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportLayout> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportLayout(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource39 : IEnumerable<ReportPreface>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource39(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportPreface GetAt(int index)
+        {
+            return new ReportPreface(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportPreface> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportPreface(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource40 : IEnumerable<Gateway>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource40(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public Gateway GetAt(int index)
+        {
+            return new Gateway(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<Gateway> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new Gateway(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource41 : IEnumerable<Activity2>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource41(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public Activity2 GetAt(int index)
+        {
+            return new Activity2(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<Activity2> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new Activity2(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource42 : IEnumerable<ReportContents>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource42(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportContents GetAt(int index)
+        {
+            return new ReportContents(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportContents> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportContents(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource43 : IEnumerable<ReportSort>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource43(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportSort GetAt(int index)
+        {
+            return new ReportSort(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportSort> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportSort(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource44 : IEnumerable<ReportGroup>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource44(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportGroup GetAt(int index)
+        {
+            return new ReportGroup(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportGroup> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportGroup(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource45 : IEnumerable<StartEventModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource45(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public StartEventModel GetAt(int index)
+        {
+            return new StartEventModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<StartEventModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new StartEventModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource46 : IEnumerable<TransactionModel2>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource46(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public TransactionModel2 GetAt(int index)
+        {
+            return new TransactionModel2(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<TransactionModel2> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new TransactionModel2(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource47 : IEnumerable<BoundaryEventModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource47(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public BoundaryEventModel GetAt(int index)
+        {
+            return new BoundaryEventModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<BoundaryEventModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new BoundaryEventModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource48 : IEnumerable<ReportFilter>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource48(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportFilter GetAt(int index)
+        {
+            return new ReportFilter(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportFilter> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportFilter(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource49 : IEnumerable<IntermediateEventModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource49(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public IntermediateEventModel GetAt(int index)
+        {
+            return new IntermediateEventModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<IntermediateEventModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new IntermediateEventModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource50 : IEnumerable<DataObjectModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource50(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public DataObjectModel GetAt(int index)
+        {
+            return new DataObjectModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<DataObjectModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new DataObjectModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource51 : IEnumerable<SchemaElement>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource51(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public SchemaElement GetAt(int index)
+        {
+            return new SchemaElement(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<SchemaElement> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new SchemaElement(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource52 : IEnumerable<AdapterHost>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource52(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public AdapterHost GetAt(int index)
+        {
+            return new AdapterHost(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<AdapterHost> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new AdapterHost(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource53 : IEnumerable<RestrictionElement>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource53(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public RestrictionElement GetAt(int index)
+        {
+            return new RestrictionElement(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<RestrictionElement> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new RestrictionElement(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource54 : IEnumerable<IncludeElement>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource54(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public IncludeElement GetAt(int index)
+        {
+            return new IncludeElement(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<IncludeElement> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new IncludeElement(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource55 : IEnumerable<EventModel2>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource55(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public EventModel2 GetAt(int index)
+        {
+            return new EventModel2(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<EventModel2> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new EventModel2(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource56 : IEnumerable<FlowModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource56(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public FlowModel GetAt(int index)
+        {
+            return new FlowModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<FlowModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new FlowModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource57 : IEnumerable<ProcessModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource57(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ProcessModel GetAt(int index)
+        {
+            return new ProcessModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ProcessModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ProcessModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource58 : IEnumerable<SubProcessModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource58(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public SubProcessModel GetAt(int index)
+        {
+            return new SubProcessModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<SubProcessModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new SubProcessModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource59 : IEnumerable<ActivityModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource59(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ActivityModel GetAt(int index)
+        {
+            return new ActivityModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ActivityModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ActivityModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource60 : IEnumerable<GatewayModel2>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource60(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public GatewayModel2 GetAt(int index)
+        {
+            return new GatewayModel2(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<GatewayModel2> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new GatewayModel2(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource61 : IEnumerable<DataModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource61(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public DataModel GetAt(int index)
+        {
+            return new DataModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<DataModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new DataModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource62 : IEnumerable<ArtifactModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource62(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ArtifactModel GetAt(int index)
+        {
+            return new ArtifactModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ArtifactModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ArtifactModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource63 : IEnumerable<MessageModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource63(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public MessageModel GetAt(int index)
+        {
+            return new MessageModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<MessageModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new MessageModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource64 : IEnumerable<LaneModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource64(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public LaneModel GetAt(int index)
+        {
+            return new LaneModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<LaneModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new LaneModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource65 : IEnumerable<NoteModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource65(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public NoteModel GetAt(int index)
+        {
+            return new NoteModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<NoteModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new NoteModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource66 : IEnumerable<ParticipantModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource66(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ParticipantModel GetAt(int index)
+        {
+            return new ParticipantModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ParticipantModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ParticipantModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class ElementSource67 : IEnumerable<CollaborationModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ElementSource67(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public CollaborationModel GetAt(int index)
+        {
+            return new CollaborationModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<CollaborationModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new CollaborationModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList01 : IEnumerable<DefinitionsModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList01(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public DefinitionsModel GetAt(int index)
+        {
+            return new DefinitionsModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<DefinitionsModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new DefinitionsModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList02 : IEnumerable<TaskModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList02(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public TaskModel GetAt(int index)
+        {
+            return new TaskModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<TaskModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new TaskModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList03 : IEnumerable<ConditionModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList03(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ConditionModel GetAt(int index)
+        {
+            return new ConditionModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ConditionModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ConditionModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList04 : IEnumerable<AnnotationModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList04(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public AnnotationModel GetAt(int index)
+        {
+            return new AnnotationModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<AnnotationModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new AnnotationModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList05 : IEnumerable<ServiceTaskModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList05(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ServiceTaskModel GetAt(int index)
+        {
+            return new ServiceTaskModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ServiceTaskModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ServiceTaskModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList06 : IEnumerable<CallModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList06(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public CallModel GetAt(int index)
+        {
+            return new CallModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<CallModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new CallModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList07 : IEnumerable<ResourceModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList07(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ResourceModel GetAt(int index)
+        {
+            return new ResourceModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ResourceModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ResourceModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList08 : IEnumerable<TimerModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList08(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public TimerModel GetAt(int index)
+        {
+            return new TimerModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<TimerModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new TimerModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList09 : IEnumerable<DataStoreModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList09(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public DataStoreModel GetAt(int index)
+        {
+            return new DataStoreModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<DataStoreModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new DataStoreModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList10 : IEnumerable<LinkModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList10(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public LinkModel GetAt(int index)
+        {
+            return new LinkModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<LinkModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new LinkModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList11 : IEnumerable<SignalModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList11(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public SignalModel GetAt(int index)
+        {
+            return new SignalModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<SignalModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new SignalModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList12 : IEnumerable<ErrorModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList12(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ErrorModel GetAt(int index)
+        {
+            return new ErrorModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ErrorModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ErrorModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList13 : IEnumerable<EscalationModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList13(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public EscalationModel GetAt(int index)
+        {
+            return new EscalationModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<EscalationModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new EscalationModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList14 : IEnumerable<ElementBase>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList14(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ElementBase GetAt(int index)
+        {
+            return new ElementBase(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ElementBase> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ElementBase(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList15 : IEnumerable<CompensationModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList15(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public CompensationModel GetAt(int index)
+        {
+            return new CompensationModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<CompensationModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new CompensationModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList16 : IEnumerable<DefinitionsRootModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList16(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public DefinitionsRootModel GetAt(int index)
+        {
+            return new DefinitionsRootModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<DefinitionsRootModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new DefinitionsRootModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList17 : IEnumerable<ImportModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList17(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ImportModel GetAt(int index)
+        {
+            return new ImportModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ImportModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ImportModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList18 : IEnumerable<ProcessRootModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList18(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ProcessRootModel GetAt(int index)
+        {
+            return new ProcessRootModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ProcessRootModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ProcessRootModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList19 : IEnumerable<ExtensionModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList19(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ExtensionModel GetAt(int index)
+        {
+            return new ExtensionModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ExtensionModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ExtensionModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList20 : IEnumerable<RefModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList20(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public RefModel GetAt(int index)
+        {
+            return new RefModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<RefModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new RefModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList21 : IEnumerable<OutputModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList21(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public OutputModel GetAt(int index)
+        {
+            return new OutputModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<OutputModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new OutputModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList22 : IEnumerable<InputModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList22(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public InputModel GetAt(int index)
+        {
+            return new InputModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<InputModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new InputModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList23 : IEnumerable<SourceFlowElement>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList23(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public SourceFlowElement GetAt(int index)
+        {
+            return new SourceFlowElement(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<SourceFlowElement> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new SourceFlowElement(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList24 : IEnumerable<TargetFlowElement>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList24(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public TargetFlowElement GetAt(int index)
+        {
+            return new TargetFlowElement(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<TargetFlowElement> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new TargetFlowElement(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList25 : IEnumerable<ColumnRef>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList25(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ColumnRef GetAt(int index)
+        {
+            return new ColumnRef(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ColumnRef> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ColumnRef(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList26 : IEnumerable<BaseModel>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList26(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public BaseModel GetAt(int index)
+        {
+            return new BaseModel(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<BaseModel> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new BaseModel(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList27 : IEnumerable<TextElement>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList27(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public TextElement GetAt(int index)
+        {
+            return new TextElement(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<TextElement> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new TextElement(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList28 : IEnumerable<TaskElement>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList28(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public TaskElement GetAt(int index)
+        {
+            return new TaskElement(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<TaskElement> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new TaskElement(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList29 : IEnumerable<SubProcessElement>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList29(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public SubProcessElement GetAt(int index)
+        {
+            return new SubProcessElement(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<SubProcessElement> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new SubProcessElement(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList30 : IEnumerable<EventDefinitionElement>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList30(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public EventDefinitionElement GetAt(int index)
+        {
+            return new EventDefinitionElement(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<EventDefinitionElement> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new EventDefinitionElement(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList31 : IEnumerable<GatewayElement>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList31(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public GatewayElement GetAt(int index)
+        {
+            return new GatewayElement(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<GatewayElement> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new GatewayElement(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList32 : IEnumerable<DataElement>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList32(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public DataElement GetAt(int index)
+        {
+            return new DataElement(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<DataElement> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new DataElement(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList33 : IEnumerable<MessageElement>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList33(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public MessageElement GetAt(int index)
+        {
+            return new MessageElement(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<MessageElement> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new MessageElement(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList34 : IEnumerable<ParticipantElement>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList34(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ParticipantElement GetAt(int index)
+        {
+            return new ParticipantElement(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ParticipantElement> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ParticipantElement(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList35 : IEnumerable<ProcessElement>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList35(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ProcessElement GetAt(int index)
+        {
+            return new ProcessElement(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ProcessElement> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ProcessElement(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList36 : IEnumerable<DefinitionsElement>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList36(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public DefinitionsElement GetAt(int index)
+        {
+            return new DefinitionsElement(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<DefinitionsElement> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new DefinitionsElement(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList37 : IEnumerable<LaneElement>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList37(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public LaneElement GetAt(int index)
+        {
+            return new LaneElement(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<LaneElement> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new LaneElement(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList38 : IEnumerable<Collaboration>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList38(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public Collaboration GetAt(int index)
+        {
+            return new Collaboration(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<Collaboration> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new Collaboration(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList39 : IEnumerable<Pool>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList39(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public Pool GetAt(int index)
+        {
+            return new Pool(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<Pool> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new Pool(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList40 : IEnumerable<ArtifactElement>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList40(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ArtifactElement GetAt(int index)
+        {
+            return new ArtifactElement(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ArtifactElement> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ArtifactElement(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList41 : IEnumerable<DocumentationElement>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList41(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public DocumentationElement GetAt(int index)
+        {
+            return new DocumentationElement(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<DocumentationElement> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new DocumentationElement(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList42 : IEnumerable<ExtensionElement>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList42(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ExtensionElement GetAt(int index)
+        {
+            return new ExtensionElement(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ExtensionElement> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ExtensionElement(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList43 : IEnumerable<DocumentationBase>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList43(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public DocumentationBase GetAt(int index)
+        {
+            return new DocumentationBase(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<DocumentationBase> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new DocumentationBase(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList44 : IEnumerable<CollaborationElement>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList44(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public CollaborationElement GetAt(int index)
+        {
+            return new CollaborationElement(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<CollaborationElement> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new CollaborationElement(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList45 : IEnumerable<ProcessModelElement>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList45(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ProcessModelElement GetAt(int index)
+        {
+            return new ProcessModelElement(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ProcessModelElement> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ProcessModelElement(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList46 : IEnumerable<ReportSummary>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList46(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportSummary GetAt(int index)
+        {
+            return new ReportSummary(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportSummary> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportSummary(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList47 : IEnumerable<BoundsSpec>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList47(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public BoundsSpec GetAt(int index)
+        {
+            return new BoundsSpec(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<BoundsSpec> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new BoundsSpec(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList48 : IEnumerable<FontSpec>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList48(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public FontSpec GetAt(int index)
+        {
+            return new FontSpec(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<FontSpec> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new FontSpec(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList49 : IEnumerable<GatewayNode>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList49(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public GatewayNode GetAt(int index)
+        {
+            return new GatewayNode(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<GatewayNode> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new GatewayNode(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList50 : IEnumerable<PlainNode>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList50(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public PlainNode GetAt(int index)
+        {
+            return new PlainNode(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<PlainNode> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new PlainNode(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList51 : IEnumerable<LinkNode>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList51(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public LinkNode GetAt(int index)
+        {
+            return new LinkNode(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<LinkNode> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new LinkNode(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList52 : IEnumerable<ConditionNode>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList52(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ConditionNode GetAt(int index)
+        {
+            return new ConditionNode(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ConditionNode> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ConditionNode(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList53 : IEnumerable<ReportTable>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList53(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportTable GetAt(int index)
+        {
+            return new ReportTable(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportTable> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportTable(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList54 : IEnumerable<ReportHeader>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList54(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportHeader GetAt(int index)
+        {
+            return new ReportHeader(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportHeader> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportHeader(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList55 : IEnumerable<ReportRevision>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList55(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportRevision GetAt(int index)
+        {
+            return new ReportRevision(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportRevision> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportRevision(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList56 : IEnumerable<ReportFooter>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList56(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportFooter GetAt(int index)
+        {
+            return new ReportFooter(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportFooter> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportFooter(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList57 : IEnumerable<ReportAttachment>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList57(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportAttachment GetAt(int index)
+        {
+            return new ReportAttachment(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportAttachment> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportAttachment(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList58 : IEnumerable<ReportMetadata>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList58(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportMetadata GetAt(int index)
+        {
+            return new ReportMetadata(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportMetadata> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportMetadata(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+    public sealed class SourceNodeList59 : IEnumerable<ReportAppendix>
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SourceNodeList59(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportAppendix GetAt(int index)
+        {
+            return new ReportAppendix(owner.FindNodeAt(info, index));
+        }
+        public IEnumerator<ReportAppendix> GetEnumerator()
+        {
+            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            {
+                yield return new ReportAppendix(child);
+            }
+        }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+}

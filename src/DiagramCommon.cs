@@ -1,0 +1,368 @@
+using System.Collections.Generic;
+using System.Xml;
+
+/// <summary>Wraps dc:Bounds.</summary>
+internal sealed class BoundsSpec : XmlRecordBase
+{
+    public TaskNode X;
+    public TaskBoundaryNode Y;
+    public TaskLoopNode Width;
+    public TaskCallNode Height;
+    public BoundsSpec(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.BoundsSpecType]);
+    }
+    private void InitializeMembers()
+    {
+        X = new TaskNode(this, EmptyMarker.ivs.avg()[EmptyMarker.BoundsSpecX]);
+        Y = new TaskBoundaryNode(this, EmptyMarker.ivs.avg()[EmptyMarker.BoundsSpecY]);
+        Width = new TaskLoopNode(this, EmptyMarker.ivs.avg()[EmptyMarker.BoundsSpecWidth]);
+        Height = new TaskCallNode(this, EmptyMarker.ivs.avg()[EmptyMarker.BoundsSpecHeight]);
+    }
+    internal sealed class BoundsSpecIterator : IteratorBase
+    {
+        public BoundsSpecIterator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new BoundsSpec((XmlNode)ivx()); }
+        }
+    }
+    public sealed class TaskNode
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TaskNode(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public double GetValue()
+        {
+            return XmlConvert.ToDouble(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+    public sealed class TaskBoundaryNode
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TaskBoundaryNode(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public double GetValue()
+        {
+            return XmlConvert.ToDouble(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+    public sealed class TaskLoopNode
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TaskLoopNode(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public double GetValue()
+        {
+            return XmlConvert.ToDouble(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+    public sealed class TaskCallNode
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TaskCallNode(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public double GetValue()
+        {
+            return XmlConvert.ToDouble(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+}
+
+/// <summary>Wraps dc:Font.</summary>
+internal sealed class FontSpec : XmlRecordBase
+{
+    public StartEventNode Name;
+    public EndEventNode Size;
+    public TimerEventNode Bold;
+    public ErrorEventNode Italic;
+    public SignalEventNode Underline;
+    public MessageEventNode Strikethrough;
+    public FontSpec(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.FontSpecType]);
+    }
+    private void InitializeMembers()
+    {
+        Name = new StartEventNode(this, EmptyMarker.ivs.avg()[EmptyMarker.FontSpecName]);
+        Size = new EndEventNode(this, EmptyMarker.ivs.avg()[EmptyMarker.FontSpecSize]);
+        Bold = new TimerEventNode(this, EmptyMarker.ivs.avg()[EmptyMarker.FontSpecIsBold]);
+        Italic = new ErrorEventNode(this, EmptyMarker.ivs.avg()[EmptyMarker.FontSpecIsItalic]);
+        Underline = new SignalEventNode(this, EmptyMarker.ivs.avg()[EmptyMarker.FontSpecIsUnderline]);
+        Strikethrough = new MessageEventNode(this, EmptyMarker.ivs.avg()[EmptyMarker.FontSpecIsStrikeThrough]);
+    }
+    internal sealed class FontSpecIterator : IteratorBase
+    {
+        public FontSpecIterator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new FontSpec((XmlNode)ivx()); }
+        }
+    }
+    public sealed class StartEventNode
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public StartEventNode(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+    public sealed class EndEventNode
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public EndEventNode(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public double GetValue()
+        {
+            return XmlConvert.ToDouble(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+    public sealed class TimerEventNode
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TimerEventNode(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool GetValue()
+        {
+            return XmlConvert.ToBoolean(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+    public sealed class ErrorEventNode
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ErrorEventNode(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool GetValue()
+        {
+            return XmlConvert.ToBoolean(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+    public sealed class SignalEventNode
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public SignalEventNode(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool GetValue()
+        {
+            return XmlConvert.ToBoolean(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+    public sealed class MessageEventNode
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public MessageEventNode(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool GetValue()
+        {
+            return XmlConvert.ToBoolean(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+}
+
+/// <summary>Wraps dc:Point.</summary>
+internal sealed class GatewayNode : XmlRecordBase
+{
+    public ExclusiveGatewayNode X;
+    public ParallelGatewayNode Y;
+    public GatewayNode(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.GatewayNodeType]);
+    }
+    private void InitializeMembers()
+    {
+        X = new ExclusiveGatewayNode(this, EmptyMarker.ivs.avg()[EmptyMarker.GatewayNodeX]);
+        Y = new ParallelGatewayNode(this, EmptyMarker.ivs.avg()[EmptyMarker.GatewayNodeY]);
+    }
+    internal sealed class GatewayNodeIterator : IteratorBase
+    {
+        public GatewayNodeIterator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new GatewayNode((XmlNode)ivx()); }
+        }
+    }
+    public sealed class ExclusiveGatewayNode
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ExclusiveGatewayNode(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public double GetValue()
+        {
+            return XmlConvert.ToDouble(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+    public sealed class ParallelGatewayNode
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ParallelGatewayNode(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public double GetValue()
+        {
+            return XmlConvert.ToDouble(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+}

@@ -1,0 +1,152 @@
+using System.Xml;
+
+/// <summary>Wraps tDataStore.</summary>
+internal sealed class DocumentModel : BaseModel
+{
+    public TextSource074 DocumentName;
+    public TextSource075 TextFormat;
+    public TextSource076 Encoding;
+    public TextSource077 DocumentLanguage;
+    public Resource DocumentBody;
+    public DocumentModel(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateDefinition()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.DocumentModelType]);
+    }
+    private void InitializeMembers()
+    {
+        DocumentName = new TextSource074(this, EmptyMarker.ivs.avg()[EmptyMarker.DocumentModelName]);
+        TextFormat = new TextSource075(this, EmptyMarker.ivs.avg()[EmptyMarker.DocumentModelCapacity]);
+        Encoding = new TextSource076(this, EmptyMarker.ivs.avg()[EmptyMarker.DocumentModelIsUnlimited]);
+        DocumentLanguage = new TextSource077(this, EmptyMarker.ivs.avg()[EmptyMarker.DocumentModelItemSubjectRef]);
+        DocumentBody = new Resource(this, EmptyMarker.ivs.avg()[EmptyMarker.DocumentModelDataState]);
+    }
+    internal sealed class zk : IteratorBase
+    {
+        public zk(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new DocumentModel((XmlNode)ivx()); }
+        }
+    }
+    public sealed class TextSource074
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource074(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class TextSource075
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource075(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class TextSource076
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource076(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class TextSource077
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource077(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class Resource : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public Resource(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public ItemModel GetAt(int index)
+        {
+            return new ItemModel(owner.FindNodeAt(info, index));
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new ItemModel.ItemModelIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}

@@ -1,0 +1,83 @@
+/// <summary>Schema table entries of the sub-process containers Collaboration (tSubProcess) and DefinitionsElement (tSubChoreography).</summary>
+internal sealed partial class EmptyMarker
+{
+    // tSubProcess (Collaboration)
+    public static readonly int CollaborationRoot = Type("tSubProcess", MODEL);
+    public static readonly int CollaborationPrimaryBinding = Attribute("triggeredByEvent");
+    public static readonly int CollaborationGroups = List("laneSet", MODEL);
+    public static readonly int CollaborationPages = List("flowElement", MODEL);
+    public static readonly int CollaborationChildren = List("adHocSubProcess", MODEL);
+    public static readonly int CollaborationResources = List("boundaryEvent", MODEL);
+    public static readonly int CollaborationTemplates = List("businessRuleTask", MODEL);
+    public static readonly int CollaborationNotes = List("callActivity", MODEL);
+    public static readonly int CollaborationLinks = List("callChoreography", MODEL);
+    public static readonly int CollaborationFields = List("choreographyTask", MODEL);
+    public static readonly int CollaborationActions = List("complexGateway", MODEL);
+    public static readonly int CollaborationFilters = List("dataObject", MODEL);
+    public static readonly int CollaborationColumns = List("dataObjectReference", MODEL);
+    public static readonly int CollaborationRows = List("dataStoreReference", MODEL);
+    public static readonly int CollaborationValues = List("endEvent", MODEL);
+    public static readonly int CollaborationHeaders = List("event", MODEL);
+    public static readonly int CollaborationMenus = List("eventBasedGateway", MODEL);
+    public static readonly int CollaborationCallouts = List("exclusiveGateway", MODEL);
+    public static readonly int CollaborationContents = List("implicitThrowEvent", MODEL);
+    public static readonly int CollaborationRecords = List("inclusiveGateway", MODEL);
+    public static readonly int CollaborationTags = List("intermediateCatchEvent", MODEL);
+    public static readonly int CollaborationImages = List("intermediateThrowEvent", MODEL);
+    public static readonly int CollaborationRules = List("manualTask", MODEL);
+    public static readonly int CollaborationOptions = List("parallelGateway", MODEL);
+    public static readonly int CollaborationParameters = List("receiveTask", MODEL);
+    public static readonly int CollaborationEvents = List("scriptTask", MODEL);
+    public static readonly int CollaborationFooters = List("sendTask", MODEL);
+    public static readonly int CollaborationPanels = List("sequenceFlow", MODEL);
+    public static readonly int CollaborationTools = List("serviceTask", MODEL);
+    public static readonly int CollaborationButtons = List("startEvent", MODEL);
+    public static readonly int CollaborationStyles = List("subChoreography", MODEL);
+    public static readonly int CollaborationSiteElements = List("subProcess", MODEL);
+    public static readonly int CollaborationModules = List("task", MODEL);
+    public static readonly int CollaborationBlocks = List("transaction", MODEL);
+    public static readonly int CollaborationZones = List("userTask", MODEL);
+    public static readonly int CollaborationSections = List("artifact", MODEL);
+    public static readonly int CollaborationSchemas = List("association", MODEL);
+    public static readonly int CollaborationScripts = List("group", MODEL);
+    public static readonly int CollaborationWidgets = List("textAnnotation", MODEL);
+
+    // tSubChoreography (DefinitionsElement)
+    public static readonly int DefinitionsRoot = Type("tSubChoreography", MODEL);
+    public static readonly int DefinitionsSettings = List("flowElement", MODEL);
+    public static readonly int DefinitionsElements = List("adHocSubProcess", MODEL);
+    public static readonly int DefinitionsClients = List("boundaryEvent", MODEL);
+    public static readonly int DefinitionsServices = List("businessRuleTask", MODEL);
+    public static readonly int DefinitionsEndpoints = List("callActivity", MODEL);
+    public static readonly int DefinitionsRules = List("callChoreography", MODEL);
+    public static readonly int DefinitionsProtocols = List("choreographyTask", MODEL);
+    public static readonly int DefinitionsHandlers = List("complexGateway", MODEL);
+    public static readonly int DefinitionsFilters = List("dataObject", MODEL);
+    public static readonly int DefinitionsValidators = List("dataObjectReference", MODEL);
+    public static readonly int DefinitionsTypes = List("dataStoreReference", MODEL);
+    public static readonly int DefinitionsParameters = List("endEvent", MODEL);
+    public static readonly int DefinitionsResolvers = List("event", MODEL);
+    public static readonly int DefinitionsSerializers = List("eventBasedGateway", MODEL);
+    public static readonly int DefinitionsLoggers = List("exclusiveGateway", MODEL);
+    public static readonly int DefinitionsValues = List("implicitThrowEvent", MODEL);
+    public static readonly int DefinitionsOptions = List("inclusiveGateway", MODEL);
+    public static readonly int DefinitionsBindings = List("intermediateCatchEvent", MODEL);
+    public static readonly int DefinitionsBehaviors = List("intermediateThrowEvent", MODEL);
+    public static readonly int DefinitionsChannels = List("manualTask", MODEL);
+    public static readonly int DefinitionsProviders = List("parallelGateway", MODEL);
+    public static readonly int DefinitionsExtensions = List("receiveTask", MODEL);
+    public static readonly int DefinitionsMembers = List("scriptTask", MODEL);
+    public static readonly int DefinitionsConverters = List("sendTask", MODEL);
+    public static readonly int DefinitionsModules = List("sequenceFlow", MODEL);
+    public static readonly int DefinitionsFormatters = List("serviceTask", MODEL);
+    public static readonly int DefinitionsDispatchers = List("startEvent", MODEL);
+    public static readonly int DefinitionsSections = List("subChoreography", MODEL);
+    public static readonly int DefinitionsPolicies = List("subProcess", MODEL);
+    public static readonly int DefinitionsContexts = List("task", MODEL);
+    public static readonly int DefinitionsRequests = List("transaction", MODEL);
+    public static readonly int DefinitionsResponses = List("userTask", MODEL);
+    public static readonly int DefinitionsAttributes = List("artifact", MODEL);
+    public static readonly int DefinitionsNamespaces = List("association", MODEL);
+    public static readonly int DefinitionsMappers = List("group", MODEL);
+    public static readonly int DefinitionsTemplates = List("textAnnotation", MODEL);
+}

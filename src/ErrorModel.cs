@@ -1,0 +1,80 @@
+using System.Xml;
+
+/// <summary>Wraps tPartnerEntity.</summary>
+internal sealed class ErrorModel : BaseModel
+{
+    public TextSource147 dbz;
+    public TaskSource dca;
+    public ErrorModel(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateDefinition()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ErrorModelType]);
+    }
+    private void InitializeMembers()
+    {
+        dbz = new TextSource147(this, EmptyMarker.ivs.avg()[EmptyMarker.ErrorModelName]);
+        dca = new TaskSource(this, EmptyMarker.ivs.avg()[EmptyMarker.ErrorModelParticipantRef]);
+    }
+    internal sealed class rb : IteratorBase
+    {
+        public rb(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new ErrorModel((XmlNode)ivx()); }
+        }
+    }
+    public sealed class TextSource147
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource147(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class TaskSource : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TaskSource(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public LoopCharacteristicsNode GetAt(int index)
+        {
+            return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}

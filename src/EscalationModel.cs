@@ -1,0 +1,80 @@
+using System.Xml;
+
+/// <summary>Wraps tPartnerRole.</summary>
+internal sealed class EscalationModel : BaseModel
+{
+    public TextSource148 dch;
+    public LaneSource dci;
+    public EscalationModel(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateDefinition()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.EscalationModelType]);
+    }
+    private void InitializeMembers()
+    {
+        dch = new TextSource148(this, EmptyMarker.ivs.avg()[EmptyMarker.EscalationModelName]);
+        dci = new LaneSource(this, EmptyMarker.ivs.avg()[EmptyMarker.EscalationModelParticipantRef]);
+    }
+    internal sealed class rh : IteratorBase
+    {
+        public rh(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new EscalationModel((XmlNode)ivx()); }
+        }
+    }
+    public sealed class TextSource148
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource148(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class LaneSource : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public LaneSource(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public LoopCharacteristicsNode GetAt(int index)
+        {
+            return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}

@@ -1,0 +1,130 @@
+using System.Xml;
+
+/// <summary>Wraps tSequenceFlow (sequenceFlow).</summary>
+internal sealed class EventDefinitionElement : Gateway
+{
+    public TextSource170 ejl;
+    public TextSource171 ejm;
+    public TextSource172 ejn;
+    public StackSource ejo;
+    public EventDefinitionElement(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventDefinitionElementType]);
+    }
+    private void InitializeMembers()
+    {
+        ejl = new TextSource170(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventDefinitionElementSourceRef]);
+        ejm = new TextSource171(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventDefinitionElementTargetRef]);
+        ejn = new TextSource172(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventDefinitionElementIsImmediate]);
+        ejo = new StackSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventDefinitionElementConditionExpression]);
+    }
+    internal sealed class QueryEnumerator : IteratorBase
+    {
+        public QueryEnumerator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get
+            {
+                return new EventDefinitionElement((XmlNode)ivx());
+            }
+        }
+    }
+    public sealed class TextSource170
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource170(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class TextSource171
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource171(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class TextSource172
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource172(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class StackSource : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public StackSource(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public ReportBanner GetAt(int index)
+        {
+            return new ReportBanner(owner.FindNodeAt(info, index));
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new ReportBanner.ReportBannerIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}

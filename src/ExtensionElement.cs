@@ -1,0 +1,82 @@
+using System.Xml;
+
+/// <summary>Wraps tTextAnnotation (the textAnnotation artifact).</summary>
+internal sealed class ExtensionElement : Bounds
+{
+    public TextSource181 jmd;
+    public agv jme;
+    public ExtensionElement(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionElementType]);
+    }
+    private void InitializeMembers()
+    {
+        jmd = new TextSource181(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionElementTextFormat]);
+        jme = new agv(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionElementText]);
+    }
+    internal sealed class ActionEnumerator : IteratorBase
+    {
+        public ActionEnumerator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get
+            {
+                return new ExtensionElement((XmlNode)ivx());
+            }
+        }
+    }
+    public sealed class TextSource181
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource181(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class agv : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public agv(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public DocumentationElement GetAt(int index)
+        {
+            return new DocumentationElement(owner.FindNodeAt(info, index));
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new DocumentationElement.DocumentationElementIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}

@@ -1,0 +1,133 @@
+using System.Xml;
+
+/// <summary>Wraps tRelationship.</summary>
+internal sealed class ExtensionModel : Condition
+{
+    public TextSource159 dkg;
+    public TextSource160 dkh;
+    public VersionSource dki;
+    public TransformSource dkj;
+    public ExtensionModel(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateDefinition()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ExtensionModelType]);
+    }
+    private void InitializeMembers()
+    {
+        dkg = new TextSource159(this, EmptyMarker.ivs.avg()[EmptyMarker.ExtensionModelTypeAttribute]);
+        dkh = new TextSource160(this, EmptyMarker.ivs.avg()[EmptyMarker.ExtensionModelDirection]);
+        dki = new VersionSource(this, EmptyMarker.ivs.avg()[EmptyMarker.ExtensionModelSource]);
+        dkj = new TransformSource(this, EmptyMarker.ivs.avg()[EmptyMarker.ExtensionModelTarget]);
+    }
+    internal sealed class tk : IteratorBase
+    {
+        public tk(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new ExtensionModel((XmlNode)ivx()); }
+        }
+    }
+    public sealed class TextSource159
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource159(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class TextSource160
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource160(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class VersionSource : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public VersionSource(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public LoopCharacteristicsNode GetAt(int index)
+        {
+            return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class TransformSource : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TransformSource(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public LoopCharacteristicsNode GetAt(int index)
+        {
+            return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}

@@ -1,0 +1,106 @@
+using System.Xml;
+
+/// <summary>Wraps tDataObject (dataObject).</summary>
+internal sealed class ExtensionModel2 : Gateway
+{
+    public TextSource066 ExtensionLanguage;
+    public TextSource067 ExtensionType;
+    public Font2 ExtensionBody;
+    public ExtensionModel2(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionModel2Type]);
+    }
+    private void InitializeMembers()
+    {
+        ExtensionLanguage = new TextSource066(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionModel2ItemSubjectRef]);
+        ExtensionType = new TextSource067(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionModel2IsCollection]);
+        ExtensionBody = new Font2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionModel2DataState]);
+    }
+    internal sealed class OptionEnumerator : IteratorBase
+    {
+        public OptionEnumerator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get
+            {
+                return new ExtensionModel2((XmlNode)ivx());
+            }
+        }
+    }
+    public sealed class TextSource066
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource066(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class TextSource067
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource067(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class Font2 : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public Font2(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public ItemModel GetAt(int index)
+        {
+            return new ItemModel(owner.FindNodeAt(info, index));
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new ItemModel.ItemModelIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}

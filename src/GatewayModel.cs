@@ -1,0 +1,125 @@
+using System.Xml;
+
+/// <summary>Wraps tCallableElement (name, supportedInterfaceRef, ioSpecification, ioBinding).</summary>
+internal class GatewayModel : BaseModel
+{
+    public TextSource043 GatewayName;
+    public TerminateNodes GatewayIncoming;
+    public EscalationNodes GatewayOutgoing;
+    public CancelNodes Conditions;
+    public GatewayModel(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModelType]);
+    }
+    private void InitializeMembers()
+    {
+        GatewayName = new TextSource043(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModelName]);
+        GatewayIncoming = new TerminateNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModelSupportedInterfaceRef]);
+        GatewayOutgoing = new EscalationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModelIoSpecification]);
+        Conditions = new CancelNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModelIoBinding]);
+    }
+    public sealed class TextSource043
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource043(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+    public sealed class TerminateNodes : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TerminateNodes(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public LoopCharacteristicsNode GetAt(int index)
+        {
+            return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+    public sealed class EscalationNodes : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public EscalationNodes(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public GatewayModel2 GetAt(int index)
+        {
+            return new GatewayModel2(owner.FindNodeAt(info, index));
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new GatewayModel2.DataEnumerator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+    public sealed class CancelNodes : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public CancelNodes(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ActivityModel GetAt(int index)
+        {
+            return new ActivityModel(owner.FindNodeAt(info, index));
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new ActivityModel.ChoiceIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}

@@ -1,0 +1,86 @@
+using System.Xml;
+
+/// <summary>Wraps tCorrelationKey.</summary>
+internal sealed class Importing : Condition
+{
+    public TextSource057 ImportName;
+    public Annotation ImportLocation;
+
+    public Importing(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ImportingType]);
+    }
+
+    private void InitializeMembers()
+    {
+        ImportName = new TextSource057(this, EmptyMarker.ivs.avg()[EmptyMarker.ImportingName]);
+        ImportLocation = new Annotation(this, EmptyMarker.ivs.avg()[EmptyMarker.ImportingCorrelationPropertyRef]);
+    }
+
+    internal sealed class ReportEnumerator : IteratorBase
+    {
+        public ReportEnumerator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new Importing((System.Xml.XmlNode)ivx()); }
+        }
+    }
+
+    public sealed class TextSource057
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource057(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class Annotation : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public Annotation(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public LoopCharacteristicsNode GetAt(int index)
+        {
+            return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}

@@ -1,0 +1,158 @@
+using System.Xml;
+
+/// <summary>Wraps tDataOutput.</summary>
+internal sealed class Indexing : Condition
+{
+    public TextSource070 IndexName;
+    public TextSource071 IndexLanguage;
+    public TextSource072 IndexType;
+    public Marker IndexBody;
+
+    public Indexing(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.IndexingType]);
+    }
+
+    private void InitializeMembers()
+    {
+        IndexName = new TextSource070(this, EmptyMarker.ivs.avg()[EmptyMarker.IndexingName]);
+        IndexLanguage = new TextSource071(this, EmptyMarker.ivs.avg()[EmptyMarker.IndexingItemSubjectRef]);
+        IndexType = new TextSource072(this, EmptyMarker.ivs.avg()[EmptyMarker.IndexingIsCollection]);
+        IndexBody = new Marker(this, EmptyMarker.ivs.avg()[EmptyMarker.IndexingDataState]);
+    }
+
+    internal sealed class Enumerator : IteratorBase
+    {
+        public Enumerator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new Indexing((System.Xml.XmlNode)ivx()); }
+        }
+    }
+
+    internal sealed class IndexIterator : IteratorBase
+    {
+        public IndexIterator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new Indexing((System.Xml.XmlNode)ivx()); }
+        }
+    }
+
+    internal sealed class IndexingIterator : IteratorBase
+    {
+        public IndexingIterator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new Indexing((System.Xml.XmlNode)ivx()); }
+        }
+    }
+
+    public sealed class TextSource070
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource070(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+
+    public sealed class TextSource071
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource071(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+
+    public sealed class TextSource072
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource072(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class Marker : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public Marker(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ItemModel GetAt(int index)
+        {
+            return new ItemModel(owner.FindNodeAt(info, index));
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new ItemModel.ItemModelIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}

@@ -1,0 +1,104 @@
+using System.Xml;
+
+/// <summary>Wraps tCorrelationProperty.</summary>
+internal sealed class InterfaceModel : BaseModel
+{
+    public TextSource058 InterfaceName;
+    public TextSource059 ImplementationRef;
+    public Category InterfaceOperations;
+    public InterfaceModel(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateDefinition()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.InterfaceModelType]);
+    }
+    private void InitializeMembers()
+    {
+        InterfaceName = new TextSource058(this, EmptyMarker.ivs.avg()[EmptyMarker.InterfaceModelName]);
+        ImplementationRef = new TextSource059(this, EmptyMarker.ivs.avg()[EmptyMarker.InterfaceModelTypeAttribute]);
+        InterfaceOperations = new Category(this, EmptyMarker.ivs.avg()[EmptyMarker.InterfaceModelCorrelationPropertyRetrievalExpression]);
+    }
+    internal sealed class wf : IteratorBase
+    {
+        public wf(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new InterfaceModel((XmlNode)ivx()); }
+        }
+    }
+    public sealed class TextSource058
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource058(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class TextSource059
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource059(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class Category : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public Category(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public Mapping GetAt(int index)
+        {
+            return new Mapping(owner.FindNodeAt(info, index));
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new Mapping.MappingIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}

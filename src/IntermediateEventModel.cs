@@ -1,0 +1,80 @@
+using System.Xml;
+
+/// <summary>Wraps tGlobalUserTask.</summary>
+internal sealed class IntermediateEventModel : ReportFilter
+{
+    public asj Marker;
+    public ask EventDefinitions;
+    public IntermediateEventModel(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateDefinition()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.IntermediateEventModelType]);
+    }
+    private void InitializeMembers()
+    {
+        Marker = new asj(this, EmptyMarker.ivs.avg()[EmptyMarker.IntermediateEventModelImplementation]);
+        EventDefinitions = new ask(this, EmptyMarker.ivs.avg()[EmptyMarker.IntermediateEventModelRendering]);
+    }
+    internal sealed class asi : IteratorBase
+    {
+        public asi(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new IntermediateEventModel((XmlNode)ivx()); }
+        }
+    }
+    public sealed class asj
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public asj(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class ask : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ask(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public RefModel GetAt(int index)
+        {
+            return new RefModel(owner.FindNodeAt(info, index));
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new RefModel.RefModelIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using System.Xml;
+
+/// <summary>Wraps tBusinessRuleTask (businessRuleTask).</summary>
+internal sealed class LoopActivity : Pool
+{
+    public TextSource036 TestBefore;
+    public LoopActivity(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LoopActivityType]);
+    }
+    private void InitializeMembers()
+    {
+        TestBefore = new TextSource036(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LoopActivityImplementation]);
+    }
+    internal sealed class ButtonGroupEnumerator : IteratorBase
+    {
+        public ButtonGroupEnumerator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new LoopActivity((XmlNode)ivx()); }
+        }
+    }
+    public sealed class TextSource036
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource036(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+}

@@ -1,0 +1,80 @@
+using System.Xml;
+
+/// <summary>Wraps tCorrelationPropertyRetrievalExpression.</summary>
+internal sealed class Mapping : Condition
+{
+    public TextSource061 MappingSource;
+    public Shape2 MappingTarget;
+    public Mapping(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateDefinition()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.MappingType]);
+    }
+    private void InitializeMembers()
+    {
+        MappingSource = new TextSource061(this, EmptyMarker.ivs.avg()[EmptyMarker.MappingMessageRef]);
+        MappingTarget = new Shape2(this, EmptyMarker.ivs.avg()[EmptyMarker.MappingMessagePath]);
+    }
+    internal sealed class MappingIterator : IteratorBase
+    {
+        public MappingIterator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new Mapping((XmlNode)ivx()); }
+        }
+    }
+    public sealed class TextSource061
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource061(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class Shape2 : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public Shape2(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public ReportContents GetAt(int index)
+        {
+            return new ReportContents(owner.FindNodeAt(info, index));
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new ReportContents.ReportContentsIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}

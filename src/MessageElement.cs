@@ -1,0 +1,61 @@
+using System.Xml;
+
+/// <summary>Wraps tSignalEventDefinition.</summary>
+internal sealed class MessageElement : ArtifactModel2
+{
+    public TextSource177 eke;
+    public MessageElement(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateDefinition()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.MessageElementType]);
+    }
+    private void InitializeMembers()
+    {
+        eke = new TextSource177(this, EmptyMarker.ivs.avg()[EmptyMarker.MessageElementSignalRef]);
+    }
+    internal sealed class aam : IteratorBase
+    {
+        public aam(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new MessageElement((XmlNode)ivx()); }
+        }
+    }
+    internal sealed class Enumerator : IteratorBase
+    {
+        public Enumerator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new MessageElement((XmlNode)ivx()); }
+        }
+    }
+    public sealed class TextSource177
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource177(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+}

@@ -1,0 +1,80 @@
+using System.Xml;
+
+/// <summary>Wraps tResource.</summary>
+internal sealed class OutputModel : BaseModel
+{
+    public TextSource161 eaa;
+    public ProfileSource eab;
+    public OutputModel(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateDefinition()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.OutputModelType]);
+    }
+    private void InitializeMembers()
+    {
+        eaa = new TextSource161(this, EmptyMarker.ivs.avg()[EmptyMarker.OutputModelName]);
+        eab = new ProfileSource(this, EmptyMarker.ivs.avg()[EmptyMarker.OutputModelResourceParameter]);
+    }
+    internal sealed class xj : IteratorBase
+    {
+        public xj(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new OutputModel((XmlNode)ivx()); }
+        }
+    }
+    public sealed class TextSource161
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource161(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class ProfileSource : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ProfileSource(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public SourceFlowElement GetAt(int index)
+        {
+            return new SourceFlowElement(owner.FindNodeAt(info, index));
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new SourceFlowElement.SourceFlowElementIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}

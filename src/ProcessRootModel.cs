@@ -1,0 +1,126 @@
+using System.Xml;
+
+/// <summary>Wraps tReceiveTask (receiveTask).</summary>
+internal sealed class ProcessRootModel : Pool
+{
+    public TextSource155 dkm;
+    public TextSource156 dkn;
+    public TextSource157 dko;
+    public TextSource158 dkp;
+    public ProcessRootModel(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessRootModelType]);
+    }
+    private void InitializeMembers()
+    {
+        dkm = new TextSource155(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessRootModelImplementation]);
+        dkn = new TextSource156(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessRootModelInstantiate]);
+        dko = new TextSource157(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessRootModelMessageRef]);
+        dkp = new TextSource158(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessRootModelOperationRef]);
+    }
+    internal sealed class ValueEnumerator : IteratorBase
+    {
+        public ValueEnumerator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get
+            {
+                return new ProcessRootModel((XmlNode)ivx());
+            }
+        }
+    }
+    public sealed class TextSource155
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource155(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class TextSource156
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource156(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class TextSource157
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource157(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class TextSource158
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource158(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+}

@@ -1,0 +1,81 @@
+using System.Xml;
+
+/// <summary>Wraps tFormalExpression: language and evaluatesToTypeRef.</summary>
+internal sealed class ReportContents : ReportBanner
+{
+    public ReportContentsTitles ContentsTitles;
+    public ReportContentsPages ContentsPages;
+
+    public ReportContents(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportContentsType]);
+    }
+
+    private void InitializeMembers()
+    {
+        ContentsTitles = new ReportContentsTitles(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportContentsLanguage]);
+        ContentsPages = new ReportContentsPages(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportContentsEvaluatesToTypeRef]);
+    }
+
+    internal sealed class ReportContentsIterator : IteratorBase
+    {
+        public ReportContentsIterator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new ReportContents((System.Xml.XmlNode)ivx()); }
+        }
+    }
+
+    public sealed class ReportContentsTitles
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ReportContentsTitles(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+
+    public sealed class ReportContentsPages
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ReportContentsPages(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+}

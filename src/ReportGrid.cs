@@ -1,0 +1,99 @@
+using System.Xml;
+
+/// <summary>Wraps tEscalation.</summary>
+internal sealed class ReportGrid : BaseModel
+{
+    public ReportGridColumns GridColumns;
+    public ReportGridRows GridRows;
+    public ReportGridCells GridCells;
+    public ReportGrid(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateDefinition()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportGridType]);
+    }
+    private void InitializeMembers()
+    {
+        GridColumns = new ReportGridColumns(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportGridName]);
+        GridRows = new ReportGridRows(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportGridEscalationCode]);
+        GridCells = new ReportGridCells(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportGridStructureRef]);
+    }
+    internal sealed class ReportGridIterator : IteratorBase
+    {
+        public ReportGridIterator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new ReportGrid((XmlNode)ivx()); }
+        }
+    }
+    public sealed class ReportGridColumns
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ReportGridColumns(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class ReportGridRows
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ReportGridRows(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class ReportGridCells
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ReportGridCells(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using System.Xml;
+
+/// <summary>Wraps tGlobalChoreographyTask.</summary>
+internal sealed class ReportGroup : DefinitionsModel2
+{
+    public ReportGroupKeys GroupKeys;
+    public ReportGroup(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static global::Definition CreateDefinition()
+    {
+        return new global::Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportGroupType]);
+    }
+    private void InitializeMembers()
+    {
+        GroupKeys = new ReportGroupKeys(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportGroupInitiatingParticipantRef]);
+    }
+    internal sealed class ReportGroupIterator : IteratorBase
+    {
+        public ReportGroupIterator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new ReportGroup((XmlNode)ivx()); }
+        }
+    }
+    public sealed class ReportGroupKeys
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ReportGroupKeys(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+}

@@ -1,0 +1,104 @@
+using System.Xml;
+
+/// <summary>Wraps tExtension.</summary>
+internal sealed class ReportLayout : XmlRecordBase
+{
+    public ReportLayoutMargins LayoutMargins;
+    public ReportLayoutPadding LayoutPadding;
+    public ReportLayoutColumns LayoutColumns;
+    public ReportLayout(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateDefinition()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportLayoutType]);
+    }
+    private void InitializeMembers()
+    {
+        LayoutMargins = new ReportLayoutMargins(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportLayoutDefinitionAttribute]);
+        LayoutPadding = new ReportLayoutPadding(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportLayoutMustUnderstand]);
+        LayoutColumns = new ReportLayoutColumns(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportLayoutDocumentation]);
+    }
+    internal sealed class ReportLayoutIterator : IteratorBase
+    {
+        public ReportLayoutIterator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new ReportLayout((XmlNode)ivx()); }
+        }
+    }
+    public sealed class ReportLayoutMargins
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ReportLayoutMargins(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class ReportLayoutPadding
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ReportLayoutPadding(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    [System.Reflection.DefaultMember("Item")]
+    public sealed class ReportLayoutColumns : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ReportLayoutColumns(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public CollectionEnumeratorF GetAt(int index)
+        {
+            return new CollectionEnumeratorF(owner.FindNodeAt(info, index));
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new CollectionEnumeratorF.ItemIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}

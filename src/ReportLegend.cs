@@ -1,0 +1,51 @@
+using System.Xml;
+
+/// <summary>Wraps tEscalationEventDefinition.</summary>
+internal sealed class ReportLegend : ArtifactModel2
+{
+    public ReportLegendEntries LegendEntries;
+    public ReportLegend(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateDefinition()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportLegendType]);
+    }
+    private void InitializeMembers()
+    {
+        LegendEntries = new ReportLegendEntries(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportLegendEscalationRef]);
+    }
+    internal sealed class ReportLegendIterator : IteratorBase
+    {
+        public ReportLegendIterator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new ReportLegend((XmlNode)ivx()); }
+        }
+    }
+    public sealed class ReportLegendEntries
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ReportLegendEntries(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+}

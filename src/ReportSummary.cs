@@ -1,0 +1,82 @@
+using System.Xml;
+
+/// <summary>Wraps tUserTask (userTask).</summary>
+internal sealed class ReportSummary : Pool
+{
+    public ReportSummaryLabel SummaryLabel;
+    public ReportSummaryValues SummaryValues;
+    public ReportSummary(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSummaryType]);
+    }
+    private void InitializeMembers()
+    {
+        SummaryLabel = new ReportSummaryLabel(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSummaryImplementation]);
+        SummaryValues = new ReportSummaryValues(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSummaryRendering]);
+    }
+    internal sealed class ReportSummaryIterator : IteratorBase
+    {
+        public ReportSummaryIterator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get
+            {
+                return new ReportSummary((XmlNode)ivx());
+            }
+        }
+    }
+    public sealed class ReportSummaryLabel
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ReportSummaryLabel(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class ReportSummaryValues : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public ReportSummaryValues(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public RefModel GetAt(int index)
+        {
+            return new RefModel(owner.FindNodeAt(info, index));
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new RefModel.RefModelIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}

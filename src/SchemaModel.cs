@@ -1,0 +1,106 @@
+using System.Xml;
+
+/// <summary>Wraps tDataStoreReference (dataStoreReference).</summary>
+internal sealed class SchemaModel : Gateway
+{
+    public TextSource078 SchemaLanguage;
+    public TextSource079 SchemaLocation;
+    public Role SchemaBody;
+    public SchemaModel(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SchemaModelType]);
+    }
+    private void InitializeMembers()
+    {
+        SchemaLanguage = new TextSource078(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SchemaModelItemSubjectRef]);
+        SchemaLocation = new TextSource079(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SchemaModelDataStoreRef]);
+        SchemaBody = new Role(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SchemaModelDataState]);
+    }
+    internal sealed class ActionEnumerator : IteratorBase
+    {
+        public ActionEnumerator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get
+            {
+                return new SchemaModel((XmlNode)ivx());
+            }
+        }
+    }
+    public sealed class TextSource078
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource078(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class TextSource079
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource079(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class Role : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public Role(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public ItemModel GetAt(int index)
+        {
+            return new ItemModel(owner.FindNodeAt(info, index));
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new ItemModel.ItemModelIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}

@@ -1,0 +1,81 @@
+using System.Xml;
+
+/// <summary>Wraps tParticipantMultiplicity.</summary>
+internal sealed class SignalModel : Condition
+{
+    public TextSource145 dcd;
+    public TextSource146 dce;
+
+    public SignalModel(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.SignalModelType]);
+    }
+
+    private void InitializeMembers()
+    {
+        dcd = new TextSource145(this, EmptyMarker.ivs.avg()[EmptyMarker.SignalModelMinimum]);
+        dce = new TextSource146(this, EmptyMarker.ivs.avg()[EmptyMarker.SignalModelMaximum]);
+    }
+
+    internal sealed class SignalModelIterator : IteratorBase
+    {
+        public SignalModelIterator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new SignalModel((System.Xml.XmlNode)ivx()); }
+        }
+    }
+
+    public sealed class TextSource145
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource145(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+
+    public sealed class TextSource146
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource146(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+}

@@ -1,0 +1,99 @@
+using System.Xml;
+
+/// <summary>Wraps tError.</summary>
+internal sealed class SignalModel2 : BaseModel
+{
+    public aeb SignalTitle;
+    public aec SignalKey;
+    public aed SignalItem;
+    public SignalModel2(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateDefinition()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.SignalModel2Type]);
+    }
+    private void InitializeMembers()
+    {
+        SignalTitle = new aeb(this, EmptyMarker.ivs.avg()[EmptyMarker.SignalModel2Name]);
+        SignalKey = new aec(this, EmptyMarker.ivs.avg()[EmptyMarker.SignalModel2ErrorCode]);
+        SignalItem = new aed(this, EmptyMarker.ivs.avg()[EmptyMarker.SignalModel2StructureRef]);
+    }
+    internal sealed class aea : IteratorBase
+    {
+        public aea(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new SignalModel2((XmlNode)ivx()); }
+        }
+    }
+    public sealed class aeb
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public aeb(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class aec
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public aec(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class aed
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public aed(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+}

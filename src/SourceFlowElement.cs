@@ -1,0 +1,99 @@
+using System.Xml;
+
+/// <summary>Wraps tResourceParameter.</summary>
+internal sealed class SourceFlowElement : Condition
+{
+    public TextSource162 eai;
+    public TextSource163 eaj;
+    public TextSource164 eak;
+    public SourceFlowElement(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateDefinition()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.SourceFlowElementType]);
+    }
+    private void InitializeMembers()
+    {
+        eai = new TextSource162(this, EmptyMarker.ivs.avg()[EmptyMarker.SourceFlowElementName]);
+        eaj = new TextSource163(this, EmptyMarker.ivs.avg()[EmptyMarker.SourceFlowElementTypeAttribute]);
+        eak = new TextSource164(this, EmptyMarker.ivs.avg()[EmptyMarker.SourceFlowElementIsRequired]);
+    }
+    internal sealed class SourceFlowElementIterator : IteratorBase
+    {
+        public SourceFlowElementIterator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new SourceFlowElement((XmlNode)ivx()); }
+        }
+    }
+    public sealed class TextSource162
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource162(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class TextSource163
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource163(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class TextSource164
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource164(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+}

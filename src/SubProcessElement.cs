@@ -1,0 +1,102 @@
+using System.Xml;
+
+/// <summary>Wraps tSendTask (sendTask).</summary>
+internal sealed class SubProcessElement : Pool
+{
+    public TextSource167 eay;
+    public TextSource168 eaz;
+    public TextSource169 eba;
+    public SubProcessElement(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubProcessElementType]);
+    }
+    private void InitializeMembers()
+    {
+        eay = new TextSource167(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubProcessElementImplementation]);
+        eaz = new TextSource168(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubProcessElementMessageRef]);
+        eba = new TextSource169(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubProcessElementOperationRef]);
+    }
+    internal sealed class FieldEnumerator : IteratorBase
+    {
+        public FieldEnumerator(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get
+            {
+                return new SubProcessElement((XmlNode)ivx());
+            }
+        }
+    }
+    public sealed class TextSource167
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource167(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class TextSource168
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource168(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+    public sealed class TextSource169
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource169(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+    }
+}

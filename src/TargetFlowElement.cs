@@ -1,0 +1,97 @@
+using System.Xml;
+
+/// <summary>Wraps tResourceParameterBinding (resourceParameterBinding).</summary>
+internal sealed class TargetFlowElement : Condition
+{
+    public TextSource165 eap;
+    public MappingSource eaq;
+    public PatternSource ear;
+    public TargetFlowElement(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateRoot()
+    {
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TargetFlowElementType]);
+    }
+    private void InitializeMembers()
+    {
+        eap = new TextSource165(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TargetFlowElementParameterRef]);
+        eaq = new MappingSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TargetFlowElementExpression]);
+        ear = new PatternSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TargetFlowElementFormalExpression]);
+    }
+    public sealed class TextSource165
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public TextSource165(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public string GetValue()
+        {
+            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+        }
+        public bool HasValue()
+        {
+            return !(owner.GetValueNode(info) == null);
+        }
+        public void SetValue(string value)
+        {
+            XmlHelper.edj(owner.GetNode(), info, value);
+        }
+    }
+    public sealed class MappingSource : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public MappingSource(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportBanner GetAt(int index)
+        {
+            return new ReportBanner(owner.FindNodeAt(info, index));
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new ReportBanner.ReportBannerIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+    public sealed class PatternSource : System.Collections.IEnumerable
+    {
+        private XmlRecordBase owner;
+        private NodeSpec info;
+        public PatternSource(XmlRecordBase parent, NodeSpec spec)
+        {
+            owner = parent;
+            info = spec;
+        }
+        public bool HasItems()
+        {
+            return GetCount() > 0;
+        }
+        public int GetCount()
+        {
+            return owner.CountMatches(info);
+        }
+        public ReportContents GetAt(int index)
+        {
+            return new ReportContents(owner.FindNodeAt(info, index));
+        }
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new ReportContents.ReportContentsIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+        }
+    }
+}

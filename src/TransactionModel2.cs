@@ -1,0 +1,27 @@
+using System.Xml;
+
+/// <summary>Wraps tGlobalManualTask.</summary>
+internal sealed class TransactionModel2 : ReportFilter
+{
+    public TransactionModel2(XmlNode node) : base(node)
+    {
+        InitializeMembers();
+    }
+    public static Definition CreateDefinition()
+    {
+        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.TransactionModel2Type]);
+    }
+    private void InitializeMembers()
+    {
+    }
+    internal sealed class asc : IteratorBase
+    {
+        public asc(System.Collections.IEnumerator source) : base(source)
+        {
+        }
+        public override object Current
+        {
+            get { return new TransactionModel2((XmlNode)ivx()); }
+        }
+    }
+}
