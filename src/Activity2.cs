@@ -6,8 +6,11 @@ using System.Xml;
 /// </summary>
 internal class Activity2 : Gateway
 {
-    public Activity2.DataObjectCollection Incoming;
-    public Activity2.DataObjectGroup Outgoing;
+    public Activity2.DataObjectCollection azi;
+    public Activity2.DataObjectGroup azj;
+    // The converter reads these members under the names below as well.
+    public Activity2.DataObjectCollection Incoming { get { return azi; } }
+    public Activity2.DataObjectGroup Outgoing { get { return azj; } }
 
     public Activity2(XmlNode node) : base(node)
     {
@@ -21,8 +24,8 @@ internal class Activity2 : Gateway
 
     private void InitializeMembers()
     {
-        Incoming = new Activity2.DataObjectCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Activity2Incoming]);
-        Outgoing = new Activity2.DataObjectGroup(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Activity2Outgoing]);
+        azi = new Activity2.DataObjectCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Activity2Incoming]);
+        azj = new Activity2.DataObjectGroup(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Activity2Outgoing]);
     }
 
     [System.Reflection.DefaultMember("Item")]
@@ -37,17 +40,17 @@ internal class Activity2 : Gateway
             this.spec = spec;
         }
 
-        public LoopCharacteristicsNode GetAt(int index)
+        public LoopCharacteristicsNode bfl(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(spec, index));
         }
 
-        public bool HasItems()
+        public bool lsa()
         {
-            return GetCount() > 0;
+            return lsb() > 0;
         }
 
-        public int GetCount()
+        public int lsb()
         {
             return owner.CountMatches(spec);
         }
@@ -70,17 +73,17 @@ internal class Activity2 : Gateway
             this.spec = spec;
         }
 
-        public LoopCharacteristicsNode GetAt(int index)
+        public LoopCharacteristicsNode bfq(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(spec, index));
         }
 
-        public bool HasItems()
+        public bool lsf()
         {
-            return GetCount() > 0;
+            return lsg() > 0;
         }
 
-        public int GetCount()
+        public int lsg()
         {
             return owner.CountMatches(spec);
         }

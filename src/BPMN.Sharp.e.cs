@@ -6,22 +6,22 @@ internal sealed partial class ElementConverter {
     /// returns false, gives null, never an empty list. Callers must test for null before they
     /// enumerate the result.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(Nodes.afr n) {
+    private static List<BPMN.Element> ToElementList(Nodes.EntryList30 n) {
         // The null test comes first so that oxv is never called on a null reference. The &&
         // short-circuits, so a null n returns null without an exception.
-        if (n != null && n.oxv()) {
+        if (n != null && n.HasItems()) {
             // The array is sized from oxw once, and the loop below reads oxw again on every pass.
             // The count must stay the same for the whole call. If it grew between the two reads,
             // v[i] would throw IndexOutOfRangeException. If it shrank, the last slots would be
             // left null.
-            BPMN.Element[] v = new BPMN.Element[n.oxw()];
+            BPMN.Element[] v = new BPMN.Element[n.GetCount()];
             // Index i runs from 0 to count minus 1, so element order in the result is the same as
             // the order jjs returns for each index. For example, a count of 3 reads jjs(0), jjs(1)
             // and jjs(2) into v[0..2].
-            for (int i = 0; i < n.oxw(); i++) {
+            for (int i = 0; i < n.GetCount(); i++) {
                 // Each item is converted one at a time. Any exception ToElement throws leaves the
                 // method with nothing returned.
-                v[i] = ToElement(n.jjs(i));
+                v[i] = ToElement(n.GetAt(i));
             }
             // The List is built from the filled array, so it starts with Count equal to the array
             // length. Changes to the returned list do not reach v, and v is not kept after this
@@ -36,13 +36,13 @@ internal sealed partial class ElementConverter {
     /// Same contract as the overload above: null when n is null or oyf is false, otherwise one
     /// element per index from 0 to oyg minus 1, in that order.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(Nodes.aft n) {
-        if (n != null && n.oyf()) {
+    private static List<BPMN.Element> ToElementList(Nodes.EntryList32 n) {
+        if (n != null && n.HasItems()) {
             // oyg is read here and again in the loop condition, so its value must not change while
             // the list is being built.
-            BPMN.Element[] v = new BPMN.Element[n.oyg()];
-            for (int i = 0; i < n.oyg(); i++) {
-                v[i] = ToElement(n.jkc(i));
+            BPMN.Element[] v = new BPMN.Element[n.GetCount()];
+            for (int i = 0; i < n.GetCount(); i++) {
+                v[i] = ToElement(n.GetAt(i));
             }
             return new System.Collections.Generic.List<BPMN.Element>(v);
         }
@@ -52,11 +52,11 @@ internal sealed partial class ElementConverter {
     /// A null or unflagged afs gives null. Otherwise jjx(i) is converted for each i below oyb,
     /// keeping the source order.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(Nodes.afs n) {
-        if (n != null && n.oya()) {
-            BPMN.Element[] v = new BPMN.Element[n.oyb()];
-            for (int i = 0; i < n.oyb(); i++) {
-                v[i] = ToElement(n.jjx(i));
+    private static List<BPMN.Element> ToElementList(Nodes.EntryList31 n) {
+        if (n != null && n.HasItems()) {
+            BPMN.Element[] v = new BPMN.Element[n.GetCount()];
+            for (int i = 0; i < n.GetCount(); i++) {
+                v[i] = ToElement(n.GetAt(i));
             }
             return new System.Collections.Generic.List<BPMN.Element>(v);
         }
@@ -66,11 +66,11 @@ internal sealed partial class ElementConverter {
     /// Result length equals oyq at the time of the call. jkm is called with each index exactly
     /// once.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(Nodes.afv n) {
-        if (n != null && n.oyp()) {
-            BPMN.Element[] v = new BPMN.Element[n.oyq()];
-            for (int i = 0; i < n.oyq(); i++) {
-                v[i] = ToElement(n.jkm(i));
+    private static List<BPMN.Element> ToElementList(Nodes.EntryList34 n) {
+        if (n != null && n.HasItems()) {
+            BPMN.Element[] v = new BPMN.Element[n.GetCount()];
+            for (int i = 0; i < n.GetCount(); i++) {
+                v[i] = ToElement(n.GetAt(i));
             }
             return new System.Collections.Generic.List<BPMN.Element>(v);
         }
@@ -79,11 +79,11 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// oyz guards the read. When it is false, oza and jkw are never called, even if n is non-null.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(Nodes.afx n) {
-        if (n != null && n.oyz()) {
-            BPMN.Element[] v = new BPMN.Element[n.oza()];
-            for (int i = 0; i < n.oza(); i++) {
-                v[i] = ToElement(n.jkw(i));
+    private static List<BPMN.Element> ToElementList(Nodes.EntryList36 n) {
+        if (n != null && n.HasItems()) {
+            BPMN.Element[] v = new BPMN.Element[n.GetCount()];
+            for (int i = 0; i < n.GetCount(); i++) {
+                v[i] = ToElement(n.GetAt(i));
             }
             return new System.Collections.Generic.List<BPMN.Element>(v);
         }
@@ -93,11 +93,11 @@ internal sealed partial class ElementConverter {
     /// Gives null for a null afy or a false oze. Otherwise the list holds ToElement(jlb(i)) for i
     /// from 0 to ozf minus 1.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(Nodes.afy n) {
-        if (n != null && n.oze()) {
-            BPMN.Element[] v = new BPMN.Element[n.ozf()];
-            for (int i = 0; i < n.ozf(); i++) {
-                v[i] = ToElement(n.jlb(i));
+    private static List<BPMN.Element> ToElementList(Nodes.EntryList37 n) {
+        if (n != null && n.HasItems()) {
+            BPMN.Element[] v = new BPMN.Element[n.GetCount()];
+            for (int i = 0; i < n.GetCount(); i++) {
+                v[i] = ToElement(n.GetAt(i));
             }
             return new System.Collections.Generic.List<BPMN.Element>(v);
         }
@@ -107,11 +107,11 @@ internal sealed partial class ElementConverter {
     /// oza is the check and ozp is the count for aga. Only when the check passes is any item read
     /// through jll.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(Nodes.aga n) {
-        if (n != null && n.ozo()) {
-            BPMN.Element[] v = new BPMN.Element[n.ozp()];
-            for (int i = 0; i < n.ozp(); i++) {
-                v[i] = ToElement(n.jll(i));
+    private static List<BPMN.Element> ToElementList(Nodes.EntryList39 n) {
+        if (n != null && n.HasItems()) {
+            BPMN.Element[] v = new BPMN.Element[n.GetCount()];
+            for (int i = 0; i < n.GetCount(); i++) {
+                v[i] = ToElement(n.GetAt(i));
             }
             return new System.Collections.Generic.List<BPMN.Element>(v);
         }
@@ -121,11 +121,11 @@ internal sealed partial class ElementConverter {
     /// Same pattern as above for afz: ozj guards, ozk sizes, and jlg supplies each item in index
     /// order.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(Nodes.afz n) {
-        if (n != null && n.ozj()) {
-            BPMN.Element[] v = new BPMN.Element[n.ozk()];
-            for (int i = 0; i < n.ozk(); i++) {
-                v[i] = ToElement(n.jlg(i));
+    private static List<BPMN.Element> ToElementList(Nodes.EntryList38 n) {
+        if (n != null && n.HasItems()) {
+            BPMN.Element[] v = new BPMN.Element[n.GetCount()];
+            for (int i = 0; i < n.GetCount(); i++) {
+                v[i] = ToElement(n.GetAt(i));
             }
             return new System.Collections.Generic.List<BPMN.Element>(v);
         }
@@ -135,11 +135,11 @@ internal sealed partial class ElementConverter {
     /// For aeh the guard is oqw and the count is oqx. A count of 0 with a true guard yields an
     /// empty list, not null.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(Nodes.aeh n) {
-        if (n != null && n.oqw()) {
-            BPMN.Element[] v = new BPMN.Element[n.oqx()];
-            for (int i = 0; i < n.oqx(); i++) {
-                v[i] = ToElement(n.jcu(i));
+    private static List<BPMN.Element> ToElementList(Nodes.EntryList03 n) {
+        if (n != null && n.HasItems()) {
+            BPMN.Element[] v = new BPMN.Element[n.GetCount()];
+            for (int i = 0; i < n.GetCount(); i++) {
+                v[i] = ToElement(n.GetAt(i));
             }
             return new System.Collections.Generic.List<BPMN.Element>(v);
         }
@@ -149,11 +149,11 @@ internal sealed partial class ElementConverter {
     /// afu follows the same rule. Any count change during the loop breaks the fixed-size array
     /// written here.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(Nodes.afu n) {
-        if (n != null && n.oyk()) {
-            BPMN.Element[] v = new BPMN.Element[n.oyl()];
-            for (int i = 0; i < n.oyl(); i++) {
-                v[i] = ToElement(n.jkh(i));
+    private static List<BPMN.Element> ToElementList(Nodes.EntryList33 n) {
+        if (n != null && n.HasItems()) {
+            BPMN.Element[] v = new BPMN.Element[n.GetCount()];
+            for (int i = 0; i < n.GetCount(); i++) {
+                v[i] = ToElement(n.GetAt(i));
             }
             return new System.Collections.Generic.List<BPMN.Element>(v);
         }
@@ -163,7 +163,7 @@ internal sealed partial class ElementConverter {
     /// This overload handles acz.adv. The list is null unless opg returns true, and then it has oph
     /// entries.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(acz.adv n) {
+    private static List<BPMN.Element> ToElementList(DocumentationBase.Part03List n) {
         if (n != null && n.opg()) {
             BPMN.Element[] v = new BPMN.Element[n.oph()];
             for (int i = 0; i < n.oph(); i++) {
@@ -176,7 +176,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// For acz.adx, opq guards and opr gives the length. Item k of the result comes from jbo(k).
     /// </summary>
-    private static List<BPMN.Element> ToElementList(acz.adx n) {
+    private static List<BPMN.Element> ToElementList(DocumentationBase.Part05List n) {
         if (n != null && n.opq()) {
             BPMN.Element[] v = new BPMN.Element[n.opr()];
             for (int i = 0; i < n.opr(); i++) {
@@ -189,7 +189,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// For acz.aew, the guard is ott and the count is otu. Order is preserved from jfr.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(acz.aew n) {
+    private static List<BPMN.Element> ToElementList(DocumentationBase.Part11List n) {
         if (n != null && n.ott()) {
             BPMN.Element[] v = new BPMN.Element[n.otu()];
             for (int i = 0; i < n.otu(); i++) {
@@ -202,7 +202,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// For acz.aet, ote must be true before otf and jfc are touched.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(acz.aet n) {
+    private static List<BPMN.Element> ToElementList(DocumentationBase.Part08List n) {
         if (n != null && n.ote()) {
             BPMN.Element[] v = new BPMN.Element[n.otf()];
             for (int i = 0; i < n.otf(); i++) {
@@ -216,7 +216,7 @@ internal sealed partial class ElementConverter {
     /// For acz.adt, the result is null on a null n or a false oow. Otherwise it has exactly oox
     /// elements.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(acz.adt n) {
+    private static List<BPMN.Element> ToElementList(DocumentationBase.Part01List n) {
         if (n != null && n.oow()) {
             BPMN.Element[] v = new BPMN.Element[n.oox()];
             for (int i = 0; i < n.oox(); i++) {
@@ -229,7 +229,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// For acz.adu, opb guards and opc counts. A true guard with count 0 gives an empty list.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(acz.adu n) {
+    private static List<BPMN.Element> ToElementList(DocumentationBase.Part02List n) {
         if (n != null && n.opb()) {
             BPMN.Element[] v = new BPMN.Element[n.opc()];
             for (int i = 0; i < n.opc(); i++) {
@@ -242,7 +242,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// For acz.adw, the same index-by-index copy is made with jbj, sized by opm.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(acz.adw n) {
+    private static List<BPMN.Element> ToElementList(DocumentationBase.Part04List n) {
         if (n != null && n.opl()) {
             BPMN.Element[] v = new BPMN.Element[n.opm()];
             for (int i = 0; i < n.opm(); i++) {
@@ -255,7 +255,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// For acz.ady, opv guards and opw sizes the array. Items come from jbt in index order.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(acz.ady n) {
+    private static List<BPMN.Element> ToElementList(DocumentationBase.Part06List n) {
         if (n != null && n.opv()) {
             BPMN.Element[] v = new BPMN.Element[n.opw()];
             for (int i = 0; i < n.opw(); i++) {
@@ -268,7 +268,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// For acz.aes, osz guards and ota counts. jex is called once per index.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(acz.aes n) {
+    private static List<BPMN.Element> ToElementList(DocumentationBase.Part07List n) {
         if (n != null && n.osz()) {
             BPMN.Element[] v = new BPMN.Element[n.ota()];
             for (int i = 0; i < n.ota(); i++) {
@@ -281,7 +281,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// For acz.aev, oto guards and otp counts. Source order is kept through jfm.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(acz.aev n) {
+    private static List<BPMN.Element> ToElementList(DocumentationBase.Part10List n) {
         if (n != null && n.oto()) {
             BPMN.Element[] v = new BPMN.Element[n.otp()];
             for (int i = 0; i < n.otp(); i++) {
@@ -294,7 +294,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// For acz.aex, the result is null unless oty is true. Its length is then otz.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(acz.aex n) {
+    private static List<BPMN.Element> ToElementList(DocumentationBase.Part12List n) {
         if (n != null && n.oty()) {
             BPMN.Element[] v = new BPMN.Element[n.otz()];
             for (int i = 0; i < n.otz(); i++) {
@@ -307,7 +307,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// For acz.aey, oud guards and oue counts. Items are read through jgb.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(acz.aey n) {
+    private static List<BPMN.Element> ToElementList(DocumentationBase.Part13List n) {
         if (n != null && n.oud()) {
             BPMN.Element[] v = new BPMN.Element[n.oue()];
             for (int i = 0; i < n.oue(); i++) {
@@ -320,7 +320,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// For acz.afn, oxb guards and oxc counts. Items are read through jiy.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(acz.afn n) {
+    private static List<BPMN.Element> ToElementList(DocumentationBase.Part14List n) {
         if (n != null && n.oxb()) {
             BPMN.Element[] v = new BPMN.Element[n.oxc()];
             for (int i = 0; i < n.oxc(); i++) {
@@ -333,7 +333,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// For acz.afo, oxg guards and oxh counts. Items are read through jjd.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(acz.afo n) {
+    private static List<BPMN.Element> ToElementList(DocumentationBase.Part15List n) {
         if (n != null && n.oxg()) {
             BPMN.Element[] v = new BPMN.Element[n.oxh()];
             for (int i = 0; i < n.oxh(); i++) {
@@ -346,7 +346,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// For acz.aeu, otj guards and otk counts. Items are read through jfh.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(acz.aeu n) {
+    private static List<BPMN.Element> ToElementList(DocumentationBase.Part09List n) {
         if (n != null && n.otj()) {
             BPMN.Element[] v = new BPMN.Element[n.otk()];
             for (int i = 0; i < n.otk(); i++) {
@@ -428,7 +428,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// For arw.asf, qob guards, qoc sizes the array, and lep gives each item.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(arw.asf n) {
+    private static List<BPMN.Element> ToElementList(BoundaryEventModel.asf n) {
         if (n != null && n.qob()) {
             BPMN.Element[] v = new BPMN.Element[n.qoc()];
             for (int i = 0; i < n.qoc(); i++) {
@@ -441,7 +441,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// For ary.ask, qon guards, qoo sizes the array, and lfb gives each item.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(ary.ask n) {
+    private static List<BPMN.Element> ToElementList(IntermediateEventModel.ask n) {
         if (n != null && n.qon()) {
             BPMN.Element[] v = new BPMN.Element[n.qoo()];
             for (int i = 0; i < n.qoo(); i++) {
@@ -454,7 +454,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// For arz.aso, qpa guards and qpb counts. Items are read through lfo.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(arz.aso n) {
+    private static List<BPMN.Element> ToElementList(ColumnRef.ValueList n) {
         if (n != null && n.qpa()) {
             BPMN.Element[] v = new BPMN.Element[n.qpb()];
             for (int i = 0; i < n.qpb(); i++) {
@@ -467,7 +467,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// For arz.asp, qpf guards and qpg counts. Items are read through lft.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(arz.asp n) {
+    private static List<BPMN.Element> ToElementList(ColumnRef.DefaultList n) {
         if (n != null && n.qpf()) {
             BPMN.Element[] v = new BPMN.Element[n.qpg()];
             for (int i = 0; i < n.qpg(); i++) {
@@ -480,7 +480,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// For arz.asn, qov guards and qow counts. Items are read through lfj.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(arz.asn n) {
+    private static List<BPMN.Element> ToElementList(ColumnRef.ParameterList n) {
         if (n != null && n.qov()) {
             BPMN.Element[] v = new BPMN.Element[n.qow()];
             for (int i = 0; i < n.qow(); i++) {
@@ -493,7 +493,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Gateway collection kq: mnh guards and mni counts. Order from cfv is kept.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(GatewayModel2.kq n) {
+    private static List<BPMN.Element> ToElementList(GatewayModel2.DataCollectionA n) {
         if (n != null && n.mnh()) {
             BPMN.Element[] v = new BPMN.Element[n.mni()];
             for (int i = 0; i < n.mni(); i++) {
@@ -506,7 +506,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Gateway collection ks: mnp guards and mnq counts. Items are read through cgd.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(GatewayModel2.ks n) {
+    private static List<BPMN.Element> ToElementList(GatewayModel2.DataCollectionB n) {
         if (n != null && n.mnp()) {
             BPMN.Element[] v = new BPMN.Element[n.mnq()];
             for (int i = 0; i < n.mnq(); i++) {
@@ -519,7 +519,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Gateway collection kw: mof guards and mog counts. Items are read through cgt.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(GatewayModel2.kw n) {
+    private static List<BPMN.Element> ToElementList(GatewayModel2.DataCollectionC n) {
         if (n != null && n.mof()) {
             BPMN.Element[] v = new BPMN.Element[n.mog()];
             for (int i = 0; i < n.mog(); i++) {
@@ -532,7 +532,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Gateway collection ku: mnx guards and mny counts. Items are read through cgl.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(GatewayModel2.ku n) {
+    private static List<BPMN.Element> ToElementList(GatewayModel2.DataCollectionD n) {
         if (n != null && n.mnx()) {
             BPMN.Element[] v = new BPMN.Element[n.mny()];
             for (int i = 0; i < n.mny(); i++) {
@@ -545,7 +545,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Event collection lc: mot guards and mou counts. Items are read through chh.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(EventModel2.lc n) {
+    private static List<BPMN.Element> ToElementList(EventModel2.ItemList n) {
         if (n != null && n.mot()) {
             BPMN.Element[] v = new BPMN.Element[n.mou()];
             for (int i = 0; i < n.mou(); i++) {
@@ -558,7 +558,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Event collection le: mpd guards and mpe counts. Items are read through chr.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(EventModel2.le n) {
+    private static List<BPMN.Element> ToElementList(EventModel2.OptionList n) {
         if (n != null && n.mpd()) {
             BPMN.Element[] v = new BPMN.Element[n.mpe()];
             for (int i = 0; i < n.mpe(); i++) {
@@ -571,7 +571,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Event collection lf: mpi guards and mpj counts. Items are read through chw.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(EventModel2.lf n) {
+    private static List<BPMN.Element> ToElementList(EventModel2.ValueList n) {
         if (n != null && n.mpi()) {
             BPMN.Element[] v = new BPMN.Element[n.mpj()];
             for (int i = 0; i < n.mpj(); i++) {
@@ -584,7 +584,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Event collection ld: moy guards and moz counts. Items are read through chm.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(EventModel2.ld n) {
+    private static List<BPMN.Element> ToElementList(EventModel2.FilterList n) {
         if (n != null && n.moy()) {
             BPMN.Element[] v = new BPMN.Element[n.moz()];
             for (int i = 0; i < n.moz(); i++) {
@@ -597,7 +597,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Flow collection lk: mpt guards and mpu counts. Flows keep the index order of cih.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(FlowModel.lk n) {
+    private static List<BPMN.Element> ToElementList(FlowModel.EntryList n) {
         if (n != null && n.mpt()) {
             BPMN.Element[] v = new BPMN.Element[n.mpu()];
             for (int i = 0; i < n.mpu(); i++) {
@@ -610,7 +610,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Artifact collection fr: mfc guards and mfd counts. Items are read through btw.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(ArtifactModel.fr n) {
+    private static List<BPMN.Element> ToElementList(ArtifactModel.GroupList2 n) {
         if (n != null && n.mfc()) {
             BPMN.Element[] v = new BPMN.Element[n.mfd()];
             for (int i = 0; i < n.mfd(); i++) {
@@ -623,7 +623,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Artifact collection fp: mes guards and met counts. Items are read through btm.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(ArtifactModel.fp n) {
+    private static List<BPMN.Element> ToElementList(ArtifactModel.AttributeList2 n) {
         if (n != null && n.mes()) {
             BPMN.Element[] v = new BPMN.Element[n.met()];
             for (int i = 0; i < n.met(); i++) {
@@ -636,7 +636,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Artifact collection fq: mex guards and mey counts. Items are read through btr.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(ArtifactModel.fq n) {
+    private static List<BPMN.Element> ToElementList(ArtifactModel.ElementList2 n) {
         if (n != null && n.mex()) {
             BPMN.Element[] v = new BPMN.Element[n.mey()];
             for (int i = 0; i < n.mey(); i++) {
@@ -649,7 +649,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Message collection fv: mfk guards and mfl counts. Items are read through bue.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(MessageModel.fv n) {
+    private static List<BPMN.Element> ToElementList(MessageModel.FacetList2 n) {
         if (n != null && n.mfk()) {
             BPMN.Element[] v = new BPMN.Element[n.mfl()];
             for (int i = 0; i < n.mfl(); i++) {
@@ -662,7 +662,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Lane collection fz: mfs guards and mft counts. Lane order from bum is kept.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(LaneModel.fz n) {
+    private static List<BPMN.Element> ToElementList(LaneModel.GroupItemList2 n) {
         if (n != null && n.mfs()) {
             BPMN.Element[] v = new BPMN.Element[n.mft()];
             for (int i = 0; i < n.mft(); i++) {
@@ -675,7 +675,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Lane collection ga: mfx guards and mfy counts. Items are read through bur.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(LaneModel.ga n) {
+    private static List<BPMN.Element> ToElementList(LaneModel.GroupAttributeList2 n) {
         if (n != null && n.mfx()) {
             BPMN.Element[] v = new BPMN.Element[n.mfy()];
             for (int i = 0; i < n.mfy(); i++) {
@@ -688,7 +688,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Definitions collection gr: mha guards and mhb counts. Items are read through bvu.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(DefinitionsModel.gr n) {
+    private static List<BPMN.Element> ToElementList(DefinitionsModel.SequenceItemList2 n) {
         if (n != null && n.mha()) {
             BPMN.Element[] v = new BPMN.Element[n.mhb()];
             for (int i = 0; i < n.mhb(); i++) {
@@ -701,11 +701,11 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Service task collection mn: mta guards and mtb counts. Items are read through clq.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(ServiceTaskModel.mn n) {
-        if (n != null && n.mta()) {
-            BPMN.Element[] v = new BPMN.Element[n.mtb()];
-            for (int i = 0; i < n.mtb(); i++) {
-                v[i] = ToElement(n.clq(i));
+    private static List<BPMN.Element> ToElementList(ServiceTaskModel.RowList n) {
+        if (n != null && n.HasItems()) {
+            BPMN.Element[] v = new BPMN.Element[n.Count()];
+            for (int i = 0; i < n.Count(); i++) {
+                v[i] = ToElement(n.GetAt(i));
             }
             return new System.Collections.Generic.List<BPMN.Element>(v);
         }
@@ -714,11 +714,11 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Service task collection mo: mtf guards and mtg counts. Items are read through clv.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(ServiceTaskModel.mo n) {
-        if (n != null && n.mtf()) {
-            BPMN.Element[] v = new BPMN.Element[n.mtg()];
-            for (int i = 0; i < n.mtg(); i++) {
-                v[i] = ToElement(n.clv(i));
+    private static List<BPMN.Element> ToElementList(ServiceTaskModel.ColumnList n) {
+        if (n != null && n.HasItems()) {
+            BPMN.Element[] v = new BPMN.Element[n.Count()];
+            for (int i = 0; i < n.Count(); i++) {
+                v[i] = ToElement(n.GetAt(i));
             }
             return new System.Collections.Generic.List<BPMN.Element>(v);
         }
@@ -727,11 +727,11 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Service task collection mq: mtp guards and mtq counts. Items are read through cmf.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(ServiceTaskModel.mq n) {
-        if (n != null && n.mtp()) {
-            BPMN.Element[] v = new BPMN.Element[n.mtq()];
-            for (int i = 0; i < n.mtq(); i++) {
-                v[i] = ToElement(n.cmf(i));
+    private static List<BPMN.Element> ToElementList(ServiceTaskModel.CellList n) {
+        if (n != null && n.HasItems()) {
+            BPMN.Element[] v = new BPMN.Element[n.Count()];
+            for (int i = 0; i < n.Count(); i++) {
+                v[i] = ToElement(n.GetAt(i));
             }
             return new System.Collections.Generic.List<BPMN.Element>(v);
         }
@@ -740,11 +740,11 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Service task collection mm: msv guards and msw counts. Items are read through cll.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(ServiceTaskModel.mm n) {
-        if (n != null && n.msv()) {
-            BPMN.Element[] v = new BPMN.Element[n.msw()];
-            for (int i = 0; i < n.msw(); i++) {
-                v[i] = ToElement(n.cll(i));
+    private static List<BPMN.Element> ToElementList(ServiceTaskModel.SheetList n) {
+        if (n != null && n.HasItems()) {
+            BPMN.Element[] v = new BPMN.Element[n.Count()];
+            for (int i = 0; i < n.Count(); i++) {
+                v[i] = ToElement(n.GetAt(i));
             }
             return new System.Collections.Generic.List<BPMN.Element>(v);
         }
@@ -753,11 +753,11 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Service task collection mp: mtk guards and mtl counts. Items are read through cma.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(ServiceTaskModel.mp n) {
-        if (n != null && n.mtk()) {
-            BPMN.Element[] v = new BPMN.Element[n.mtl()];
-            for (int i = 0; i < n.mtl(); i++) {
-                v[i] = ToElement(n.cma(i));
+    private static List<BPMN.Element> ToElementList(ServiceTaskModel.PageList n) {
+        if (n != null && n.HasItems()) {
+            BPMN.Element[] v = new BPMN.Element[n.Count()];
+            for (int i = 0; i < n.Count(); i++) {
+                v[i] = ToElement(n.GetAt(i));
             }
             return new System.Collections.Generic.List<BPMN.Element>(v);
         }
@@ -766,7 +766,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Service task collection ls: mqp guards and mqq counts. Items are read through cje.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(ServiceTaskModel.ls n) {
+    private static List<BPMN.Element> ToElementList(ServiceTaskModel.GroupList n) {
         if (n != null && n.mqp()) {
             BPMN.Element[] v = new BPMN.Element[n.mqq()];
             for (int i = 0; i < n.mqq(); i++) {
@@ -779,7 +779,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Service task collection lr: mqk guards and mql counts. Items are read through ciz.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(ServiceTaskModel.lr n) {
+    private static List<BPMN.Element> ToElementList(ServiceTaskModel.LineList n) {
         if (n != null && n.mqk()) {
             BPMN.Element[] v = new BPMN.Element[n.mql()];
             for (int i = 0; i < n.mql(); i++) {
@@ -792,7 +792,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Call collection mb: mrg guards and mrh counts. Items are read through cjw.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(CallModel.mb n) {
+    private static List<BPMN.Element> ToElementList(CallModel.ReasonList n) {
         if (n != null && n.mrg()) {
             BPMN.Element[] v = new BPMN.Element[n.mrh()];
             for (int i = 0; i < n.mrh(); i++) {
@@ -805,7 +805,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Call collection me: mrt guards and mru counts. Items are read through ckj.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(CallModel.me n) {
+    private static List<BPMN.Element> ToElementList(CallModel.RuleList n) {
         if (n != null && n.mrt()) {
             BPMN.Element[] v = new BPMN.Element[n.mru()];
             for (int i = 0; i < n.mru(); i++) {
@@ -818,7 +818,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Call collection md: mro guards and mrp counts. Items are read through cke.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(CallModel.md n) {
+    private static List<BPMN.Element> ToElementList(CallModel.CheckList n) {
         if (n != null && n.mro()) {
             BPMN.Element[] v = new BPMN.Element[n.mrp()];
             for (int i = 0; i < n.mrp(); i++) {
@@ -831,7 +831,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Resource collection mi: msb guards and msc counts. Items are read through ckr.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(ResourceModel.mi n) {
+    private static List<BPMN.Element> ToElementList(ResourceModel.TagList n) {
         if (n != null && n.msb()) {
             BPMN.Element[] v = new BPMN.Element[n.msc()];
             for (int i = 0; i < n.msc(); i++) {
@@ -844,7 +844,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Resource collection mj: msg guards and msh counts. Items are read through ckw.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(ResourceModel.mj n) {
+    private static List<BPMN.Element> ToElementList(ResourceModel.LabelList n) {
         if (n != null && n.msg()) {
             BPMN.Element[] v = new BPMN.Element[n.msh()];
             for (int i = 0; i < n.msh(); i++) {
@@ -857,7 +857,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Resource collection ml: msq guards and msr counts. Items are read through clg.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(ResourceModel.ml n) {
+    private static List<BPMN.Element> ToElementList(ResourceModel.NoteList n) {
         if (n != null && n.msq()) {
             BPMN.Element[] v = new BPMN.Element[n.msr()];
             for (int i = 0; i < n.msr(); i++) {
@@ -870,7 +870,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Resource collection mk: msl guards and msm counts. Items are read through clb.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(ResourceModel.mk n) {
+    private static List<BPMN.Element> ToElementList(ResourceModel.BadgeList n) {
         if (n != null && n.msl()) {
             BPMN.Element[] v = new BPMN.Element[n.msm()];
             for (int i = 0; i < n.msm(); i++) {

@@ -321,15 +321,15 @@ internal sealed class EventModel2 : Condition
         {
             return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool HasItems()
+        public bool mot()
         {
-            return GetCount() > 0;
+            return mou() > 0;
         }
-        public int GetCount()
+        public int mou()
         {
             return owner.CountMatches(info);
         }
-        public StandardLoopNode GetAt(int index)
+        public StandardLoopNode chh(int index)
         {
             return new StandardLoopNode(owner.FindNodeAt(info, index));
         }
@@ -351,15 +351,15 @@ internal sealed class EventModel2 : Condition
         {
             return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool HasItems()
+        public bool moy()
         {
-            return GetCount() > 0;
+            return moz() > 0;
         }
-        public int GetCount()
+        public int moz()
         {
             return owner.CountMatches(info);
         }
-        public StandardLoopNode GetAt(int index)
+        public StandardLoopNode chm(int index)
         {
             return new StandardLoopNode(owner.FindNodeAt(info, index));
         }
@@ -381,15 +381,15 @@ internal sealed class EventModel2 : Condition
         {
             return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool HasItems()
+        public bool mpd()
         {
-            return GetCount() > 0;
+            return mpe() > 0;
         }
-        public int GetCount()
+        public int mpe()
         {
             return owner.CountMatches(info);
         }
-        public StandardLoopNode GetAt(int index)
+        public StandardLoopNode chr(int index)
         {
             return new StandardLoopNode(owner.FindNodeAt(info, index));
         }
@@ -411,15 +411,15 @@ internal sealed class EventModel2 : Condition
         {
             return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool HasItems()
+        public bool mpi()
         {
-            return GetCount() > 0;
+            return mpj() > 0;
         }
-        public int GetCount()
+        public int mpj()
         {
             return owner.CountMatches(info);
         }
-        public StandardLoopNode GetAt(int index)
+        public StandardLoopNode chw(int index)
         {
             return new StandardLoopNode(owner.FindNodeAt(info, index));
         }
@@ -533,15 +533,15 @@ internal sealed class FlowModel : BaseModel
         {
             return new CallModel.ValidationGroupEnumerator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool HasItems()
+        public bool mpt()
         {
-            return GetCount() > 0;
+            return mpu() > 0;
         }
-        public int GetCount()
+        public int mpu()
         {
             return owner.CountMatches(info);
         }
-        public CallModel GetAt(int index)
+        public CallModel cih(int index)
         {
             return new CallModel(owner.FindNodeAt(info, index));
         }
@@ -793,15 +793,15 @@ internal sealed class ServiceTaskModel : NoteModel
         {
             return new ReportBanner.ReportBannerIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool HasItems()
+        public bool mqk()
         {
-            return GetCount() > 0;
+            return mql() > 0;
         }
-        public int GetCount()
+        public int mql()
         {
             return owner.CountMatches(info);
         }
-        public ReportBanner GetAt(int index)
+        public ReportBanner ciz(int index)
         {
             return new ReportBanner(owner.FindNodeAt(info, index));
         }
@@ -823,15 +823,15 @@ internal sealed class ServiceTaskModel : NoteModel
         {
             return new ParticipantModel2.ReportElementIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool HasItems()
+        public bool mqp()
         {
-            return GetCount() > 0;
+            return mqq() > 0;
         }
-        public int GetCount()
+        public int mqq()
         {
             return owner.CountMatches(info);
         }
-        public ParticipantModel2 GetAt(int index)
+        public ParticipantModel2 cje(int index)
         {
             return new ParticipantModel2(owner.FindNodeAt(info, index));
         }
@@ -1442,15 +1442,15 @@ internal sealed class CallModel : Condition
         {
             return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool HasItems()
+        public bool mrg()
         {
-            return GetCount() > 0;
+            return mrh() > 0;
         }
-        public int GetCount()
+        public int mrh()
         {
             return owner.CountMatches(info);
         }
-        public LoopCharacteristicsNode GetAt(int index)
+        public LoopCharacteristicsNode cjw(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
@@ -1472,15 +1472,15 @@ internal sealed class CallModel : Condition
         {
             return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool HasItems()
+        public bool mro()
         {
-            return GetCount() > 0;
+            return mrp() > 0;
         }
-        public int GetCount()
+        public int mrp()
         {
             return owner.CountMatches(info);
         }
-        public LoopCharacteristicsNode GetAt(int index)
+        public LoopCharacteristicsNode cke(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
@@ -1502,15 +1502,15 @@ internal sealed class CallModel : Condition
         {
             return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool HasItems()
+        public bool mrt()
         {
-            return GetCount() > 0;
+            return mru() > 0;
         }
-        public int GetCount()
+        public int mru()
         {
             return owner.CountMatches(info);
         }
-        public LoopCharacteristicsNode GetAt(int index)
+        public LoopCharacteristicsNode ckj(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
@@ -1604,15 +1604,15 @@ internal sealed class ResourceModel : Condition
         {
             return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool HasItems()
+        public bool msb()
         {
-            return GetCount() > 0;
+            return msc() > 0;
         }
-        public int GetCount()
+        public int msc()
         {
             return owner.CountMatches(info);
         }
-        public StandardLoopNode GetAt(int index)
+        public StandardLoopNode ckr(int index)
         {
             return new StandardLoopNode(owner.FindNodeAt(info, index));
         }
@@ -1634,15 +1634,15 @@ internal sealed class ResourceModel : Condition
         {
             return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool HasItems()
+        public bool msg()
         {
-            return GetCount() > 0;
+            return msh() > 0;
         }
-        public int GetCount()
+        public int msh()
         {
             return owner.CountMatches(info);
         }
-        public StandardLoopNode GetAt(int index)
+        public StandardLoopNode ckw(int index)
         {
             return new StandardLoopNode(owner.FindNodeAt(info, index));
         }
@@ -1664,15 +1664,15 @@ internal sealed class ResourceModel : Condition
         {
             return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool HasItems()
+        public bool msl()
         {
-            return GetCount() > 0;
+            return msm() > 0;
         }
-        public int GetCount()
+        public int msm()
         {
             return owner.CountMatches(info);
         }
-        public StandardLoopNode GetAt(int index)
+        public StandardLoopNode clb(int index)
         {
             return new StandardLoopNode(owner.FindNodeAt(info, index));
         }
@@ -1694,15 +1694,15 @@ internal sealed class ResourceModel : Condition
         {
             return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool HasItems()
+        public bool msq()
         {
-            return GetCount() > 0;
+            return msr() > 0;
         }
-        public int GetCount()
+        public int msr()
         {
             return owner.CountMatches(info);
         }
-        public StandardLoopNode GetAt(int index)
+        public StandardLoopNode clg(int index)
         {
             return new StandardLoopNode(owner.FindNodeAt(info, index));
         }
@@ -1790,15 +1790,15 @@ internal sealed class DataModel2 : BaseModel
         {
             return new MessageModel2.NodeEnumerator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool HasItems()
+        public bool mun()
         {
-            return GetCount() > 0;
+            return muo() > 0;
         }
-        public int GetCount()
+        public int muo()
         {
             return owner.CountMatches(info);
         }
-        public MessageModel2 GetAt(int index)
+        public MessageModel2 cqm(int index)
         {
             return new MessageModel2(owner.FindNodeAt(info, index));
         }

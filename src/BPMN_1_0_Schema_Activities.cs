@@ -85,15 +85,15 @@ internal class ActivityModel2 : Activity2
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public ChoreographyNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public LoopCharacteristicsNode GetAt(int index)
+		public LoopCharacteristicsNode cae(int index)
 		{
 			return new LoopCharacteristicsNode(owner.FindNodeAt(spec, index));
 		}
-		public bool HasItems()
+		public bool mjr()
 		{
-			return GetCount() > 0;
+			return mjs() > 0;
 		}
-		public int GetCount()
+		public int mjs()
 		{
 			return owner.CountMatches(spec);
 		}
@@ -110,15 +110,15 @@ internal class ActivityModel2 : Activity2
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public ConversationNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public Importing GetAt(int index)
+		public Importing caj(int index)
 		{
 			return new Importing(owner.FindNodeAt(spec, index));
 		}
-		public bool HasItems()
+		public bool mjw()
 		{
-			return GetCount() > 0;
+			return mjx() > 0;
 		}
-		public int GetCount()
+		public int mjx()
 		{
 			return owner.CountMatches(spec);
 		}
@@ -195,15 +195,15 @@ internal sealed class ActivityWithIoModel : ActivityModel2
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public CallNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public LinkModel GetAt(int index)
+		public LinkModel caw(int index)
 		{
 			return new LinkModel(owner.FindNodeAt(spec, index));
 		}
-		public bool HasItems()
+		public bool mkj()
 		{
-			return GetCount() > 0;
+			return mkk() > 0;
 		}
-		public int GetCount()
+		public int mkk()
 		{
 			return owner.CountMatches(spec);
 		}

@@ -88,15 +88,15 @@ internal sealed class Diagram2 : Collaboration
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public EventNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public bool HasItems()
+		public bool mjf()
 		{
-			return GetCount() > 0;
+			return mjg() > 0;
 		}
-		public int GetCount()
+		public int mjg()
 		{
 			return owner.CountMatches(spec);
 		}
-		public ReportBanner GetAt(int index)
+		public ReportBanner bzt(int index)
 		{
 			return new ReportBanner(owner.FindNodeAt(spec, index));
 		}
@@ -194,15 +194,15 @@ internal class Association2 : XmlRecordBase
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public SequenceFlowNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public bool HasItems()
+		public bool mmg()
 		{
-			return GetCount() > 0;
+			return mmh() > 0;
 		}
-		public int GetCount()
+		public int mmh()
 		{
 			return owner.CountMatches(spec);
 		}
-		public CollectionEnumeratorF GetAt(int index)
+		public CollectionEnumeratorF ccs(int index)
 		{
 			return new CollectionEnumeratorF(owner.FindNodeAt(spec, index));
 		}
@@ -217,15 +217,15 @@ internal class Association2 : XmlRecordBase
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public MessageFlowNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public bool HasItems()
+		public bool mml()
 		{
-			return GetCount() > 0;
+			return mmm() > 0;
 		}
-		public int GetCount()
+		public int mmm()
 		{
 			return owner.CountMatches(spec);
 		}
-		public ReportPreface GetAt(int index)
+		public ReportPreface ccx(int index)
 		{
 			return new ReportPreface(owner.FindNodeAt(spec, index));
 		}

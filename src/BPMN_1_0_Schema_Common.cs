@@ -183,15 +183,15 @@ internal sealed class Waypoint : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public GatewayNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public bool HasItems()
+		public bool mke()
 		{
-			return GetCount() > 0;
+			return mkf() > 0;
 		}
-		public int GetCount()
+		public int mkf()
 		{
 			return owner.CountMatches(spec);
 		}
-		public ReportBanner GetAt(int index)
+		public ReportBanner car(int index)
 		{
 			return new ReportBanner(owner.FindNodeAt(spec, index));
 		}
@@ -206,15 +206,15 @@ internal sealed class Waypoint : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public TaskNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public bool HasItems()
+		public bool mko()
 		{
-			return GetCount() > 0;
+			return mkp() > 0;
 		}
-		public int GetCount()
+		public int mkp()
 		{
 			return owner.CountMatches(spec);
 		}
-		public ReportBanner GetAt(int index)
+		public ReportBanner cbb(int index)
 		{
 			return new ReportBanner(owner.FindNodeAt(spec, index));
 		}

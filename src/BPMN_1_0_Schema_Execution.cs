@@ -68,15 +68,15 @@ internal class EventModel : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public TimerNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public Importing GetAt(int index)
+		public Importing cbu(int index)
 		{
 			return new Importing(owner.FindNodeAt(spec, index));
 		}
-		public bool HasItems()
+		public bool mli()
 		{
-			return GetCount() > 0;
+			return mlj() > 0;
 		}
-		public int GetCount()
+		public int mlj()
 		{
 			return owner.CountMatches(spec);
 		}
@@ -97,15 +97,15 @@ internal class EventModel : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public PoolNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public LoopCharacteristicsNode GetAt(int index)
+		public LoopCharacteristicsNode ccc(int index)
 		{
 			return new LoopCharacteristicsNode(owner.FindNodeAt(spec, index));
 		}
-		public bool HasItems()
+		public bool mlq()
 		{
-			return GetCount() > 0;
+			return mlr() > 0;
 		}
-		public int GetCount()
+		public int mlr()
 		{
 			return owner.CountMatches(spec);
 		}
@@ -120,15 +120,15 @@ internal class EventModel : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public SignalNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public LoopCharacteristicsNode GetAt(int index)
+		public LoopCharacteristicsNode cch(int index)
 		{
 			return new LoopCharacteristicsNode(owner.FindNodeAt(spec, index));
 		}
-		public bool HasItems()
+		public bool mlv()
 		{
-			return GetCount() > 0;
+			return mlw() > 0;
 		}
-		public int GetCount()
+		public int mlw()
 		{
 			return owner.CountMatches(spec);
 		}
@@ -201,15 +201,15 @@ internal sealed class EventWithDefinitionModel : EventModel
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public ErrorNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public LinkModel GetAt(int index)
+		public LinkModel cbj(int index)
 		{
 			return new LinkModel(owner.FindNodeAt(spec, index));
 		}
-		public bool HasItems()
+		public bool mkw()
 		{
-			return GetCount() > 0;
+			return mkx() > 0;
 		}
-		public int GetCount()
+		public int mkx()
 		{
 			return owner.CountMatches(spec);
 		}

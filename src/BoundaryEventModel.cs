@@ -60,15 +60,15 @@ internal sealed class BoundaryEventModel : ReportFilter
             owner = parent;
             info = spec;
         }
-        public TextElement GetAt(int index)
+        public TextElement lep(int index)
         {
             return new TextElement(owner.FindNodeAt(info, index));
         }
-        public bool HasItems()
+        public bool qob()
         {
-            return GetCount() > 0;
+            return qoc() > 0;
         }
-        public int GetCount()
+        public int qoc()
         {
             return owner.CountMatches(info);
         }

@@ -39,15 +39,15 @@ internal sealed class ContainerNode : PlainNode
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qib()
         {
-            return GetCount() > 0;
+            return qic() > 0;
         }
-        public int GetCount()
+        public int qic()
         {
             return owner.CountMatches(info);
         }
-        public ReportGlossary GetAt(int index)
+        public ReportGlossary kvv(int index)
         {
             return new ReportGlossary(owner.FindNodeAt(info, index));
         }
@@ -66,15 +66,15 @@ internal sealed class ContainerNode : PlainNode
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qhw()
         {
-            return GetCount() > 0;
+            return qhx() > 0;
         }
-        public int GetCount()
+        public int qhx()
         {
             return owner.CountMatches(info);
         }
-        public ReportIndex GetAt(int index)
+        public ReportIndex kvq(int index)
         {
             return new ReportIndex(owner.FindNodeAt(info, index));
         }
@@ -274,15 +274,15 @@ internal sealed class ReportSection : ReportHeader
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qjg()
         {
-            return GetCount() > 0;
+            return qjh() > 0;
         }
-        public int GetCount()
+        public int qjh()
         {
             return owner.CountMatches(info);
         }
-        public ReportDetail GetAt(int index)
+        public ReportDetail kwz(int index)
         {
             return new ReportDetail(owner.FindNodeAt(info, index));
         }
@@ -504,15 +504,15 @@ internal sealed class ShapeSpec : ReportRevision
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qrp()
         {
-            return GetCount() > 0;
+            return qrq() > 0;
         }
-        public int GetCount()
+        public int qrq()
         {
             return owner.CountMatches(info);
         }
-        public ReportDetail GetAt(int index)
+        public ReportDetail lis(int index)
         {
             return new ReportDetail(owner.FindNodeAt(info, index));
         }
@@ -624,15 +624,15 @@ internal sealed class ReportIndex : ReportAppendix
         {
             return new FontSpec(owner.FindNode(info));
         }
-        public bool HasItems()
+        public bool qmi()
         {
-            return GetCount() > 0;
+            return qmj() > 0;
         }
-        public int GetCount()
+        public int qmj()
         {
             return owner.CountMatches(info);
         }
-        public FontSpec GetAt(int index)
+        public FontSpec lbi(int index)
         {
             return new FontSpec(owner.FindNodeAt(info, index));
         }

@@ -44,7 +44,7 @@ internal sealed class BpmnModelBuilder
         foreach (ContainerNode diagram in tde.BpmnDiagram)
         {
             // An unnamed diagram gets an empty name, never null.
-            string diagramName = diagram.Name.HasValue ? diagram.Name.Value : string.Empty;
+            string diagramName = diagram.Name.HasValue() ? diagram.Name.GetValue() : string.Empty;
 
             Diagram dia = new Diagram();
             dia.Name = diagramName;
@@ -62,20 +62,20 @@ internal sealed class BpmnModelBuilder
                     // A style is kept only if it has an id and a font with a positive size; a
                     // zero-size style is skipped, so labels pointing at it fall back to the
                     // default font.
-                    if (ls.AppendixEntries.HasValue && ls.IndexTerms.HasValue && ls.IndexTerms.Value.Size > 0)
+                    if (ls.AppendixEntries.HasValue() && ls.IndexTerms.HasValue() && ls.IndexTerms.GetValue().Size.GetValue() > 0)
                     {
-                        FontSpec f = ls.IndexTerms.Value;
+                        FontSpec f = ls.IndexTerms.GetValue();
 
                         FontStyle style = FontStyle.Regular;
 
-                        if (f.Bold.HasValue && f.Bold.Value) { style = style | FontStyle.Bold; }
-                        if (f.Italic.HasValue && f.Italic.Value) { style = style | FontStyle.Italic; }
-                        if (f.Underline.HasValue && f.Underline.Value) { style = style | FontStyle.Underline; }
-                        if (f.Strikethrough.HasValue && f.Strikethrough.Value) { style = style | FontStyle.Strikeout; }
+                        if (f.Bold.HasValue() && f.Bold.GetValue()) { style = style | FontStyle.Bold; }
+                        if (f.Italic.HasValue() && f.Italic.GetValue()) { style = style | FontStyle.Italic; }
+                        if (f.Underline.HasValue() && f.Underline.GetValue()) { style = style | FontStyle.Underline; }
+                        if (f.Strikethrough.HasValue() && f.Strikethrough.GetValue()) { style = style | FontStyle.Strikeout; }
 
                         // Sizes are taken as pixels, not points, so a size of 12 renders 12 pixels
                         // high whatever the screen DPI.
-                        Font newFont = new Font(f.Name, (float)f.Size.Value, style, GraphicsUnit.Pixel);
+                        Font newFont = new Font(f.Name.GetValue(), (float)f.Size.GetValue(), style, GraphicsUnit.Pixel);
 
                         if (defaultFont == null)
                         {
@@ -84,7 +84,7 @@ internal sealed class BpmnModelBuilder
 
                         // Style ids must be unique within a diagram; Dictionary.Add throws
                         // ArgumentException on a repeated id and aborts the whole load.
-                        allLabelStyles.Add(ls.AppendixEntries.Value, newFont);
+                        allLabelStyles.Add(ls.AppendixEntries.GetValue(), newFont);
                     }
                 }
             }
@@ -104,45 +104,45 @@ internal sealed class BpmnModelBuilder
                 {
                     Shape s = new Shape();
                     
-                    if (shape.Id.HasValue) { s.ID = shape.Id.Value; }
-                    if (shape.BpmnElement.HasValue) { s.ElementRef = shape.BpmnElement.Value; }
+                    if (shape.Id.HasValue()) { s.ID = shape.Id.GetValue(); }
+                    if (shape.BpmnElement.HasValue()) { s.ElementRef = shape.BpmnElement.GetValue(); }
                     // Absent flags are set to false explicitly, while IsMessageVisible below is
                     // left at the Shape's own default when absent.
-                    if (shape.IsExpanded.HasValue)
+                    if (shape.IsExpanded.HasValue())
                     {
-                        s.IsExpanded = shape.IsExpanded.Value;
+                        s.IsExpanded = shape.IsExpanded.GetValue();
                     }
                     else
                     {
                         s.IsExpanded = false;
                     }
 
-                    if (shape.IsHorizontal.HasValue)
+                    if (shape.IsHorizontal.HasValue())
                     {
-                        s.IsHorizontal = shape.IsHorizontal.Value;
+                        s.IsHorizontal = shape.IsHorizontal.GetValue();
                     }
                     else
                     {
                         s.IsHorizontal = false;
                     }
 
-                    if (shape.IsMarkerVisible.HasValue)
+                    if (shape.IsMarkerVisible.HasValue())
                     {
-                        s.IsMarkerVisible = shape.IsMarkerVisible.Value;
+                        s.IsMarkerVisible = shape.IsMarkerVisible.GetValue();
                     }
                     else
                     {
                         s.IsMarkerVisible = false;
                     }
 
-                    if (shape.IsMessageVisible.HasValue)
+                    if (shape.IsMessageVisible.HasValue())
                     {
-                        s.IsMessageVisible = shape.IsMessageVisible.Value;
+                        s.IsMessageVisible = shape.IsMessageVisible.GetValue();
                     }
 
-                    if (shape.ParticipantBandKind.HasValue) { s.ParticipantBandKind = shape.ParticipantBandKind.Value; }
+                    if (shape.ParticipantBandKind.HasValue()) { s.ParticipantBandKind = shape.ParticipantBandKind.GetValue(); }
 
-                    if (shape.ChoreographyActivityShape.HasValue) { s.ChoreographyActivityShape = shape.ChoreographyActivityShape.Value; }
+                    if (shape.ChoreographyActivityShape.HasValue()) { s.ChoreographyActivityShape = shape.ChoreographyActivityShape.GetValue(); }
 
                     if (shape.Bounds.Any())
                     {
@@ -150,11 +150,11 @@ internal sealed class BpmnModelBuilder
                         {
                             // Convert.ToInt32 on a floating value rounds half to even, so 10.5
                             // becomes 10 and 11.5 becomes 12. A missing coordinate throws when
-                            // .Value is read.
-                            int X = Convert.ToInt32(item.X.Value);
-                            int Y = Convert.ToInt32(item.Y.Value);
-                            int W = Convert.ToInt32(item.Width.Value);
-                            int H = Convert.ToInt32(item.Height.Value);
+                            // .GetValue() is read.
+                            int X = Convert.ToInt32(item.X.GetValue());
+                            int Y = Convert.ToInt32(item.Y.GetValue());
+                            int W = Convert.ToInt32(item.Width.GetValue());
+                            int H = Convert.ToInt32(item.Height.GetValue());
 
                             s.Bounds.Add(new Rectangle(X, Y, W, H));
                         }
@@ -168,9 +168,9 @@ internal sealed class BpmnModelBuilder
 
                             // A label whose style id is absent or unknown in this diagram gets the
                             // diagram default rather than null.
-                            if (label.DetailRecords.HasValue && allLabelStyles.ContainsKey(label.DetailRecords.Value))
+                            if (label.DetailRecords.HasValue() && allLabelStyles.ContainsKey(label.DetailRecords.GetValue()))
                             {
-                                l.Font = allLabelStyles[label.DetailRecords.Value];
+                                l.Font = allLabelStyles[label.DetailRecords.GetValue()];
                             }
                             else
                             {
@@ -181,10 +181,10 @@ internal sealed class BpmnModelBuilder
                             {
                                 foreach (BoundsSpec item in label.TableRows)
                                 {
-                                    int X = Convert.ToInt32(item.X.Value);
-                                    int Y = Convert.ToInt32(item.Y.Value);
-                                    int W = Convert.ToInt32(item.Width.Value);
-                                    int H = Convert.ToInt32(item.Height.Value);
+                                    int X = Convert.ToInt32(item.X.GetValue());
+                                    int Y = Convert.ToInt32(item.Y.GetValue());
+                                    int W = Convert.ToInt32(item.Width.GetValue());
+                                    int H = Convert.ToInt32(item.Height.GetValue());
 
                                     l.Bounds.Add(new Rectangle(X, Y, W, H));
                                 }
@@ -201,11 +201,11 @@ internal sealed class BpmnModelBuilder
                 {
                     Edge e = new Edge();
 
-                    if (edge.Id.HasValue) { e.ID = edge.Id.Value; }
-                    if (edge.HeaderBinding.HasValue) { e.ElementRef = edge.HeaderBinding.Value; }
-                    if (edge.FooterBinding.HasValue) { e.SourceElementRef = edge.FooterBinding.Value; }
-                    if (edge.TitleBinding.HasValue) { e.TargetElementRef = edge.TitleBinding.Value; }
-                    if (edge.BodyBinding.HasValue) { e.MessageVisibleKind = edge.BodyBinding.Value; }
+                    if (edge.Id.HasValue()) { e.ID = edge.Id.GetValue(); }
+                    if (edge.HeaderBinding.HasValue()) { e.ElementRef = edge.HeaderBinding.GetValue(); }
+                    if (edge.FooterBinding.HasValue()) { e.SourceElementRef = edge.FooterBinding.GetValue(); }
+                    if (edge.TitleBinding.HasValue()) { e.TargetElementRef = edge.TitleBinding.GetValue(); }
+                    if (edge.BodyBinding.HasValue()) { e.MessageVisibleKind = edge.BodyBinding.GetValue(); }
 
                     if (edge.Waypoint.Any())
                     {
@@ -213,8 +213,8 @@ internal sealed class BpmnModelBuilder
                         {
                             // Waypoints keep file order, which is the order the edge's line is
                             // drawn through.
-                            int X = Convert.ToInt32(item.X.Value);
-                            int Y = Convert.ToInt32(item.Y.Value);
+                            int X = Convert.ToInt32(item.X.GetValue());
+                            int Y = Convert.ToInt32(item.Y.GetValue());
 
                             e.Points.Add(new Point(X, Y));
                         }
@@ -226,9 +226,9 @@ internal sealed class BpmnModelBuilder
                         {
                             Label l = new Label();
 
-                            if (label.DetailRecords.HasValue && allLabelStyles.ContainsKey(label.DetailRecords.Value))
+                            if (label.DetailRecords.HasValue() && allLabelStyles.ContainsKey(label.DetailRecords.GetValue()))
                             {
-                                l.Font = allLabelStyles[label.DetailRecords.Value];
+                                l.Font = allLabelStyles[label.DetailRecords.GetValue()];
                             }
                             else
                             {
@@ -239,10 +239,10 @@ internal sealed class BpmnModelBuilder
                             {
                                 foreach (BoundsSpec item in label.TableRows)
                                 {
-                                    int X = Convert.ToInt32(item.X.Value);
-                                    int Y = Convert.ToInt32(item.Y.Value);
-                                    int W = Convert.ToInt32(item.Width.Value);
-                                    int H = Convert.ToInt32(item.Height.Value);
+                                    int X = Convert.ToInt32(item.X.GetValue());
+                                    int Y = Convert.ToInt32(item.Y.GetValue());
+                                    int W = Convert.ToInt32(item.Width.GetValue());
+                                    int H = Convert.ToInt32(item.Height.GetValue());
 
                                     l.Bounds.Add(new Rectangle(X, Y, W, H));
                                 }

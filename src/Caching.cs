@@ -86,15 +86,15 @@ internal sealed class Caching : Gateway
             owner = parent;
             info = spec;
         }
-        public ItemModel GetAt(int index)
+        public ItemModel ehy(int index)
         {
             return new ItemModel(owner.FindNodeAt(info, index));
         }
-        public bool HasItems()
+        public bool ocs()
         {
-            return GetCount() > 0;
+            return oct() > 0;
         }
-        public int GetCount()
+        public int oct()
         {
             return owner.CountMatches(info);
         }

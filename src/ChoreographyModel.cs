@@ -62,15 +62,15 @@ internal sealed class ChoreographyModel : LaneModel2
 		{
 			return new ReportBanner.ReportBannerIterator(XmlHelper.oax(record.GetNode(), spec).GetEnumerator());
 		}
-		public bool HasItems()
+		public bool nje()
 		{
-			return GetCount() > 0;
+			return njf() > 0;
 		}
-		public int GetCount()
+		public int njf()
 		{
 			return record.CountMatches(spec);
 		}
-		public ReportBanner GetAt(int index)
+		public ReportBanner dhd(int index)
 		{
 			return new ReportBanner(record.FindNodeAt(spec, index));
 		}

@@ -169,13 +169,13 @@ internal class Collaboration : Subprocess {
             record = owner;
             spec = nodeSpec;
         }
-        public Diagram2 GetAt(int index) {
+        public Diagram2 bgh(int index) {
             return new Diagram2(record.FindNodeAt(spec, index));
         }
-        public bool HasItems() {
-            return GetCount() > 0;
+        public bool lsu() {
+            return lsv() > 0;
         }
-        public int GetCount() {
+        public int lsv() {
             return record.CountMatches(spec);
         }
         public System.Collections.IEnumerator GetEnumerator() {
@@ -194,13 +194,13 @@ internal class Collaboration : Subprocess {
             record = owner;
             spec = nodeSpec;
         }
-        public Label2 GetAt(int index) {
+        public Label2 bgm(int index) {
             return new Label2(record.FindNodeAt(spec, index));
         }
-        public bool HasItems() {
-            return GetCount() > 0;
+        public bool lsz() {
+            return lta() > 0;
         }
-        public int GetCount() {
+        public int lta() {
             return record.CountMatches(spec);
         }
         public System.Collections.IEnumerator GetEnumerator() {
@@ -219,13 +219,13 @@ internal class Collaboration : Subprocess {
             record = owner;
             spec = nodeSpec;
         }
-        public Bounds GetAt(int index) {
+        public Bounds bhb(int index) {
             return new Bounds(record.FindNodeAt(spec, index));
         }
-        public bool HasItems() {
-            return GetCount() > 0;
+        public bool lto() {
+            return ltp() > 0;
         }
-        public int GetCount() {
+        public int ltp() {
             return record.CountMatches(spec);
         }
         public System.Collections.IEnumerator GetEnumerator() {
@@ -244,13 +244,13 @@ internal class Collaboration : Subprocess {
             record = owner;
             spec = nodeSpec;
         }
-        public IntermediateEvent GetAt(int index) {
+        public IntermediateEvent bhg(int index) {
             return new IntermediateEvent(record.FindNodeAt(spec, index));
         }
-        public bool HasItems() {
-            return GetCount() > 0;
+        public bool ltt() {
+            return ltu() > 0;
         }
-        public int GetCount() {
+        public int ltu() {
             return record.CountMatches(spec);
         }
         public System.Collections.IEnumerator GetEnumerator() {
@@ -269,13 +269,13 @@ internal class Collaboration : Subprocess {
             record = owner;
             spec = nodeSpec;
         }
-        public LoopActivity GetAt(int index) {
+        public LoopActivity bhl(int index) {
             return new LoopActivity(record.FindNodeAt(spec, index));
         }
-        public bool HasItems() {
-            return GetCount() > 0;
+        public bool lty() {
+            return ltz() > 0;
         }
-        public int GetCount() {
+        public int ltz() {
             return record.CountMatches(spec);
         }
         public System.Collections.IEnumerator GetEnumerator() {

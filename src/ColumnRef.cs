@@ -63,15 +63,15 @@ internal class ColumnRef : Condition
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qov()
         {
-            return GetCount() > 0;
+            return qow() > 0;
         }
-        public int GetCount()
+        public int qow()
         {
             return owner.CountMatches(info);
         }
-        public LoopCharacteristicsNode GetAt(int index)
+        public LoopCharacteristicsNode lfj(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
@@ -89,15 +89,15 @@ internal class ColumnRef : Condition
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qpa()
         {
-            return GetCount() > 0;
+            return qpb() > 0;
         }
-        public int GetCount()
+        public int qpb()
         {
             return owner.CountMatches(info);
         }
-        public TargetFlowElement GetAt(int index)
+        public TargetFlowElement lfo(int index)
         {
             return new TargetFlowElement(owner.FindNodeAt(info, index));
         }
@@ -111,15 +111,15 @@ internal class ColumnRef : Condition
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qpf()
         {
-            return GetCount() > 0;
+            return qpg() > 0;
         }
-        public int GetCount()
+        public int qpg()
         {
             return owner.CountMatches(info);
         }
-        public InputModel GetAt(int index)
+        public InputModel lft(int index)
         {
             return new InputModel(owner.FindNodeAt(info, index));
         }

@@ -4,8 +4,10 @@ using System.Xml;
 internal class Condition : XmlRecordBase
 {
     public TextSource020 Id;
-    public ActivityCollection Documentation;
-    public ActivityGroup ExtensionElements;
+    // The converter reads these members under the names below as well.
+    public TextSource020 axr { get { return Id; } }
+    public ActivityCollection axs;
+    public ActivityGroup axt;
 
     public Condition(XmlNode node) : base(node)
     {
@@ -20,8 +22,8 @@ internal class Condition : XmlRecordBase
     private void InitializeMembers()
     {
         Id = new TextSource020(this, EmptyMarker.ivs.avg()[EmptyMarker.ConditionId]);
-        Documentation = new ActivityCollection(this, EmptyMarker.ivs.avg()[EmptyMarker.ConditionDocumentation]);
-        ExtensionElements = new ActivityGroup(this, EmptyMarker.ivs.avg()[EmptyMarker.ConditionExtensionElements]);
+        axs = new ActivityCollection(this, EmptyMarker.ivs.avg()[EmptyMarker.ConditionDocumentation]);
+        axt = new ActivityGroup(this, EmptyMarker.ivs.avg()[EmptyMarker.ConditionExtensionElements]);
     }
 
     internal sealed class ComplexIterator : IteratorBase
@@ -68,15 +70,15 @@ internal class Condition : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool lpa()
         {
-            return GetCount() > 0;
+            return lpb() > 0;
         }
-        public int GetCount()
+        public int lpb()
         {
             return owner.CountMatches(info);
         }
-        public CollectionEnumeratorF GetAt(int index)
+        public CollectionEnumeratorF bci(int index)
         {
             return new CollectionEnumeratorF(owner.FindNodeAt(info, index));
         }
@@ -96,15 +98,15 @@ internal class Condition : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool lpp()
         {
-            return GetCount() > 0;
+            return lpq() > 0;
         }
-        public int GetCount()
+        public int lpq()
         {
             return owner.CountMatches(info);
         }
-        public ReportPreface GetAt(int index)
+        public ReportPreface bcx(int index)
         {
             return new ReportPreface(owner.FindNodeAt(info, index));
         }

@@ -116,15 +116,15 @@ internal sealed class ConditionModel2 : Condition
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool nyd()
         {
-            return GetCount() > 0;
+            return nye() > 0;
         }
-        public int GetCount()
+        public int nye()
         {
             return owner.CountMatches(info);
         }
-        public ItemModel GetAt(int index)
+        public ItemModel dzu(int index)
         {
             return new ItemModel(owner.FindNodeAt(info, index));
         }

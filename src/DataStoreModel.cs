@@ -95,15 +95,15 @@ internal sealed class DataStoreModel : Condition
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool nfj()
         {
-            return GetCount() > 0;
+            return nfk() > 0;
         }
-        public int GetCount()
+        public int nfk()
         {
             return owner.CountMatches(info);
         }
-        public LoopCharacteristicsNode GetAt(int index)
+        public LoopCharacteristicsNode dcv(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
@@ -123,15 +123,15 @@ internal sealed class DataStoreModel : Condition
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool nfo()
         {
-            return GetCount() > 0;
+            return nfp() > 0;
         }
-        public int GetCount()
+        public int nfp()
         {
             return owner.CountMatches(info);
         }
-        public LoopCharacteristicsNode GetAt(int index)
+        public LoopCharacteristicsNode dda(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
@@ -151,15 +151,15 @@ internal sealed class DataStoreModel : Condition
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool nft()
         {
-            return GetCount() > 0;
+            return nfu() > 0;
         }
-        public int GetCount()
+        public int nfu()
         {
             return owner.CountMatches(info);
         }
-        public SignalModel GetAt(int index)
+        public SignalModel ddf(int index)
         {
             return new SignalModel(owner.FindNodeAt(info, index));
         }

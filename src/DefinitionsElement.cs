@@ -165,17 +165,17 @@ internal sealed class DefinitionsElement : ActivityModel2
             this.spec = spec;
         }
 
-        public Diagram2 GetAt(int index)
+        public Diagram2 ens(int index)
         {
             return new Diagram2(owner.FindNodeAt(spec, index));
         }
 
-        public bool HasItems()
+        public bool ofz()
         {
-            return GetCount() > 0;
+            return oga() > 0;
         }
 
-        public int GetCount()
+        public int oga()
         {
             return owner.CountMatches(spec);
         }
@@ -239,17 +239,17 @@ internal sealed class DefinitionsElement : ActivityModel2
             this.spec = spec;
         }
 
-        public IntermediateEvent GetAt(int index)
+        public IntermediateEvent eoc(int index)
         {
             return new IntermediateEvent(owner.FindNodeAt(spec, index));
         }
 
-        public bool HasItems()
+        public bool ogj()
         {
-            return GetCount() > 0;
+            return ogk() > 0;
         }
 
-        public int GetCount()
+        public int ogk()
         {
             return owner.CountMatches(spec);
         }
@@ -313,17 +313,17 @@ internal sealed class DefinitionsElement : ActivityModel2
             this.spec = spec;
         }
 
-        public LoopActivity GetAt(int index)
+        public LoopActivity eom(int index)
         {
             return new LoopActivity(owner.FindNodeAt(spec, index));
         }
 
-        public bool HasItems()
+        public bool ogt()
         {
-            return GetCount() > 0;
+            return ogu() > 0;
         }
 
-        public int GetCount()
+        public int ogu()
         {
             return owner.CountMatches(spec);
         }
@@ -350,17 +350,17 @@ internal sealed class DefinitionsElement : ActivityModel2
             this.spec = spec;
         }
 
-        public DataObject GetAt(int index)
+        public DataObject eor(int index)
         {
             return new DataObject(owner.FindNodeAt(spec, index));
         }
 
-        public bool HasItems()
+        public bool ogy()
         {
-            return GetCount() > 0;
+            return ogz() > 0;
         }
 
-        public int GetCount()
+        public int ogz()
         {
             return owner.CountMatches(spec);
         }

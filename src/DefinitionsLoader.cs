@@ -1222,15 +1222,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pjg()
         {
-            return GetCount() > 0;
+            return pjh() > 0;
         }
-        public int GetCount()
+        public int pjh()
         {
             return owner.CountMatches(info);
         }
-        public ProcessModel2 GetAt(int index)
+        public ProcessModel2 jvr(int index)
         {
             return new ProcessModel2(owner.FindNodeAt(info, index));
         }
@@ -1255,15 +1255,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pjv()
         {
-            return GetCount() > 0;
+            return pjw() > 0;
         }
-        public int GetCount()
+        public int pjw()
         {
             return owner.CountMatches(info);
         }
-        public AssociationModel GetAt(int index)
+        public AssociationModel jwg(int index)
         {
             return new AssociationModel(owner.FindNodeAt(info, index));
         }
@@ -1288,15 +1288,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pkk()
         {
-            return GetCount() > 0;
+            return pkl() > 0;
         }
-        public int GetCount()
+        public int pkl()
         {
             return owner.CountMatches(info);
         }
-        public ParticipantModel2 GetAt(int index)
+        public ParticipantModel2 jwv(int index)
         {
             return new ParticipantModel2(owner.FindNodeAt(info, index));
         }
@@ -1321,15 +1321,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pkf()
         {
-            return GetCount() > 0;
+            return pkg() > 0;
         }
-        public int GetCount()
+        public int pkg()
         {
             return owner.CountMatches(info);
         }
-        public ChoreographyModel GetAt(int index)
+        public ChoreographyModel jwq(int index)
         {
             return new ChoreographyModel(owner.FindNodeAt(info, index));
         }
@@ -1354,15 +1354,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pku()
         {
-            return GetCount() > 0;
+            return pkv() > 0;
         }
-        public int GetCount()
+        public int pkv()
         {
             return owner.CountMatches(info);
         }
-        public TextModel GetAt(int index)
+        public TextModel jxf(int index)
         {
             return new TextModel(owner.FindNodeAt(info, index));
         }
@@ -1387,15 +1387,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool ple()
         {
-            return GetCount() > 0;
+            return plf() > 0;
         }
-        public int GetCount()
+        public int plf()
         {
             return owner.CountMatches(info);
         }
-        public DataStoreModel2 GetAt(int index)
+        public DataStoreModel2 jxp(int index)
         {
             return new DataStoreModel2(owner.FindNodeAt(info, index));
         }
@@ -1420,15 +1420,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pog()
         {
-            return GetCount() > 0;
+            return poh() > 0;
         }
-        public int GetCount()
+        public int poh()
         {
             return owner.CountMatches(info);
         }
-        public MessageFlowModel GetAt(int index)
+        public MessageFlowModel kar(int index)
         {
             return new MessageFlowModel(owner.FindNodeAt(info, index));
         }
@@ -1453,15 +1453,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pol()
         {
-            return GetCount() > 0;
+            return pom() > 0;
         }
-        public int GetCount()
+        public int pom()
         {
             return owner.CountMatches(info);
         }
-        public ResourceModel2 GetAt(int index)
+        public ResourceModel2 kaw(int index)
         {
             return new ResourceModel2(owner.FindNodeAt(info, index));
         }
@@ -1486,15 +1486,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool poq()
         {
-            return GetCount() > 0;
+            return por() > 0;
         }
-        public int GetCount()
+        public int por()
         {
             return owner.CountMatches(info);
         }
-        public EventModel GetAt(int index)
+        public EventModel kbb(int index)
         {
             return new EventModel(owner.FindNodeAt(info, index));
         }
@@ -1519,15 +1519,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool ppa()
         {
-            return GetCount() > 0;
+            return ppb() > 0;
         }
-        public int GetCount()
+        public int ppb()
         {
             return owner.CountMatches(info);
         }
-        public Importing GetAt(int index)
+        public Importing kbl(int index)
         {
             return new Importing(owner.FindNodeAt(info, index));
         }
@@ -1552,15 +1552,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pov()
         {
-            return GetCount() > 0;
+            return pow() > 0;
         }
-        public int GetCount()
+        public int pow()
         {
             return owner.CountMatches(info);
         }
-        public InterfaceModel GetAt(int index)
+        public InterfaceModel kbg(int index)
         {
             return new InterfaceModel(owner.FindNodeAt(info, index));
         }
@@ -1585,15 +1585,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool ppf()
         {
-            return GetCount() > 0;
+            return ppg() > 0;
         }
-        public int GetCount()
+        public int ppg()
         {
             return owner.CountMatches(info);
         }
-        public ErrorModel2 GetAt(int index)
+        public ErrorModel2 kbq(int index)
         {
             return new ErrorModel2(owner.FindNodeAt(info, index));
         }
@@ -1618,15 +1618,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool ppk()
         {
-            return GetCount() > 0;
+            return ppl() > 0;
         }
-        public int GetCount()
+        public int ppl()
         {
             return owner.CountMatches(info);
         }
-        public Mapping GetAt(int index)
+        public Mapping kbv(int index)
         {
             return new Mapping(owner.FindNodeAt(info, index));
         }
@@ -1651,15 +1651,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pqy()
         {
-            return GetCount() > 0;
+            return pqz() > 0;
         }
-        public int GetCount()
+        public int pqz()
         {
             return owner.CountMatches(info);
         }
-        public EscalationModel2 GetAt(int index)
+        public EscalationModel2 kdj(int index)
         {
             return new EscalationModel2(owner.FindNodeAt(info, index));
         }
@@ -1684,15 +1684,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool prd()
         {
-            return GetCount() > 0;
+            return pre() > 0;
         }
-        public int GetCount()
+        public int pre()
         {
             return owner.CountMatches(info);
         }
-        public SequenceFlowModel GetAt(int index)
+        public SequenceFlowModel kdo(int index)
         {
             return new SequenceFlowModel(owner.FindNodeAt(info, index));
         }
@@ -1717,15 +1717,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pri()
         {
-            return GetCount() > 0;
+            return prj() > 0;
         }
-        public int GetCount()
+        public int prj()
         {
             return owner.CountMatches(info);
         }
-        public ConditionModel2 GetAt(int index)
+        public ConditionModel2 kdt(int index)
         {
             return new ConditionModel2(owner.FindNodeAt(info, index));
         }
@@ -1750,15 +1750,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool prs()
         {
-            return GetCount() > 0;
+            return prt() > 0;
         }
-        public int GetCount()
+        public int prt()
         {
             return owner.CountMatches(info);
         }
-        public TransactionModel GetAt(int index)
+        public TransactionModel ked(int index)
         {
             return new TransactionModel(owner.FindNodeAt(info, index));
         }
@@ -1783,15 +1783,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool prn()
         {
-            return GetCount() > 0;
+            return pro() > 0;
         }
-        public int GetCount()
+        public int pro()
         {
             return owner.CountMatches(info);
         }
-        public ExtensionModel2 GetAt(int index)
+        public ExtensionModel2 kdy(int index)
         {
             return new ExtensionModel2(owner.FindNodeAt(info, index));
         }
@@ -1816,15 +1816,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool prx()
         {
-            return GetCount() > 0;
+            return pry() > 0;
         }
-        public int GetCount()
+        public int pry()
         {
             return owner.CountMatches(info);
         }
-        public Caching GetAt(int index)
+        public Caching kei(int index)
         {
             return new Caching(owner.FindNodeAt(info, index));
         }
@@ -1849,15 +1849,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool psc()
         {
-            return GetCount() > 0;
+            return psd() > 0;
         }
-        public int GetCount()
+        public int psd()
         {
             return owner.CountMatches(info);
         }
-        public Indexing GetAt(int index)
+        public Indexing ken(int index)
         {
             return new Indexing(owner.FindNodeAt(info, index));
         }
@@ -1882,15 +1882,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool ptq()
         {
-            return GetCount() > 0;
+            return ptr() > 0;
         }
-        public int GetCount()
+        public int ptr()
         {
             return owner.CountMatches(info);
         }
-        public CatchModel GetAt(int index)
+        public CatchModel kgb(int index)
         {
             return new CatchModel(owner.FindNodeAt(info, index));
         }
@@ -1915,15 +1915,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool ptv()
         {
-            return GetCount() > 0;
+            return ptw() > 0;
         }
-        public int GetCount()
+        public int ptw()
         {
             return owner.CountMatches(info);
         }
-        public ItemModel GetAt(int index)
+        public ItemModel kgg(int index)
         {
             return new ItemModel(owner.FindNodeAt(info, index));
         }
@@ -1948,15 +1948,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pua()
         {
-            return GetCount() > 0;
+            return pub() > 0;
         }
-        public int GetCount()
+        public int pub()
         {
             return owner.CountMatches(info);
         }
-        public DocumentModel GetAt(int index)
+        public DocumentModel kgl(int index)
         {
             return new DocumentModel(owner.FindNodeAt(info, index));
         }
@@ -1981,15 +1981,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool puk()
         {
-            return GetCount() > 0;
+            return pul() > 0;
         }
-        public int GetCount()
+        public int pul()
         {
             return owner.CountMatches(info);
         }
-        public SchemaModel GetAt(int index)
+        public SchemaModel kgv(int index)
         {
             return new SchemaModel(owner.FindNodeAt(info, index));
         }
@@ -2014,15 +2014,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool puf()
         {
-            return GetCount() > 0;
+            return pug() > 0;
         }
-        public int GetCount()
+        public int pug()
         {
             return owner.CountMatches(info);
         }
-        public Nodes GetAt(int index)
+        public Nodes kgq(int index)
         {
             return new Nodes(owner.FindNodeAt(info, index));
         }
@@ -2047,15 +2047,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pwi()
         {
-            return GetCount() > 0;
+            return pwj() > 0;
         }
-        public int GetCount()
+        public int pwj()
         {
             return owner.CountMatches(info);
         }
-        public CollectionEnumeratorF GetAt(int index)
+        public CollectionEnumeratorF kit(int index)
         {
             return new CollectionEnumeratorF(owner.FindNodeAt(info, index));
         }
@@ -2080,15 +2080,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pws()
         {
-            return GetCount() > 0;
+            return pwt() > 0;
         }
-        public int GetCount()
+        public int pwt()
         {
             return owner.CountMatches(info);
         }
-        public ExecutableProcessModel GetAt(int index)
+        public ExecutableProcessModel kjd(int index)
         {
             return new ExecutableProcessModel(owner.FindNodeAt(info, index));
         }
@@ -2113,15 +2113,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pxc()
         {
-            return GetCount() > 0;
+            return pxd() > 0;
         }
-        public int GetCount()
+        public int pxd()
         {
             return owner.CountMatches(info);
         }
-        public AssociationModel2 GetAt(int index)
+        public AssociationModel2 kjn(int index)
         {
             return new AssociationModel2(owner.FindNodeAt(info, index));
         }
@@ -2146,15 +2146,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pwx()
         {
-            return GetCount() > 0;
+            return pwy() > 0;
         }
-        public int GetCount()
+        public int pwy()
         {
             return owner.CountMatches(info);
         }
-        public SignalModel2 GetAt(int index)
+        public SignalModel2 kji(int index)
         {
             return new SignalModel2(owner.FindNodeAt(info, index));
         }
@@ -2179,15 +2179,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pxh()
         {
-            return GetCount() > 0;
+            return pxi() > 0;
         }
-        public int GetCount()
+        public int pxi()
         {
             return owner.CountMatches(info);
         }
-        public ReportChart GetAt(int index)
+        public ReportChart kjs(int index)
         {
             return new ReportChart(owner.FindNodeAt(info, index));
         }
@@ -2212,15 +2212,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pxm()
         {
-            return GetCount() > 0;
+            return pxn() > 0;
         }
-        public int GetCount()
+        public int pxn()
         {
             return owner.CountMatches(info);
         }
-        public ReportGrid GetAt(int index)
+        public ReportGrid kjx(int index)
         {
             return new ReportGrid(owner.FindNodeAt(info, index));
         }
@@ -2245,15 +2245,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pza()
         {
-            return GetCount() > 0;
+            return pzb() > 0;
         }
-        public int GetCount()
+        public int pzb()
         {
             return owner.CountMatches(info);
         }
-        public ReportLegend GetAt(int index)
+        public ReportLegend kll(int index)
         {
             return new ReportLegend(owner.FindNodeAt(info, index));
         }
@@ -2278,15 +2278,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pzf()
         {
-            return GetCount() > 0;
+            return pzg() > 0;
         }
-        public int GetCount()
+        public int pzg()
         {
             return owner.CountMatches(info);
         }
-        public SequenceFlow GetAt(int index)
+        public SequenceFlow klq(int index)
         {
             return new SequenceFlow(owner.FindNodeAt(info, index));
         }
@@ -2311,15 +2311,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pzk()
         {
-            return GetCount() > 0;
+            return pzl() > 0;
         }
-        public int GetCount()
+        public int pzl()
         {
             return owner.CountMatches(info);
         }
-        public ReportImage GetAt(int index)
+        public ReportImage klv(int index)
         {
             return new ReportImage(owner.FindNodeAt(info, index));
         }
@@ -2344,15 +2344,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pzu()
         {
-            return GetCount() > 0;
+            return pzv() > 0;
         }
-        public int GetCount()
+        public int pzv()
         {
             return owner.CountMatches(info);
         }
-        public ArtifactModel2 GetAt(int index)
+        public ArtifactModel2 kmf(int index)
         {
             return new ArtifactModel2(owner.FindNodeAt(info, index));
         }
@@ -2377,15 +2377,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pzp()
         {
-            return GetCount() > 0;
+            return pzq() > 0;
         }
-        public int GetCount()
+        public int pzq()
         {
             return owner.CountMatches(info);
         }
-        public ReportLink GetAt(int index)
+        public ReportLink kma(int index)
         {
             return new ReportLink(owner.FindNodeAt(info, index));
         }
@@ -2410,15 +2410,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pzz()
         {
-            return GetCount() > 0;
+            return qaa() > 0;
         }
-        public int GetCount()
+        public int qaa()
         {
             return owner.CountMatches(info);
         }
-        public ReportBanner GetAt(int index)
+        public ReportBanner kmk(int index)
         {
             return new ReportBanner(owner.FindNodeAt(info, index));
         }
@@ -2443,15 +2443,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qae()
         {
-            return GetCount() > 0;
+            return qaf() > 0;
         }
-        public int GetCount()
+        public int qaf()
         {
             return owner.CountMatches(info);
         }
-        public ReportLayout GetAt(int index)
+        public ReportLayout kmp(int index)
         {
             return new ReportLayout(owner.FindNodeAt(info, index));
         }
@@ -2476,15 +2476,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qbs()
         {
-            return GetCount() > 0;
+            return qbt() > 0;
         }
-        public int GetCount()
+        public int qbt()
         {
             return owner.CountMatches(info);
         }
-        public ReportPreface GetAt(int index)
+        public ReportPreface kod(int index)
         {
             return new ReportPreface(owner.FindNodeAt(info, index));
         }
@@ -2509,15 +2509,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qbx()
         {
-            return GetCount() > 0;
+            return qby() > 0;
         }
-        public int GetCount()
+        public int qby()
         {
             return owner.CountMatches(info);
         }
-        public Gateway GetAt(int index)
+        public Gateway koi(int index)
         {
             return new Gateway(owner.FindNodeAt(info, index));
         }
@@ -2542,15 +2542,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qcc()
         {
-            return GetCount() > 0;
+            return qcd() > 0;
         }
-        public int GetCount()
+        public int qcd()
         {
             return owner.CountMatches(info);
         }
-        public Activity2 GetAt(int index)
+        public Activity2 kon(int index)
         {
             return new Activity2(owner.FindNodeAt(info, index));
         }
@@ -2575,15 +2575,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qch()
         {
-            return GetCount() > 0;
+            return qci() > 0;
         }
-        public int GetCount()
+        public int qci()
         {
             return owner.CountMatches(info);
         }
-        public ReportContents GetAt(int index)
+        public ReportContents kos(int index)
         {
             return new ReportContents(owner.FindNodeAt(info, index));
         }
@@ -2608,15 +2608,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qcr()
         {
-            return GetCount() > 0;
+            return qcs() > 0;
         }
-        public int GetCount()
+        public int qcs()
         {
             return owner.CountMatches(info);
         }
-        public ReportSort GetAt(int index)
+        public ReportSort kpc(int index)
         {
             return new ReportSort(owner.FindNodeAt(info, index));
         }
@@ -2641,15 +2641,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qcw()
         {
-            return GetCount() > 0;
+            return qcx() > 0;
         }
-        public int GetCount()
+        public int qcx()
         {
             return owner.CountMatches(info);
         }
-        public ReportGroup GetAt(int index)
+        public ReportGroup kph(int index)
         {
             return new ReportGroup(owner.FindNodeAt(info, index));
         }
@@ -2674,15 +2674,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qdb()
         {
-            return GetCount() > 0;
+            return qdc() > 0;
         }
-        public int GetCount()
+        public int qdc()
         {
             return owner.CountMatches(info);
         }
-        public StartEventModel GetAt(int index)
+        public StartEventModel kpm(int index)
         {
             return new StartEventModel(owner.FindNodeAt(info, index));
         }
@@ -2707,15 +2707,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qdg()
         {
-            return GetCount() > 0;
+            return qdh() > 0;
         }
-        public int GetCount()
+        public int qdh()
         {
             return owner.CountMatches(info);
         }
-        public TransactionModel2 GetAt(int index)
+        public TransactionModel2 kpr(int index)
         {
             return new TransactionModel2(owner.FindNodeAt(info, index));
         }
@@ -2740,15 +2740,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qdl()
         {
-            return GetCount() > 0;
+            return qdm() > 0;
         }
-        public int GetCount()
+        public int qdm()
         {
             return owner.CountMatches(info);
         }
-        public BoundaryEventModel GetAt(int index)
+        public BoundaryEventModel kpw(int index)
         {
             return new BoundaryEventModel(owner.FindNodeAt(info, index));
         }
@@ -2773,15 +2773,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qdv()
         {
-            return GetCount() > 0;
+            return qdw() > 0;
         }
-        public int GetCount()
+        public int qdw()
         {
             return owner.CountMatches(info);
         }
-        public ReportFilter GetAt(int index)
+        public ReportFilter kqg(int index)
         {
             return new ReportFilter(owner.FindNodeAt(info, index));
         }
@@ -2806,15 +2806,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qdq()
         {
-            return GetCount() > 0;
+            return qdr() > 0;
         }
-        public int GetCount()
+        public int qdr()
         {
             return owner.CountMatches(info);
         }
-        public IntermediateEventModel GetAt(int index)
+        public IntermediateEventModel kqb(int index)
         {
             return new IntermediateEventModel(owner.FindNodeAt(info, index));
         }
@@ -2839,15 +2839,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qea()
         {
-            return GetCount() > 0;
+            return qeb() > 0;
         }
-        public int GetCount()
+        public int qeb()
         {
             return owner.CountMatches(info);
         }
-        public DataObjectModel GetAt(int index)
+        public DataObjectModel kql(int index)
         {
             return new DataObjectModel(owner.FindNodeAt(info, index));
         }
@@ -2872,15 +2872,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qef()
         {
-            return GetCount() > 0;
+            return qeg() > 0;
         }
-        public int GetCount()
+        public int qeg()
         {
             return owner.CountMatches(info);
         }
-        public SchemaElement GetAt(int index)
+        public SchemaElement kqq(int index)
         {
             return new SchemaElement(owner.FindNodeAt(info, index));
         }
@@ -2905,15 +2905,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qek()
         {
-            return GetCount() > 0;
+            return qel() > 0;
         }
-        public int GetCount()
+        public int qel()
         {
             return owner.CountMatches(info);
         }
-        public AdapterHost GetAt(int index)
+        public AdapterHost kqv(int index)
         {
             return new AdapterHost(owner.FindNodeAt(info, index));
         }
@@ -2938,15 +2938,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qep()
         {
-            return GetCount() > 0;
+            return qeq() > 0;
         }
-        public int GetCount()
+        public int qeq()
         {
             return owner.CountMatches(info);
         }
-        public RestrictionElement GetAt(int index)
+        public RestrictionElement kra(int index)
         {
             return new RestrictionElement(owner.FindNodeAt(info, index));
         }
@@ -2971,15 +2971,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qeu()
         {
-            return GetCount() > 0;
+            return qev() > 0;
         }
-        public int GetCount()
+        public int qev()
         {
             return owner.CountMatches(info);
         }
-        public IncludeElement GetAt(int index)
+        public IncludeElement krf(int index)
         {
             return new IncludeElement(owner.FindNodeAt(info, index));
         }
@@ -3004,15 +3004,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qfe()
         {
-            return GetCount() > 0;
+            return qff() > 0;
         }
-        public int GetCount()
+        public int qff()
         {
             return owner.CountMatches(info);
         }
-        public EventModel2 GetAt(int index)
+        public EventModel2 krp(int index)
         {
             return new EventModel2(owner.FindNodeAt(info, index));
         }
@@ -3037,15 +3037,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qez()
         {
-            return GetCount() > 0;
+            return qfa() > 0;
         }
-        public int GetCount()
+        public int qfa()
         {
             return owner.CountMatches(info);
         }
-        public FlowModel GetAt(int index)
+        public FlowModel krk(int index)
         {
             return new FlowModel(owner.FindNodeAt(info, index));
         }
@@ -3070,15 +3070,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qfj()
         {
-            return GetCount() > 0;
+            return qfk() > 0;
         }
-        public int GetCount()
+        public int qfk()
         {
             return owner.CountMatches(info);
         }
-        public ProcessModel GetAt(int index)
+        public ProcessModel kru(int index)
         {
             return new ProcessModel(owner.FindNodeAt(info, index));
         }
@@ -3103,15 +3103,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qfo()
         {
-            return GetCount() > 0;
+            return qfp() > 0;
         }
-        public int GetCount()
+        public int qfp()
         {
             return owner.CountMatches(info);
         }
-        public SubProcessModel GetAt(int index)
+        public SubProcessModel krz(int index)
         {
             return new SubProcessModel(owner.FindNodeAt(info, index));
         }
@@ -3136,15 +3136,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pgj()
         {
-            return GetCount() > 0;
+            return pgk() > 0;
         }
-        public int GetCount()
+        public int pgk()
         {
             return owner.CountMatches(info);
         }
-        public ActivityModel GetAt(int index)
+        public ActivityModel jsu(int index)
         {
             return new ActivityModel(owner.FindNodeAt(info, index));
         }
@@ -3169,15 +3169,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pgo()
         {
-            return GetCount() > 0;
+            return pgp() > 0;
         }
-        public int GetCount()
+        public int pgp()
         {
             return owner.CountMatches(info);
         }
-        public GatewayModel2 GetAt(int index)
+        public GatewayModel2 jsz(int index)
         {
             return new GatewayModel2(owner.FindNodeAt(info, index));
         }
@@ -3202,15 +3202,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool phd()
         {
-            return GetCount() > 0;
+            return phe() > 0;
         }
-        public int GetCount()
+        public int phe()
         {
             return owner.CountMatches(info);
         }
-        public DataModel GetAt(int index)
+        public DataModel jto(int index)
         {
             return new DataModel(owner.FindNodeAt(info, index));
         }
@@ -3235,15 +3235,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pim()
         {
-            return GetCount() > 0;
+            return pin() > 0;
         }
-        public int GetCount()
+        public int pin()
         {
             return owner.CountMatches(info);
         }
-        public ArtifactModel GetAt(int index)
+        public ArtifactModel jux(int index)
         {
             return new ArtifactModel(owner.FindNodeAt(info, index));
         }
@@ -3268,15 +3268,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool plo()
         {
-            return GetCount() > 0;
+            return plp() > 0;
         }
-        public int GetCount()
+        public int plp()
         {
             return owner.CountMatches(info);
         }
-        public MessageModel GetAt(int index)
+        public MessageModel jxz(int index)
         {
             return new MessageModel(owner.FindNodeAt(info, index));
         }
@@ -3301,15 +3301,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pmd()
         {
-            return GetCount() > 0;
+            return pme() > 0;
         }
-        public int GetCount()
+        public int pme()
         {
             return owner.CountMatches(info);
         }
-        public LaneModel GetAt(int index)
+        public LaneModel jyo(int index)
         {
             return new LaneModel(owner.FindNodeAt(info, index));
         }
@@ -3334,15 +3334,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pmi()
         {
-            return GetCount() > 0;
+            return pmj() > 0;
         }
-        public int GetCount()
+        public int pmj()
         {
             return owner.CountMatches(info);
         }
-        public NoteModel GetAt(int index)
+        public NoteModel jyt(int index)
         {
             return new NoteModel(owner.FindNodeAt(info, index));
         }
@@ -3367,15 +3367,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pnh()
         {
-            return GetCount() > 0;
+            return pni() > 0;
         }
-        public int GetCount()
+        public int pni()
         {
             return owner.CountMatches(info);
         }
-        public ParticipantModel GetAt(int index)
+        public ParticipantModel jzs(int index)
         {
             return new ParticipantModel(owner.FindNodeAt(info, index));
         }
@@ -3400,15 +3400,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pmx()
         {
-            return GetCount() > 0;
+            return pmy() > 0;
         }
-        public int GetCount()
+        public int pmy()
         {
             return owner.CountMatches(info);
         }
-        public CollaborationModel GetAt(int index)
+        public CollaborationModel jzi(int index)
         {
             return new CollaborationModel(owner.FindNodeAt(info, index));
         }
@@ -3433,15 +3433,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pnm()
         {
-            return GetCount() > 0;
+            return pnn() > 0;
         }
-        public int GetCount()
+        public int pnn()
         {
             return owner.CountMatches(info);
         }
-        public DefinitionsModel GetAt(int index)
+        public DefinitionsModel jzx(int index)
         {
             return new DefinitionsModel(owner.FindNodeAt(info, index));
         }
@@ -3466,15 +3466,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pnw()
         {
-            return GetCount() > 0;
+            return pnx() > 0;
         }
-        public int GetCount()
+        public int pnx()
         {
             return owner.CountMatches(info);
         }
-        public TaskModel GetAt(int index)
+        public TaskModel kah(int index)
         {
             return new TaskModel(owner.FindNodeAt(info, index));
         }
@@ -3499,15 +3499,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pge()
         {
-            return GetCount() > 0;
+            return pgf() > 0;
         }
-        public int GetCount()
+        public int pgf()
         {
             return owner.CountMatches(info);
         }
-        public ConditionModel GetAt(int index)
+        public ConditionModel jsp(int index)
         {
             return new ConditionModel(owner.FindNodeAt(info, index));
         }
@@ -3532,15 +3532,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pgt()
         {
-            return GetCount() > 0;
+            return pgu() > 0;
         }
-        public int GetCount()
+        public int pgu()
         {
             return owner.CountMatches(info);
         }
-        public AnnotationModel GetAt(int index)
+        public AnnotationModel jte(int index)
         {
             return new AnnotationModel(owner.FindNodeAt(info, index));
         }
@@ -3565,15 +3565,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pgy()
         {
-            return GetCount() > 0;
+            return pgz() > 0;
         }
-        public int GetCount()
+        public int pgz()
         {
             return owner.CountMatches(info);
         }
-        public ServiceTaskModel GetAt(int index)
+        public ServiceTaskModel jtj(int index)
         {
             return new ServiceTaskModel(owner.FindNodeAt(info, index));
         }
@@ -3598,15 +3598,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool phn()
         {
-            return GetCount() > 0;
+            return pho() > 0;
         }
-        public int GetCount()
+        public int pho()
         {
             return owner.CountMatches(info);
         }
-        public CallModel GetAt(int index)
+        public CallModel jty(int index)
         {
             return new CallModel(owner.FindNodeAt(info, index));
         }
@@ -3631,15 +3631,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pic()
         {
-            return GetCount() > 0;
+            return pid() > 0;
         }
-        public int GetCount()
+        public int pid()
         {
             return owner.CountMatches(info);
         }
-        public ResourceModel GetAt(int index)
+        public ResourceModel jun(int index)
         {
             return new ResourceModel(owner.FindNodeAt(info, index));
         }
@@ -3664,15 +3664,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pir()
         {
-            return GetCount() > 0;
+            return pis() > 0;
         }
-        public int GetCount()
+        public int pis()
         {
             return owner.CountMatches(info);
         }
-        public TimerModel GetAt(int index)
+        public TimerModel jvc(int index)
         {
             return new TimerModel(owner.FindNodeAt(info, index));
         }
@@ -3697,15 +3697,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool plt()
         {
-            return GetCount() > 0;
+            return plu() > 0;
         }
-        public int GetCount()
+        public int plu()
         {
             return owner.CountMatches(info);
         }
-        public DataStoreModel GetAt(int index)
+        public DataStoreModel jye(int index)
         {
             return new DataStoreModel(owner.FindNodeAt(info, index));
         }
@@ -3730,15 +3730,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool ply()
         {
-            return GetCount() > 0;
+            return plz() > 0;
         }
-        public int GetCount()
+        public int plz()
         {
             return owner.CountMatches(info);
         }
-        public LinkModel GetAt(int index)
+        public LinkModel jyj(int index)
         {
             return new LinkModel(owner.FindNodeAt(info, index));
         }
@@ -3763,15 +3763,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pmn()
         {
-            return GetCount() > 0;
+            return pmo() > 0;
         }
-        public int GetCount()
+        public int pmo()
         {
             return owner.CountMatches(info);
         }
-        public SignalModel GetAt(int index)
+        public SignalModel jyy(int index)
         {
             return new SignalModel(owner.FindNodeAt(info, index));
         }
@@ -3796,15 +3796,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pnc()
         {
-            return GetCount() > 0;
+            return pnd() > 0;
         }
-        public int GetCount()
+        public int pnd()
         {
             return owner.CountMatches(info);
         }
-        public ErrorModel GetAt(int index)
+        public ErrorModel jzn(int index)
         {
             return new ErrorModel(owner.FindNodeAt(info, index));
         }
@@ -3829,15 +3829,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pms()
         {
-            return GetCount() > 0;
+            return pmt() > 0;
         }
-        public int GetCount()
+        public int pmt()
         {
             return owner.CountMatches(info);
         }
-        public EscalationModel GetAt(int index)
+        public EscalationModel jzd(int index)
         {
             return new EscalationModel(owner.FindNodeAt(info, index));
         }
@@ -3862,15 +3862,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pnr()
         {
-            return GetCount() > 0;
+            return pns() > 0;
         }
-        public int GetCount()
+        public int pns()
         {
             return owner.CountMatches(info);
         }
-        public ElementBase GetAt(int index)
+        public ElementBase kac(int index)
         {
             return new ElementBase(owner.FindNodeAt(info, index));
         }
@@ -3895,15 +3895,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool ppu()
         {
-            return GetCount() > 0;
+            return ppv() > 0;
         }
-        public int GetCount()
+        public int ppv()
         {
             return owner.CountMatches(info);
         }
-        public CompensationModel GetAt(int index)
+        public CompensationModel kcf(int index)
         {
             return new CompensationModel(owner.FindNodeAt(info, index));
         }
@@ -3928,15 +3928,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool ppz()
         {
-            return GetCount() > 0;
+            return pqa() > 0;
         }
-        public int GetCount()
+        public int pqa()
         {
             return owner.CountMatches(info);
         }
-        public DefinitionsRootModel GetAt(int index)
+        public DefinitionsRootModel kck(int index)
         {
             return new DefinitionsRootModel(owner.FindNodeAt(info, index));
         }
@@ -3961,15 +3961,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pqj()
         {
-            return GetCount() > 0;
+            return pqk() > 0;
         }
-        public int GetCount()
+        public int pqk()
         {
             return owner.CountMatches(info);
         }
-        public ImportModel GetAt(int index)
+        public ImportModel kcu(int index)
         {
             return new ImportModel(owner.FindNodeAt(info, index));
         }
@@ -3994,15 +3994,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pqe()
         {
-            return GetCount() > 0;
+            return pqf() > 0;
         }
-        public int GetCount()
+        public int pqf()
         {
             return owner.CountMatches(info);
         }
-        public ProcessRootModel GetAt(int index)
+        public ProcessRootModel kcp(int index)
         {
             return new ProcessRootModel(owner.FindNodeAt(info, index));
         }
@@ -4027,15 +4027,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pqo()
         {
-            return GetCount() > 0;
+            return pqp() > 0;
         }
-        public int GetCount()
+        public int pqp()
         {
             return owner.CountMatches(info);
         }
-        public ExtensionModel GetAt(int index)
+        public ExtensionModel kcz(int index)
         {
             return new ExtensionModel(owner.FindNodeAt(info, index));
         }
@@ -4060,15 +4060,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pqt()
         {
-            return GetCount() > 0;
+            return pqu() > 0;
         }
-        public int GetCount()
+        public int pqu()
         {
             return owner.CountMatches(info);
         }
-        public RefModel GetAt(int index)
+        public RefModel kde(int index)
         {
             return new RefModel(owner.FindNodeAt(info, index));
         }
@@ -4093,15 +4093,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool psh()
         {
-            return GetCount() > 0;
+            return psi() > 0;
         }
-        public int GetCount()
+        public int psi()
         {
             return owner.CountMatches(info);
         }
-        public OutputModel GetAt(int index)
+        public OutputModel kes(int index)
         {
             return new OutputModel(owner.FindNodeAt(info, index));
         }
@@ -4126,15 +4126,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool psm()
         {
-            return GetCount() > 0;
+            return psn() > 0;
         }
-        public int GetCount()
+        public int psn()
         {
             return owner.CountMatches(info);
         }
-        public InputModel GetAt(int index)
+        public InputModel kex(int index)
         {
             return new InputModel(owner.FindNodeAt(info, index));
         }
@@ -4159,15 +4159,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool psr()
         {
-            return GetCount() > 0;
+            return pss() > 0;
         }
-        public int GetCount()
+        public int pss()
         {
             return owner.CountMatches(info);
         }
-        public SourceFlowElement GetAt(int index)
+        public SourceFlowElement kfc(int index)
         {
             return new SourceFlowElement(owner.FindNodeAt(info, index));
         }
@@ -4192,15 +4192,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool ptb()
         {
-            return GetCount() > 0;
+            return ptc() > 0;
         }
-        public int GetCount()
+        public int ptc()
         {
             return owner.CountMatches(info);
         }
-        public TargetFlowElement GetAt(int index)
+        public TargetFlowElement kfm(int index)
         {
             return new TargetFlowElement(owner.FindNodeAt(info, index));
         }
@@ -4225,15 +4225,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool psw()
         {
-            return GetCount() > 0;
+            return psx() > 0;
         }
-        public int GetCount()
+        public int psx()
         {
             return owner.CountMatches(info);
         }
-        public ColumnRef GetAt(int index)
+        public ColumnRef kfh(int index)
         {
             return new ColumnRef(owner.FindNodeAt(info, index));
         }
@@ -4258,15 +4258,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool ptg()
         {
-            return GetCount() > 0;
+            return pth() > 0;
         }
-        public int GetCount()
+        public int pth()
         {
             return owner.CountMatches(info);
         }
-        public BaseModel GetAt(int index)
+        public BaseModel kfr(int index)
         {
             return new BaseModel(owner.FindNodeAt(info, index));
         }
@@ -4291,15 +4291,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool ptl()
         {
-            return GetCount() > 0;
+            return ptm() > 0;
         }
-        public int GetCount()
+        public int ptm()
         {
             return owner.CountMatches(info);
         }
-        public TextElement GetAt(int index)
+        public TextElement kfw(int index)
         {
             return new TextElement(owner.FindNodeAt(info, index));
         }
@@ -4324,15 +4324,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool puz()
         {
-            return GetCount() > 0;
+            return pva() > 0;
         }
-        public int GetCount()
+        public int pva()
         {
             return owner.CountMatches(info);
         }
-        public TaskElement GetAt(int index)
+        public TaskElement khk(int index)
         {
             return new TaskElement(owner.FindNodeAt(info, index));
         }
@@ -4357,15 +4357,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pve()
         {
-            return GetCount() > 0;
+            return pvf() > 0;
         }
-        public int GetCount()
+        public int pvf()
         {
             return owner.CountMatches(info);
         }
-        public SubProcessElement GetAt(int index)
+        public SubProcessElement khp(int index)
         {
             return new SubProcessElement(owner.FindNodeAt(info, index));
         }
@@ -4390,15 +4390,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pvj()
         {
-            return GetCount() > 0;
+            return pvk() > 0;
         }
-        public int GetCount()
+        public int pvk()
         {
             return owner.CountMatches(info);
         }
-        public EventDefinitionElement GetAt(int index)
+        public EventDefinitionElement khu(int index)
         {
             return new EventDefinitionElement(owner.FindNodeAt(info, index));
         }
@@ -4423,15 +4423,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pvt()
         {
-            return GetCount() > 0;
+            return pvu() > 0;
         }
-        public int GetCount()
+        public int pvu()
         {
             return owner.CountMatches(info);
         }
-        public GatewayElement GetAt(int index)
+        public GatewayElement kie(int index)
         {
             return new GatewayElement(owner.FindNodeAt(info, index));
         }
@@ -4456,15 +4456,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pvy()
         {
-            return GetCount() > 0;
+            return pvz() > 0;
         }
-        public int GetCount()
+        public int pvz()
         {
             return owner.CountMatches(info);
         }
-        public DataElement GetAt(int index)
+        public DataElement kij(int index)
         {
             return new DataElement(owner.FindNodeAt(info, index));
         }
@@ -4489,15 +4489,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pwd()
         {
-            return GetCount() > 0;
+            return pwe() > 0;
         }
-        public int GetCount()
+        public int pwe()
         {
             return owner.CountMatches(info);
         }
-        public MessageElement GetAt(int index)
+        public MessageElement kio(int index)
         {
             return new MessageElement(owner.FindNodeAt(info, index));
         }
@@ -4522,15 +4522,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pxr()
         {
-            return GetCount() > 0;
+            return pxs() > 0;
         }
-        public int GetCount()
+        public int pxs()
         {
             return owner.CountMatches(info);
         }
-        public ParticipantElement GetAt(int index)
+        public ParticipantElement kkc(int index)
         {
             return new ParticipantElement(owner.FindNodeAt(info, index));
         }
@@ -4555,15 +4555,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pxw()
         {
-            return GetCount() > 0;
+            return pxx() > 0;
         }
-        public int GetCount()
+        public int pxx()
         {
             return owner.CountMatches(info);
         }
-        public ProcessElement GetAt(int index)
+        public ProcessElement kkh(int index)
         {
             return new ProcessElement(owner.FindNodeAt(info, index));
         }
@@ -4588,15 +4588,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pyl()
         {
-            return GetCount() > 0;
+            return pym() > 0;
         }
-        public int GetCount()
+        public int pym()
         {
             return owner.CountMatches(info);
         }
-        public DefinitionsElement GetAt(int index)
+        public DefinitionsElement kkw(int index)
         {
             return new DefinitionsElement(owner.FindNodeAt(info, index));
         }
@@ -4621,15 +4621,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pyg()
         {
-            return GetCount() > 0;
+            return pyh() > 0;
         }
-        public int GetCount()
+        public int pyh()
         {
             return owner.CountMatches(info);
         }
-        public LaneElement GetAt(int index)
+        public LaneElement kkr(int index)
         {
             return new LaneElement(owner.FindNodeAt(info, index));
         }
@@ -4654,15 +4654,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pyq()
         {
-            return GetCount() > 0;
+            return pyr() > 0;
         }
-        public int GetCount()
+        public int pyr()
         {
             return owner.CountMatches(info);
         }
-        public Collaboration GetAt(int index)
+        public Collaboration klb(int index)
         {
             return new Collaboration(owner.FindNodeAt(info, index));
         }
@@ -4687,15 +4687,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pyv()
         {
-            return GetCount() > 0;
+            return pyw() > 0;
         }
-        public int GetCount()
+        public int pyw()
         {
             return owner.CountMatches(info);
         }
-        public Pool GetAt(int index)
+        public Pool klg(int index)
         {
             return new Pool(owner.FindNodeAt(info, index));
         }
@@ -4720,15 +4720,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qaj()
         {
-            return GetCount() > 0;
+            return qak() > 0;
         }
-        public int GetCount()
+        public int qak()
         {
             return owner.CountMatches(info);
         }
-        public ArtifactElement GetAt(int index)
+        public ArtifactElement kmu(int index)
         {
             return new ArtifactElement(owner.FindNodeAt(info, index));
         }
@@ -4753,15 +4753,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qao()
         {
-            return GetCount() > 0;
+            return qap() > 0;
         }
-        public int GetCount()
+        public int qap()
         {
             return owner.CountMatches(info);
         }
-        public DocumentationElement GetAt(int index)
+        public DocumentationElement kmz(int index)
         {
             return new DocumentationElement(owner.FindNodeAt(info, index));
         }
@@ -4786,15 +4786,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qat()
         {
-            return GetCount() > 0;
+            return qau() > 0;
         }
-        public int GetCount()
+        public int qau()
         {
             return owner.CountMatches(info);
         }
-        public ExtensionElement GetAt(int index)
+        public ExtensionElement kne(int index)
         {
             return new ExtensionElement(owner.FindNodeAt(info, index));
         }
@@ -4819,15 +4819,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qbd()
         {
-            return GetCount() > 0;
+            return qbe() > 0;
         }
-        public int GetCount()
+        public int qbe()
         {
             return owner.CountMatches(info);
         }
-        public DocumentationBase GetAt(int index)
+        public DocumentationBase kno(int index)
         {
             return new DocumentationBase(owner.FindNodeAt(info, index));
         }
@@ -4852,15 +4852,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qay()
         {
-            return GetCount() > 0;
+            return qaz() > 0;
         }
-        public int GetCount()
+        public int qaz()
         {
             return owner.CountMatches(info);
         }
-        public CollaborationElement GetAt(int index)
+        public CollaborationElement knj(int index)
         {
             return new CollaborationElement(owner.FindNodeAt(info, index));
         }
@@ -4885,15 +4885,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qbi()
         {
-            return GetCount() > 0;
+            return qbj() > 0;
         }
-        public int GetCount()
+        public int qbj()
         {
             return owner.CountMatches(info);
         }
-        public ProcessModelElement GetAt(int index)
+        public ProcessModelElement knt(int index)
         {
             return new ProcessModelElement(owner.FindNodeAt(info, index));
         }
@@ -4918,15 +4918,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qbn()
         {
-            return GetCount() > 0;
+            return qbo() > 0;
         }
-        public int GetCount()
+        public int qbo()
         {
             return owner.CountMatches(info);
         }
-        public ReportSummary GetAt(int index)
+        public ReportSummary kny(int index)
         {
             return new ReportSummary(owner.FindNodeAt(info, index));
         }
@@ -4951,15 +4951,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pff()
         {
-            return GetCount() > 0;
+            return pfg() > 0;
         }
-        public int GetCount()
+        public int pfg()
         {
             return owner.CountMatches(info);
         }
-        public BoundsSpec GetAt(int index)
+        public BoundsSpec jrq(int index)
         {
             return new BoundsSpec(owner.FindNodeAt(info, index));
         }
@@ -4984,15 +4984,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qcm()
         {
-            return GetCount() > 0;
+            return qcn() > 0;
         }
-        public int GetCount()
+        public int qcn()
         {
             return owner.CountMatches(info);
         }
-        public FontSpec GetAt(int index)
+        public FontSpec kox(int index)
         {
             return new FontSpec(owner.FindNodeAt(info, index));
         }
@@ -5017,15 +5017,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool ppp()
         {
-            return GetCount() > 0;
+            return ppq() > 0;
         }
-        public int GetCount()
+        public int ppq()
         {
             return owner.CountMatches(info);
         }
-        public GatewayNode GetAt(int index)
+        public GatewayNode kca(int index)
         {
             return new GatewayNode(owner.FindNodeAt(info, index));
         }
@@ -5050,15 +5050,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pup()
         {
-            return GetCount() > 0;
+            return puq() > 0;
         }
-        public int GetCount()
+        public int puq()
         {
             return owner.CountMatches(info);
         }
-        public PlainNode GetAt(int index)
+        public PlainNode kha(int index)
         {
             return new PlainNode(owner.FindNodeAt(info, index));
         }
@@ -5083,15 +5083,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool puu()
         {
-            return GetCount() > 0;
+            return puv() > 0;
         }
-        public int GetCount()
+        public int puv()
         {
             return owner.CountMatches(info);
         }
-        public LinkNode GetAt(int index)
+        public LinkNode khf(int index)
         {
             return new LinkNode(owner.FindNodeAt(info, index));
         }
@@ -5116,15 +5116,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pwn()
         {
-            return GetCount() > 0;
+            return pwo() > 0;
         }
-        public int GetCount()
+        public int pwo()
         {
             return owner.CountMatches(info);
         }
-        public ConditionNode GetAt(int index)
+        public ConditionNode kiy(int index)
         {
             return new ConditionNode(owner.FindNodeAt(info, index));
         }
@@ -5149,15 +5149,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool phs()
         {
-            return GetCount() > 0;
+            return pht() > 0;
         }
-        public int GetCount()
+        public int pht()
         {
             return owner.CountMatches(info);
         }
-        public ReportTable GetAt(int index)
+        public ReportTable jud(int index)
         {
             return new ReportTable(owner.FindNodeAt(info, index));
         }
@@ -5182,15 +5182,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool phi()
         {
-            return GetCount() > 0;
+            return phj() > 0;
         }
-        public int GetCount()
+        public int phj()
         {
             return owner.CountMatches(info);
         }
-        public ReportHeader GetAt(int index)
+        public ReportHeader jtt(int index)
         {
             return new ReportHeader(owner.FindNodeAt(info, index));
         }
@@ -5215,15 +5215,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pih()
         {
-            return GetCount() > 0;
+            return pii() > 0;
         }
-        public int GetCount()
+        public int pii()
         {
             return owner.CountMatches(info);
         }
-        public ReportRevision GetAt(int index)
+        public ReportRevision jus(int index)
         {
             return new ReportRevision(owner.FindNodeAt(info, index));
         }
@@ -5248,15 +5248,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool phx()
         {
-            return GetCount() > 0;
+            return phy() > 0;
         }
-        public int GetCount()
+        public int phy()
         {
             return owner.CountMatches(info);
         }
-        public ReportFooter GetAt(int index)
+        public ReportFooter jui(int index)
         {
             return new ReportFooter(owner.FindNodeAt(info, index));
         }
@@ -5281,15 +5281,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pob()
         {
-            return GetCount() > 0;
+            return poc() > 0;
         }
-        public int GetCount()
+        public int poc()
         {
             return owner.CountMatches(info);
         }
-        public ReportAttachment GetAt(int index)
+        public ReportAttachment kam(int index)
         {
             return new ReportAttachment(owner.FindNodeAt(info, index));
         }
@@ -5314,15 +5314,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pvo()
         {
-            return GetCount() > 0;
+            return pvp() > 0;
         }
-        public int GetCount()
+        public int pvp()
         {
             return owner.CountMatches(info);
         }
-        public ReportMetadata GetAt(int index)
+        public ReportMetadata khz(int index)
         {
             return new ReportMetadata(owner.FindNodeAt(info, index));
         }
@@ -5347,15 +5347,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool pyb()
         {
-            return GetCount() > 0;
+            return pyc() > 0;
         }
-        public int GetCount()
+        public int pyc()
         {
             return owner.CountMatches(info);
         }
-        public ReportAppendix GetAt(int index)
+        public ReportAppendix kkm(int index)
         {
             return new ReportAppendix(owner.FindNodeAt(info, index));
         }

@@ -174,17 +174,17 @@ internal class DefinitionsModel2 : ProcessModel2
             this.spec = spec;
         }
         
-        public bool HasItems()
+        public bool mvu()
         {
-            return GetCount() > 0;
+            return mvv() > 0;
         }
         
-        public int GetCount()
+        public int mvv()
         {
             return owner.CountMatches(spec);
         }
         
-        public Diagram2 GetAt(int index)
+        public Diagram2 crv(int index)
         {
             return new Diagram2(owner.FindNodeAt(spec, index));
         }
@@ -210,17 +210,17 @@ internal class DefinitionsModel2 : ProcessModel2
             this.spec = spec;
         }
         
-        public bool HasItems()
+        public bool mvz()
         {
-            return GetCount() > 0;
+            return mwa() > 0;
         }
         
-        public int GetCount()
+        public int mwa()
         {
             return owner.CountMatches(spec);
         }
         
-        public IntermediateEvent GetAt(int index)
+        public IntermediateEvent csa(int index)
         {
             return new IntermediateEvent(owner.FindNodeAt(spec, index));
         }
@@ -245,17 +245,17 @@ internal class DefinitionsModel2 : ProcessModel2
             this.spec = spec;
         }
         
-        public bool HasItems()
+        public bool mwe()
         {
-            return GetCount() > 0;
+            return mwf() > 0;
         }
         
-        public int GetCount()
+        public int mwf()
         {
             return owner.CountMatches(spec);
         }
         
-        public DataObject GetAt(int index)
+        public DataObject csf(int index)
         {
             return new DataObject(owner.FindNodeAt(spec, index));
         }
@@ -281,17 +281,17 @@ internal class DefinitionsModel2 : ProcessModel2
             this.spec = spec;
         }
         
-        public bool HasItems()
+        public bool mwj()
         {
-            return GetCount() > 0;
+            return mwk() > 0;
         }
         
-        public int GetCount()
+        public int mwk()
         {
             return owner.CountMatches(spec);
         }
         
-        public LoopActivity GetAt(int index)
+        public LoopActivity csk(int index)
         {
             return new LoopActivity(owner.FindNodeAt(spec, index));
         }
@@ -317,17 +317,17 @@ internal class DefinitionsModel2 : ProcessModel2
             this.spec = spec;
         }
         
-        public bool HasItems()
+        public bool mwo()
         {
-            return GetCount() > 0;
+            return mwp() > 0;
         }
         
-        public int GetCount()
+        public int mwp()
         {
             return owner.CountMatches(spec);
         }
         
-        public ActivityWithIoModel GetAt(int index)
+        public ActivityWithIoModel csp(int index)
         {
             return new ActivityWithIoModel(owner.FindNodeAt(spec, index));
         }
@@ -352,17 +352,17 @@ internal class DefinitionsModel2 : ProcessModel2
             this.spec = spec;
         }
         
-        public bool HasItems()
+        public bool mwt()
         {
-            return GetCount() > 0;
+            return mwu() > 0;
         }
         
-        public int GetCount()
+        public int mwu()
         {
             return owner.CountMatches(spec);
         }
         
-        public Engine GetAt(int index)
+        public Engine csu(int index)
         {
             return new Engine(owner.FindNodeAt(spec, index));
         }

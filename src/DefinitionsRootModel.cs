@@ -343,15 +343,15 @@ internal sealed class DefinitionsRootModel : GatewayModel {
       this.spec = spec;
     }
 
-    public bool HasItems() {
-      return this.GetCount() > 0;
+    public bool nkv() {
+      return this.nkw() > 0;
     }
 
-    public int GetCount() {
+    public int nkw() {
       return this.owner.CountMatches(this.spec);
     }
 
-    public Diagram2 GetAt(int index) {
+    public Diagram2 dll(int index) {
       return new Diagram2(this.owner.FindNodeAt(this.spec, index));
     }
 
@@ -376,15 +376,15 @@ internal sealed class DefinitionsRootModel : GatewayModel {
       this.spec = spec;
     }
 
-    public bool HasItems() {
-      return this.GetCount() > 0;
+    public bool nla() {
+      return this.nlb() > 0;
     }
 
-    public int GetCount() {
+    public int nlb() {
       return this.owner.CountMatches(this.spec);
     }
 
-    public Bounds GetAt(int index) {
+    public Bounds dlq(int index) {
       return new Bounds(this.owner.FindNodeAt(this.spec, index));
     }
 

@@ -61,15 +61,15 @@ internal class LinkNode : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qij()
         {
-            return GetCount() > 0;
+            return qik() > 0;
         }
-        public int GetCount()
+        public int qik()
         {
             return owner.CountMatches(info);
         }
-        public LaneNode GetAt(int index)
+        public LaneNode kwd(int index)
         {
             return new LaneNode(owner.FindNodeAt(info, index));
         }
@@ -264,15 +264,15 @@ internal class ConditionNode : LinkNode
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qio()
         {
-            return GetCount() > 0;
+            return qip() > 0;
         }
-        public int GetCount()
+        public int qip()
         {
             return owner.CountMatches(info);
         }
-        public GatewayNode GetAt(int index)
+        public GatewayNode kwi(int index)
         {
             return new GatewayNode(owner.FindNodeAt(info, index));
         }
@@ -352,15 +352,15 @@ internal class ReportMetadata : ReportFooter
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qnf()
         {
-            return GetCount() > 0;
+            return qng() > 0;
         }
-        public int GetCount()
+        public int qng()
         {
             return owner.CountMatches(info);
         }
-        public BoundsSpec GetAt(int index)
+        public BoundsSpec lcf(int index)
         {
             return new BoundsSpec(owner.FindNodeAt(info, index));
         }
@@ -440,15 +440,15 @@ internal class ReportTable : ReportFooter
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qjl()
         {
-            return GetCount() > 0;
+            return qjm() > 0;
         }
-        public int GetCount()
+        public int qjm()
         {
             return owner.CountMatches(info);
         }
-        public BoundsSpec GetAt(int index)
+        public BoundsSpec kxe(int index)
         {
             return new BoundsSpec(owner.FindNodeAt(info, index));
         }
@@ -506,15 +506,15 @@ internal class ReportAttachment : ReportFooter
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qna()
         {
-            return GetCount() > 0;
+            return qnb() > 0;
         }
-        public int GetCount()
+        public int qnb()
         {
             return owner.CountMatches(info);
         }
-        public LinkNode GetAt(int index)
+        public LinkNode lca(int index)
         {
             return new LinkNode(owner.FindNodeAt(info, index));
         }
@@ -533,15 +533,15 @@ internal class ReportAttachment : ReportFooter
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qmq()
         {
-            return GetCount() > 0;
+            return qmr() > 0;
         }
-        public int GetCount()
+        public int qmr()
         {
             return owner.CountMatches(info);
         }
-        public ReportSection GetAt(int index)
+        public ReportSection lbq(int index)
         {
             return new ReportSection(owner.FindNodeAt(info, index));
         }
@@ -560,15 +560,15 @@ internal class ReportAttachment : ReportFooter
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool qmv()
         {
-            return GetCount() > 0;
+            return qmw() > 0;
         }
-        public int GetCount()
+        public int qmw()
         {
             return owner.CountMatches(info);
         }
-        public ShapeSpec GetAt(int index)
+        public ShapeSpec lbv(int index)
         {
             return new ShapeSpec(owner.FindNodeAt(info, index));
         }

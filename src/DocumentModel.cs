@@ -132,15 +132,15 @@ internal sealed class DocumentModel : BaseModel
             owner = parent;
             info = spec;
         }
-        public ItemModel GetAt(int index)
+        public ItemModel eji(int index)
         {
             return new ItemModel(owner.FindNodeAt(info, index));
         }
-        public bool HasItems()
+        public bool ody()
         {
-            return GetCount() > 0;
+            return odz() > 0;
         }
-        public int GetCount()
+        public int odz()
         {
             return owner.CountMatches(info);
         }

@@ -69,15 +69,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool oow()
         {
-            return GetCount() > 0;
+            return oox() > 0;
         }
-        public int GetCount()
+        public int oox()
         {
             return owner.CountMatches(info);
         }
-        public ConditionModel2 GetAt(int index)
+        public ConditionModel2 jau(int index)
         {
             return new ConditionModel2(owner.FindNodeAt(info, index));
         }
@@ -97,15 +97,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool opb()
         {
-            return GetCount() > 0;
+            return opc() > 0;
         }
-        public int GetCount()
+        public int opc()
         {
             return owner.CountMatches(info);
         }
-        public TransactionModel GetAt(int index)
+        public TransactionModel jaz(int index)
         {
             return new TransactionModel(owner.FindNodeAt(info, index));
         }
@@ -125,15 +125,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool opg()
         {
-            return GetCount() > 0;
+            return oph() > 0;
         }
-        public int GetCount()
+        public int oph()
         {
             return owner.CountMatches(info);
         }
-        public EventModel2 GetAt(int index)
+        public EventModel2 jbe(int index)
         {
             return new EventModel2(owner.FindNodeAt(info, index));
         }
@@ -153,15 +153,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool opl()
         {
-            return GetCount() > 0;
+            return opm() > 0;
         }
-        public int GetCount()
+        public int opm()
         {
             return owner.CountMatches(info);
         }
-        public ArtifactModel2 GetAt(int index)
+        public ArtifactModel2 jbj(int index)
         {
             return new ArtifactModel2(owner.FindNodeAt(info, index));
         }
@@ -181,15 +181,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool opq()
         {
-            return GetCount() > 0;
+            return opr() > 0;
         }
-        public int GetCount()
+        public int opr()
         {
             return owner.CountMatches(info);
         }
-        public ConnectorModel GetAt(int index)
+        public ConnectorModel jbo(int index)
         {
             return new ConnectorModel(owner.FindNodeAt(info, index));
         }
@@ -209,15 +209,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool opv()
         {
-            return GetCount() > 0;
+            return opw() > 0;
         }
-        public int GetCount()
+        public int opw()
         {
             return owner.CountMatches(info);
         }
-        public AssociationModel GetAt(int index)
+        public AssociationModel jbt(int index)
         {
             return new AssociationModel(owner.FindNodeAt(info, index));
         }
@@ -237,15 +237,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool osz()
         {
-            return GetCount() > 0;
+            return ota() > 0;
         }
-        public int GetCount()
+        public int ota()
         {
             return owner.CountMatches(info);
         }
-        public TextModel GetAt(int index)
+        public TextModel jex(int index)
         {
             return new TextModel(owner.FindNodeAt(info, index));
         }
@@ -265,15 +265,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool ote()
         {
-            return GetCount() > 0;
+            return otf() > 0;
         }
-        public int GetCount()
+        public int otf()
         {
             return owner.CountMatches(info);
         }
-        public ReportChart GetAt(int index)
+        public ReportChart jfc(int index)
         {
             return new ReportChart(owner.FindNodeAt(info, index));
         }
@@ -293,15 +293,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool otj()
         {
-            return GetCount() > 0;
+            return otk() > 0;
         }
-        public int GetCount()
+        public int otk()
         {
             return owner.CountMatches(info);
         }
-        public ReportLegend GetAt(int index)
+        public ReportLegend jfh(int index)
         {
             return new ReportLegend(owner.FindNodeAt(info, index));
         }
@@ -321,15 +321,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool oto()
         {
-            return GetCount() > 0;
+            return otp() > 0;
         }
-        public int GetCount()
+        public int otp()
         {
             return owner.CountMatches(info);
         }
-        public LaneModel GetAt(int index)
+        public LaneModel jfm(int index)
         {
             return new LaneModel(owner.FindNodeAt(info, index));
         }
@@ -349,15 +349,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool ott()
         {
-            return GetCount() > 0;
+            return otu() > 0;
         }
-        public int GetCount()
+        public int otu()
         {
             return owner.CountMatches(info);
         }
-        public DefinitionsModel GetAt(int index)
+        public DefinitionsModel jfr(int index)
         {
             return new DefinitionsModel(owner.FindNodeAt(info, index));
         }
@@ -377,15 +377,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool oty()
         {
-            return GetCount() > 0;
+            return otz() > 0;
         }
-        public int GetCount()
+        public int otz()
         {
             return owner.CountMatches(info);
         }
-        public MessageElement GetAt(int index)
+        public MessageElement jfw(int index)
         {
             return new MessageElement(owner.FindNodeAt(info, index));
         }
@@ -405,15 +405,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool oud()
         {
-            return GetCount() > 0;
+            return oue() > 0;
         }
-        public int GetCount()
+        public int oue()
         {
             return owner.CountMatches(info);
         }
-        public ArtifactElement GetAt(int index)
+        public ArtifactElement jgb(int index)
         {
             return new ArtifactElement(owner.FindNodeAt(info, index));
         }
@@ -433,15 +433,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool oxb()
         {
-            return GetCount() > 0;
+            return oxc() > 0;
         }
-        public int GetCount()
+        public int oxc()
         {
             return owner.CountMatches(info);
         }
-        public CollaborationElement GetAt(int index)
+        public CollaborationElement jiy(int index)
         {
             return new CollaborationElement(owner.FindNodeAt(info, index));
         }
@@ -461,15 +461,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool oxg()
         {
-            return GetCount() > 0;
+            return oxh() > 0;
         }
-        public int GetCount()
+        public int oxh()
         {
             return owner.CountMatches(info);
         }
-        public LoopCharacteristicsNode GetAt(int index)
+        public LoopCharacteristicsNode jjd(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }

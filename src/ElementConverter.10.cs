@@ -16,25 +16,25 @@ internal sealed partial class ElementConverter
         result.TypeName = model.GetElementName().LocalName;
         // Scalar values go through FormatDisplayText and become attributes. Nested or repeated
         // values go through ToElementList and become child element lists.
-        result.Attributes.Add(StringTable.GetName(521738338), FormatDisplayText(model.IsForCompensation));
-        result.Attributes.Add(StringTable.GetName(521747731), FormatDisplayText(model.StartQuantity));
-        result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.IoSpecification));
-        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.Properties));
-        result.Elements.Add(StringTable.GetName(521737627), ToElementList(model.DataInputs));
-        result.Elements.Add(StringTable.GetName(521737322), ToElementList(model.DataOutputs));
+        result.Attributes.Add(StringTable.GetName(521738338), FormatDisplayText(model.ResourceBindingA));
+        result.Attributes.Add(StringTable.GetName(521747731), FormatDisplayText(model.ResourceBindingB));
+        result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.ResourceCollectionFieldA));
+        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.ResourceCollectionFieldB));
+        result.Elements.Add(StringTable.GetName(521737627), ToElementList(model.azi));
+        result.Elements.Add(StringTable.GetName(521737322), ToElementList(model.azj));
         // Name and Id are added in the middle and near the end of the sequence, not first. If
         // Attributes or Elements keep insertion order, reordering these calls changes the order
         // consumers see.
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
-        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.Incoming));
-        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.Outgoing));
+        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.axy));
+        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.axz));
         result.Elements.Add(StringTable.GetName(521747457), ToElementList(model.Categories));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
         // Every overload except EmptyModel ends with Id, ExtensionElements and Documentation under
         // the same three keys. Keep that tail when adding a new overload so all elements share
         // those fields.
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -45,23 +45,23 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetElementName().LocalName;
-        result.Attributes.Add(StringTable.GetName(521738305), FormatDisplayText(model.Default));
+        result.Attributes.Add(StringTable.GetName(521738305), FormatDisplayText(model.DerivedBinding));
         // Resources uses the key id that the event overload uses for EventResources and the
         // process overloads use for ProcessResources. All three appear under one name.
-        result.Elements.Add(StringTable.GetName(521738247), ToElementList(model.Resources));
-        result.Attributes.Add(StringTable.GetName(521738338), FormatDisplayText(model.IsForCompensation));
-        result.Attributes.Add(StringTable.GetName(521747731), FormatDisplayText(model.StartQuantity));
-        result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.IoSpecification));
-        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.Properties));
-        result.Elements.Add(StringTable.GetName(521737627), ToElementList(model.DataInputs));
-        result.Elements.Add(StringTable.GetName(521737322), ToElementList(model.DataOutputs));
+        result.Elements.Add(StringTable.GetName(521738247), ToElementList(model.DerivedCollectionField));
+        result.Attributes.Add(StringTable.GetName(521738338), FormatDisplayText(model.ResourceBindingA));
+        result.Attributes.Add(StringTable.GetName(521747731), FormatDisplayText(model.ResourceBindingB));
+        result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.ResourceCollectionFieldA));
+        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.ResourceCollectionFieldB));
+        result.Elements.Add(StringTable.GetName(521737627), ToElementList(model.azi));
+        result.Elements.Add(StringTable.GetName(521737322), ToElementList(model.azj));
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
-        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.Incoming));
-        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.Outgoing));
+        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.axy));
+        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.axz));
         result.Elements.Add(StringTable.GetName(521747457), ToElementList(model.Categories));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -73,15 +73,15 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetElementName().LocalName;
-        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.EventName));
-        result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.EventIoSpecification));
+        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.ConfigFieldA));
+        result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.ConfigFieldB));
         // EventDefinitions uses the key id that the Engine overload uses for Definitions and that
         // DataStoreModel2 uses again.
-        result.Elements.Add(StringTable.GetName(521738433), ToElementList(model.EventDefinitions));
-        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.EventProperties));
+        result.Elements.Add(StringTable.GetName(521738433), ToElementList(model.ConfigFieldC));
+        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.ConfigFieldD));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -92,15 +92,15 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetElementName().LocalName;
-        result.Attributes.Add(StringTable.GetName(521738468), FormatDisplayText(model.ParallelMultiple));
-        result.Elements.Add(StringTable.GetName(521738247), ToElementList(model.EventResources));
-        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.EventName));
-        result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.EventIoSpecification));
-        result.Elements.Add(StringTable.GetName(521738433), ToElementList(model.EventDefinitions));
-        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.EventProperties));
+        result.Attributes.Add(StringTable.GetName(521738468), FormatDisplayText(model.ConfigBinding));
+        result.Elements.Add(StringTable.GetName(521738247), ToElementList(model.ConfigCollectionField));
+        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.ConfigFieldA));
+        result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.ConfigFieldB));
+        result.Elements.Add(StringTable.GetName(521738433), ToElementList(model.ConfigFieldC));
+        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.ConfigFieldD));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -113,8 +113,8 @@ internal sealed partial class ElementConverter
         var result = new Element();
         result.TypeName = model.GetElementName().LocalName;
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -126,13 +126,13 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetElementName().LocalName;
-        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.GatewayName));
-        result.Elements.Add(StringTable.GetName(521738454), ToElementList(model.GatewayIncoming));
-        result.Elements.Add(StringTable.GetName(521737337), ToElementList(model.GatewayOutgoing));
-        result.Elements.Add(StringTable.GetName(521738418), ToElementList(model.Conditions));
+        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Heading));
+        result.Elements.Add(StringTable.GetName(521738454), ToElementList(model.Entries));
+        result.Elements.Add(StringTable.GetName(521737337), ToElementList(model.Sources));
+        result.Elements.Add(StringTable.GetName(521738418), ToElementList(model.Targets));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -141,8 +141,8 @@ internal sealed partial class ElementConverter
         var result = new Element();
         result.TypeName = model.GetElementName().LocalName;
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -151,8 +151,8 @@ internal sealed partial class ElementConverter
         var result = new Element();
         result.TypeName = model.GetElementName().LocalName;
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -164,11 +164,11 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetElementName().LocalName;
-        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.DataName));
-        result.Elements.Add(StringTable.GetName(521738370), ToElementList(model.DataState));
+        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Scope));
+        result.Elements.Add(StringTable.GetName(521738370), ToElementList(model.Policies));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -178,10 +178,10 @@ internal sealed partial class ElementConverter
         result.TypeName = model.GetElementName().LocalName;
         // MessageReference is written as display text, so a consumer sees the reference's text
         // form, not a nested element.
-        result.Attributes.Add(StringTable.GetName(521747688), FormatDisplayText(model.MessageReference));
+        result.Attributes.Add(StringTable.GetName(521747688), FormatDisplayText(model.Binding));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -194,27 +194,27 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetElementName().LocalName;
-        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.ProcessName));
-        result.Attributes.Add(StringTable.GetName(521740130), FormatDisplayText(model.ProcessType));
-        result.Elements.Add(StringTable.GetName(521747624), ToElementList(model.LaneSets));
-        result.Elements.Add(StringTable.GetName(521746836), ToElementList(model.FlowElements));
-        result.Elements.Add(StringTable.GetName(521738567), ToElementList(model.Artifacts));
-        result.Elements.Add(StringTable.GetName(521746525), ToElementList(model.ResourceRoles));
-        result.Elements.Add(StringTable.GetName(521747509), ToElementList(model.CorrelationSubscriptions));
-        result.Elements.Add(StringTable.GetName(521738582), ToElementList(model.Supports));
-        result.Elements.Add(StringTable.GetName(521740145), ToElementList(model.ProcessAuditing));
-        result.Elements.Add(StringTable.GetName(521740120), ToElementList(model.ProcessMonitoring));
-        result.Elements.Add(StringTable.GetName(521740079), ToElementList(model.ProcessInterfaces));
-        result.Elements.Add(StringTable.GetName(521740082), ToElementList(model.ProcessItems));
-        result.Elements.Add(StringTable.GetName(521740056), ToElementList(model.ProcessEvents));
-        result.Elements.Add(StringTable.GetName(521738247), ToElementList(model.ProcessResources));
-        result.Elements.Add(StringTable.GetName(521740262), ToElementList(model.ProcessCategories));
-        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.ProcessProperties));
-        result.Elements.Add(StringTable.GetName(521740227), ToElementList(model.ProcessMessages));
-        result.Elements.Add(StringTable.GetName(521740201), ToElementList(model.ProcessSignals));
+        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Descriptors));
+        result.Attributes.Add(StringTable.GetName(521740130), FormatDisplayText(model.Bindings));
+        result.Elements.Add(StringTable.GetName(521747624), ToElementList(model.QlItems));
+        result.Elements.Add(StringTable.GetName(521746836), ToElementList(model.KaItems));
+        result.Elements.Add(StringTable.GetName(521738567), ToElementList(model.StyleItems));
+        result.Elements.Add(StringTable.GetName(521746525), ToElementList(model.TemplateItems));
+        result.Elements.Add(StringTable.GetName(521747509), ToElementList(model.ArxItems));
+        result.Elements.Add(StringTable.GetName(521738582), ToElementList(model.AgfItems));
+        result.Elements.Add(StringTable.GetName(521740145), ToElementList(model.IaItems));
+        result.Elements.Add(StringTable.GetName(521740120), ToElementList(model.ThemeItems));
+        result.Elements.Add(StringTable.GetName(521740079), ToElementList(model.RvItems));
+        result.Elements.Add(StringTable.GetName(521740082), ToElementList(model.AgbItems));
+        result.Elements.Add(StringTable.GetName(521740056), ToElementList(model.RxItems));
+        result.Elements.Add(StringTable.GetName(521738247), ToElementList(model.QmItems));
+        result.Elements.Add(StringTable.GetName(521740262), ToElementList(model.KbItems));
+        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.VvItems));
+        result.Elements.Add(StringTable.GetName(521740227), ToElementList(model.ModuleItems));
+        result.Elements.Add(StringTable.GetName(521740201), ToElementList(model.ResourceItems));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -227,62 +227,62 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetElementName().LocalName;
-        result.Elements.Add(StringTable.GetName(521737344), ToElementList(model.Imports));
-        result.Elements.Add(StringTable.GetName(521737362), ToElementList(model.Extensions));
-        result.Elements.Add(StringTable.GetName(521739128), ToElementList(model.Relationships));
-        result.Elements.Add(StringTable.GetName(521739084), ToElementList(model.Diagrams));
-        result.Elements.Add(StringTable.GetName(521739091), ToElementList(model.Processes));
-        result.Elements.Add(StringTable.GetName(521739046), ToElementList(model.Collaborations));
-        result.Elements.Add(StringTable.GetName(521739021), ToElementList(model.Choreographies));
-        result.Elements.Add(StringTable.GetName(521739028), ToElementList(model.Conversations));
-        result.Elements.Add(StringTable.GetName(521739257), ToElementList(model.Messages));
-        result.Elements.Add(StringTable.GetName(521739210), ToElementList(model.Signals));
-        result.Elements.Add(StringTable.GetName(521739220), ToElementList(model.Errors));
-        result.Elements.Add(StringTable.GetName(521739197), ToElementList(model.Escalations));
+        result.Elements.Add(StringTable.GetName(521737344), ToElementList(model.Zones));
+        result.Elements.Add(StringTable.GetName(521737362), ToElementList(model.Addresses));
+        result.Elements.Add(StringTable.GetName(521739128), ToElementList(model.Bindings2));
+        result.Elements.Add(StringTable.GetName(521739084), ToElementList(model.Errors));
+        result.Elements.Add(StringTable.GetName(521739091), ToElementList(model.Channels));
+        result.Elements.Add(StringTable.GetName(521739046), ToElementList(model.Events));
+        result.Elements.Add(StringTable.GetName(521739021), ToElementList(model.Folders));
+        result.Elements.Add(StringTable.GetName(521739028), ToElementList(model.Grids));
+        result.Elements.Add(StringTable.GetName(521739257), ToElementList(model.Jobs));
+        result.Elements.Add(StringTable.GetName(521739210), ToElementList(model.Layers));
+        result.Elements.Add(StringTable.GetName(521739220), ToElementList(model.Panels));
+        result.Elements.Add(StringTable.GetName(521739197), ToElementList(model.Markers));
         // Interfaces uses the key id that ParticipantModel2 uses for Groups.
-        result.Elements.Add(StringTable.GetName(521734512), ToElementList(model.Interfaces));
-        result.Elements.Add(StringTable.GetName(521739148), ToElementList(model.ItemDefinitions));
-        result.Elements.Add(StringTable.GetName(521739156), ToElementList(model.DataStores));
-        result.Elements.Add(StringTable.GetName(521738875), ToElementList(model.GlobalTasks));
-        result.Elements.Add(StringTable.GetName(521738820), ToElementList(model.GlobalScriptTasks));
-        result.Elements.Add(StringTable.GetName(521738795), ToElementList(model.GlobalUserTasks));
-        result.Elements.Add(StringTable.GetName(521738760), ToElementList(model.GlobalManualTasks));
-        result.Elements.Add(StringTable.GetName(521738773), ToElementList(model.GlobalBusinessRuleTasks));
-        result.Elements.Add(StringTable.GetName(521738982), ToElementList(model.CorrelationProperties));
-        result.Elements.Add(StringTable.GetName(521738956), ToElementList(model.CategorySets));
-        result.Elements.Add(StringTable.GetName(521738974), ToElementList(model.PartnerEntities));
-        result.Elements.Add(StringTable.GetName(521738927), ToElementList(model.PartnerRoles));
-        result.Elements.Add(StringTable.GetName(521746890), ToElementList(model.EndPoints));
-        result.Elements.Add(StringTable.GetName(521738942), ToElementList(model.Operations));
-        result.Elements.Add(StringTable.GetName(521738880), ToElementList(model.InputSets));
-        result.Elements.Add(StringTable.GetName(521738897), ToElementList(model.OutputSets));
-        result.Elements.Add(StringTable.GetName(521738599), ToElementList(model.Expressions));
-        result.Elements.Add(StringTable.GetName(521748163), ToElementList(model.ResourceMappings));
-        result.Elements.Add(StringTable.GetName(521748155), ToElementList(model.Schemas));
-        result.Elements.Add(StringTable.GetName(521738568), ToElementList(model.Documents));
+        result.Elements.Add(StringTable.GetName(521734512), ToElementList(model.Queues));
+        result.Elements.Add(StringTable.GetName(521739148), ToElementList(model.Tasks));
+        result.Elements.Add(StringTable.GetName(521739156), ToElementList(model.Windows));
+        result.Elements.Add(StringTable.GetName(521738875), ToElementList(model.Filters));
+        result.Elements.Add(StringTable.GetName(521738820), ToElementList(model.Regions));
+        result.Elements.Add(StringTable.GetName(521738795), ToElementList(model.Fields));
+        result.Elements.Add(StringTable.GetName(521738760), ToElementList(model.Sections));
+        result.Elements.Add(StringTable.GetName(521738773), ToElementList(model.Tables));
+        result.Elements.Add(StringTable.GetName(521738982), ToElementList(model.Holders));
+        result.Elements.Add(StringTable.GetName(521738956), ToElementList(model.Icons));
+        result.Elements.Add(StringTable.GetName(521738974), ToElementList(model.Keys));
+        result.Elements.Add(StringTable.GetName(521738927), ToElementList(model.Options));
+        result.Elements.Add(StringTable.GetName(521746890), ToElementList(model.Notes));
+        result.Elements.Add(StringTable.GetName(521738942), ToElementList(model.Rows));
+        result.Elements.Add(StringTable.GetName(521738880), ToElementList(model.Slots));
+        result.Elements.Add(StringTable.GetName(521738897), ToElementList(model.Views));
+        result.Elements.Add(StringTable.GetName(521738599), ToElementList(model.Reports));
+        result.Elements.Add(StringTable.GetName(521748163), ToElementList(model.Tabs));
+        result.Elements.Add(StringTable.GetName(521748155), ToElementList(model.Links));
+        result.Elements.Add(StringTable.GetName(521738568), ToElementList(model.Extensions));
         // The process section starts here and repeats the ProcessModel2 sequence call for call.
         // Keep both lists in step when changing either one.
-        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.ProcessName));
-        result.Attributes.Add(StringTable.GetName(521740130), FormatDisplayText(model.ProcessType));
-        result.Elements.Add(StringTable.GetName(521747624), ToElementList(model.LaneSets));
-        result.Elements.Add(StringTable.GetName(521746836), ToElementList(model.FlowElements));
-        result.Elements.Add(StringTable.GetName(521738567), ToElementList(model.Artifacts));
-        result.Elements.Add(StringTable.GetName(521746525), ToElementList(model.ResourceRoles));
-        result.Elements.Add(StringTable.GetName(521747509), ToElementList(model.CorrelationSubscriptions));
-        result.Elements.Add(StringTable.GetName(521738582), ToElementList(model.Supports));
-        result.Elements.Add(StringTable.GetName(521740145), ToElementList(model.ProcessAuditing));
-        result.Elements.Add(StringTable.GetName(521740120), ToElementList(model.ProcessMonitoring));
-        result.Elements.Add(StringTable.GetName(521740079), ToElementList(model.ProcessInterfaces));
-        result.Elements.Add(StringTable.GetName(521740082), ToElementList(model.ProcessItems));
-        result.Elements.Add(StringTable.GetName(521740056), ToElementList(model.ProcessEvents));
-        result.Elements.Add(StringTable.GetName(521738247), ToElementList(model.ProcessResources));
-        result.Elements.Add(StringTable.GetName(521740262), ToElementList(model.ProcessCategories));
-        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.ProcessProperties));
-        result.Elements.Add(StringTable.GetName(521740227), ToElementList(model.ProcessMessages));
-        result.Elements.Add(StringTable.GetName(521740201), ToElementList(model.ProcessSignals));
+        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Descriptors));
+        result.Attributes.Add(StringTable.GetName(521740130), FormatDisplayText(model.Bindings));
+        result.Elements.Add(StringTable.GetName(521747624), ToElementList(model.QlItems));
+        result.Elements.Add(StringTable.GetName(521746836), ToElementList(model.KaItems));
+        result.Elements.Add(StringTable.GetName(521738567), ToElementList(model.StyleItems));
+        result.Elements.Add(StringTable.GetName(521746525), ToElementList(model.TemplateItems));
+        result.Elements.Add(StringTable.GetName(521747509), ToElementList(model.ArxItems));
+        result.Elements.Add(StringTable.GetName(521738582), ToElementList(model.AgfItems));
+        result.Elements.Add(StringTable.GetName(521740145), ToElementList(model.IaItems));
+        result.Elements.Add(StringTable.GetName(521740120), ToElementList(model.ThemeItems));
+        result.Elements.Add(StringTable.GetName(521740079), ToElementList(model.RvItems));
+        result.Elements.Add(StringTable.GetName(521740082), ToElementList(model.AgbItems));
+        result.Elements.Add(StringTable.GetName(521740056), ToElementList(model.RxItems));
+        result.Elements.Add(StringTable.GetName(521738247), ToElementList(model.QmItems));
+        result.Elements.Add(StringTable.GetName(521740262), ToElementList(model.KbItems));
+        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.VvItems));
+        result.Elements.Add(StringTable.GetName(521740227), ToElementList(model.ModuleItems));
+        result.Elements.Add(StringTable.GetName(521740201), ToElementList(model.ResourceItems));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -306,19 +306,19 @@ internal sealed partial class ElementConverter
         var result = new Element();
         result.TypeName = model.GetElementName().LocalName;
         result.Elements.Add(StringTable.GetName(521738433), ToElementList(model.Definitions));
-        result.Attributes.Add(StringTable.GetName(521738338), FormatDisplayText(model.IsForCompensation));
-        result.Attributes.Add(StringTable.GetName(521747731), FormatDisplayText(model.StartQuantity));
-        result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.IoSpecification));
-        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.Properties));
-        result.Elements.Add(StringTable.GetName(521737627), ToElementList(model.DataInputs));
-        result.Elements.Add(StringTable.GetName(521737322), ToElementList(model.DataOutputs));
+        result.Attributes.Add(StringTable.GetName(521738338), FormatDisplayText(model.ResourceBindingA));
+        result.Attributes.Add(StringTable.GetName(521747731), FormatDisplayText(model.ResourceBindingB));
+        result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.ResourceCollectionFieldA));
+        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.ResourceCollectionFieldB));
+        result.Elements.Add(StringTable.GetName(521737627), ToElementList(model.azi));
+        result.Elements.Add(StringTable.GetName(521737322), ToElementList(model.azj));
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
-        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.Incoming));
-        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.Outgoing));
+        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.axy));
+        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.axz));
         result.Elements.Add(StringTable.GetName(521747457), ToElementList(model.Categories));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -333,8 +333,8 @@ internal sealed partial class ElementConverter
         result.Attributes.Add(StringTable.GetName(521740208), FormatDisplayText(model.AssociationSource));
         result.Attributes.Add(StringTable.GetName(521740184), FormatDisplayText(model.AssociationTarget));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -346,8 +346,8 @@ internal sealed partial class ElementConverter
         result.Elements.Add(StringTable.GetName(521739882), ToElementList(model.Items));
         result.Elements.Add(StringTable.GetName(521734512), ToElementList(model.Groups));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -360,15 +360,15 @@ internal sealed partial class ElementConverter
         var result = new Element();
         result.TypeName = model.GetElementName().LocalName;
         result.Attributes.Add(StringTable.GetName(521739898), FormatDisplayText(model.Rows));
-        result.Elements.Add(StringTable.GetName(521737627), ToElementList(model.DataInputs));
-        result.Elements.Add(StringTable.GetName(521737322), ToElementList(model.DataOutputs));
+        result.Elements.Add(StringTable.GetName(521737627), ToElementList(model.azi));
+        result.Elements.Add(StringTable.GetName(521737322), ToElementList(model.azj));
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
-        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.Incoming));
-        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.Outgoing));
+        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.axy));
+        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.axz));
         result.Elements.Add(StringTable.GetName(521747457), ToElementList(model.Categories));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -382,15 +382,15 @@ internal sealed partial class ElementConverter
         result.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(model.Cells));
         result.Elements.Add(StringTable.GetName(521739841), ToElementList(model.Spans));
         result.Attributes.Add(StringTable.GetName(521739898), FormatDisplayText(model.Rows));
-        result.Elements.Add(StringTable.GetName(521737627), ToElementList(model.DataInputs));
-        result.Elements.Add(StringTable.GetName(521737322), ToElementList(model.DataOutputs));
+        result.Elements.Add(StringTable.GetName(521737627), ToElementList(model.azi));
+        result.Elements.Add(StringTable.GetName(521737322), ToElementList(model.azj));
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
-        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.Incoming));
-        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.Outgoing));
+        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.axy));
+        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.axz));
         result.Elements.Add(StringTable.GetName(521747457), ToElementList(model.Categories));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -400,8 +400,8 @@ internal sealed partial class ElementConverter
         result.TypeName = model.GetElementName().LocalName;
         result.Elements.Add(StringTable.GetName(521739882), ToElementList(model.Images));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -413,13 +413,13 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetElementName().LocalName;
-        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.EventName));
-        result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.EventIoSpecification));
-        result.Elements.Add(StringTable.GetName(521738433), ToElementList(model.EventDefinitions));
-        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.EventProperties));
+        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.ConfigFieldA));
+        result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.ConfigFieldB));
+        result.Elements.Add(StringTable.GetName(521738433), ToElementList(model.ConfigFieldC));
+        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.ConfigFieldD));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -433,8 +433,8 @@ internal sealed partial class ElementConverter
         result.Attributes.Add(StringTable.GetName(521739819), FormatDisplayText(model.Borders));
         result.Attributes.Add(StringTable.GetName(521739786), FormatDisplayText(model.Lines));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -450,8 +450,8 @@ internal sealed partial class ElementConverter
         result.Attributes.Add(StringTable.GetName(521746909), FormatDisplayText(model.Fills));
         result.Attributes.Add(StringTable.GetName(521738729), FormatDisplayText(model.Patterns));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -464,8 +464,8 @@ internal sealed partial class ElementConverter
         // attribute.
         result.Elements.Add(StringTable.GetName(521740009), ToElementList(model.ImportLocation));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -478,8 +478,8 @@ internal sealed partial class ElementConverter
         result.Attributes.Add(StringTable.GetName(521734477), FormatDisplayText(model.ImplementationRef));
         result.Elements.Add(StringTable.GetName(521739969), ToElementList(model.InterfaceOperations));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -492,8 +492,8 @@ internal sealed partial class ElementConverter
         result.Attributes.Add(StringTable.GetName(521740009), FormatDisplayText(model.ErrorCode));
         result.Elements.Add(StringTable.GetName(521739966), ToElementList(model.ErrorStructure));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -506,8 +506,8 @@ internal sealed partial class ElementConverter
         result.Attributes.Add(StringTable.GetName(521739917), FormatDisplayText(model.MappingSource));
         result.Elements.Add(StringTable.GetName(521739934), ToElementList(model.MappingTarget));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -518,8 +518,8 @@ internal sealed partial class ElementConverter
         result.Attributes.Add(StringTable.GetName(521739616), FormatDisplayText(model.EscalationCode));
         result.Elements.Add(StringTable.GetName(521739592), ToElementList(model.EscalationStructure));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -536,8 +536,8 @@ internal sealed partial class ElementConverter
         result.Elements.Add(StringTable.GetName(521739561), ToElementList(model.ConditionExpression));
         result.Elements.Add(StringTable.GetName(521739582), ToElementList(model.Waypoints));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -554,8 +554,8 @@ internal sealed partial class ElementConverter
         result.Attributes.Add(StringTable.GetName(521739540), FormatDisplayText(model.EvaluatesToType));
         result.Elements.Add(StringTable.GetName(521739751), ToElementList(model.Body));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -571,8 +571,8 @@ internal sealed partial class ElementConverter
         result.Elements.Add(StringTable.GetName(521739561), ToElementList(model.ConditionExpression));
         result.Elements.Add(StringTable.GetName(521739582), ToElementList(model.Waypoints));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -588,12 +588,12 @@ internal sealed partial class ElementConverter
         result.Attributes.Add(StringTable.GetName(521739540), FormatDisplayText(model.ExtensionType));
         result.Elements.Add(StringTable.GetName(521739751), ToElementList(model.ExtensionBody));
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
-        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.Incoming));
-        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.Outgoing));
+        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.axy));
+        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.axz));
         result.Elements.Add(StringTable.GetName(521747457), ToElementList(model.Categories));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -609,12 +609,12 @@ internal sealed partial class ElementConverter
         result.Attributes.Add(StringTable.GetName(521739767), FormatDisplayText(model.CacheMode));
         result.Elements.Add(StringTable.GetName(521739751), ToElementList(model.CacheBody));
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
-        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.Incoming));
-        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.Outgoing));
+        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.axy));
+        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.axz));
         result.Elements.Add(StringTable.GetName(521747457), ToElementList(model.Categories));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -631,8 +631,8 @@ internal sealed partial class ElementConverter
         result.Attributes.Add(StringTable.GetName(521739540), FormatDisplayText(model.IndexType));
         result.Elements.Add(StringTable.GetName(521739751), ToElementList(model.IndexBody));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -648,8 +648,8 @@ internal sealed partial class ElementConverter
         result.Elements.Add(StringTable.GetName(521739561), ToElementList(model.ConditionExpression));
         result.Elements.Add(StringTable.GetName(521739582), ToElementList(model.Waypoints));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -659,8 +659,8 @@ internal sealed partial class ElementConverter
         result.TypeName = model.GetElementName().LocalName;
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.ItemName));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -677,8 +677,8 @@ internal sealed partial class ElementConverter
         result.Attributes.Add(StringTable.GetName(521739535), FormatDisplayText(model.DocumentLanguage));
         result.Elements.Add(StringTable.GetName(521739751), ToElementList(model.DocumentBody));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 
@@ -694,12 +694,12 @@ internal sealed partial class ElementConverter
         result.Attributes.Add(StringTable.GetName(521739708), FormatDisplayText(model.SchemaLocation));
         result.Elements.Add(StringTable.GetName(521739751), ToElementList(model.SchemaBody));
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
-        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.Incoming));
-        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.Outgoing));
+        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.axy));
+        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.axz));
         result.Elements.Add(StringTable.GetName(521747457), ToElementList(model.Categories));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.ExtensionElements));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return result;
     }
 }

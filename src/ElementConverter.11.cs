@@ -5,7 +5,7 @@ internal sealed partial class ElementConverter {
   /// finds these lists under the same names on both element kinds, so renaming one of those keys
   /// affects both.
   /// </summary>
-  public static BPMN.Element ConvertDefinitions(Nodes valueObj) {
+  public static BPMN.Element ToElement(Nodes valueObj) {
     BPMN.Element elem = new BPMN.Element();
     // LocalName has no namespace prefix, so two nodes with the same local name in different
     // namespaces get the same TypeName. A null node from GetNode() throws here, so the model
@@ -62,7 +62,7 @@ internal sealed partial class ElementConverter {
     return elem;
   }
 
-  public static BPMN.Element ConvertMessage(CollectionEnumeratorF valueObj) {
+  public static BPMN.Element ToElement(CollectionEnumeratorF valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // Attributes
@@ -79,7 +79,7 @@ internal sealed partial class ElementConverter {
   /// order for Part01 to Part15 and every member after them. Keep all three in step when one
   /// changes, or equal members will show up under different names.
   /// </summary>
-  public static BPMN.Element ConvertProcess(DocumentationBase valueObj) {
+  public static BPMN.Element ToElement(DocumentationBase valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // Attributes and child lists are added in the order the source members appear, so Title and
@@ -100,23 +100,23 @@ internal sealed partial class ElementConverter {
     elem.Elements.Add(StringTable.DecodeString(521748441), ToElementList(valueObj.Part13));
     elem.Elements.Add(StringTable.DecodeString(521748408), ToElementList(valueObj.Part14));
     elem.Elements.Add(StringTable.DecodeString(521738676), ToElementList(valueObj.Part15));
-    elem.Elements.Add(StringTable.DecodeString(521737295), ToElementList(valueObj.Extensions));
-    elem.Elements.Add(StringTable.DecodeString(521737627), ToElementList(valueObj.Inputs));
-    elem.Elements.Add(StringTable.DecodeString(521737322), ToElementList(valueObj.Outputs));
-    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Title));
-    elem.Elements.Add(StringTable.DecodeString(521737659), ToElementList(valueObj.Properties));
-    elem.Elements.Add(StringTable.DecodeString(521737610), ToElementList(valueObj.Resources));
+    elem.Elements.Add(StringTable.DecodeString(521737295), ToElementList(valueObj.Properties));
+    elem.Elements.Add(StringTable.DecodeString(521737627), ToElementList(valueObj.azi));
+    elem.Elements.Add(StringTable.DecodeString(521737322), ToElementList(valueObj.azj));
+    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Name));
+    elem.Elements.Add(StringTable.DecodeString(521737659), ToElementList(valueObj.axy));
+    elem.Elements.Add(StringTable.DecodeString(521737610), ToElementList(valueObj.axz));
     elem.Elements.Add(StringTable.DecodeString(521747457), ToElementList(valueObj.Categories));
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Documentation));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.ExtensionValues));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.Annotations));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
     return elem;
   }
 
   /// <summary>
   /// Member for member and key for key, this matches ConvertProcess. Change the two together.
   /// </summary>
-  public static BPMN.Element ConvertExecutableProcess(ExecutableProcessModel valueObj) {
+  public static BPMN.Element ToElement(ExecutableProcessModel valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     elem.Elements.Add(StringTable.DecodeString(521732998), ToElementList(valueObj.Part01));
@@ -134,16 +134,16 @@ internal sealed partial class ElementConverter {
     elem.Elements.Add(StringTable.DecodeString(521748441), ToElementList(valueObj.Part13));
     elem.Elements.Add(StringTable.DecodeString(521748408), ToElementList(valueObj.Part14));
     elem.Elements.Add(StringTable.DecodeString(521738676), ToElementList(valueObj.Part15));
-    elem.Elements.Add(StringTable.DecodeString(521737295), ToElementList(valueObj.Extensions));
-    elem.Elements.Add(StringTable.DecodeString(521737627), ToElementList(valueObj.Inputs));
-    elem.Elements.Add(StringTable.DecodeString(521737322), ToElementList(valueObj.Outputs));
-    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Title));
-    elem.Elements.Add(StringTable.DecodeString(521737659), ToElementList(valueObj.Properties));
-    elem.Elements.Add(StringTable.DecodeString(521737610), ToElementList(valueObj.Resources));
+    elem.Elements.Add(StringTable.DecodeString(521737295), ToElementList(valueObj.Properties));
+    elem.Elements.Add(StringTable.DecodeString(521737627), ToElementList(valueObj.azi));
+    elem.Elements.Add(StringTable.DecodeString(521737322), ToElementList(valueObj.azj));
+    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Name));
+    elem.Elements.Add(StringTable.DecodeString(521737659), ToElementList(valueObj.axy));
+    elem.Elements.Add(StringTable.DecodeString(521737610), ToElementList(valueObj.axz));
     elem.Elements.Add(StringTable.DecodeString(521747457), ToElementList(valueObj.Categories));
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Documentation));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.ExtensionValues));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.Annotations));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
     return elem;
   }
 
@@ -151,18 +151,18 @@ internal sealed partial class ElementConverter {
   /// This is the smallest common shape: Documentation as an attribute, plus ExtensionValues and
   /// Annotations as child lists. Most converters below end with these same three keys.
   /// </summary>
-  public static BPMN.Element ConvertAssociation(AssociationModel2 valueObj) {
+  public static BPMN.Element ToElement(AssociationModel2 valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // Attributes
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Documentation));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
     // Elements
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.ExtensionValues));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.Annotations));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
     return elem;
   }
 
-  public static BPMN.Element ConvertSignal(SignalModel2 valueObj) {
+  public static BPMN.Element ToElement(SignalModel2 valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // Attributes
@@ -171,48 +171,48 @@ internal sealed partial class ElementConverter {
     // key with GridColumns there.
     elem.Attributes.Add(StringTable.DecodeString(521732709), FormatDisplayText(valueObj.SignalKey));
     elem.Attributes.Add(StringTable.DecodeString(521732725), FormatDisplayText(valueObj.SignalItem));
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Documentation));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
     // Elements
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.ExtensionValues));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.Annotations));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
     return elem;
   }
 
-  public static BPMN.Element ConvertTimerEvent(ReportChart valueObj) {
+  public static BPMN.Element ToElement(ReportChart valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // Attributes
     elem.Attributes.Add(StringTable.DecodeString(521732696), FormatDisplayText(valueObj.ChartSeries));
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Documentation));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
     // Elements
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.ExtensionValues));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.Annotations));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
     return elem;
   }
 
-  public static BPMN.Element ConvertErrorEvent(ReportGrid valueObj) {
+  public static BPMN.Element ToElement(ReportGrid valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // Attributes
     elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.GridColumns));
     elem.Attributes.Add(StringTable.DecodeString(521732695), FormatDisplayText(valueObj.GridRows));
     elem.Attributes.Add(StringTable.DecodeString(521732725), FormatDisplayText(valueObj.GridCells));
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Documentation));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
     // Elements
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.ExtensionValues));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.Annotations));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
     return elem;
   }
 
-  public static BPMN.Element ConvertLink(ReportLegend valueObj) {
+  public static BPMN.Element ToElement(ReportLegend valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // Attributes
     elem.Attributes.Add(StringTable.DecodeString(521732668), FormatDisplayText(valueObj.LegendEntries));
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Documentation));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
     // Elements
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.ExtensionValues));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.Annotations));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
     return elem;
   }
 
@@ -220,21 +220,21 @@ internal sealed partial class ElementConverter {
   /// ConvertTask, ConvertScriptTask and ConvertLane share the Rows key and the same tail of members
   /// from Inputs through Annotations. Only the attributes in front of Rows differ.
   /// </summary>
-  public static BPMN.Element ConvertTask(ReportImage valueObj) {
+  public static BPMN.Element ToElement(ReportImage valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     elem.Attributes.Add(StringTable.DecodeString(521732608), FormatDisplayText(valueObj.ImageSource));
     elem.Attributes.Add(StringTable.DecodeString(521748205), FormatDisplayText(valueObj.ImageCaption));
     elem.Attributes.Add(StringTable.DecodeString(521739898), FormatDisplayText(valueObj.Rows));
-    elem.Elements.Add(StringTable.DecodeString(521737627), ToElementList(valueObj.Inputs));
-    elem.Elements.Add(StringTable.DecodeString(521737322), ToElementList(valueObj.Outputs));
-    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Title));
-    elem.Elements.Add(StringTable.DecodeString(521737659), ToElementList(valueObj.Properties));
-    elem.Elements.Add(StringTable.DecodeString(521737610), ToElementList(valueObj.Resources));
+    elem.Elements.Add(StringTable.DecodeString(521737627), ToElementList(valueObj.azi));
+    elem.Elements.Add(StringTable.DecodeString(521737322), ToElementList(valueObj.azj));
+    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Name));
+    elem.Elements.Add(StringTable.DecodeString(521737659), ToElementList(valueObj.axy));
+    elem.Elements.Add(StringTable.DecodeString(521737610), ToElementList(valueObj.axz));
     elem.Elements.Add(StringTable.DecodeString(521747457), ToElementList(valueObj.Categories));
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Documentation));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.ExtensionValues));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.Annotations));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
     return elem;
   }
 
@@ -242,43 +242,43 @@ internal sealed partial class ElementConverter {
   /// Only TypeName is set, so the result has no attributes and no children. Any data on ReportNote
   /// beyond its node name is not carried over.
   /// </summary>
-  public static BPMN.Element ConvertEmptyNode(ReportNote valueObj) {
+  public static BPMN.Element ToElement(ReportNote valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     return elem;
   }
 
-  public static BPMN.Element ConvertScriptTask(ReportLink valueObj) {
+  public static BPMN.Element ToElement(ReportLink valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // The LinkTarget key is the same one ConvertLane uses for IncludeBinding.
     elem.Attributes.Add(StringTable.DecodeString(521746821), FormatDisplayText(valueObj.LinkTarget));
     elem.Attributes.Add(StringTable.DecodeString(521739898), FormatDisplayText(valueObj.Rows));
-    elem.Elements.Add(StringTable.DecodeString(521737627), ToElementList(valueObj.Inputs));
-    elem.Elements.Add(StringTable.DecodeString(521737322), ToElementList(valueObj.Outputs));
-    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Title));
-    elem.Elements.Add(StringTable.DecodeString(521737659), ToElementList(valueObj.Properties));
-    elem.Elements.Add(StringTable.DecodeString(521737610), ToElementList(valueObj.Resources));
+    elem.Elements.Add(StringTable.DecodeString(521737627), ToElementList(valueObj.azi));
+    elem.Elements.Add(StringTable.DecodeString(521737322), ToElementList(valueObj.azj));
+    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Name));
+    elem.Elements.Add(StringTable.DecodeString(521737659), ToElementList(valueObj.axy));
+    elem.Elements.Add(StringTable.DecodeString(521737610), ToElementList(valueObj.axz));
     elem.Elements.Add(StringTable.DecodeString(521747457), ToElementList(valueObj.Categories));
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Documentation));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.ExtensionValues));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.Annotations));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
     return elem;
   }
 
-  public static BPMN.Element ConvertSubProcess(ReportBanner valueObj) {
+  public static BPMN.Element ToElement(ReportBanner valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // Attributes
-    elem.Attributes.Add(StringTable.DecodeString(521747649), FormatDisplayText(valueObj.GetReference()));
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Remarks));
+    elem.Attributes.Add(StringTable.DecodeString(521747649), FormatDisplayText(valueObj.GetValue()));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.ValueBindingA));
     // Elements
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.RemarkValues));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.RemarkAnnotations));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.ValueCollectionFieldA));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ValueCollectionFieldB));
     return elem;
   }
 
-  public static BPMN.Element ConvertCondition(ReportLayout valueObj) {
+  public static BPMN.Element ToElement(ReportLayout valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // Attributes
@@ -289,24 +289,24 @@ internal sealed partial class ElementConverter {
     return elem;
   }
 
-  public static BPMN.Element ConvertExtension(ReportPreface valueObj) {
+  public static BPMN.Element ToElement(ReportPreface valueObj) {
     // Unlike the other converters, this one does not read typed members. The element is built only
     // from the raw node, so what it holds depends on ElementConverter2.CreateElement and not on
     // the members of ReportPreface.
     return ElementConverter2.CreateElement(valueObj.GetNode());
   }
 
-  public static BPMN.Element ConvertCallActivity(ReportContents valueObj) {
+  public static BPMN.Element ToElement(ReportContents valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // Attributes
-    elem.Attributes.Add(StringTable.DecodeString(521747649), FormatDisplayText(valueObj.GetReference()));
+    elem.Attributes.Add(StringTable.DecodeString(521747649), FormatDisplayText(valueObj.GetValue()));
     elem.Attributes.Add(StringTable.DecodeString(521736204), FormatDisplayText(valueObj.ContentsTitles));
     elem.Attributes.Add(StringTable.DecodeString(521732808), FormatDisplayText(valueObj.ContentsPages));
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Remarks));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.ValueBindingA));
     // Elements
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.RemarkValues));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.RemarkAnnotations));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.ValueCollectionFieldA));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ValueCollectionFieldB));
     return elem;
   }
 
@@ -314,7 +314,7 @@ internal sealed partial class ElementConverter {
   /// This produces a bare element carrying only the node name. ConvertEmptyNode and
   /// ConvertDocumentation do the same.
   /// </summary>
-  public static BPMN.Element ConvertPlaceholder(ReportFootnote valueObj) {
+  public static BPMN.Element ToElement(ReportFootnote valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     return elem;
@@ -325,7 +325,7 @@ internal sealed partial class ElementConverter {
   /// ConvertIntermediateEvent share the keys from FilterFields through Annotations. Only the
   /// members added before FilterFields differ.
   /// </summary>
-  public static BPMN.Element ConvertGateway(ReportFilter valueObj) {
+  public static BPMN.Element ToElement(ReportFilter valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     elem.Elements.Add(StringTable.DecodeString(521737221), ToElementList(valueObj.FilterFields));
@@ -336,13 +336,13 @@ internal sealed partial class ElementConverter {
     elem.Elements.Add(StringTable.DecodeString(521738454), ToElementList(valueObj.Entries));
     elem.Elements.Add(StringTable.DecodeString(521737337), ToElementList(valueObj.Sources));
     elem.Elements.Add(StringTable.DecodeString(521738418), ToElementList(valueObj.Targets));
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Documentation));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.ExtensionValues));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.Annotations));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
     return elem;
   }
 
-  public static BPMN.Element ConvertExclusiveGateway(ReportSort valueObj) {
+  public static BPMN.Element ToElement(ReportSort valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // SortKeys uses the same attribute key as Marker in ConvertIntermediateEvent.
@@ -355,9 +355,9 @@ internal sealed partial class ElementConverter {
     elem.Elements.Add(StringTable.DecodeString(521738454), ToElementList(valueObj.Entries));
     elem.Elements.Add(StringTable.DecodeString(521737337), ToElementList(valueObj.Sources));
     elem.Elements.Add(StringTable.DecodeString(521738418), ToElementList(valueObj.Targets));
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Documentation));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.ExtensionValues));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.Annotations));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
     return elem;
   }
 
@@ -365,63 +365,63 @@ internal sealed partial class ElementConverter {
   /// From Label onward this matches ConvertStartEvent key for key. Group keys and the Item01 to
   /// Item32 lists come first.
   /// </summary>
-  public static BPMN.Element ConvertCollaboration(ReportGroup valueObj) {
+  public static BPMN.Element ToElement(ReportGroup valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     elem.Attributes.Add(StringTable.DecodeString(521738338), FormatDisplayText(valueObj.GroupKeys));
-    elem.Elements.Add(StringTable.DecodeString(521737344), ToElementList(valueObj.Item01));
-    elem.Elements.Add(StringTable.DecodeString(521737362), ToElementList(valueObj.Item02));
-    elem.Elements.Add(StringTable.DecodeString(521739128), ToElementList(valueObj.Item03));
-    elem.Elements.Add(StringTable.DecodeString(521739084), ToElementList(valueObj.Item04));
-    elem.Elements.Add(StringTable.DecodeString(521739091), ToElementList(valueObj.Item05));
-    elem.Elements.Add(StringTable.DecodeString(521739046), ToElementList(valueObj.Item06));
-    elem.Elements.Add(StringTable.DecodeString(521739021), ToElementList(valueObj.Item07));
-    elem.Elements.Add(StringTable.DecodeString(521739028), ToElementList(valueObj.Item08));
-    elem.Elements.Add(StringTable.DecodeString(521739257), ToElementList(valueObj.Item09));
-    elem.Elements.Add(StringTable.DecodeString(521739210), ToElementList(valueObj.Item10));
-    elem.Elements.Add(StringTable.DecodeString(521739220), ToElementList(valueObj.Item11));
-    elem.Elements.Add(StringTable.DecodeString(521739197), ToElementList(valueObj.Item12));
-    elem.Elements.Add(StringTable.DecodeString(521734512), ToElementList(valueObj.Item13));
-    elem.Elements.Add(StringTable.DecodeString(521739148), ToElementList(valueObj.Item14));
-    elem.Elements.Add(StringTable.DecodeString(521739156), ToElementList(valueObj.Item15));
-    elem.Elements.Add(StringTable.DecodeString(521738875), ToElementList(valueObj.Item16));
-    elem.Elements.Add(StringTable.DecodeString(521738820), ToElementList(valueObj.Item17));
-    elem.Elements.Add(StringTable.DecodeString(521738795), ToElementList(valueObj.Item18));
-    elem.Elements.Add(StringTable.DecodeString(521738760), ToElementList(valueObj.Item19));
-    elem.Elements.Add(StringTable.DecodeString(521738773), ToElementList(valueObj.Item20));
-    elem.Elements.Add(StringTable.DecodeString(521738982), ToElementList(valueObj.Item21));
-    elem.Elements.Add(StringTable.DecodeString(521738956), ToElementList(valueObj.Item22));
-    elem.Elements.Add(StringTable.DecodeString(521738974), ToElementList(valueObj.Item23));
-    elem.Elements.Add(StringTable.DecodeString(521738927), ToElementList(valueObj.Item24));
-    elem.Elements.Add(StringTable.DecodeString(521746890), ToElementList(valueObj.Item25));
-    elem.Elements.Add(StringTable.DecodeString(521738942), ToElementList(valueObj.Item26));
-    elem.Elements.Add(StringTable.DecodeString(521738880), ToElementList(valueObj.Item27));
-    elem.Elements.Add(StringTable.DecodeString(521738897), ToElementList(valueObj.Item28));
-    elem.Elements.Add(StringTable.DecodeString(521738599), ToElementList(valueObj.Item29));
-    elem.Elements.Add(StringTable.DecodeString(521748163), ToElementList(valueObj.Item30));
-    elem.Elements.Add(StringTable.DecodeString(521748155), ToElementList(valueObj.Item31));
-    elem.Elements.Add(StringTable.DecodeString(521738568), ToElementList(valueObj.Item32));
-    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Label));
-    elem.Attributes.Add(StringTable.DecodeString(521740130), FormatDisplayText(valueObj.Kind));
-    elem.Elements.Add(StringTable.DecodeString(521747624), ToElementList(valueObj.Field01));
-    elem.Elements.Add(StringTable.DecodeString(521746836), ToElementList(valueObj.Field02));
-    elem.Elements.Add(StringTable.DecodeString(521738567), ToElementList(valueObj.Field03));
-    elem.Elements.Add(StringTable.DecodeString(521746525), ToElementList(valueObj.Field04));
-    elem.Elements.Add(StringTable.DecodeString(521747509), ToElementList(valueObj.Field05));
-    elem.Elements.Add(StringTable.DecodeString(521738582), ToElementList(valueObj.Field06));
-    elem.Elements.Add(StringTable.DecodeString(521740145), ToElementList(valueObj.Field07));
-    elem.Elements.Add(StringTable.DecodeString(521740120), ToElementList(valueObj.Field08));
-    elem.Elements.Add(StringTable.DecodeString(521740079), ToElementList(valueObj.Field09));
-    elem.Elements.Add(StringTable.DecodeString(521740082), ToElementList(valueObj.Field10));
-    elem.Elements.Add(StringTable.DecodeString(521740056), ToElementList(valueObj.Field11));
-    elem.Elements.Add(StringTable.DecodeString(521738247), ToElementList(valueObj.Field12));
-    elem.Elements.Add(StringTable.DecodeString(521740262), ToElementList(valueObj.Field13));
-    elem.Elements.Add(StringTable.DecodeString(521738290), ToElementList(valueObj.Field14));
-    elem.Elements.Add(StringTable.DecodeString(521740227), ToElementList(valueObj.Field15));
-    elem.Elements.Add(StringTable.DecodeString(521740201), ToElementList(valueObj.Field16));
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Documentation));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.ExtensionValues));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.Annotations));
+    elem.Elements.Add(StringTable.DecodeString(521737344), ToElementList(valueObj.Zones));
+    elem.Elements.Add(StringTable.DecodeString(521737362), ToElementList(valueObj.Addresses));
+    elem.Elements.Add(StringTable.DecodeString(521739128), ToElementList(valueObj.Bindings2));
+    elem.Elements.Add(StringTable.DecodeString(521739084), ToElementList(valueObj.Errors));
+    elem.Elements.Add(StringTable.DecodeString(521739091), ToElementList(valueObj.Channels));
+    elem.Elements.Add(StringTable.DecodeString(521739046), ToElementList(valueObj.Events));
+    elem.Elements.Add(StringTable.DecodeString(521739021), ToElementList(valueObj.Folders));
+    elem.Elements.Add(StringTable.DecodeString(521739028), ToElementList(valueObj.Grids));
+    elem.Elements.Add(StringTable.DecodeString(521739257), ToElementList(valueObj.Jobs));
+    elem.Elements.Add(StringTable.DecodeString(521739210), ToElementList(valueObj.Layers));
+    elem.Elements.Add(StringTable.DecodeString(521739220), ToElementList(valueObj.Panels));
+    elem.Elements.Add(StringTable.DecodeString(521739197), ToElementList(valueObj.Markers));
+    elem.Elements.Add(StringTable.DecodeString(521734512), ToElementList(valueObj.Queues));
+    elem.Elements.Add(StringTable.DecodeString(521739148), ToElementList(valueObj.Tasks));
+    elem.Elements.Add(StringTable.DecodeString(521739156), ToElementList(valueObj.Windows));
+    elem.Elements.Add(StringTable.DecodeString(521738875), ToElementList(valueObj.Filters));
+    elem.Elements.Add(StringTable.DecodeString(521738820), ToElementList(valueObj.Regions));
+    elem.Elements.Add(StringTable.DecodeString(521738795), ToElementList(valueObj.Fields));
+    elem.Elements.Add(StringTable.DecodeString(521738760), ToElementList(valueObj.Sections));
+    elem.Elements.Add(StringTable.DecodeString(521738773), ToElementList(valueObj.Tables));
+    elem.Elements.Add(StringTable.DecodeString(521738982), ToElementList(valueObj.Holders));
+    elem.Elements.Add(StringTable.DecodeString(521738956), ToElementList(valueObj.Icons));
+    elem.Elements.Add(StringTable.DecodeString(521738974), ToElementList(valueObj.Keys));
+    elem.Elements.Add(StringTable.DecodeString(521738927), ToElementList(valueObj.Options));
+    elem.Elements.Add(StringTable.DecodeString(521746890), ToElementList(valueObj.Notes));
+    elem.Elements.Add(StringTable.DecodeString(521738942), ToElementList(valueObj.Rows));
+    elem.Elements.Add(StringTable.DecodeString(521738880), ToElementList(valueObj.Slots));
+    elem.Elements.Add(StringTable.DecodeString(521738897), ToElementList(valueObj.Views));
+    elem.Elements.Add(StringTable.DecodeString(521738599), ToElementList(valueObj.Reports));
+    elem.Elements.Add(StringTable.DecodeString(521748163), ToElementList(valueObj.Tabs));
+    elem.Elements.Add(StringTable.DecodeString(521748155), ToElementList(valueObj.Links));
+    elem.Elements.Add(StringTable.DecodeString(521738568), ToElementList(valueObj.Extensions));
+    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Descriptors));
+    elem.Attributes.Add(StringTable.DecodeString(521740130), FormatDisplayText(valueObj.Bindings));
+    elem.Elements.Add(StringTable.DecodeString(521747624), ToElementList(valueObj.QlItems));
+    elem.Elements.Add(StringTable.DecodeString(521746836), ToElementList(valueObj.KaItems));
+    elem.Elements.Add(StringTable.DecodeString(521738567), ToElementList(valueObj.StyleItems));
+    elem.Elements.Add(StringTable.DecodeString(521746525), ToElementList(valueObj.TemplateItems));
+    elem.Elements.Add(StringTable.DecodeString(521747509), ToElementList(valueObj.ArxItems));
+    elem.Elements.Add(StringTable.DecodeString(521738582), ToElementList(valueObj.AgfItems));
+    elem.Elements.Add(StringTable.DecodeString(521740145), ToElementList(valueObj.IaItems));
+    elem.Elements.Add(StringTable.DecodeString(521740120), ToElementList(valueObj.ThemeItems));
+    elem.Elements.Add(StringTable.DecodeString(521740079), ToElementList(valueObj.RvItems));
+    elem.Elements.Add(StringTable.DecodeString(521740082), ToElementList(valueObj.AgbItems));
+    elem.Elements.Add(StringTable.DecodeString(521740056), ToElementList(valueObj.RxItems));
+    elem.Elements.Add(StringTable.DecodeString(521738247), ToElementList(valueObj.QmItems));
+    elem.Elements.Add(StringTable.DecodeString(521740262), ToElementList(valueObj.KbItems));
+    elem.Elements.Add(StringTable.DecodeString(521738290), ToElementList(valueObj.VvItems));
+    elem.Elements.Add(StringTable.DecodeString(521740227), ToElementList(valueObj.ModuleItems));
+    elem.Elements.Add(StringTable.DecodeString(521740201), ToElementList(valueObj.ResourceItems));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
     return elem;
   }
 
@@ -429,34 +429,34 @@ internal sealed partial class ElementConverter {
   /// The Label, Kind and Field01 to Field16 keys are shared with ConvertCollaboration. Keep both in
   /// step.
   /// </summary>
-  public static BPMN.Element ConvertStartEvent(StartEventModel valueObj) {
+  public static BPMN.Element ToElement(StartEventModel valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
-    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Label));
-    elem.Attributes.Add(StringTable.DecodeString(521740130), FormatDisplayText(valueObj.Kind));
-    elem.Elements.Add(StringTable.DecodeString(521747624), ToElementList(valueObj.Field01));
-    elem.Elements.Add(StringTable.DecodeString(521746836), ToElementList(valueObj.Field02));
-    elem.Elements.Add(StringTable.DecodeString(521738567), ToElementList(valueObj.Field03));
-    elem.Elements.Add(StringTable.DecodeString(521746525), ToElementList(valueObj.Field04));
-    elem.Elements.Add(StringTable.DecodeString(521747509), ToElementList(valueObj.Field05));
-    elem.Elements.Add(StringTable.DecodeString(521738582), ToElementList(valueObj.Field06));
-    elem.Elements.Add(StringTable.DecodeString(521740145), ToElementList(valueObj.Field07));
-    elem.Elements.Add(StringTable.DecodeString(521740120), ToElementList(valueObj.Field08));
-    elem.Elements.Add(StringTable.DecodeString(521740079), ToElementList(valueObj.Field09));
-    elem.Elements.Add(StringTable.DecodeString(521740082), ToElementList(valueObj.Field10));
-    elem.Elements.Add(StringTable.DecodeString(521740056), ToElementList(valueObj.Field11));
-    elem.Elements.Add(StringTable.DecodeString(521738247), ToElementList(valueObj.Field12));
-    elem.Elements.Add(StringTable.DecodeString(521740262), ToElementList(valueObj.Field13));
-    elem.Elements.Add(StringTable.DecodeString(521738290), ToElementList(valueObj.Field14));
-    elem.Elements.Add(StringTable.DecodeString(521740227), ToElementList(valueObj.Field15));
-    elem.Elements.Add(StringTable.DecodeString(521740201), ToElementList(valueObj.Field16));
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Documentation));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.ExtensionValues));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.Annotations));
+    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Descriptors));
+    elem.Attributes.Add(StringTable.DecodeString(521740130), FormatDisplayText(valueObj.Bindings));
+    elem.Elements.Add(StringTable.DecodeString(521747624), ToElementList(valueObj.QlItems));
+    elem.Elements.Add(StringTable.DecodeString(521746836), ToElementList(valueObj.KaItems));
+    elem.Elements.Add(StringTable.DecodeString(521738567), ToElementList(valueObj.StyleItems));
+    elem.Elements.Add(StringTable.DecodeString(521746525), ToElementList(valueObj.TemplateItems));
+    elem.Elements.Add(StringTable.DecodeString(521747509), ToElementList(valueObj.ArxItems));
+    elem.Elements.Add(StringTable.DecodeString(521738582), ToElementList(valueObj.AgfItems));
+    elem.Elements.Add(StringTable.DecodeString(521740145), ToElementList(valueObj.IaItems));
+    elem.Elements.Add(StringTable.DecodeString(521740120), ToElementList(valueObj.ThemeItems));
+    elem.Elements.Add(StringTable.DecodeString(521740079), ToElementList(valueObj.RvItems));
+    elem.Elements.Add(StringTable.DecodeString(521740082), ToElementList(valueObj.AgbItems));
+    elem.Elements.Add(StringTable.DecodeString(521740056), ToElementList(valueObj.RxItems));
+    elem.Elements.Add(StringTable.DecodeString(521738247), ToElementList(valueObj.QmItems));
+    elem.Elements.Add(StringTable.DecodeString(521740262), ToElementList(valueObj.KbItems));
+    elem.Elements.Add(StringTable.DecodeString(521738290), ToElementList(valueObj.VvItems));
+    elem.Elements.Add(StringTable.DecodeString(521740227), ToElementList(valueObj.ModuleItems));
+    elem.Elements.Add(StringTable.DecodeString(521740201), ToElementList(valueObj.ResourceItems));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
     return elem;
   }
 
-  public static BPMN.Element ConvertTransaction(TransactionModel2 valueObj) {
+  public static BPMN.Element ToElement(TransactionModel2 valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     elem.Elements.Add(StringTable.DecodeString(521737221), ToElementList(valueObj.FilterFields));
@@ -467,13 +467,13 @@ internal sealed partial class ElementConverter {
     elem.Elements.Add(StringTable.DecodeString(521738454), ToElementList(valueObj.Entries));
     elem.Elements.Add(StringTable.DecodeString(521737337), ToElementList(valueObj.Sources));
     elem.Elements.Add(StringTable.DecodeString(521738418), ToElementList(valueObj.Targets));
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Documentation));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.ExtensionValues));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.Annotations));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
     return elem;
   }
 
-  public static BPMN.Element ConvertBoundaryEvent(BoundaryEventModel valueObj) {
+  public static BPMN.Element ToElement(BoundaryEventModel valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // Trigger and Attachment are the only members added on top of the shared gateway key sequence.
@@ -487,13 +487,13 @@ internal sealed partial class ElementConverter {
     elem.Elements.Add(StringTable.DecodeString(521738454), ToElementList(valueObj.Entries));
     elem.Elements.Add(StringTable.DecodeString(521737337), ToElementList(valueObj.Sources));
     elem.Elements.Add(StringTable.DecodeString(521738418), ToElementList(valueObj.Targets));
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Documentation));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.ExtensionValues));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.Annotations));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
     return elem;
   }
 
-  public static BPMN.Element ConvertIntermediateEvent(IntermediateEventModel valueObj) {
+  public static BPMN.Element ToElement(IntermediateEventModel valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     elem.Attributes.Add(StringTable.DecodeString(521738653), FormatDisplayText(valueObj.Marker));
@@ -508,21 +508,21 @@ internal sealed partial class ElementConverter {
     elem.Elements.Add(StringTable.DecodeString(521738454), ToElementList(valueObj.Entries));
     elem.Elements.Add(StringTable.DecodeString(521737337), ToElementList(valueObj.Sources));
     elem.Elements.Add(StringTable.DecodeString(521738418), ToElementList(valueObj.Targets));
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Documentation));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.ExtensionValues));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.Annotations));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
     return elem;
   }
 
-  public static BPMN.Element ConvertDataObject(DataObjectModel valueObj) {
+  public static BPMN.Element ToElement(DataObjectModel valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // Attributes
     elem.Attributes.Add(StringTable.DecodeString(521747457), FormatDisplayText(valueObj.State));
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Documentation));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
     // Elements
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.ExtensionValues));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.Annotations));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
     return elem;
   }
 
@@ -531,42 +531,42 @@ internal sealed partial class ElementConverter {
   /// parameter type. Header takes the Title key, followed by the Parameters, Values and Defaults
   /// child lists.
   /// </summary>
-  public static BPMN.Element ConvertManualTask(ColumnRef valueObj) {
+  public static BPMN.Element ToElement(ColumnRef valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Header));
     elem.Elements.Add(StringTable.DecodeString(521732790), ToElementList(valueObj.Parameters));
     elem.Elements.Add(StringTable.DecodeString(521732760), ToElementList(valueObj.Values));
     elem.Elements.Add(StringTable.DecodeString(521732455), ToElementList(valueObj.Defaults));
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Documentation));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.ExtensionValues));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.Annotations));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
     return elem;
   }
 
-  public static BPMN.Element ConvertUserTask(ElementBase valueObj) {
+  public static BPMN.Element ToElement(ElementBase valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Header));
     elem.Elements.Add(StringTable.DecodeString(521732790), ToElementList(valueObj.Parameters));
     elem.Elements.Add(StringTable.DecodeString(521732760), ToElementList(valueObj.Values));
     elem.Elements.Add(StringTable.DecodeString(521732455), ToElementList(valueObj.Defaults));
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Documentation));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.ExtensionValues));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.Annotations));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
     return elem;
   }
 
-  public static BPMN.Element ConvertBusinessRule(SchemaElement valueObj) {
+  public static BPMN.Element ToElement(SchemaElement valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Header));
     elem.Elements.Add(StringTable.DecodeString(521732790), ToElementList(valueObj.Parameters));
     elem.Elements.Add(StringTable.DecodeString(521732760), ToElementList(valueObj.Values));
     elem.Elements.Add(StringTable.DecodeString(521732455), ToElementList(valueObj.Defaults));
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Documentation));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.ExtensionValues));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.Annotations));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
     return elem;
   }
 
@@ -574,7 +574,7 @@ internal sealed partial class ElementConverter {
   /// The element carries only the node name. Documentation content is not copied into attributes
   /// here.
   /// </summary>
-  public static BPMN.Element ConvertDocumentation(DocumentationModel valueObj) {
+  public static BPMN.Element ToElement(DocumentationModel valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     return elem;
@@ -583,7 +583,7 @@ internal sealed partial class ElementConverter {
   /// <summary>
   /// This is the same key sequence as ConvertProcess and ConvertExecutableProcess.
   /// </summary>
-  public static BPMN.Element ConvertParticipant(AdapterHost valueObj) {
+  public static BPMN.Element ToElement(AdapterHost valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     elem.Elements.Add(StringTable.DecodeString(521732998), ToElementList(valueObj.Part01));
@@ -601,16 +601,16 @@ internal sealed partial class ElementConverter {
     elem.Elements.Add(StringTable.DecodeString(521748441), ToElementList(valueObj.Part13));
     elem.Elements.Add(StringTable.DecodeString(521748408), ToElementList(valueObj.Part14));
     elem.Elements.Add(StringTable.DecodeString(521738676), ToElementList(valueObj.Part15));
-    elem.Elements.Add(StringTable.DecodeString(521737295), ToElementList(valueObj.Extensions));
-    elem.Elements.Add(StringTable.DecodeString(521737627), ToElementList(valueObj.Inputs));
-    elem.Elements.Add(StringTable.DecodeString(521737322), ToElementList(valueObj.Outputs));
-    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Title));
-    elem.Elements.Add(StringTable.DecodeString(521737659), ToElementList(valueObj.Properties));
-    elem.Elements.Add(StringTable.DecodeString(521737610), ToElementList(valueObj.Resources));
+    elem.Elements.Add(StringTable.DecodeString(521737295), ToElementList(valueObj.Properties));
+    elem.Elements.Add(StringTable.DecodeString(521737627), ToElementList(valueObj.azi));
+    elem.Elements.Add(StringTable.DecodeString(521737322), ToElementList(valueObj.azj));
+    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Name));
+    elem.Elements.Add(StringTable.DecodeString(521737659), ToElementList(valueObj.axy));
+    elem.Elements.Add(StringTable.DecodeString(521737610), ToElementList(valueObj.axz));
     elem.Elements.Add(StringTable.DecodeString(521747457), ToElementList(valueObj.Categories));
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Documentation));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.ExtensionValues));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.Annotations));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
     return elem;
   }
 
@@ -618,7 +618,7 @@ internal sealed partial class ElementConverter {
   /// This converter has three attributes and no child lists at all, not even ExtensionValues or
   /// Annotations.
   /// </summary>
-  public static BPMN.Element ConvertCoordinates(RestrictionElement valueObj) {
+  public static BPMN.Element ToElement(RestrictionElement valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // Attributes
@@ -628,22 +628,22 @@ internal sealed partial class ElementConverter {
     return elem;
   }
 
-  public static BPMN.Element ConvertLane(IncludeElement valueObj) {
+  public static BPMN.Element ToElement(IncludeElement valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // IncludeBinding shares the LinkTarget key from ConvertScriptTask. The rest of the method
     // follows the same shape as ConvertTask.
     elem.Attributes.Add(StringTable.DecodeString(521746821), FormatDisplayText(valueObj.IncludeBinding));
     elem.Attributes.Add(StringTable.DecodeString(521739898), FormatDisplayText(valueObj.Rows));
-    elem.Elements.Add(StringTable.DecodeString(521737627), ToElementList(valueObj.Inputs));
-    elem.Elements.Add(StringTable.DecodeString(521737322), ToElementList(valueObj.Outputs));
-    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Title));
-    elem.Elements.Add(StringTable.DecodeString(521737659), ToElementList(valueObj.Properties));
-    elem.Elements.Add(StringTable.DecodeString(521737610), ToElementList(valueObj.Resources));
+    elem.Elements.Add(StringTable.DecodeString(521737627), ToElementList(valueObj.azi));
+    elem.Elements.Add(StringTable.DecodeString(521737322), ToElementList(valueObj.azj));
+    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Name));
+    elem.Elements.Add(StringTable.DecodeString(521737659), ToElementList(valueObj.axy));
+    elem.Elements.Add(StringTable.DecodeString(521737610), ToElementList(valueObj.axz));
     elem.Elements.Add(StringTable.DecodeString(521747457), ToElementList(valueObj.Categories));
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Documentation));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.ExtensionValues));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.Annotations));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
     return elem;
   }
 }

@@ -12,9 +12,9 @@ internal sealed partial class ElementConverter {
         // child elements through ToElementList. The same name key is always paired with the same
         // kind of slot within a method, so changing which helper a field uses also changes whether
         // it appears as an attribute or a child.
-        element.Attributes.Add(StringTable.GetName(521732362), FormatDisplayText(model.bsz));
-        element.Attributes.Add(StringTable.GetName(521732381), FormatDisplayText(model.bta));
-        element.Attributes.Add(StringTable.GetName(521732576), FormatDisplayText(model.btb));
+        element.Attributes.Add(StringTable.GetName(521732362), FormatDisplayText(model.MinOccursBinding));
+        element.Attributes.Add(StringTable.GetName(521732381), FormatDisplayText(model.ChoiceBinding));
+        element.Attributes.Add(StringTable.GetName(521732576), FormatDisplayText(model.MaxOccursBinding));
         // Every converter with content ends with the same three entries: the axr attribute and the
         // axs and axt child lists, under the same three name keys. Keep these keys and their order
         // identical across methods, so every element exposes these entries under the same names.
@@ -31,10 +31,10 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(GatewayModel2 model) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = model.GetNode().LocalName;
-        element.Elements.Add(StringTable.GetName(521732998), ToElementList(model.cda));
-        element.Elements.Add(StringTable.GetName(521738701), ToElementList(model.cdb));
-        element.Elements.Add(StringTable.GetName(521733014), ToElementList(model.cdc));
-        element.Elements.Add(StringTable.GetName(521738718), ToElementList(model.cdd));
+        element.Elements.Add(StringTable.GetName(521732998), ToElementList(model.DataFieldA));
+        element.Elements.Add(StringTable.GetName(521738701), ToElementList(model.DataFieldB));
+        element.Elements.Add(StringTable.GetName(521733014), ToElementList(model.DataFieldC));
+        element.Elements.Add(StringTable.GetName(521738718), ToElementList(model.DataFieldD));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.axr));
         element.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
         element.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
@@ -48,11 +48,11 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(EventModel2 model) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = model.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.cdq));
-        element.Elements.Add(StringTable.GetName(521732596), ToElementList(model.cdr));
-        element.Elements.Add(StringTable.GetName(521732568), ToElementList(model.cds));
-        element.Elements.Add(StringTable.GetName(521732512), ToElementList(model.cdt));
-        element.Elements.Add(StringTable.GetName(521732494), ToElementList(model.cdu));
+        element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Align));
+        element.Elements.Add(StringTable.GetName(521732596), ToElementList(model.Items));
+        element.Elements.Add(StringTable.GetName(521732568), ToElementList(model.Options));
+        element.Elements.Add(StringTable.GetName(521732512), ToElementList(model.Values));
+        element.Elements.Add(StringTable.GetName(521732494), ToElementList(model.Filters));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.axr));
         element.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
         element.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
@@ -65,10 +65,10 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(FlowModel model) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = model.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.cdx));
-        element.Attributes.Add(StringTable.GetName(521732498), FormatDisplayText(model.cdy));
-        element.Elements.Add(StringTable.GetName(521732218), ToElementList(model.cdz));
-        element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.axr));
+        element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
+        element.Attributes.Add(StringTable.GetName(521732498), FormatDisplayText(model.Id));
+        element.Elements.Add(StringTable.GetName(521732218), ToElementList(model.Entries));
+        element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
         element.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
         element.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
         return element;
@@ -83,23 +83,23 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(ProcessModel model) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = model.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521748044), FormatDisplayText(model.awx));
-        element.Elements.Add(StringTable.GetName(521738701), ToElementList(model.awy));
-        element.Elements.Add(StringTable.GetName(521737273), ToElementList(model.awz));
-        element.Elements.Add(StringTable.GetName(521738718), ToElementList(model.axa));
-        element.Elements.Add(StringTable.GetName(521738670), ToElementList(model.axb));
-        element.Elements.Add(StringTable.GetName(521746606), ToElementList(model.axc));
-        element.Elements.Add(StringTable.GetName(521746570), ToElementList(model.axd));
-        element.Elements.Add(StringTable.GetName(521748330), ToElementList(model.axe));
-        element.Elements.Add(StringTable.GetName(521748299), ToElementList(model.axf));
-        element.Elements.Add(StringTable.GetName(521748310), ToElementList(model.axg));
-        element.Elements.Add(StringTable.GetName(521748278), ToElementList(model.axh));
-        element.Elements.Add(StringTable.GetName(521748240), ToElementList(model.axi));
-        element.Elements.Add(StringTable.GetName(521748477), ToElementList(model.axj));
-        element.Elements.Add(StringTable.GetName(521748441), ToElementList(model.axk));
-        element.Elements.Add(StringTable.GetName(521748408), ToElementList(model.axl));
-        element.Elements.Add(StringTable.GetName(521738676), ToElementList(model.axm));
-        element.Elements.Add(StringTable.GetName(521737295), ToElementList(model.awr));
+        element.Attributes.Add(StringTable.GetName(521748044), FormatDisplayText(model.Context));
+        element.Elements.Add(StringTable.GetName(521738701), ToElementList(model.TextNodes));
+        element.Elements.Add(StringTable.GetName(521737273), ToElementList(model.CommentNodes));
+        element.Elements.Add(StringTable.GetName(521738718), ToElementList(model.ValueNodes));
+        element.Elements.Add(StringTable.GetName(521738670), ToElementList(model.ColumnNodes));
+        element.Elements.Add(StringTable.GetName(521746606), ToElementList(model.ChildNodes));
+        element.Elements.Add(StringTable.GetName(521746570), ToElementList(model.ElementNodes));
+        element.Elements.Add(StringTable.GetName(521748330), ToElementList(model.AttributeNodes));
+        element.Elements.Add(StringTable.GetName(521748299), ToElementList(model.SlotNodes));
+        element.Elements.Add(StringTable.GetName(521748310), ToElementList(model.RowNodes));
+        element.Elements.Add(StringTable.GetName(521748278), ToElementList(model.FieldNodes));
+        element.Elements.Add(StringTable.GetName(521748240), ToElementList(model.TableNodes));
+        element.Elements.Add(StringTable.GetName(521748477), ToElementList(model.LinkNodes));
+        element.Elements.Add(StringTable.GetName(521748441), ToElementList(model.RuleNodes));
+        element.Elements.Add(StringTable.GetName(521748408), ToElementList(model.MapNodes));
+        element.Elements.Add(StringTable.GetName(521738676), ToElementList(model.ParamNodes));
+        element.Elements.Add(StringTable.GetName(521737295), ToElementList(model.Properties));
         element.Elements.Add(StringTable.GetName(521737627), ToElementList(model.azi));
         element.Elements.Add(StringTable.GetName(521737322), ToElementList(model.azj));
         // This is the only attribute inside an otherwise list-only run. It sits between azj and
@@ -122,22 +122,22 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(SubProcessModel model) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = model.GetNode().LocalName;
-        element.Elements.Add(StringTable.GetName(521732998), ToElementList(model.iyl));
-        element.Elements.Add(StringTable.GetName(521737310), ToElementList(model.iym));
-        element.Elements.Add(StringTable.GetName(521733014), ToElementList(model.iyn));
-        element.Elements.Add(StringTable.GetName(521738670), ToElementList(model.iyo));
-        element.Elements.Add(StringTable.GetName(521746606), ToElementList(model.iyp));
-        element.Elements.Add(StringTable.GetName(521746570), ToElementList(model.iyq));
-        element.Elements.Add(StringTable.GetName(521748330), ToElementList(model.iyr));
-        element.Elements.Add(StringTable.GetName(521748299), ToElementList(model.iys));
-        element.Elements.Add(StringTable.GetName(521748310), ToElementList(model.iyt));
-        element.Elements.Add(StringTable.GetName(521748278), ToElementList(model.iyu));
-        element.Elements.Add(StringTable.GetName(521748240), ToElementList(model.iyv));
-        element.Elements.Add(StringTable.GetName(521748477), ToElementList(model.iyw));
-        element.Elements.Add(StringTable.GetName(521748441), ToElementList(model.iyx));
-        element.Elements.Add(StringTable.GetName(521748408), ToElementList(model.iyy));
-        element.Elements.Add(StringTable.GetName(521738676), ToElementList(model.iyz));
-        element.Elements.Add(StringTable.GetName(521737295), ToElementList(model.awr));
+        element.Elements.Add(StringTable.GetName(521732998), ToElementList(model.Part01));
+        element.Elements.Add(StringTable.GetName(521737310), ToElementList(model.Part02));
+        element.Elements.Add(StringTable.GetName(521733014), ToElementList(model.Part03));
+        element.Elements.Add(StringTable.GetName(521738670), ToElementList(model.Part04));
+        element.Elements.Add(StringTable.GetName(521746606), ToElementList(model.Part05));
+        element.Elements.Add(StringTable.GetName(521746570), ToElementList(model.Part06));
+        element.Elements.Add(StringTable.GetName(521748330), ToElementList(model.Part07));
+        element.Elements.Add(StringTable.GetName(521748299), ToElementList(model.Part08));
+        element.Elements.Add(StringTable.GetName(521748310), ToElementList(model.Part09));
+        element.Elements.Add(StringTable.GetName(521748278), ToElementList(model.Part10));
+        element.Elements.Add(StringTable.GetName(521748240), ToElementList(model.Part11));
+        element.Elements.Add(StringTable.GetName(521748477), ToElementList(model.Part12));
+        element.Elements.Add(StringTable.GetName(521748441), ToElementList(model.Part13));
+        element.Elements.Add(StringTable.GetName(521748408), ToElementList(model.Part14));
+        element.Elements.Add(StringTable.GetName(521738676), ToElementList(model.Part15));
+        element.Elements.Add(StringTable.GetName(521737295), ToElementList(model.Properties));
         element.Elements.Add(StringTable.GetName(521737627), ToElementList(model.azi));
         element.Elements.Add(StringTable.GetName(521737322), ToElementList(model.azj));
         element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.axx));
@@ -156,9 +156,9 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(DataModel model) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = model.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521732725), FormatDisplayText(model.cew));
-        element.Attributes.Add(StringTable.GetName(521739540), FormatDisplayText(model.cex));
-        element.Attributes.Add(StringTable.GetName(521732170), FormatDisplayText(model.cey));
+        element.Attributes.Add(StringTable.GetName(521732725), FormatDisplayText(model.Toggle));
+        element.Attributes.Add(StringTable.GetName(521739540), FormatDisplayText(model.Mode));
+        element.Attributes.Add(StringTable.GetName(521732170), FormatDisplayText(model.Scale));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.axr));
         element.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
         element.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
@@ -177,11 +177,11 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(ArtifactModel model) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = model.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.brl));
-        element.Attributes.Add(StringTable.GetName(521732185), FormatDisplayText(model.brm));
-        element.Elements.Add(StringTable.GetName(521732131), ToElementList(model.brn));
-        element.Elements.Add(StringTable.GetName(521732106), ToElementList(model.bro));
-        element.Elements.Add(StringTable.GetName(521732124), ToElementList(model.brp));
+        element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.AttributeBinding));
+        element.Attributes.Add(StringTable.GetName(521732185), FormatDisplayText(model.ParticleBinding));
+        element.Elements.Add(StringTable.GetName(521732131), ToElementList(model.GroupList));
+        element.Elements.Add(StringTable.GetName(521732106), ToElementList(model.AttributeList));
+        element.Elements.Add(StringTable.GetName(521732124), ToElementList(model.ElementList));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.axr));
         element.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
         element.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
@@ -190,8 +190,8 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(MessageModel model) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = model.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.brs));
-        element.Elements.Add(StringTable.GetName(521747677), ToElementList(model.brt));
+        element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.FacetBinding));
+        element.Elements.Add(StringTable.GetName(521747677), ToElementList(model.FacetList));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.axr));
         element.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
         element.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
@@ -200,9 +200,9 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(LaneModel model) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = model.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.brx));
-        element.Elements.Add(StringTable.GetName(521732335), ToElementList(model.bry));
-        element.Elements.Add(StringTable.GetName(521732348), ToElementList(model.brz));
+        element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.GroupBinding));
+        element.Elements.Add(StringTable.GetName(521732335), ToElementList(model.GroupItemList));
+        element.Elements.Add(StringTable.GetName(521732348), ToElementList(model.GroupAttributeList));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.axr));
         element.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
         element.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
@@ -252,8 +252,8 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(CollaborationModel model) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = model.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.bso));
-        element.Attributes.Add(StringTable.GetName(521732297), FormatDisplayText(model.bsp));
+        element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.SchemaLocationBinding));
+        element.Attributes.Add(StringTable.GetName(521732297), FormatDisplayText(model.NamespaceBinding));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.axr));
         element.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
         element.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
@@ -269,8 +269,8 @@ internal sealed partial class ElementConverter {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = model.GetNode().LocalName;
         // bsv goes under the same key as TaskModel's cdj and ProcessRootModel's dko.
-        element.Attributes.Add(StringTable.GetName(521739917), FormatDisplayText(model.bsv));
-        element.Elements.Add(StringTable.GetName(521732362), ToElementList(model.bsw));
+        element.Attributes.Add(StringTable.GetName(521739917), FormatDisplayText(model.SequenceBinding));
+        element.Elements.Add(StringTable.GetName(521732362), ToElementList(model.SequenceItemList));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.axr));
         element.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
         element.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
@@ -279,10 +279,10 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(TaskModel model) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = model.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.cdg));
-        element.Attributes.Add(StringTable.GetName(521746909), FormatDisplayText(model.cdh));
-        element.Attributes.Add(StringTable.GetName(521738729), FormatDisplayText(model.cdi));
-        element.Attributes.Add(StringTable.GetName(521739917), FormatDisplayText(model.cdj));
+        element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Color));
+        element.Attributes.Add(StringTable.GetName(521746909), FormatDisplayText(model.Height));
+        element.Attributes.Add(StringTable.GetName(521738729), FormatDisplayText(model.Width));
+        element.Attributes.Add(StringTable.GetName(521739917), FormatDisplayText(model.Size));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.axr));
         element.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
         element.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
@@ -291,8 +291,8 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(ConditionModel model) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = model.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521732295), FormatDisplayText(model.cdm));
-        element.Attributes.Add(StringTable.GetName(521732257), FormatDisplayText(model.cdn));
+        element.Attributes.Add(StringTable.GetName(521732295), FormatDisplayText(model.Title));
+        element.Attributes.Add(StringTable.GetName(521732257), FormatDisplayText(model.Text));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.axr));
         element.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
         element.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
@@ -323,17 +323,17 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(ServiceTaskModel model) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = model.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521747546), FormatDisplayText(model.ceg));
-        element.Attributes.Add(StringTable.GetName(521732235), FormatDisplayText(model.ceh));
-        element.Attributes.Add(StringTable.GetName(521732250), FormatDisplayText(model.cei));
-        element.Attributes.Add(StringTable.GetName(521733988), FormatDisplayText(model.cej));
-        element.Elements.Add(StringTable.GetName(521733967), ToElementList(model.cek));
-        element.Elements.Add(StringTable.GetName(521733973), ToElementList(model.cel));
-        element.Elements.Add(StringTable.GetName(521733948), ToElementList(model.cem));
-        element.Elements.Add(StringTable.GetName(521733892), ToElementList(model.cen));
-        element.Elements.Add(StringTable.GetName(521734120), ToElementList(model.ceo));
-        element.Elements.Add(StringTable.GetName(521734141), ToElementList(model.cep));
-        element.Elements.Add(StringTable.GetName(521738555), ToElementList(model.ceq));
+        element.Attributes.Add(StringTable.GetName(521747546), FormatDisplayText(model.Level));
+        element.Attributes.Add(StringTable.GetName(521732235), FormatDisplayText(model.Depth));
+        element.Attributes.Add(StringTable.GetName(521732250), FormatDisplayText(model.Style));
+        element.Attributes.Add(StringTable.GetName(521733988), FormatDisplayText(model.Format));
+        element.Elements.Add(StringTable.GetName(521733967), ToElementList(model.Rows));
+        element.Elements.Add(StringTable.GetName(521733973), ToElementList(model.Columns));
+        element.Elements.Add(StringTable.GetName(521733948), ToElementList(model.Cells));
+        element.Elements.Add(StringTable.GetName(521733892), ToElementList(model.Sheets));
+        element.Elements.Add(StringTable.GetName(521734120), ToElementList(model.Pages));
+        element.Elements.Add(StringTable.GetName(521734141), ToElementList(model.Groups));
+        element.Elements.Add(StringTable.GetName(521738555), ToElementList(model.Lines));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.axr));
         element.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
         element.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
@@ -342,11 +342,11 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(CallModel model) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = model.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.cfb));
-        element.Attributes.Add(StringTable.GetName(521732498), FormatDisplayText(model.cfc));
-        element.Elements.Add(StringTable.GetName(521734109), ToElementList(model.cfd));
-        element.Elements.Add(StringTable.GetName(521734048), ToElementList(model.cfe));
-        element.Elements.Add(StringTable.GetName(521732696), ToElementList(model.cff));
+        element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Mask));
+        element.Attributes.Add(StringTable.GetName(521732498), FormatDisplayText(model.Code));
+        element.Elements.Add(StringTable.GetName(521734109), ToElementList(model.Reasons));
+        element.Elements.Add(StringTable.GetName(521734048), ToElementList(model.Rules));
+        element.Elements.Add(StringTable.GetName(521732696), ToElementList(model.Checks));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.axr));
         element.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
         element.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
@@ -355,11 +355,11 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(ResourceModel model) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = model.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.cfj));
-        element.Elements.Add(StringTable.GetName(521734068), ToElementList(model.cfk));
-        element.Elements.Add(StringTable.GetName(521734041), ToElementList(model.cfl));
-        element.Elements.Add(StringTable.GetName(521733730), ToElementList(model.cfm));
-        element.Elements.Add(StringTable.GetName(521733697), ToElementList(model.cfn));
+        element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Cost));
+        element.Elements.Add(StringTable.GetName(521734068), ToElementList(model.Tags));
+        element.Elements.Add(StringTable.GetName(521734041), ToElementList(model.Labels));
+        element.Elements.Add(StringTable.GetName(521733730), ToElementList(model.Notes));
+        element.Elements.Add(StringTable.GetName(521733697), ToElementList(model.Badges));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.axr));
         element.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
         element.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
@@ -372,7 +372,7 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(TimerModel model) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = model.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521739898), FormatDisplayText(model.dfq));
+        element.Attributes.Add(StringTable.GetName(521739898), FormatDisplayText(model.Rows));
         element.Elements.Add(StringTable.GetName(521737627), ToElementList(model.azi));
         element.Elements.Add(StringTable.GetName(521737322), ToElementList(model.azj));
         element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.axx));
@@ -444,10 +444,10 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(CompensationModel model) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = model.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.lec));
-        element.Elements.Add(StringTable.GetName(521732790), ToElementList(model.led));
-        element.Elements.Add(StringTable.GetName(521732760), ToElementList(model.lee));
-        element.Elements.Add(StringTable.GetName(521732455), ToElementList(model.lef));
+        element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Header));
+        element.Elements.Add(StringTable.GetName(521732790), ToElementList(model.Parameters));
+        element.Elements.Add(StringTable.GetName(521732760), ToElementList(model.Values));
+        element.Elements.Add(StringTable.GetName(521732455), ToElementList(model.Defaults));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.axr));
         element.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
         element.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
@@ -461,65 +461,65 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(DefinitionsRootModel model) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = model.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521733799), FormatDisplayText(model.dia));
-        element.Attributes.Add(StringTable.GetName(521740130), FormatDisplayText(model.dib));
-        element.Attributes.Add(StringTable.GetName(521733769), FormatDisplayText(model.dic));
-        element.Attributes.Add(StringTable.GetName(521733788), FormatDisplayText(model.did));
-        element.Elements.Add(StringTable.GetName(521737659), ToElementList(model.die));
-        element.Elements.Add(StringTable.GetName(521737610), ToElementList(model.dif));
-        element.Elements.Add(StringTable.GetName(521737295), ToElementList(model.dig));
-        element.Elements.Add(StringTable.GetName(521747595), ToElementList(model.dih));
-        element.Elements.Add(StringTable.GetName(521737344), ToElementList(model.dii));
-        element.Elements.Add(StringTable.GetName(521737362), ToElementList(model.dij));
-        element.Elements.Add(StringTable.GetName(521739128), ToElementList(model.dik));
-        element.Elements.Add(StringTable.GetName(521739084), ToElementList(model.dil));
-        element.Elements.Add(StringTable.GetName(521739091), ToElementList(model.dim));
-        element.Elements.Add(StringTable.GetName(521739046), ToElementList(model.din));
-        element.Elements.Add(StringTable.GetName(521739021), ToElementList(model.dio));
-        element.Elements.Add(StringTable.GetName(521739028), ToElementList(model.dip));
-        element.Elements.Add(StringTable.GetName(521739257), ToElementList(model.diq));
-        element.Elements.Add(StringTable.GetName(521739210), ToElementList(model.dir));
-        element.Elements.Add(StringTable.GetName(521739220), ToElementList(model.dis));
-        element.Elements.Add(StringTable.GetName(521739197), ToElementList(model.dit));
-        element.Elements.Add(StringTable.GetName(521734512), ToElementList(model.diu));
-        element.Elements.Add(StringTable.GetName(521739148), ToElementList(model.div));
-        element.Elements.Add(StringTable.GetName(521739156), ToElementList(model.diw));
-        element.Elements.Add(StringTable.GetName(521738875), ToElementList(model.dix));
-        element.Elements.Add(StringTable.GetName(521738820), ToElementList(model.diy));
-        element.Elements.Add(StringTable.GetName(521738795), ToElementList(model.diz));
-        element.Elements.Add(StringTable.GetName(521738760), ToElementList(model.dja));
-        element.Elements.Add(StringTable.GetName(521738773), ToElementList(model.djb));
-        element.Elements.Add(StringTable.GetName(521738982), ToElementList(model.djc));
-        element.Elements.Add(StringTable.GetName(521738956), ToElementList(model.djd));
-        element.Elements.Add(StringTable.GetName(521738974), ToElementList(model.dje));
-        element.Elements.Add(StringTable.GetName(521738927), ToElementList(model.djf));
+        element.Attributes.Add(StringTable.GetName(521733799), FormatDisplayText(model.Titles));
+        element.Attributes.Add(StringTable.GetName(521740130), FormatDisplayText(model.Footers));
+        element.Attributes.Add(StringTable.GetName(521733769), FormatDisplayText(model.Subtitles));
+        element.Attributes.Add(StringTable.GetName(521733788), FormatDisplayText(model.Headers));
+        element.Elements.Add(StringTable.GetName(521737659), ToElementList(model.Parameters));
+        element.Elements.Add(StringTable.GetName(521737610), ToElementList(model.Keys));
+        element.Elements.Add(StringTable.GetName(521737295), ToElementList(model.States));
+        element.Elements.Add(StringTable.GetName(521747595), ToElementList(model.Maps));
+        element.Elements.Add(StringTable.GetName(521737344), ToElementList(model.Sorts));
+        element.Elements.Add(StringTable.GetName(521737362), ToElementList(model.Columns));
+        element.Elements.Add(StringTable.GetName(521739128), ToElementList(model.Groups));
+        element.Elements.Add(StringTable.GetName(521739084), ToElementList(model.Values));
+        element.Elements.Add(StringTable.GetName(521739091), ToElementList(model.Cells));
+        element.Elements.Add(StringTable.GetName(521739046), ToElementList(model.Charts));
+        element.Elements.Add(StringTable.GetName(521739021), ToElementList(model.Menus));
+        element.Elements.Add(StringTable.GetName(521739028), ToElementList(model.Images));
+        element.Elements.Add(StringTable.GetName(521739257), ToElementList(model.Formats));
+        element.Elements.Add(StringTable.GetName(521739210), ToElementList(model.Signals));
+        element.Elements.Add(StringTable.GetName(521739220), ToElementList(model.Scripts));
+        element.Elements.Add(StringTable.GetName(521739197), ToElementList(model.Rules));
+        element.Elements.Add(StringTable.GetName(521734512), ToElementList(model.Triggers));
+        element.Elements.Add(StringTable.GetName(521739148), ToElementList(model.Reports));
+        element.Elements.Add(StringTable.GetName(521739156), ToElementList(model.Filters));
+        element.Elements.Add(StringTable.GetName(521738875), ToElementList(model.Links));
+        element.Elements.Add(StringTable.GetName(521738820), ToElementList(model.Labels));
+        element.Elements.Add(StringTable.GetName(521738795), ToElementList(model.Buttons));
+        element.Elements.Add(StringTable.GetName(521738760), ToElementList(model.Panels));
+        element.Elements.Add(StringTable.GetName(521738773), ToElementList(model.Tables));
+        element.Elements.Add(StringTable.GetName(521738982), ToElementList(model.Queries));
+        element.Elements.Add(StringTable.GetName(521738956), ToElementList(model.Sources));
+        element.Elements.Add(StringTable.GetName(521738974), ToElementList(model.Texts));
+        element.Elements.Add(StringTable.GetName(521738927), ToElementList(model.Modules));
         // This key sits in a different numeric range from its neighbours. Only the key differs,
         // and the line works the same way as the rest.
-        element.Elements.Add(StringTable.GetName(521746890), ToElementList(model.djg));
-        element.Elements.Add(StringTable.GetName(521738942), ToElementList(model.djh));
-        element.Elements.Add(StringTable.GetName(521738880), ToElementList(model.dji));
-        element.Elements.Add(StringTable.GetName(521738897), ToElementList(model.djj));
-        element.Elements.Add(StringTable.GetName(521738599), ToElementList(model.djk));
-        element.Elements.Add(StringTable.GetName(521748163), ToElementList(model.djl));
-        element.Elements.Add(StringTable.GetName(521748155), ToElementList(model.djm));
-        element.Elements.Add(StringTable.GetName(521738568), ToElementList(model.djn));
-        element.Elements.Add(StringTable.GetName(521738567), ToElementList(model.djo));
-        element.Elements.Add(StringTable.GetName(521746525), ToElementList(model.djp));
-        element.Elements.Add(StringTable.GetName(521747509), ToElementList(model.djq));
-        element.Elements.Add(StringTable.GetName(521738582), ToElementList(model.djr));
-        element.Elements.Add(StringTable.GetName(521737221), ToElementList(model.djs));
-        element.Elements.Add(StringTable.GetName(521737448), ToElementList(model.djt));
-        element.Elements.Add(StringTable.GetName(521737469), ToElementList(model.dju));
-        element.Elements.Add(StringTable.GetName(521737421), ToElementList(model.djv));
-        element.Elements.Add(StringTable.GetName(521733503), ToElementList(model.djw));
-        element.Elements.Add(StringTable.GetName(521733469), ToElementList(model.djx));
+        element.Elements.Add(StringTable.GetName(521746890), ToElementList(model.Regions));
+        element.Elements.Add(StringTable.GetName(521738942), ToElementList(model.Steps));
+        element.Elements.Add(StringTable.GetName(521738880), ToElementList(model.Markers));
+        element.Elements.Add(StringTable.GetName(521738897), ToElementList(model.Scopes));
+        element.Elements.Add(StringTable.GetName(521738599), ToElementList(model.Units));
+        element.Elements.Add(StringTable.GetName(521748163), ToElementList(model.Nodes));
+        element.Elements.Add(StringTable.GetName(521748155), ToElementList(model.Sections));
+        element.Elements.Add(StringTable.GetName(521738568), ToElementList(model.Zones));
+        element.Elements.Add(StringTable.GetName(521738567), ToElementList(model.Rows));
+        element.Elements.Add(StringTable.GetName(521746525), ToElementList(model.Fields));
+        element.Elements.Add(StringTable.GetName(521747509), ToElementList(model.Actions));
+        element.Elements.Add(StringTable.GetName(521738582), ToElementList(model.Slots));
+        element.Elements.Add(StringTable.GetName(521737221), ToElementList(model.Widgets));
+        element.Elements.Add(StringTable.GetName(521737448), ToElementList(model.Styles));
+        element.Elements.Add(StringTable.GetName(521737469), ToElementList(model.Tools));
+        element.Elements.Add(StringTable.GetName(521737421), ToElementList(model.Views));
+        element.Elements.Add(StringTable.GetName(521733503), ToElementList(model.Bindings));
+        element.Elements.Add(StringTable.GetName(521733469), ToElementList(model.Units2));
         // azv uses the same name key as cdq, cdx and the other single leading attributes, but here
         // it comes late rather than first. Attribute position is not consistent across element
         // types.
-        element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.azv));
-        element.Elements.Add(StringTable.GetName(521738454), ToElementList(model.azw));
-        element.Elements.Add(StringTable.GetName(521737337), ToElementList(model.azx));
-        element.Elements.Add(StringTable.GetName(521738418), ToElementList(model.azy));
+        element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Heading));
+        element.Elements.Add(StringTable.GetName(521738454), ToElementList(model.Entries));
+        element.Elements.Add(StringTable.GetName(521737337), ToElementList(model.Sources));
+        element.Elements.Add(StringTable.GetName(521738418), ToElementList(model.Targets));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.axr));
         element.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
         element.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));

@@ -197,10 +197,10 @@ internal sealed partial class ElementConverter
 		element.TypeName = node.GetNode().LocalName;
 		// These first two keys are the same keys GatewayNode uses below. Renaming one in
 		// StringTable changes the attribute name for both kinds of node.
-		element.Attributes.Add(StringTable.GetName(521735006), FormatDisplayText(node.ldc));
-		element.Attributes.Add(StringTable.GetName(521734998), FormatDisplayText(node.ldd));
-		element.Attributes.Add(StringTable.GetName(521734958), FormatDisplayText(node.lde));
-		element.Attributes.Add(StringTable.GetName(521734970), FormatDisplayText(node.ldf));
+		element.Attributes.Add(StringTable.GetName(521735006), FormatDisplayText(node.X));
+		element.Attributes.Add(StringTable.GetName(521734998), FormatDisplayText(node.Y));
+		element.Attributes.Add(StringTable.GetName(521734958), FormatDisplayText(node.Width));
+		element.Attributes.Add(StringTable.GetName(521734970), FormatDisplayText(node.Height));
 		return element;
 	}
 	/// <summary>
@@ -211,12 +211,12 @@ internal sealed partial class ElementConverter
 	{
 		BPMN.Element element = new BPMN.Element();
 		element.TypeName = node.GetNode().LocalName;
-		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(node.lcu));
-		element.Attributes.Add(StringTable.GetName(521734967), FormatDisplayText(node.lcv));
-		element.Attributes.Add(StringTable.GetName(521734914), FormatDisplayText(node.lcw));
-		element.Attributes.Add(StringTable.GetName(521734943), FormatDisplayText(node.lcx));
-		element.Attributes.Add(StringTable.GetName(521735150), FormatDisplayText(node.lcy));
-		element.Attributes.Add(StringTable.GetName(521735152), FormatDisplayText(node.lcz));
+		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(node.Name));
+		element.Attributes.Add(StringTable.GetName(521734967), FormatDisplayText(node.Size));
+		element.Attributes.Add(StringTable.GetName(521734914), FormatDisplayText(node.Bold));
+		element.Attributes.Add(StringTable.GetName(521734943), FormatDisplayText(node.Italic));
+		element.Attributes.Add(StringTable.GetName(521735150), FormatDisplayText(node.Underline));
+		element.Attributes.Add(StringTable.GetName(521735152), FormatDisplayText(node.Strikethrough));
 		return element;
 	}
 	/// <summary>
@@ -229,8 +229,8 @@ internal sealed partial class ElementConverter
 		element.TypeName = node.GetNode().LocalName;
 		// These are the same keys as the first two BoundsSpec attributes, so a consumer reading
 		// them by name sees one attribute name across both kinds.
-		element.Attributes.Add(StringTable.GetName(521735006), FormatDisplayText(node.ldi));
-		element.Attributes.Add(StringTable.GetName(521734998), FormatDisplayText(node.ldj));
+		element.Attributes.Add(StringTable.GetName(521735006), FormatDisplayText(node.X));
+		element.Attributes.Add(StringTable.GetName(521734998), FormatDisplayText(node.Y));
 		return element;
 	}
 	public static BPMN.Element ToElement(LaneNode node)
@@ -530,7 +530,7 @@ internal sealed partial class ElementConverter
 		BPMN.Element element = new BPMN.Element();
 		element.TypeName = node.GetNode().LocalName;
 		// This uses the same key as ReportCaption and StandardLoopNode.
-		element.Attributes.Add(StringTable.GetName(521747649), FormatDisplayText(node.loh()));
+		element.Attributes.Add(StringTable.GetName(521747649), FormatDisplayText(node.GetTitle()));
 		return element;
 	}
 	/// <summary>
@@ -540,7 +540,7 @@ internal sealed partial class ElementConverter
 	{
 		BPMN.Element element = new BPMN.Element();
 		element.TypeName = node.GetNode().LocalName;
-		element.Attributes.Add(StringTable.GetName(521747649), FormatDisplayText(node.lnv()));
+		element.Attributes.Add(StringTable.GetName(521747649), FormatDisplayText(node.GetLabel()));
 		return element;
 	}
 }

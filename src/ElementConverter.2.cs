@@ -8,7 +8,7 @@ internal sealed partial class ElementConverter
     /// other case gives string.Empty, so callers cannot tell an absent label from one without a
     /// value.
     /// </summary>
-    private static string ExpressionToText(ReportSummary.ReportSummaryLabel label)
+    private static string FormatDisplayText(ReportSummary.ReportSummaryLabel label)
     {
         if (label != null && label.qhm() && label.kvi() != null)
         {
@@ -21,12 +21,12 @@ internal sealed partial class ElementConverter
     /// Returns string.Empty for a null node or when qrb() is false. Otherwise it returns the text
     /// of lig().
     /// </summary>
-    private static string TaskToText(BoundsSpec.TaskNode node)
+    private static string FormatDisplayText(BoundsSpec.TaskNode node)
     {
-        if (node != null && node.qrb())
+        if (node != null && node.HasValue())
         {
-            node.lig();
-            return node.lig().ToString();
+            node.GetValue();
+            return node.GetValue().ToString();
         }
         return string.Empty;
     }
@@ -35,12 +35,12 @@ internal sealed partial class ElementConverter
     /// Returns string.Empty for a null node or when qqy() is false. Otherwise it returns the text
     /// of lid().
     /// </summary>
-    private static string TaskBoundaryToText(BoundsSpec.TaskBoundaryNode node)
+    private static string FormatDisplayText(BoundsSpec.TaskBoundaryNode node)
     {
-        if (node != null && node.qqy())
+        if (node != null && node.HasValue())
         {
-            node.lid();
-            return node.lid().ToString();
+            node.GetValue();
+            return node.GetValue().ToString();
         }
         return string.Empty;
     }
@@ -49,12 +49,12 @@ internal sealed partial class ElementConverter
     /// Returns string.Empty for a null node or when qqv() is false. Otherwise it returns the text
     /// of lia().
     /// </summary>
-    private static string TaskLoopToText(BoundsSpec.TaskLoopNode node)
+    private static string FormatDisplayText(BoundsSpec.TaskLoopNode node)
     {
-        if (node != null && node.qqv())
+        if (node != null && node.HasValue())
         {
-            node.lia();
-            return node.lia().ToString();
+            node.GetValue();
+            return node.GetValue().ToString();
         }
         return string.Empty;
     }
@@ -63,12 +63,12 @@ internal sealed partial class ElementConverter
     /// Returns string.Empty for a null node or when qqs() is false. Otherwise it returns the text
     /// of lhx().
     /// </summary>
-    private static string TaskCallToText(BoundsSpec.TaskCallNode node)
+    private static string FormatDisplayText(BoundsSpec.TaskCallNode node)
     {
-        if (node != null && node.qqs())
+        if (node != null && node.HasValue())
         {
-            node.lhx();
-            return node.lhx().ToString();
+            node.GetValue();
+            return node.GetValue().ToString();
         }
         return string.Empty;
     }
@@ -77,11 +77,11 @@ internal sealed partial class ElementConverter
     /// Like ExpressionToText, this checks lhr() for null before calling ToString. Any failed check
     /// gives string.Empty.
     /// </summary>
-    private static string StartEventToText(FontSpec.StartEventNode node)
+    private static string FormatDisplayText(FontSpec.StartEventNode node)
     {
-        if (node != null && node.qqm() && node.lhr() != null)
+        if (node != null && node.HasValue() && node.GetValue() != null)
         {
-            return node.lhr().ToString();
+            return node.GetValue().ToString();
         }
         return string.Empty;
     }
@@ -90,12 +90,12 @@ internal sealed partial class ElementConverter
     /// Returns string.Empty for a null node or when qqp() is false. Otherwise it returns the text
     /// of lhu().
     /// </summary>
-    private static string EndEventToText(FontSpec.EndEventNode node)
+    private static string FormatDisplayText(FontSpec.EndEventNode node)
     {
-        if (node != null && node.qqp())
+        if (node != null && node.HasValue())
         {
-            node.lhu();
-            return node.lhu().ToString();
+            node.GetValue();
+            return node.GetValue().ToString();
         }
         return string.Empty;
     }
@@ -104,12 +104,12 @@ internal sealed partial class ElementConverter
     /// Returns string.Empty for a null node or when lhc() is false. Otherwise it returns the text
     /// of lhb().
     /// </summary>
-    private static string TimerEventToText(FontSpec.TimerEventNode node)
+    private static string FormatDisplayText(FontSpec.TimerEventNode node)
     {
-        if (node != null && node.lhc())
+        if (node != null && node.HasValue())
         {
-            node.lhb();
-            return node.lhb().ToString();
+            node.GetValue();
+            return node.GetValue().ToString();
         }
         return string.Empty;
     }
@@ -118,12 +118,12 @@ internal sealed partial class ElementConverter
     /// Returns string.Empty for a null node or when lhg() is false. Otherwise it returns the text
     /// of lhf().
     /// </summary>
-    private static string ErrorEventToText(FontSpec.ErrorEventNode node)
+    private static string FormatDisplayText(FontSpec.ErrorEventNode node)
     {
-        if (node != null && node.lhg())
+        if (node != null && node.HasValue())
         {
-            node.lhf();
-            return node.lhf().ToString();
+            node.GetValue();
+            return node.GetValue().ToString();
         }
         return string.Empty;
     }
@@ -132,12 +132,12 @@ internal sealed partial class ElementConverter
     /// Returns string.Empty for a null node or when lhk() is false. Otherwise it returns the text
     /// of lhj().
     /// </summary>
-    private static string SignalEventToText(FontSpec.SignalEventNode node)
+    private static string FormatDisplayText(FontSpec.SignalEventNode node)
     {
-        if (node != null && node.lhk())
+        if (node != null && node.HasValue())
         {
-            node.lhj();
-            return node.lhj().ToString();
+            node.GetValue();
+            return node.GetValue().ToString();
         }
         return string.Empty;
     }
@@ -146,12 +146,12 @@ internal sealed partial class ElementConverter
     /// Returns string.Empty for a null node or when lho() is false. Otherwise it returns the text
     /// of lhn().
     /// </summary>
-    private static string MessageEventToText(FontSpec.MessageEventNode node)
+    private static string FormatDisplayText(FontSpec.MessageEventNode node)
     {
-        if (node != null && node.lho())
+        if (node != null && node.HasValue())
         {
-            node.lhn();
-            return node.lhn().ToString();
+            node.GetValue();
+            return node.GetValue().ToString();
         }
         return string.Empty;
     }
@@ -160,12 +160,12 @@ internal sealed partial class ElementConverter
     /// Returns string.Empty for a null node or when qre() is false. Otherwise it returns the text
     /// of lij().
     /// </summary>
-    private static string ExclusiveGatewayToText(GatewayNode.ExclusiveGatewayNode node)
+    private static string FormatDisplayText(GatewayNode.ExclusiveGatewayNode node)
     {
-        if (node != null && node.qre())
+        if (node != null && node.HasValue())
         {
-            node.lij();
-            return node.lij().ToString();
+            node.GetValue();
+            return node.GetValue().ToString();
         }
         return string.Empty;
     }
@@ -174,12 +174,12 @@ internal sealed partial class ElementConverter
     /// Returns string.Empty for a null node or when qrh() is false. Otherwise it returns the text
     /// of lim().
     /// </summary>
-    private static string ParallelGatewayToText(GatewayNode.ParallelGatewayNode node)
+    private static string FormatDisplayText(GatewayNode.ParallelGatewayNode node)
     {
-        if (node != null && node.qrh())
+        if (node != null && node.HasValue())
         {
-            node.lim();
-            return node.lim().ToString();
+            node.GetValue();
+            return node.GetValue().ToString();
         }
         return string.Empty;
     }
@@ -191,7 +191,7 @@ internal sealed partial class ElementConverter
     /// false, so callers must handle null and empty as separate cases. When the guard passes and
     /// qic() is 0, the result is an empty list.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfPoolCollection(ContainerNode.PoolCollection collection)
+    private static List<BPMN.Element> ToElementList(ContainerNode.PoolCollection collection)
     {
         if (collection != null && collection.qib())
         {
@@ -217,7 +217,7 @@ internal sealed partial class ElementConverter
     /// Same rules as ElementsOfPoolCollection: null when the collection is null or qhw() is false,
     /// otherwise qhx() entries from kvq in index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfPoolList(ContainerNode.PoolList collection)
+    private static List<BPMN.Element> ToElementList(ContainerNode.PoolList collection)
     {
         if (collection != null && collection.qhw())
         {
@@ -235,7 +235,7 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or qij() is false. Otherwise qik() entries from kwd in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfLaneCollection(LinkNode.LaneCollection collection)
+    private static List<BPMN.Element> ToElementList(LinkNode.LaneCollection collection)
     {
         if (collection != null && collection.qij())
         {
@@ -253,7 +253,7 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or qio() is false. Otherwise qip() entries from kwi in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfSequenceCollection(ConditionNode.SequenceCollection collection)
+    private static List<BPMN.Element> ToElementList(ConditionNode.SequenceCollection collection)
     {
         if (collection != null && collection.qio())
         {
@@ -271,7 +271,7 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or qjg() is false. Otherwise qjh() entries from kwz in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfFlowCollection(ReportSection.ReportSectionItems collection)
+    private static List<BPMN.Element> ToElementList(ReportSection.ReportSectionItems collection)
     {
         if (collection != null && collection.qjg())
         {
@@ -289,7 +289,7 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or qjl() is false. Otherwise qjm() entries from kxe in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfArtifactCollection(ReportTable.ReportTableRows collection)
+    private static List<BPMN.Element> ToElementList(ReportTable.ReportTableRows collection)
     {
         if (collection != null && collection.qjl())
         {
@@ -308,14 +308,14 @@ internal sealed partial class ElementConverter
     /// same: null on a missing collection or failed guard, empty on a zero count, and collection
     /// order kept.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfAssociationCollection(ReportIndex.ReportIndexTerms collection)
+    private static List<BPMN.Element> ToElementList(ReportIndex.ReportIndexTerms collection)
     {
         if (collection != null && collection.qmi())
         {
             BPMN.Element[] elementArray = new BPMN.Element[collection.qmj()];
             for (int i = 0; i < collection.qmj(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.lbi(i));
+                elementArray[i] = ToElement(collection.lbi(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -326,14 +326,14 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or qna() is false. Otherwise qnb() entries from lca in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfParticipantCollection(ReportAttachment.ReportAttachmentNames collection)
+    private static List<BPMN.Element> ToElementList(ReportAttachment.ReportAttachmentNames collection)
     {
         if (collection != null && collection.qna())
         {
             BPMN.Element[] elementArray = new BPMN.Element[collection.qnb()];
             for (int i = 0; i < collection.qnb(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.lca(i));
+                elementArray[i] = ToElement(collection.lca(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -344,14 +344,14 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or qmq() is false. Otherwise qmr() entries from lbq in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfParticipantGroup(ReportAttachment.ReportAttachmentFiles collection)
+    private static List<BPMN.Element> ToElementList(ReportAttachment.ReportAttachmentFiles collection)
     {
         if (collection != null && collection.qmq())
         {
             BPMN.Element[] elementArray = new BPMN.Element[collection.qmr()];
             for (int i = 0; i < collection.qmr(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.lbq(i));
+                elementArray[i] = ToElement(collection.lbq(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -362,14 +362,14 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or qmv() is false. Otherwise qmw() entries from lbv in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfParticipantList(ReportAttachment.ReportAttachmentLinks collection)
+    private static List<BPMN.Element> ToElementList(ReportAttachment.ReportAttachmentLinks collection)
     {
         if (collection != null && collection.qmv())
         {
             BPMN.Element[] elementArray = new BPMN.Element[collection.qmw()];
             for (int i = 0; i < collection.qmw(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.lbv(i));
+                elementArray[i] = ToElement(collection.lbv(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -380,14 +380,14 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or qnf() is false. Otherwise qng() entries from lcf in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfMessageCollection(ReportMetadata.ReportMetadataFields collection)
+    private static List<BPMN.Element> ToElementList(ReportMetadata.ReportMetadataFields collection)
     {
         if (collection != null && collection.qnf())
         {
             BPMN.Element[] elementArray = new BPMN.Element[collection.qng()];
             for (int i = 0; i < collection.qng(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.lcf(i));
+                elementArray[i] = ToElement(collection.lcf(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -398,14 +398,14 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or qrp() is false. Otherwise qrq() entries from lis in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfSignalCollection(ShapeSpec.SignalCollection collection)
+    private static List<BPMN.Element> ToElementList(ShapeSpec.SignalCollection collection)
     {
         if (collection != null && collection.qrp())
         {
             BPMN.Element[] elementArray = new BPMN.Element[collection.qrq()];
             for (int i = 0; i < collection.qrq(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.lis(i));
+                elementArray[i] = ToElement(collection.lis(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -416,14 +416,14 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or lpa() is false. Otherwise lpb() entries from bci in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfActivityCollection(Condition.ActivityCollection collection)
+    private static List<BPMN.Element> ToElementList(Condition.ActivityCollection collection)
     {
         if (collection != null && collection.lpa())
         {
             BPMN.Element[] elementArray = new BPMN.Element[collection.lpb()];
             for (int i = 0; i < collection.lpb(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bci(i));
+                elementArray[i] = ToElement(collection.bci(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -434,14 +434,14 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or lpp() is false. Otherwise lpq() entries from bcx in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfActivityGroup(Condition.ActivityGroup collection)
+    private static List<BPMN.Element> ToElementList(Condition.ActivityGroup collection)
     {
         if (collection != null && collection.lpp())
         {
             BPMN.Element[] elementArray = new BPMN.Element[collection.lpq()];
             for (int i = 0; i < collection.lpq(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bcx(i));
+                elementArray[i] = ToElement(collection.bcx(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -452,14 +452,14 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or lqk() is false. Otherwise lql() entries from bds in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfConditionCollection(Gateway.ConditionCollection collection)
+    private static List<BPMN.Element> ToElementList(Gateway.ConditionCollection collection)
     {
         if (collection != null && collection.lqk())
         {
             BPMN.Element[] elementArray = new BPMN.Element[collection.lql()];
             for (int i = 0; i < collection.lql(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bds(i));
+                elementArray[i] = ToElement(collection.bds(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -470,14 +470,14 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or lqr() is false. Otherwise lqs() entries from beb in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfConditionGroup(Gateway.ConditionGroup collection)
+    private static List<BPMN.Element> ToElementList(Gateway.ConditionGroup collection)
     {
         if (collection != null && collection.lqr())
         {
             BPMN.Element[] elementArray = new BPMN.Element[collection.lqs()];
             for (int i = 0; i < collection.lqs(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.beb(i));
+                elementArray[i] = ToElement(collection.beb(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -488,14 +488,14 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or lqw() is false. Otherwise lqx() entries from beg in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfConditionList(Gateway.ConditionList collection)
+    private static List<BPMN.Element> ToElementList(Gateway.ConditionList collection)
     {
         if (collection != null && collection.lqw())
         {
             BPMN.Element[] elementArray = new BPMN.Element[collection.lqx()];
             for (int i = 0; i < collection.lqx(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.beg(i));
+                elementArray[i] = ToElement(collection.beg(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -506,14 +506,14 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or lsa() is false. Otherwise lsb() entries from bfl in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfDataObjectCollection(Activity2.DataObjectCollection collection)
+    private static List<BPMN.Element> ToElementList(Activity2.DataObjectCollection collection)
     {
         if (collection != null && collection.lsa())
         {
             BPMN.Element[] elementArray = new BPMN.Element[collection.lsb()];
             for (int i = 0; i < collection.lsb(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bfl(i));
+                elementArray[i] = ToElement(collection.bfl(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -524,14 +524,14 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or lsf() is false. Otherwise lsg() entries from bfq in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfDataObjectGroup(Activity2.DataObjectGroup collection)
+    private static List<BPMN.Element> ToElementList(Activity2.DataObjectGroup collection)
     {
         if (collection != null && collection.lsf())
         {
             BPMN.Element[] elementArray = new BPMN.Element[collection.lsg()];
             for (int i = 0; i < collection.lsg(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bfq(i));
+                elementArray[i] = ToElement(collection.bfq(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -542,14 +542,14 @@ internal sealed partial class ElementConverter
     /// The definition lists below all follow one pattern: a guard call, a count call and an
     /// indexer, each named differently per type. Keep all three paired correctly when editing.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfDefinitionCollection(Subprocess.DefinitionCollection collection)
+    private static List<BPMN.Element> ToElementList(Subprocess.DefinitionCollection collection)
     {
-        if (collection != null && collection.lvr())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lvs()];
-            for (int i = 0; i < collection.lvs(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.CountItems()];
+            for (int i = 0; i < collection.CountItems(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bje(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -560,14 +560,14 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or lwq() is false. Otherwise lwr() entries from bkd in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfDefinitionList(Subprocess.DefinitionList collection)
+    private static List<BPMN.Element> ToElementList(Subprocess.DefinitionList collection)
     {
-        if (collection != null && collection.lwq())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lwr()];
-            for (int i = 0; i < collection.lwr(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.CountItems()];
+            for (int i = 0; i < collection.CountItems(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bkd(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -578,14 +578,14 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or lrq() is false. Otherwise lrr() entries from bfb in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfDefinitionGroup(Subprocess.DefinitionGroup collection)
+    private static List<BPMN.Element> ToElementList(Subprocess.DefinitionGroup collection)
     {
         if (collection != null && collection.lrq())
         {
             BPMN.Element[] elementArray = new BPMN.Element[collection.lrr()];
             for (int i = 0; i < collection.lrr(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bfb(i));
+                elementArray[i] = ToElement(collection.bfb(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -596,14 +596,14 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or lrv() is false. Otherwise lrw() entries from bfg in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfDefinitionSet(Subprocess.DefinitionSet collection)
+    private static List<BPMN.Element> ToElementList(Subprocess.DefinitionSet collection)
     {
         if (collection != null && collection.lrv())
         {
             BPMN.Element[] elementArray = new BPMN.Element[collection.lrw()];
             for (int i = 0; i < collection.lrw(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bfg(i));
+                elementArray[i] = ToElement(collection.bfg(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -614,14 +614,14 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or mac() is false. Otherwise mad() entries from bnp in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfDefinitionReferences(Subprocess.DefinitionReferences collection)
+    private static List<BPMN.Element> ToElementList(Subprocess.DefinitionReferences collection)
     {
-        if (collection != null && collection.mac())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.mad()];
-            for (int i = 0; i < collection.mad(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.CountItems()];
+            for (int i = 0; i < collection.CountItems(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bnp(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -632,14 +632,14 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or lvm() is false. Otherwise lvn() entries from biz in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfDefinitionEntries(Subprocess.DefinitionEntries collection)
+    private static List<BPMN.Element> ToElementList(Subprocess.DefinitionEntries collection)
     {
-        if (collection != null && collection.lvm())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lvn()];
-            for (int i = 0; i < collection.lvn(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.CountItems()];
+            for (int i = 0; i < collection.CountItems(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.biz(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -650,14 +650,14 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or lwb() is false. Otherwise lwc() entries from bjo in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfDefinitionItems(Subprocess.DefinitionItems collection)
+    private static List<BPMN.Element> ToElementList(Subprocess.DefinitionItems collection)
     {
-        if (collection != null && collection.lwb())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lwc()];
-            for (int i = 0; i < collection.lwc(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.CountItems()];
+            for (int i = 0; i < collection.CountItems(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bjo(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -668,14 +668,14 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or lwl() is false. Otherwise lwm() entries from bjy in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfDefinitionSlots(Subprocess.DefinitionSlots collection)
+    private static List<BPMN.Element> ToElementList(Subprocess.DefinitionSlots collection)
     {
-        if (collection != null && collection.lwl())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lwm()];
-            for (int i = 0; i < collection.lwm(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.CountItems()];
+            for (int i = 0; i < collection.CountItems(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bjy(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -686,14 +686,14 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or lvw() is false. Otherwise lvx() entries from bjj in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfDefinitionBlock(Subprocess.DefinitionBlock collection)
+    private static List<BPMN.Element> ToElementList(Subprocess.DefinitionBlock collection)
     {
-        if (collection != null && collection.lvw())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lvx()];
-            for (int i = 0; i < collection.lvx(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.CountItems()];
+            for (int i = 0; i < collection.CountItems(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bjj(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -704,14 +704,14 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or lwg() is false. Otherwise lwh() entries from bjt in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfDefinitionBag(Subprocess.DefinitionBag collection)
+    private static List<BPMN.Element> ToElementList(Subprocess.DefinitionBag collection)
     {
-        if (collection != null && collection.lwg())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lwh()];
-            for (int i = 0; i < collection.lwh(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.CountItems()];
+            for (int i = 0; i < collection.CountItems(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bjt(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -722,14 +722,14 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or mah() is false. Otherwise mai() entries from bnu in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfDefinitionExtras(Subprocess.DefinitionExtras collection)
+    private static List<BPMN.Element> ToElementList(Subprocess.DefinitionExtras collection)
     {
-        if (collection != null && collection.mah())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.mai()];
-            for (int i = 0; i < collection.mai(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.CountItems()];
+            for (int i = 0; i < collection.CountItems(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bnu(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -740,14 +740,14 @@ internal sealed partial class ElementConverter
     /// The diagram lists below use the same null, empty and ordering rules. Only the guard, count
     /// and indexer names differ per type.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfDiagramShapeList(Collaboration.DiagramShapeList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramShapeList collection)
     {
-        if (collection != null && collection.lyo())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lyp()];
-            for (int i = 0; i < collection.lyp(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bmb(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -758,14 +758,14 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or mbv() is false. Otherwise mbw() entries from bpi in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfDiagramEdgeList(Collaboration.DiagramEdgeList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramEdgeList collection)
     {
-        if (collection != null && collection.mbv())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.mbw()];
-            for (int i = 0; i < collection.mbw(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bpi(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -776,14 +776,14 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or lsu() is false. Otherwise lsv() entries from bgh in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfDiagramLaneSet(Collaboration.DiagramLaneSet collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramLaneSet collection)
     {
         if (collection != null && collection.lsu())
         {
             BPMN.Element[] elementArray = new BPMN.Element[collection.lsv()];
             for (int i = 0; i < collection.lsv(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bgh(i));
+                elementArray[i] = ToElement(collection.bgh(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -794,14 +794,14 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or ltt() is false. Otherwise ltu() entries from bhg in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfDiagramPoolSet(Collaboration.DiagramPoolSet collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramPoolSet collection)
     {
         if (collection != null && collection.ltt())
         {
             BPMN.Element[] elementArray = new BPMN.Element[collection.ltu()];
             for (int i = 0; i < collection.ltu(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bhg(i));
+                elementArray[i] = ToElement(collection.bhg(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -812,56 +812,56 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or lty() is false. Otherwise ltz() entries from bhl in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfDiagramGroupSet(Collaboration.DiagramGroupSet collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramGroupSet collection)
     {
         if (collection != null && collection.lty())
         {
             BPMN.Element[] elementArray = new BPMN.Element[collection.ltz()];
             for (int i = 0; i < collection.ltz(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bhl(i));
+                elementArray[i] = ToElement(collection.bhl(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
         return null;
     }
 
-    private static List<BPMN.Element> ElementsOfDiagramMarkerList(Collaboration.DiagramMarkerList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramMarkerList collection)
     {
-        if (collection != null && collection.lxa())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lxb()];
-            for (int i = 0; i < collection.lxb(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bkn(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
         return null;
     }
 
-    private static List<BPMN.Element> ElementsOfDiagramLabelList(Collaboration.DiagramLabelList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramLabelList collection)
     {
-        if (collection != null && collection.lxf())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lxg()];
-            for (int i = 0; i < collection.lxg(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bks(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
         return null;
     }
 
-    private static List<BPMN.Element> ElementsOfDiagramBoundsList(Collaboration.DiagramBoundsList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramBoundsList collection)
     {
-        if (collection != null && collection.lxu())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lxv()];
-            for (int i = 0; i < collection.lxv(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.blh(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -872,338 +872,338 @@ internal sealed partial class ElementConverter
     /// Null when the collection is null or lyj() is false. Otherwise lyk() entries from blw in
     /// index order.
     /// </summary>
-    private static List<BPMN.Element> ElementsOfDiagramWaypointList(Collaboration.DiagramWaypointList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramWaypointList collection)
     {
-        if (collection != null && collection.lyj())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lyk()];
-            for (int i = 0; i < collection.lyk(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.blw(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
         return null;
     }
 
-    private static List<BPMN.Element> ElementsOfDiagramStyleList(Collaboration.DiagramStyleList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramStyleList collection)
     {
-        if (collection != null && collection.lye())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lyf()];
-            for (int i = 0; i < collection.lyf(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.blr(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
         return null;
     }
 
-    private static List<BPMN.Element> ElementsOfDiagramPlaneList(Collaboration.DiagramPlaneList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramPlaneList collection)
     {
-        if (collection != null && collection.lyy())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lyz()];
-            for (int i = 0; i < collection.lyz(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bml(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
         return null;
     }
 
-    private static List<BPMN.Element> ElementsOfDiagramLegendList(Collaboration.DiagramLegendList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramLegendList collection)
     {
-        if (collection != null && collection.lzi())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lzj()];
-            for (int i = 0; i < collection.lzj(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bmv(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
         return null;
     }
 
-    private static List<BPMN.Element> ElementsOfDiagramNoteList(Collaboration.DiagramNoteList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramNoteList collection)
     {
-        if (collection != null && collection.mam())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.man()];
-            for (int i = 0; i < collection.man(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bnz(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
         return null;
     }
 
-    private static List<BPMN.Element> ElementsOfDiagramAnchorList(Collaboration.DiagramAnchorList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramAnchorList collection)
     {
         // The count method here is named max() and belongs to the collection; it is not a maximum
         // of the elements.
-        if (collection != null && collection.maw())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.max()];
-            for (int i = 0; i < collection.max(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.boj(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
         return null;
     }
 
-    private static List<BPMN.Element> ElementsOfDiagramTokenList(Collaboration.DiagramTokenList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramTokenList collection)
     {
-        if (collection != null && collection.mbg())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.mbh()];
-            for (int i = 0; i < collection.mbh(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bot(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
         return null;
     }
 
-    private static List<BPMN.Element> ElementsOfDiagramCalloutList(Collaboration.DiagramCalloutList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramCalloutList collection)
     {
-        if (collection != null && collection.mca())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.mcb()];
-            for (int i = 0; i < collection.mcb(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bpn(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
         return null;
     }
 
-    private static List<BPMN.Element> ElementsOfDiagramOverlayList(Collaboration.DiagramOverlayList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramOverlayList collection)
     {
-        if (collection != null && collection.mcz())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.mda()];
-            for (int i = 0; i < collection.mda(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bqm(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
         return null;
     }
 
-    private static List<BPMN.Element> ElementsOfDiagramFrameList(Collaboration.DiagramFrameList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramFrameList collection)
     {
-        if (collection != null && collection.lwv())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lww()];
-            for (int i = 0; i < collection.lww(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bki(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
         return null;
     }
 
-    private static List<BPMN.Element> ElementsOfDiagramTooltipList(Collaboration.DiagramTooltipList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramTooltipList collection)
     {
-        if (collection != null && collection.lxk())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lxl()];
-            for (int i = 0; i < collection.lxl(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bkx(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
         return null;
     }
 
-    private static List<BPMN.Element> ElementsOfDiagramBadgeList(Collaboration.DiagramBadgeList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramBadgeList collection)
     {
-        if (collection != null && collection.lxp())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lxq()];
-            for (int i = 0; i < collection.lxq(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.blc(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
         return null;
     }
 
-    private static List<BPMN.Element> ElementsOfDiagramHandleList(Collaboration.DiagramHandleList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramHandleList collection)
     {
-        if (collection != null && collection.lxz())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lya()];
-            for (int i = 0; i < collection.lya(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.blm(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
         return null;
     }
 
-    private static List<BPMN.Element> ElementsOfDiagramTagList(Collaboration.DiagramTagList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramTagList collection)
     {
-        if (collection != null && collection.lyt())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lyu()];
-            for (int i = 0; i < collection.lyu(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bmg(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
         return null;
     }
 
-    private static List<BPMN.Element> ElementsOfDiagramRouteList(Collaboration.DiagramRouteList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramRouteList collection)
     {
-        if (collection != null && collection.lzd())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lze()];
-            for (int i = 0; i < collection.lze(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bmq(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
         return null;
     }
 
-    private static List<BPMN.Element> ElementsOfDiagramPaletteList(Collaboration.DiagramPaletteList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramPaletteList collection)
     {
-        if (collection != null && collection.mar())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.mas()];
-            for (int i = 0; i < collection.mas(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.boe(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
         return null;
     }
 
-    private static List<BPMN.Element> ElementsOfDiagramCanvasList(Collaboration.DiagramCanvasList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramCanvasList collection)
     {
-        if (collection != null && collection.mbb())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.mbc()];
-            for (int i = 0; i < collection.mbc(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.boo(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
         return null;
     }
 
-    private static List<BPMN.Element> ElementsOfDiagramViewList(Collaboration.DiagramViewList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramViewList collection)
     {
-        if (collection != null && collection.mbl())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.mbm()];
-            for (int i = 0; i < collection.mbm(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.boy(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
         return null;
     }
 
-    private static List<BPMN.Element> ElementsOfDiagramSymbolList(Collaboration.DiagramSymbolList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramSymbolList collection)
     {
-        if (collection != null && collection.mcf())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.mcg()];
-            for (int i = 0; i < collection.mcg(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bps(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
         return null;
     }
 
-    private static List<BPMN.Element> ElementsOfDiagramCursorList(Collaboration.DiagramCursorList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramCursorList collection)
     {
-        if (collection != null && collection.mbq())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.mbr()];
-            for (int i = 0; i < collection.mbr(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bpd(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
         return null;
     }
 
-    private static List<BPMN.Element> ElementsOfDiagramStencilList(Collaboration.DiagramStencilList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramStencilList collection)
     {
-        if (collection != null && collection.mck())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.mcl()];
-            for (int i = 0; i < collection.mcl(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bpx(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
         return null;
     }
 
-    private static List<BPMN.Element> ElementsOfDiagramRulerList(Collaboration.DiagramRulerList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramRulerList collection)
     {
-        if (collection != null && collection.mcu())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.mcv()];
-            for (int i = 0; i < collection.mcv(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bqh(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
         return null;
     }
 
-    private static List<BPMN.Element> ElementsOfDiagramGridList(Collaboration.DiagramGridList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramGridList collection)
     {
-        if (collection != null && collection.mde())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.mdf()];
-            for (int i = 0; i < collection.mdf(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.bqr(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
         return null;
     }
 
-    private static List<BPMN.Element> ElementsOfDiagramThemeList(Collaboration.DiagramThemeList collection)
+    private static List<BPMN.Element> ToElementList(Collaboration.DiagramThemeList collection)
     {
-        if (collection != null && collection.mdo())
+        if (collection != null && collection.Exists())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.mdp()];
-            for (int i = 0; i < collection.mdp(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.Count()];
+            for (int i = 0; i < collection.Count(); ++i)
             {
-                elementArray[i] = ToBpmnElement(collection.brb(i));
+                elementArray[i] = ToElement(collection.Item(i));
             }
             return new List<BPMN.Element>(elementArray);
         }

@@ -213,13 +213,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(Event.DefinitionNodes child)
     {
-        if (child != null && child.lud())
+        if (child != null && child.HasAnySlots())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.lue()];
+            BPMN.Element[] elems = new BPMN.Element[child.SlotCount()];
 
-            for (int i = 0; i < child.lue(); i++)
+            for (int i = 0; i < child.SlotCount(); i++)
             {
-                elems[i] = ToElement(child.bhq(i));
+                elems[i] = ToElement(child.GetSlot(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -232,13 +232,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(Event.ImportNodes child)
     {
-        if (child != null && child.lui())
+        if (child != null && child.HasAnyRows())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.luj()];
+            BPMN.Element[] elems = new BPMN.Element[child.RowCount()];
 
-            for (int i = 0; i < child.luj(); i++)
+            for (int i = 0; i < child.RowCount(); i++)
             {
-                elems[i] = ToElement(child.bhv(i));
+                elems[i] = ToElement(child.GetRow(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -251,13 +251,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(Event.AssociationNodes child)
     {
-        if (child != null && child.lun())
+        if (child != null && child.HasAnyColumns())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.luo()];
+            BPMN.Element[] elems = new BPMN.Element[child.ColumnCount()];
 
-            for (int i = 0; i < child.luo(); i++)
+            for (int i = 0; i < child.ColumnCount(); i++)
             {
-                elems[i] = ToElement(child.bia(i));
+                elems[i] = ToElement(child.GetColumn(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -270,13 +270,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(Event.ExtensionNodes child)
     {
-        if (child != null && child.lus())
+        if (child != null && child.HasAnyFields())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.lut()];
+            BPMN.Element[] elems = new BPMN.Element[child.FieldCount()];
 
-            for (int i = 0; i < child.lut(); i++)
+            for (int i = 0; i < child.FieldCount(); i++)
             {
-                elems[i] = ToElement(child.bif(i));
+                elems[i] = ToElement(child.GetField(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -289,13 +289,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(Event.AuditNodes child)
     {
-        if (child != null && child.lux())
+        if (child != null && child.HasAnyParams())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.luy()];
+            BPMN.Element[] elems = new BPMN.Element[child.ParamCount()];
 
-            for (int i = 0; i < child.luy(); i++)
+            for (int i = 0; i < child.ParamCount(); i++)
             {
-                elems[i] = ToElement(child.bik(i));
+                elems[i] = ToElement(child.GetParam(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -308,13 +308,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(Event.CorrelationNodes child)
     {
-        if (child != null && child.lvc())
+        if (child != null && child.HasAnyTables())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.lvd()];
+            BPMN.Element[] elems = new BPMN.Element[child.TableCount()];
 
-            for (int i = 0; i < child.lvd(); i++)
+            for (int i = 0; i < child.TableCount(); i++)
             {
-                elems[i] = ToElement(child.bip(i));
+                elems[i] = ToElement(child.GetTable(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -327,13 +327,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(Event.ConditionNodes child)
     {
-        if (child != null && child.lvh())
+        if (child != null && child.HasAnyValues())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.lvi()];
+            BPMN.Element[] elems = new BPMN.Element[child.ValueCount()];
 
-            for (int i = 0; i < child.lvi(); i++)
+            for (int i = 0; i < child.ValueCount(); i++)
             {
-                elems[i] = ToElement(child.biu(i));
+                elems[i] = ToElement(child.GetValue(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -346,13 +346,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(Event.PropertyNodes child)
     {
-        if (child != null && child.lzn())
+        if (child != null && child.HasAnyLinks())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.lzo()];
+            BPMN.Element[] elems = new BPMN.Element[child.LinkCount()];
 
-            for (int i = 0; i < child.lzo(); i++)
+            for (int i = 0; i < child.LinkCount(); i++)
             {
-                elems[i] = ToElement(child.bna(i));
+                elems[i] = ToElement(child.GetLink(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -365,13 +365,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(Event.ParameterNodes child)
     {
-        if (child != null && child.lzs())
+        if (child != null && child.HasAnyRules())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.lzt()];
+            BPMN.Element[] elems = new BPMN.Element[child.RuleCount()];
 
-            for (int i = 0; i < child.lzt(); i++)
+            for (int i = 0; i < child.RuleCount(); i++)
             {
-                elems[i] = ToElement(child.bnf(i));
+                elems[i] = ToElement(child.GetRule(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -384,13 +384,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(Event.ItemNodes child)
     {
-        if (child != null && child.lzx())
+        if (child != null && child.HasAnyMaps())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.lzy()];
+            BPMN.Element[] elems = new BPMN.Element[child.MapCount()];
 
-            for (int i = 0; i < child.lzy(); i++)
+            for (int i = 0; i < child.MapCount(); i++)
             {
-                elems[i] = ToElement(child.bnk(i));
+                elems[i] = ToElement(child.GetMap(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -498,13 +498,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(Collaboration.CollaborationNodes child)
     {
-        if (child != null && child.mdt())
+        if (child != null && child.Exists())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mdu()];
+            BPMN.Element[] elems = new BPMN.Element[child.Count()];
 
-            for (int i = 0; i < child.mdu(); i++)
+            for (int i = 0; i < child.Count(); i++)
             {
-                elems[i] = ToElement(child.brg(i));
+                elems[i] = ToElement(child.Item(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -764,13 +764,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.ManualNodes child)
     {
-        if (child != null && child.mxx())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mxy()];
+            BPMN.Element[] elems = new BPMN.Element[child.Count()];
 
-            for (int i = 0; i < child.mxy(); i++)
+            for (int i = 0; i < child.Count(); i++)
             {
-                elems[i] = ToElement(child.cua(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -783,13 +783,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.ParticipantRefNodes child)
     {
-        if (child != null && child.myh())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.myi()];
+            BPMN.Element[] elems = new BPMN.Element[child.Count()];
 
-            for (int i = 0; i < child.myi(); i++)
+            for (int i = 0; i < child.Count(); i++)
             {
-                elems[i] = ToElement(child.cuk(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -802,13 +802,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.ResultNodes child)
     {
-        if (child != null && child.mym())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.myn()];
+            BPMN.Element[] elems = new BPMN.Element[child.Count()];
 
-            for (int i = 0; i < child.myn(); i++)
+            for (int i = 0; i < child.Count(); i++)
             {
-                elems[i] = ToElement(child.cup(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -821,13 +821,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.MultiInstanceNodes child)
     {
-        if (child != null && child.mxi())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mxj()];
+            BPMN.Element[] elems = new BPMN.Element[child.Count()];
 
-            for (int i = 0; i < child.mxj(); i++)
+            for (int i = 0; i < child.Count(); i++)
             {
-                elems[i] = ToElement(child.ctl(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -840,13 +840,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.SendNodes child)
     {
-        if (child != null && child.mxn())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mxo()];
+            BPMN.Element[] elems = new BPMN.Element[child.Count()];
 
-            for (int i = 0; i < child.mxo(); i++)
+            for (int i = 0; i < child.Count(); i++)
             {
-                elems[i] = ToElement(child.ctq(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -859,13 +859,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.EventDefinitionNodes child)
     {
-        if (child != null && child.mxs())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mxt()];
+            BPMN.Element[] elems = new BPMN.Element[child.Count()];
 
-            for (int i = 0; i < child.mxt(); i++)
+            for (int i = 0; i < child.Count(); i++)
             {
-                elems[i] = ToElement(child.ctv(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -878,13 +878,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.UserNodes child)
     {
-        if (child != null && child.nbn())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.nbo()];
+            BPMN.Element[] elems = new BPMN.Element[child.Count()];
 
-            for (int i = 0; i < child.nbo(); i++)
+            for (int i = 0; i < child.Count(); i++)
             {
-                elems[i] = ToElement(child.cxr(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -897,13 +897,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.AssignmentNodes child)
     {
-        if (child != null && child.nbs())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.nbt()];
+            BPMN.Element[] elems = new BPMN.Element[child.Count()];
 
-            for (int i = 0; i < child.nbt(); i++)
+            for (int i = 0; i < child.Count(); i++)
             {
-                elems[i] = ToElement(child.cxw(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -916,13 +916,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.ServiceNodes child)
     {
-        if (child != null && child.nbx())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.nby()];
+            BPMN.Element[] elems = new BPMN.Element[child.Count()];
 
-            for (int i = 0; i < child.nby(); i++)
+            for (int i = 0; i < child.Count(); i++)
             {
-                elems[i] = ToElement(child.cyb(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -935,13 +935,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.LinkNodes child)
     {
-        if (child != null && child.ncc())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.ncd()];
+            BPMN.Element[] elems = new BPMN.Element[child.Count()];
 
-            for (int i = 0; i < child.ncd(); i++)
+            for (int i = 0; i < child.Count(); i++)
             {
-                elems[i] = ToElement(child.cyg(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -954,13 +954,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.OutputNodes child)
     {
-        if (child != null && child.myc())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.myd()];
+            BPMN.Element[] elems = new BPMN.Element[child.Count()];
 
-            for (int i = 0; i < child.myd(); i++)
+            for (int i = 0; i < child.Count(); i++)
             {
-                elems[i] = ToElement(child.cuf(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -973,13 +973,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.ReceiveNodes child)
     {
-        if (child != null && child.nch())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.nci()];
+            BPMN.Element[] elems = new BPMN.Element[child.Count()];
 
-            for (int i = 0; i < child.nci(); i++)
+            for (int i = 0; i < child.Count(); i++)
             {
-                elems[i] = ToElement(child.cyl(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -1106,13 +1106,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.ConditionalDefinitionNodes child)
     {
-        if (child != null && child.myr())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mys()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.mys(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.cuu(i));
+                elems[i] = ToElement(child.GetItem(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -1125,13 +1125,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.LinkDefinitionNodes child)
     {
-        if (child != null && child.mzg())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mzh()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.mzh(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.cvj(i));
+                elems[i] = ToElement(child.GetItem(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -1144,13 +1144,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.TerminateDefinitionNodes child)
     {
-        if (child != null && child.mzq())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mzr()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.mzr(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.cvt(i));
+                elems[i] = ToElement(child.GetItem(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -1163,13 +1163,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.ExclusiveNodes child)
     {
-        if (child != null && child.mzv())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mzw()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.mzw(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.cvy(i));
+                elems[i] = ToElement(child.GetItem(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -1182,13 +1182,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.DataStoreNodes child)
     {
-        if (child != null && child.nak())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.nal()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.nal(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.cwn(i));
+                elems[i] = ToElement(child.GetItem(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -1201,13 +1201,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.ParallelNodes child)
     {
-        if (child != null && child.nap())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.naq()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.naq(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.cws(i));
+                elems[i] = ToElement(child.GetItem(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -1220,13 +1220,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.InclusiveNodes child)
     {
-        if (child != null && child.nbe())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.nbf()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.nbf(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.cxh(i));
+                elems[i] = ToElement(child.GetItem(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -1239,13 +1239,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.MessageNodes child)
     {
-        if (child != null && child.ncw())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.ncx()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.ncx(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.cza(i));
+                elems[i] = ToElement(child.GetItem(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -1258,13 +1258,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(Collaboration.SubProcessNodes child)
     {
-        if (child != null && child.mcp())
+        if (child != null && child.Exists())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mcq()];
+            BPMN.Element[] elems = new BPMN.Element[child.Count()];
 
-            for (int i = 0; i < child.mcq(); i++)
+            for (int i = 0; i < child.Count(); i++)
             {
-                elems[i] = ToElement(child.bqc(i));
+                elems[i] = ToElement(child.Item(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -1277,13 +1277,13 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(Collaboration.ArtifactNodes child)
     {
-        if (child != null && child.mdj())
+        if (child != null && child.Exists())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mdk()];
+            BPMN.Element[] elems = new BPMN.Element[child.Count()];
 
-            for (int i = 0; i < child.mdk(); i++)
+            for (int i = 0; i < child.Count(); i++)
             {
-                elems[i] = ToElement(child.bqw(i));
+                elems[i] = ToElement(child.Item(i));
             }
 
             return new List<BPMN.Element>(elems);

@@ -4,12 +4,12 @@ internal sealed partial class ElementConverter
 {
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.Process2 p)
     {
-        if ((p != null) && p.ncr())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.ncs()];
-            for (int i = 0; i < p.ncs(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.cyv(i));
+                arr[i] = ToElement(p.GetItem(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -21,12 +21,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.Pool p)
     {
-        if ((p != null) && p.ndg())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.ndh()];
-            for (int i = 0; i < p.ndh(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.czk(i));
+                arr[i] = ToElement(p.GetItem(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -38,12 +38,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.Lane p)
     {
-        if ((p != null) && p.nea())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.neb()];
-            for (int i = 0; i < p.neb(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.dae(i));
+                arr[i] = ToElement(p.GetItem(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -55,12 +55,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.Task2 p)
     {
-        if ((p != null) && p.ndv())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.ndw()];
-            for (int i = 0; i < p.ndw(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.czz(i));
+                arr[i] = ToElement(p.GetItem(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -72,12 +72,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.Event p)
     {
-        if ((p != null) && p.nek())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.nel()];
-            for (int i = 0; i < p.nel(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.dao(i));
+                arr[i] = ToElement(p.GetItem(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -89,12 +89,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.Gateway p)
     {
-        if ((p != null) && p.nep())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.neq()];
-            for (int i = 0; i < p.neq(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.dat(i));
+                arr[i] = ToElement(p.GetItem(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -106,12 +106,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.Sequence2 p)
     {
-        if ((p != null) && p.myw())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.myx()];
-            for (int i = 0; i < p.myx(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.cuz(i));
+                arr[i] = ToElement(p.GetItem(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -123,12 +123,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.Subprocess p)
     {
-        if ((p != null) && p.mzb())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.mzc()];
-            for (int i = 0; i < p.mzc(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.cve(i));
+                arr[i] = ToElement(p.GetItem(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -140,12 +140,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.Participant p)
     {
-        if ((p != null) && p.mzl())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.mzm()];
-            for (int i = 0; i < p.mzm(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.cvo(i));
+                arr[i] = ToElement(p.GetItem(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -157,12 +157,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.Message2 p)
     {
-        if ((p != null) && p.naf())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.nag()];
-            for (int i = 0; i < p.nag(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.cwi(i));
+                arr[i] = ToElement(p.GetItem(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -174,12 +174,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.Signal2 p)
     {
-        if ((p != null) && p.naa())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.nab()];
-            for (int i = 0; i < p.nab(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.cwd(i));
+                arr[i] = ToElement(p.GetItem(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -191,12 +191,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.Timer2 p)
     {
-        if ((p != null) && p.nau())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.nav()];
-            for (int i = 0; i < p.nav(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.cwx(i));
+                arr[i] = ToElement(p.GetItem(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -208,12 +208,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.Condition p)
     {
-        if ((p != null) && p.naz())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.nba()];
-            for (int i = 0; i < p.nba(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.cxc(i));
+                arr[i] = ToElement(p.GetItem(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -225,12 +225,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.Script2 p)
     {
-        if ((p != null) && p.ncm())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.ncn()];
-            for (int i = 0; i < p.ncn(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.cyq(i));
+                arr[i] = ToElement(p.GetItem(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -242,12 +242,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.Assignment p)
     {
-        if ((p != null) && p.ndb())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.ndc()];
-            for (int i = 0; i < p.ndc(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.czf(i));
+                arr[i] = ToElement(p.GetItem(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -259,12 +259,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.Correlation p)
     {
-        if ((p != null) && p.ndl())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.ndm()];
-            for (int i = 0; i < p.ndm(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.czp(i));
+                arr[i] = ToElement(p.GetItem(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -276,12 +276,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.Definition p)
     {
-        if ((p != null) && p.nef())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.neg()];
-            for (int i = 0; i < p.neg(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.daj(i));
+                arr[i] = ToElement(p.GetItem(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -293,12 +293,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.Extension p)
     {
-        if ((p != null) && p.ndq())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.ndr()];
-            for (int i = 0; i < p.ndr(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.czu(i));
+                arr[i] = ToElement(p.GetItem(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -502,7 +502,7 @@ internal sealed partial class ElementConverter
             BPMN.Element[] arr = new BPMN.Element[p.nxu()];
             for (int i = 0; i < p.nxu(); i++)
             {
-                arr[i] = ToElement(p.dzi(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -650,12 +650,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Rule p)
     {
-        if ((p != null) && p.ovx())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.ovy()];
-            for (int i = 0; i < p.ovy(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jhu(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -667,12 +667,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Operation p)
     {
-        if ((p != null) && p.org())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.orh()];
-            for (int i = 0; i < p.orh(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jde(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -684,12 +684,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Interface p)
     {
-        if ((p != null) && p.oyu())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.oyv()];
-            for (int i = 0; i < p.oyv(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jkr(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -701,12 +701,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Import p)
     {
-        if ((p != null) && p.orb())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.orc()];
-            for (int i = 0; i < p.orc(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jcz(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -718,12 +718,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Export p)
     {
-        if ((p != null) && p.orv())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.orw()];
-            for (int i = 0; i < p.orw(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jdt(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -735,12 +735,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Boundary p)
     {
-        if ((p != null) && p.orq())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.orr()];
-            for (int i = 0; i < p.orr(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jdo(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -752,12 +752,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Compensation2 p)
     {
-        if ((p != null) && p.osf())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.osg()];
-            for (int i = 0; i < p.osg(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jed(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -769,12 +769,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Catch p)
     {
-        if ((p != null) && p.osp())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.osq()];
-            for (int i = 0; i < p.osq(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jen(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -786,12 +786,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Throw p)
     {
-        if ((p != null) && p.oui())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.ouj()];
-            for (int i = 0; i < p.ouj(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jgg(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -803,12 +803,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Start2 p)
     {
-        if ((p != null) && p.ouy())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.ouz()];
-            for (int i = 0; i < p.ouz(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jgv(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -820,12 +820,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.End2 p)
     {
-        if ((p != null) && p.ovi())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.ovj()];
-            for (int i = 0; i < p.ovj(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jhf(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -837,12 +837,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Intermediate2 p)
     {
-        if ((p != null) && p.owc())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.owd()];
-            for (int i = 0; i < p.owd(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jhz(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -854,12 +854,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Multi p)
     {
-        if ((p != null) && p.ovs())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.ovt()];
-            for (int i = 0; i < p.ovt(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jhp(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -871,12 +871,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Call p)
     {
-        if ((p != null) && p.owm())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.own()];
-            for (int i = 0; i < p.own(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jij(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -888,12 +888,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Activity2 p)
     {
-        if ((p != null) && p.owr())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.ows()];
-            for (int i = 0; i < p.ows(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jio(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -905,12 +905,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Loop2 p)
     {
-        if ((p != null) && p.oqm())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.oqn()];
-            for (int i = 0; i < p.oqn(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jck(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -922,12 +922,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Ad p)
     {
-        if ((p != null) && p.oqr())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.oqs()];
-            for (int i = 0; i < p.oqs(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jcp(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -939,12 +939,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Transaction2 p)
     {
-        if ((p != null) && p.osa())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.osb()];
-            for (int i = 0; i < p.osb(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jdy(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -956,12 +956,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Escalation2 p)
     {
-        if ((p != null) && p.orl())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.orm()];
-            for (int i = 0; i < p.orm(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jdj(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -973,12 +973,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.ErrorEvent p)
     {
-        if ((p != null) && p.osk())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.osl()];
-            for (int i = 0; i < p.osl(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jei(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -990,12 +990,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Rendezvous p)
     {
-        if ((p != null) && p.osu())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.osv()];
-            for (int i = 0; i < p.osv(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jes(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -1007,12 +1007,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Cancel2 p)
     {
-        if ((p != null) && p.oun())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.ouo()];
-            for (int i = 0; i < p.ouo(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jgl(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -1024,12 +1024,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Link2 p)
     {
-        if ((p != null) && p.ous())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.ouu()];
-            for (int i = 0; i < p.ouu(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jgq(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -1041,12 +1041,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Terminate2 p)
     {
-        if ((p != null) && p.ovd())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.ove()];
-            for (int i = 0; i < p.ove(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jha(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -1058,12 +1058,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Pause p)
     {
-        if ((p != null) && p.ovn())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.ovo()];
-            for (int i = 0; i < p.ovo(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jhk(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -1075,12 +1075,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Wait p)
     {
-        if ((p != null) && p.owh())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.owi()];
-            for (int i = 0; i < p.owi(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jie(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -1092,12 +1092,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Resume p)
     {
-        if ((p != null) && p.oww())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.owx()];
-            for (int i = 0; i < p.owx(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jit(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -1109,12 +1109,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Retry p)
     {
-        if ((p != null) && p.oxl())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.oxm()];
-            for (int i = 0; i < p.oxm(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jji(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -1126,12 +1126,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Nodes.Throttle p)
     {
-        if ((p != null) && p.oxq())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.oxr()];
-            for (int i = 0; i < p.oxr(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.jjn(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);

@@ -107,12 +107,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.PoolSource source)
 	{
-		if (source != null && source.nnd())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nne()];
-			for (int index = 0; index < source.nne(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dnt(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -124,12 +124,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.ParticipantSource source)
 	{
-		if (source != null && source.nqv())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nqw()];
-			for (int index = 0; index < source.nqw(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.drk(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -141,12 +141,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.DataObjectSource source)
 	{
-		if (source != null && source.nsj())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nsk()];
-			for (int index = 0; index < source.nsk(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dsy(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -158,12 +158,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.MessageSource source)
 	{
-		if (source != null && source.nql())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nqm()];
-			for (int index = 0; index < source.nqm(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dra(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -175,12 +175,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.FlowSource source)
 	{
-		if (source != null && source.nns())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nnt()];
-			for (int index = 0; index < source.nnt(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.doi(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -209,12 +209,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.CollaborationSource source)
 	{
-		if (source != null && source.nnn())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nno()];
-			for (int index = 0; index < source.nno(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dod(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -226,12 +226,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.SubprocessSource source)
 	{
-		if (source != null && source.nom())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.non()];
-			for (int index = 0; index < source.non(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dpc(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -243,12 +243,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.ActivitySource source)
 	{
-		if (source != null && source.noc())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nod()];
-			for (int index = 0; index < source.nod(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dos(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -260,12 +260,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.AssignmentSource source)
 	{
-		if (source != null && source.nor())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nos()];
-			for (int index = 0; index < source.nos(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dph(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -277,12 +277,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.ConditionSource source)
 	{
-		if (source != null && source.npc())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.npd()];
-			for (int index = 0; index < source.npd(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dpr(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -294,12 +294,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.ScriptSource source)
 	{
-		if (source != null && source.npm())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.npn()];
-			for (int index = 0; index < source.npn(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dqb(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -311,12 +311,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.TimerSource source)
 	{
-		if (source != null && source.nqg())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nqh()];
-			for (int index = 0; index < source.nqh(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dqv(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -328,12 +328,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.SignalSource source)
 	{
-		if (source != null && source.nra())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nrb()];
-			for (int index = 0; index < source.nrb(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.drp(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -345,12 +345,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.ErrorSource source)
 	{
-		if (source != null && source.nqq())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nqr()];
-			for (int index = 0; index < source.nqr(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.drf(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -362,12 +362,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.EscalationSource source)
 	{
-		if (source != null && source.nrp())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nrq()];
-			for (int index = 0; index < source.nrq(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dse(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -379,12 +379,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.CompensationSource source)
 	{
-		if (source != null && source.nru())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nrv()];
-			for (int index = 0; index < source.nrv(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dsj(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -396,12 +396,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.LinkSource source)
 	{
-		if (source != null && source.nmt())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nmu()];
-			for (int index = 0; index < source.nmu(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dnj(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -413,12 +413,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.GroupSource source)
 	{
-		if (source != null && source.nni())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nnj()];
-			for (int index = 0; index < source.nnj(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dny(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -430,12 +430,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.AnnotationSource source)
 	{
-		if (source != null && source.nox())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.noy()];
-			for (int index = 0; index < source.noy(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dpm(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -447,12 +447,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.AssociationSource source)
 	{
-		if (source != null && source.nph())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.npi()];
-			for (int index = 0; index < source.npi(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dpw(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -464,12 +464,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.DefinitionsSource source)
 	{
-		if (source != null && source.npr())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nps()];
-			for (int index = 0; index < source.nps(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dqg(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -481,12 +481,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.ImportSource source)
 	{
-		if (source != null && source.npw())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.npx()];
-			for (int index = 0; index < source.npx(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dql(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -498,12 +498,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.ExtensionSource source)
 	{
-		if (source != null && source.nrf())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nrg()];
-			for (int index = 0; index < source.nrg(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dru(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -515,12 +515,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.PropertySource source)
 	{
-		if (source != null && source.nrk())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nrl()];
-			for (int index = 0; index < source.nrl(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.drz(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -532,12 +532,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.InterfaceSource source)
 	{
-		if (source != null && source.nso())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nsp()];
-			for (int index = 0; index < source.nsp(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dtd(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -549,12 +549,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.OperationSource source)
 	{
-		if (source != null && source.nst())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nsu()];
-			for (int index = 0; index < source.nsu(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dti(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -566,12 +566,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.PerformerSource source)
 	{
-		if (source != null && source.ntd())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nte()];
-			for (int index = 0; index < source.nte(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dts(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -583,12 +583,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.ResourceSource source)
 	{
-		if (source != null && source.nti())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.ntj()];
-			for (int index = 0; index < source.ntj(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dtx(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -600,12 +600,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.RenderingSource source)
 	{
-		if (source != null && source.ntn())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nto()];
-			for (int index = 0; index < source.nto(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.duc(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -617,12 +617,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.ShapeSource source)
 	{
-		if (source != null && source.nts())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.ntt()];
-			for (int index = 0; index < source.ntt(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.duh(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -634,12 +634,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.EdgeSource source)
 	{
-		if (source != null && source.ntx())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nty()];
-			for (int index = 0; index < source.nty(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dum(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -651,12 +651,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.LabelSource source)
 	{
-		if (source != null && source.nuh())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nui()];
-			for (int index = 0; index < source.nui(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.duw(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -668,12 +668,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.BoundsSource source)
 	{
-		if (source != null && source.num())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nun()];
-			for (int index = 0; index < source.nun(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dvb(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -685,12 +685,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.WaypointSource source)
 	{
-		if (source != null && source.nuw())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nux()];
-			for (int index = 0; index < source.nux(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dvl(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -702,12 +702,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.LayoutSource source)
 	{
-		if (source != null && source.nvb())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nvc()];
-			for (int index = 0; index < source.nvc(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dvq(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -736,12 +736,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.PlaneSource source)
 	{
-		if (source != null && source.nmy())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nmz()];
-			for (int index = 0; index < source.nmz(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dno(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -753,12 +753,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.StyleSource source)
 	{
-		if (source != null && source.noh())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.noi()];
-			for (int index = 0; index < source.noi(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dox(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -770,12 +770,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.FontSource source)
 	{
-		if (source != null && source.nur())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nus()];
-			for (int index = 0; index < source.nus(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dvg(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -787,12 +787,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.RoleSource source)
 	{
-		if (source != null && source.nsy())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nsz()];
-			for (int index = 0; index < source.nsz(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dtn(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -804,12 +804,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.CategorySource source)
 	{
-		if (source != null && source.nnx())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nny()];
-			for (int index = 0; index < source.nny(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.don(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -821,12 +821,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.DocumentationSource source)
 	{
-		if (source != null && source.nrz())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nsa()];
-			for (int index = 0; index < source.nsa(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dso(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -838,12 +838,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.MonitorSource source)
 	{
-		if (source != null && source.nse())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nsf()];
-			for (int index = 0; index < source.nsf(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dst(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -855,12 +855,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.ListenerSource source)
 	{
-		if (source != null && source.nqb())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nqc()];
-			for (int index = 0; index < source.nqc(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dqq(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -872,12 +872,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.CalendarSource source)
 	{
-		if (source != null && source.nuc())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nud()];
-			for (int index = 0; index < source.nud(); index++)
+			Element[] elements = new Element[source.ItemCount()];
+			for (int index = 0; index < source.ItemCount(); index++)
 			{
-				elements[index] = ToElement(source.dur(index));
+				elements[index] = ToElement(source.ItemAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -1076,12 +1076,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsElement.PointSource source)
 	{
-		if (source != null && source.olo())
+		if (source != null && source.Any())
 		{
-			Element[] elements = new Element[source.olp()];
-			for (int index = 0; index < source.olp(); index++)
+			Element[] elements = new Element[source.Count()];
+			for (int index = 0; index < source.Count(); index++)
 			{
-				elements[index] = ToElement(source.eth(index));
+				elements[index] = ToElement(source.GetItem(index));
 			}
 			return new List<Element>(elements);
 		}

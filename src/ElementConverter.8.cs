@@ -865,7 +865,7 @@ internal sealed partial class ElementConverter
         // Each value goes through FormatDisplayText, so the attributes hold text rather than the
         // source values. The four key ids here are the same ones ToElement(ContainerNode) uses for
         // ivy to iwb, so both node kinds expose these fields under the same attribute names.
-        item.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(value.ivy));
+        item.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(value.Name));
         item.Attributes.Add(StringTable.GetName(521737765), FormatDisplayText(value.ivz));
         item.Attributes.Add(StringTable.GetName(521737737), FormatDisplayText(value.iwa));
         item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.iwb));
@@ -883,9 +883,9 @@ internal sealed partial class ElementConverter
         // ksc and ksd each go through the ToElementList overload that matches their declared type.
         // The key is added even when that overload returns null, so a consumer has to handle a
         // null list under an existing key.
-        item.Elements.Add(StringTable.GetName(521734909), ToElementList(value.ksc));
-        item.Elements.Add(StringTable.GetName(521734862), ToElementList(value.ksd));
-        item.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(value.ivy));
+        item.Elements.Add(StringTable.GetName(521734909), ToElementList(value.BpmnPlane));
+        item.Elements.Add(StringTable.GetName(521734862), ToElementList(value.BpmnLabelStyle));
+        item.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(value.Name));
         item.Attributes.Add(StringTable.GetName(521737765), FormatDisplayText(value.ivz));
         item.Attributes.Add(StringTable.GetName(521737737), FormatDisplayText(value.iwa));
         item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.iwb));
@@ -900,10 +900,10 @@ internal sealed partial class ElementConverter
     {
         Element item = new Element();
         item.TypeName = value.dfg().LocalName;
-        item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.ksg));
+        item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.Id));
         // This key id for ksh is shared by every report mapping below, so their main child lists
         // are all found under one name.
-        item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.ksh));
+        item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.Items));
         return item;
     }
 
@@ -916,9 +916,9 @@ internal sealed partial class ElementConverter
         Element item = new Element();
         item.TypeName = value.dfg().LocalName;
         // This key id for ksk is also used by ReportHeader and ReportSection.
-        item.Elements.Add(StringTable.GetName(521737917), ToElementList(value.ksk));
-        item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.ksg));
-        item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.ksh));
+        item.Elements.Add(StringTable.GetName(521737917), ToElementList(value.Waypoint));
+        item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.Id));
+        item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.Items));
         return item;
     }
 
@@ -930,9 +930,9 @@ internal sealed partial class ElementConverter
     {
         Element item = new Element();
         item.TypeName = value.dfg().LocalName;
-        item.Elements.Add(StringTable.GetName(521737917), ToElementList(value.ksk));
-        item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.ksg));
-        item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.ksh));
+        item.Elements.Add(StringTable.GetName(521737917), ToElementList(value.Waypoint));
+        item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.Id));
+        item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.Items));
         return item;
     }
 
@@ -954,9 +954,9 @@ internal sealed partial class ElementConverter
         // SectionItems follows the ToElementList rule, so this entry can hold null, an empty list
         // or the converted items.
         item.Elements.Add(StringTable.GetName(521734846), ToElementList(value.SectionItems));
-        item.Elements.Add(StringTable.GetName(521737917), ToElementList(value.ksk));
-        item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.ksg));
-        item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.ksh));
+        item.Elements.Add(StringTable.GetName(521737917), ToElementList(value.Waypoint));
+        item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.Id));
+        item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.Items));
         return item;
     }
 
@@ -968,8 +968,8 @@ internal sealed partial class ElementConverter
     {
         Element item = new Element();
         item.TypeName = value.dfg().LocalName;
-        item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.ksg));
-        item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.ksh));
+        item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.Id));
+        item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.Items));
         return item;
     }
 
@@ -984,8 +984,8 @@ internal sealed partial class ElementConverter
         // TableRows follows the ToElementList rule, so a table whose rows list is absent gets null
         // here, not an empty list.
         item.Elements.Add(StringTable.GetName(521737211), ToElementList(value.TableRows));
-        item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.ksg));
-        item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.ksh));
+        item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.Id));
+        item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.Items));
         return item;
     }
 }

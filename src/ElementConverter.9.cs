@@ -7,7 +7,7 @@ internal sealed partial class ElementConverter {
     /// uses in the other converters, so that readers of the tree find a field under one name
     /// whatever the record type.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(ReportDetail source) {
+    public static BPMN.Element ToElement(ReportDetail source) {
         BPMN.Element element = new BPMN.Element();
         // GetNode() must return the node the record was parsed from; every converter reads
         // LocalName from it first, before any field is touched.
@@ -26,7 +26,7 @@ internal sealed partial class ElementConverter {
     /// Builds an element from an appendix record, which carries only its type name and one
     /// attribute.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(ReportAppendix source) {
+    public static BPMN.Element ToElement(ReportAppendix source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
         // The appendix entries are stored under key 521746918, the key the other converters use
@@ -39,7 +39,7 @@ internal sealed partial class ElementConverter {
     /// Builds an element from an index record, holding its terms as a child list and its appendix
     /// entries as an attribute.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(ReportIndex source) {
+    public static BPMN.Element ToElement(ReportIndex source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
         element.Elements.Add(StringTable.GetName(521737160), ToElementList(source.IndexTerms));
@@ -52,7 +52,7 @@ internal sealed partial class ElementConverter {
     /// Builds an element from an attachment record. Names, files and links each become a separate
     /// child list, under their own keys, so that they stay apart.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(ReportAttachment source) {
+    public static BPMN.Element ToElement(ReportAttachment source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
         element.Elements.Add(StringTable.GetName(521734799), ToElementList(source.AttachmentNames));
@@ -67,7 +67,7 @@ internal sealed partial class ElementConverter {
     /// Builds an element from a glossary record. It has the attachment fields of ReportAttachment
     /// plus the glossary definitions.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(ReportGlossary source) {
+    public static BPMN.Element ToElement(ReportGlossary source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
         // The definitions use key 521737754, the same key ShapeSpec uses for Name.
@@ -84,10 +84,10 @@ internal sealed partial class ElementConverter {
     /// Builds an element from a metadata record. Its fields share key 521737211 with the table rows
     /// of ReportDetail and the fields of ShapeSpec.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(ReportMetadata source) {
+    public static BPMN.Element ToElement(ReportMetadata source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
-        element.Elements.Add(StringTable.GetName(521737211), ToElementList(source.MetadataFields));
+        element.Elements.Add(StringTable.GetName(521737211), ToElementList(source.Bounds));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
         element.Elements.Add(StringTable.GetName(521737901), ToElementList(source.Items));
         return element;
@@ -97,10 +97,10 @@ internal sealed partial class ElementConverter {
     /// Builds an element from a revision record. Its output has the same shape as ReportMetadata,
     /// so changes to one converter usually belong in both.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(ReportRevision source) {
+    public static BPMN.Element ToElement(ReportRevision source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
-        element.Elements.Add(StringTable.GetName(521737211), ToElementList(source.MetadataFields));
+        element.Elements.Add(StringTable.GetName(521737211), ToElementList(source.Bounds));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
         element.Elements.Add(StringTable.GetName(521737901), ToElementList(source.Items));
         return element;
@@ -110,20 +110,20 @@ internal sealed partial class ElementConverter {
     /// Builds an element from a shape record. Geometry, style and color are kept as attributes;
     /// ports and metadata fields are kept as child lists.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(ShapeSpec source) {
+    public static BPMN.Element ToElement(ShapeSpec source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521737754), FormatDisplayText(source.Name));
-        element.Attributes.Add(StringTable.GetName(521737885), FormatDisplayText(source.Style));
+        element.Attributes.Add(StringTable.GetName(521737754), FormatDisplayText(source.BpmnElement));
+        element.Attributes.Add(StringTable.GetName(521737885), FormatDisplayText(source.IsHorizontal));
         // Width, height and both positions go through FormatDisplayText, so they reach the tree as
         // display text, not as numbers.
-        element.Attributes.Add(StringTable.GetName(521737568), FormatDisplayText(source.Width));
-        element.Attributes.Add(StringTable.GetName(521737585), FormatDisplayText(source.Height));
-        element.Attributes.Add(StringTable.GetName(521737543), FormatDisplayText(source.PositionX));
-        element.Attributes.Add(StringTable.GetName(521734805), FormatDisplayText(source.PositionY));
-        element.Attributes.Add(StringTable.GetName(521737480), FormatDisplayText(source.Color));
-        element.Elements.Add(StringTable.GetName(521734846), ToElementList(source.Ports));
-        element.Elements.Add(StringTable.GetName(521737211), ToElementList(source.MetadataFields));
+        element.Attributes.Add(StringTable.GetName(521737568), FormatDisplayText(source.IsExpanded));
+        element.Attributes.Add(StringTable.GetName(521737585), FormatDisplayText(source.IsMarkerVisible));
+        element.Attributes.Add(StringTable.GetName(521737543), FormatDisplayText(source.IsMessageVisible));
+        element.Attributes.Add(StringTable.GetName(521734805), FormatDisplayText(source.ParticipantBandKind));
+        element.Attributes.Add(StringTable.GetName(521737480), FormatDisplayText(source.ChoreographyActivityShape));
+        element.Elements.Add(StringTable.GetName(521734846), ToElementList(source.BPMNLabel));
+        element.Elements.Add(StringTable.GetName(521737211), ToElementList(source.Bounds));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
         element.Elements.Add(StringTable.GetName(521737901), ToElementList(source.Items));
         return element;
@@ -132,7 +132,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// A start event carries only its type name. Any fields the record holds are not copied.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(StartEvent source) {
+    public static BPMN.Element ToElement(StartEvent source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
         return element;
@@ -141,7 +141,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// An end event carries only its type name, like StartEvent.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(EndEvent source) {
+    public static BPMN.Element ToElement(EndEvent source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
         return element;
@@ -151,12 +151,12 @@ internal sealed partial class ElementConverter {
     /// Builds an element from a condition. Id, documentation and extension elements form the base
     /// set that most of the later model converters repeat at their end.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(Condition source) {
+    public static BPMN.Element ToElement(Condition source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
         return element;
     }
 
@@ -164,7 +164,7 @@ internal sealed partial class ElementConverter {
     /// Builds an element from a gateway. Name, auditing, monitoring and category value refs come
     /// before the base set of Id, documentation and extension elements.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(Gateway source) {
+    public static BPMN.Element ToElement(Gateway source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
         // Name uses key 521746943 in the model converters; the report and shape converters use
@@ -174,8 +174,8 @@ internal sealed partial class ElementConverter {
         element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
         element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRefs));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
         return element;
     }
 
@@ -183,7 +183,7 @@ internal sealed partial class ElementConverter {
     /// Builds an element from an activity. It is the gateway set with incoming and outgoing lists
     /// in front.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(Activity2 source) {
+    public static BPMN.Element ToElement(Activity2 source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
         element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.Incoming));
@@ -193,8 +193,8 @@ internal sealed partial class ElementConverter {
         element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
         element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRefs));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
         return element;
     }
 
@@ -203,30 +203,30 @@ internal sealed partial class ElementConverter {
     /// quantity and default-flow attributes and the data, resource, loop and performer lists. Pool,
     /// LoopActivity and DataObject repeat this block, so edits to it usually belong in all four.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(Subprocess source) {
+    public static BPMN.Element ToElement(Subprocess source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.IsForCompensation));
+        element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.Header));
         // Start and completion quantities are written as display text. No range or type check is
         // made on them here.
-        element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.StartQuantity));
-        element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.CompletionQuantity));
+        element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.Footer));
+        element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.Title));
         // DefaultFlow goes in as an attribute rather than a child list, so only its formatted text
         // reaches the tree.
-        element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.DefaultFlow));
-        element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.IoSpecification));
-        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Properties));
-        element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.DataInputAssociations));
-        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.DataOutputAssociations));
-        element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ResourceRoles));
+        element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.Summary));
+        element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.Items));
+        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Links));
+        element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.Notes));
+        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.Images));
+        element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.Tables));
         // Loop characteristics, standard loops and multi-instance loops are kept as three separate
         // lists under their own keys, never merged.
-        element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.LoopCharacteristics));
-        element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.StandardLoops));
-        element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.MultiInstanceLoops));
-        element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.Performers));
-        element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.PotentialOwners));
-        element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.HumanPerformers));
+        element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.Rows));
+        element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.Columns));
+        element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.Sections));
+        element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.Lists));
+        element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.Keywords));
+        element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.References));
         element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.Incoming));
         element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.Outgoing));
         element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
@@ -234,15 +234,15 @@ internal sealed partial class ElementConverter {
         element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
         element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRefs));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
         return element;
     }
 
     /// <summary>
     /// A terminate event carries only its type name, like StartEvent and EndEvent.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(TerminateEvent source) {
+    public static BPMN.Element ToElement(TerminateEvent source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
         return element;
@@ -254,66 +254,66 @@ internal sealed partial class ElementConverter {
     /// subprocess block. The node lists are copied one by one, so a node kind added to the model
     /// must also get its own line here.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(Collaboration source) {
+    public static BPMN.Element ToElement(Collaboration source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521747760), FormatDisplayText(source.TriggeredByEvent));
-        element.Elements.Add(StringTable.GetName(521747595), ToElementList(source.LaneSets));
-        element.Elements.Add(StringTable.GetName(521737344), ToElementList(source.Tasks));
-        element.Elements.Add(StringTable.GetName(521737362), ToElementList(source.SubProcesses));
-        element.Elements.Add(StringTable.GetName(521739128), ToElementList(source.StartEvents));
-        element.Elements.Add(StringTable.GetName(521739084), ToElementList(source.EndEvents));
-        element.Elements.Add(StringTable.GetName(521739091), ToElementList(source.IntermediateCatchEvents));
-        element.Elements.Add(StringTable.GetName(521739046), ToElementList(source.IntermediateThrowEvents));
-        element.Elements.Add(StringTable.GetName(521739021), ToElementList(source.BoundaryEvents));
-        element.Elements.Add(StringTable.GetName(521739028), ToElementList(source.ExclusiveGateways));
-        element.Elements.Add(StringTable.GetName(521739257), ToElementList(source.InclusiveGateways));
-        element.Elements.Add(StringTable.GetName(521739210), ToElementList(source.ParallelGateways));
-        element.Elements.Add(StringTable.GetName(521739220), ToElementList(source.ComplexGateways));
-        element.Elements.Add(StringTable.GetName(521739197), ToElementList(source.EventBasedGateways));
+        element.Attributes.Add(StringTable.GetName(521747760), FormatDisplayText(source.PrimaryBinding));
+        element.Elements.Add(StringTable.GetName(521747595), ToElementList(source.GroupCollection));
+        element.Elements.Add(StringTable.GetName(521737344), ToElementList(source.PageCollection));
+        element.Elements.Add(StringTable.GetName(521737362), ToElementList(source.ChildCollection));
+        element.Elements.Add(StringTable.GetName(521739128), ToElementList(source.ResourceCollection));
+        element.Elements.Add(StringTable.GetName(521739084), ToElementList(source.TemplateCollection));
+        element.Elements.Add(StringTable.GetName(521739091), ToElementList(source.NoteCollection));
+        element.Elements.Add(StringTable.GetName(521739046), ToElementList(source.LinkCollection));
+        element.Elements.Add(StringTable.GetName(521739021), ToElementList(source.FieldCollection));
+        element.Elements.Add(StringTable.GetName(521739028), ToElementList(source.ActionCollection));
+        element.Elements.Add(StringTable.GetName(521739257), ToElementList(source.FilterCollection));
+        element.Elements.Add(StringTable.GetName(521739210), ToElementList(source.ColumnCollection));
+        element.Elements.Add(StringTable.GetName(521739220), ToElementList(source.RowCollection));
+        element.Elements.Add(StringTable.GetName(521739197), ToElementList(source.ValueCollection));
         // Sequence flows are copied as a separate list from flow nodes, under a different key.
-        element.Elements.Add(StringTable.GetName(521734512), ToElementList(source.SequenceFlows));
-        element.Elements.Add(StringTable.GetName(521739148), ToElementList(source.DataObjects));
-        element.Elements.Add(StringTable.GetName(521739156), ToElementList(source.DataObjectReferences));
-        element.Elements.Add(StringTable.GetName(521738875), ToElementList(source.DataStoreReferences));
-        element.Elements.Add(StringTable.GetName(521738820), ToElementList(source.CallActivities));
-        element.Elements.Add(StringTable.GetName(521738795), ToElementList(source.Transactions));
-        element.Elements.Add(StringTable.GetName(521738760), ToElementList(source.AdHocSubProcesses));
-        element.Elements.Add(StringTable.GetName(521738773), ToElementList(source.ScriptTasks));
-        element.Elements.Add(StringTable.GetName(521738982), ToElementList(source.ServiceTasks));
-        element.Elements.Add(StringTable.GetName(521738956), ToElementList(source.UserTasks));
-        element.Elements.Add(StringTable.GetName(521738974), ToElementList(source.ManualTasks));
-        element.Elements.Add(StringTable.GetName(521738927), ToElementList(source.SendTasks));
-        element.Elements.Add(StringTable.GetName(521746890), ToElementList(source.ReceiveTasks));
-        element.Elements.Add(StringTable.GetName(521738942), ToElementList(source.BusinessRuleTasks));
-        element.Elements.Add(StringTable.GetName(521738880), ToElementList(source.ImplicitThrowEvents));
-        element.Elements.Add(StringTable.GetName(521738897), ToElementList(source.ChoreographyTasks));
-        element.Elements.Add(StringTable.GetName(521738599), ToElementList(source.SubChoreographies));
-        element.Elements.Add(StringTable.GetName(521748163), ToElementList(source.CallChoreographies));
-        element.Elements.Add(StringTable.GetName(521748155), ToElementList(source.TextAnnotations));
-        element.Elements.Add(StringTable.GetName(521738568), ToElementList(source.Associations));
-        element.Elements.Add(StringTable.GetName(521738567), ToElementList(source.Groups));
-        element.Elements.Add(StringTable.GetName(521746525), ToElementList(source.Artifacts));
-        element.Elements.Add(StringTable.GetName(521747509), ToElementList(source.Categories));
+        element.Elements.Add(StringTable.GetName(521734512), ToElementList(source.HeaderCollection));
+        element.Elements.Add(StringTable.GetName(521739148), ToElementList(source.MenuCollection));
+        element.Elements.Add(StringTable.GetName(521739156), ToElementList(source.CalloutCollection));
+        element.Elements.Add(StringTable.GetName(521738875), ToElementList(source.ContentCollection));
+        element.Elements.Add(StringTable.GetName(521738820), ToElementList(source.RecordCollection));
+        element.Elements.Add(StringTable.GetName(521738795), ToElementList(source.TagCollection));
+        element.Elements.Add(StringTable.GetName(521738760), ToElementList(source.ImageCollection));
+        element.Elements.Add(StringTable.GetName(521738773), ToElementList(source.RuleCollection));
+        element.Elements.Add(StringTable.GetName(521738982), ToElementList(source.OptionCollection));
+        element.Elements.Add(StringTable.GetName(521738956), ToElementList(source.ParameterCollection));
+        element.Elements.Add(StringTable.GetName(521738974), ToElementList(source.EventCollection));
+        element.Elements.Add(StringTable.GetName(521738927), ToElementList(source.FooterCollection));
+        element.Elements.Add(StringTable.GetName(521746890), ToElementList(source.PanelCollection));
+        element.Elements.Add(StringTable.GetName(521738942), ToElementList(source.ToolCollection));
+        element.Elements.Add(StringTable.GetName(521738880), ToElementList(source.ButtonCollection));
+        element.Elements.Add(StringTable.GetName(521738897), ToElementList(source.StyleCollection));
+        element.Elements.Add(StringTable.GetName(521738599), ToElementList(source.SiteElementSet));
+        element.Elements.Add(StringTable.GetName(521748163), ToElementList(source.ModuleCollection));
+        element.Elements.Add(StringTable.GetName(521748155), ToElementList(source.BlockCollection));
+        element.Elements.Add(StringTable.GetName(521738568), ToElementList(source.ZoneCollection));
+        element.Elements.Add(StringTable.GetName(521738567), ToElementList(source.SectionCollection));
+        element.Elements.Add(StringTable.GetName(521746525), ToElementList(source.SchemaCollection));
+        element.Elements.Add(StringTable.GetName(521747509), ToElementList(source.ScriptCollection));
         // FlowNodes is copied in addition to the typed lists above, so a node found in both
         // appears twice in the tree.
-        element.Elements.Add(StringTable.GetName(521738582), ToElementList(source.FlowNodes));
+        element.Elements.Add(StringTable.GetName(521738582), ToElementList(source.WidgetCollection));
         // From here on the lines match the subprocess converter field for field.
-        element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.IsForCompensation));
-        element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.StartQuantity));
-        element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.CompletionQuantity));
-        element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.DefaultFlow));
-        element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.IoSpecification));
-        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Properties));
-        element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.DataInputAssociations));
-        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.DataOutputAssociations));
-        element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ResourceRoles));
-        element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.LoopCharacteristics));
-        element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.StandardLoops));
-        element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.MultiInstanceLoops));
-        element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.Performers));
-        element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.PotentialOwners));
-        element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.HumanPerformers));
+        element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.Header));
+        element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.Footer));
+        element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.Title));
+        element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.Summary));
+        element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.Items));
+        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Links));
+        element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.Notes));
+        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.Images));
+        element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.Tables));
+        element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.Rows));
+        element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.Columns));
+        element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.Sections));
+        element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.Lists));
+        element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.Keywords));
+        element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.References));
         element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.Incoming));
         element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.Outgoing));
         element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
@@ -321,8 +321,8 @@ internal sealed partial class ElementConverter {
         element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
         element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRefs));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
         return element;
     }
 
@@ -331,66 +331,66 @@ internal sealed partial class ElementConverter {
     /// supports) in front of everything Collaboration copies. The two converters must change
     /// together.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(Diagram2 source) {
+    public static BPMN.Element ToElement(Diagram2 source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521737426), FormatDisplayText(source.ProcessType));
+        element.Attributes.Add(StringTable.GetName(521737426), FormatDisplayText(source.FirstBinding));
         // IsClosed is written as display text, like the other flags here.
-        element.Attributes.Add(StringTable.GetName(521737393), FormatDisplayText(source.IsClosed));
-        element.Elements.Add(StringTable.GetName(521738555), ToElementList(source.Supports));
-        element.Attributes.Add(StringTable.GetName(521747760), FormatDisplayText(source.TriggeredByEvent));
-        element.Elements.Add(StringTable.GetName(521747595), ToElementList(source.LaneSets));
-        element.Elements.Add(StringTable.GetName(521737344), ToElementList(source.Tasks));
-        element.Elements.Add(StringTable.GetName(521737362), ToElementList(source.SubProcesses));
-        element.Elements.Add(StringTable.GetName(521739128), ToElementList(source.StartEvents));
-        element.Elements.Add(StringTable.GetName(521739084), ToElementList(source.EndEvents));
-        element.Elements.Add(StringTable.GetName(521739091), ToElementList(source.IntermediateCatchEvents));
-        element.Elements.Add(StringTable.GetName(521739046), ToElementList(source.IntermediateThrowEvents));
-        element.Elements.Add(StringTable.GetName(521739021), ToElementList(source.BoundaryEvents));
-        element.Elements.Add(StringTable.GetName(521739028), ToElementList(source.ExclusiveGateways));
-        element.Elements.Add(StringTable.GetName(521739257), ToElementList(source.InclusiveGateways));
-        element.Elements.Add(StringTable.GetName(521739210), ToElementList(source.ParallelGateways));
-        element.Elements.Add(StringTable.GetName(521739220), ToElementList(source.ComplexGateways));
-        element.Elements.Add(StringTable.GetName(521739197), ToElementList(source.EventBasedGateways));
-        element.Elements.Add(StringTable.GetName(521734512), ToElementList(source.SequenceFlows));
-        element.Elements.Add(StringTable.GetName(521739148), ToElementList(source.DataObjects));
-        element.Elements.Add(StringTable.GetName(521739156), ToElementList(source.DataObjectReferences));
-        element.Elements.Add(StringTable.GetName(521738875), ToElementList(source.DataStoreReferences));
-        element.Elements.Add(StringTable.GetName(521738820), ToElementList(source.CallActivities));
-        element.Elements.Add(StringTable.GetName(521738795), ToElementList(source.Transactions));
-        element.Elements.Add(StringTable.GetName(521738760), ToElementList(source.AdHocSubProcesses));
-        element.Elements.Add(StringTable.GetName(521738773), ToElementList(source.ScriptTasks));
-        element.Elements.Add(StringTable.GetName(521738982), ToElementList(source.ServiceTasks));
-        element.Elements.Add(StringTable.GetName(521738956), ToElementList(source.UserTasks));
-        element.Elements.Add(StringTable.GetName(521738974), ToElementList(source.ManualTasks));
-        element.Elements.Add(StringTable.GetName(521738927), ToElementList(source.SendTasks));
-        element.Elements.Add(StringTable.GetName(521746890), ToElementList(source.ReceiveTasks));
-        element.Elements.Add(StringTable.GetName(521738942), ToElementList(source.BusinessRuleTasks));
-        element.Elements.Add(StringTable.GetName(521738880), ToElementList(source.ImplicitThrowEvents));
-        element.Elements.Add(StringTable.GetName(521738897), ToElementList(source.ChoreographyTasks));
-        element.Elements.Add(StringTable.GetName(521738599), ToElementList(source.SubChoreographies));
-        element.Elements.Add(StringTable.GetName(521748163), ToElementList(source.CallChoreographies));
-        element.Elements.Add(StringTable.GetName(521748155), ToElementList(source.TextAnnotations));
-        element.Elements.Add(StringTable.GetName(521738568), ToElementList(source.Associations));
-        element.Elements.Add(StringTable.GetName(521738567), ToElementList(source.Groups));
-        element.Elements.Add(StringTable.GetName(521746525), ToElementList(source.Artifacts));
-        element.Elements.Add(StringTable.GetName(521747509), ToElementList(source.Categories));
-        element.Elements.Add(StringTable.GetName(521738582), ToElementList(source.FlowNodes));
-        element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.IsForCompensation));
-        element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.StartQuantity));
-        element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.CompletionQuantity));
-        element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.DefaultFlow));
-        element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.IoSpecification));
-        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Properties));
-        element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.DataInputAssociations));
-        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.DataOutputAssociations));
-        element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ResourceRoles));
-        element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.LoopCharacteristics));
-        element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.StandardLoops));
-        element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.MultiInstanceLoops));
-        element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.Performers));
-        element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.PotentialOwners));
-        element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.HumanPerformers));
+        element.Attributes.Add(StringTable.GetName(521737393), FormatDisplayText(source.SecondBinding));
+        element.Elements.Add(StringTable.GetName(521738555), ToElementList(source.ItemCollection));
+        element.Attributes.Add(StringTable.GetName(521747760), FormatDisplayText(source.PrimaryBinding));
+        element.Elements.Add(StringTable.GetName(521747595), ToElementList(source.GroupCollection));
+        element.Elements.Add(StringTable.GetName(521737344), ToElementList(source.PageCollection));
+        element.Elements.Add(StringTable.GetName(521737362), ToElementList(source.ChildCollection));
+        element.Elements.Add(StringTable.GetName(521739128), ToElementList(source.ResourceCollection));
+        element.Elements.Add(StringTable.GetName(521739084), ToElementList(source.TemplateCollection));
+        element.Elements.Add(StringTable.GetName(521739091), ToElementList(source.NoteCollection));
+        element.Elements.Add(StringTable.GetName(521739046), ToElementList(source.LinkCollection));
+        element.Elements.Add(StringTable.GetName(521739021), ToElementList(source.FieldCollection));
+        element.Elements.Add(StringTable.GetName(521739028), ToElementList(source.ActionCollection));
+        element.Elements.Add(StringTable.GetName(521739257), ToElementList(source.FilterCollection));
+        element.Elements.Add(StringTable.GetName(521739210), ToElementList(source.ColumnCollection));
+        element.Elements.Add(StringTable.GetName(521739220), ToElementList(source.RowCollection));
+        element.Elements.Add(StringTable.GetName(521739197), ToElementList(source.ValueCollection));
+        element.Elements.Add(StringTable.GetName(521734512), ToElementList(source.HeaderCollection));
+        element.Elements.Add(StringTable.GetName(521739148), ToElementList(source.MenuCollection));
+        element.Elements.Add(StringTable.GetName(521739156), ToElementList(source.CalloutCollection));
+        element.Elements.Add(StringTable.GetName(521738875), ToElementList(source.ContentCollection));
+        element.Elements.Add(StringTable.GetName(521738820), ToElementList(source.RecordCollection));
+        element.Elements.Add(StringTable.GetName(521738795), ToElementList(source.TagCollection));
+        element.Elements.Add(StringTable.GetName(521738760), ToElementList(source.ImageCollection));
+        element.Elements.Add(StringTable.GetName(521738773), ToElementList(source.RuleCollection));
+        element.Elements.Add(StringTable.GetName(521738982), ToElementList(source.OptionCollection));
+        element.Elements.Add(StringTable.GetName(521738956), ToElementList(source.ParameterCollection));
+        element.Elements.Add(StringTable.GetName(521738974), ToElementList(source.EventCollection));
+        element.Elements.Add(StringTable.GetName(521738927), ToElementList(source.FooterCollection));
+        element.Elements.Add(StringTable.GetName(521746890), ToElementList(source.PanelCollection));
+        element.Elements.Add(StringTable.GetName(521738942), ToElementList(source.ToolCollection));
+        element.Elements.Add(StringTable.GetName(521738880), ToElementList(source.ButtonCollection));
+        element.Elements.Add(StringTable.GetName(521738897), ToElementList(source.StyleCollection));
+        element.Elements.Add(StringTable.GetName(521738599), ToElementList(source.SiteElementSet));
+        element.Elements.Add(StringTable.GetName(521748163), ToElementList(source.ModuleCollection));
+        element.Elements.Add(StringTable.GetName(521748155), ToElementList(source.BlockCollection));
+        element.Elements.Add(StringTable.GetName(521738568), ToElementList(source.ZoneCollection));
+        element.Elements.Add(StringTable.GetName(521738567), ToElementList(source.SectionCollection));
+        element.Elements.Add(StringTable.GetName(521746525), ToElementList(source.SchemaCollection));
+        element.Elements.Add(StringTable.GetName(521747509), ToElementList(source.ScriptCollection));
+        element.Elements.Add(StringTable.GetName(521738582), ToElementList(source.WidgetCollection));
+        element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.Header));
+        element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.Footer));
+        element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.Title));
+        element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.Summary));
+        element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.Items));
+        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Links));
+        element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.Notes));
+        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.Images));
+        element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.Tables));
+        element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.Rows));
+        element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.Columns));
+        element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.Sections));
+        element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.Lists));
+        element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.Keywords));
+        element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.References));
         element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.Incoming));
         element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.Outgoing));
         element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
@@ -398,8 +398,8 @@ internal sealed partial class ElementConverter {
         element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
         element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRefs));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
         return element;
     }
 
@@ -407,12 +407,12 @@ internal sealed partial class ElementConverter {
     /// Builds an element from a bounds record. Only the base set of Id, documentation and extension
     /// elements is copied.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(Bounds source) {
+    public static BPMN.Element ToElement(Bounds source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
         return element;
     }
 
@@ -420,14 +420,14 @@ internal sealed partial class ElementConverter {
     /// Builds an element from a waypoint. Its source and target lists are copied ahead of the base
     /// set.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(Waypoint source) {
+    public static BPMN.Element ToElement(Waypoint source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
-        element.Elements.Add(StringTable.GetName(521738501), ToElementList(source.Sources));
-        element.Elements.Add(StringTable.GetName(521738512), ToElementList(source.Targets));
+        element.Elements.Add(StringTable.GetName(521738501), ToElementList(source.ListItemsA));
+        element.Elements.Add(StringTable.GetName(521738512), ToElementList(source.ListItemsB));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
         return element;
     }
 
@@ -435,22 +435,22 @@ internal sealed partial class ElementConverter {
     /// Builds an element from a label. Text, format and the visible flag become attributes ahead of
     /// the base set.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(Label2 source) {
+    public static BPMN.Element ToElement(Label2 source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521746909), FormatDisplayText(source.Text));
-        element.Attributes.Add(StringTable.GetName(521738729), FormatDisplayText(source.Format));
-        element.Attributes.Add(StringTable.GetName(521746479), FormatDisplayText(source.Visible));
+        element.Attributes.Add(StringTable.GetName(521746909), FormatDisplayText(source.ExtendedBindingA));
+        element.Attributes.Add(StringTable.GetName(521738729), FormatDisplayText(source.ExtendedBindingB));
+        element.Attributes.Add(StringTable.GetName(521746479), FormatDisplayText(source.ExtendedBindingC));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
         return element;
     }
 
     /// <summary>
     /// A warehouse record carries only its type name. None of its fields are copied.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(WarehouseRecord source) {
+    public static BPMN.Element ToElement(WarehouseRecord source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
         return element;
@@ -459,12 +459,12 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// Builds an element from a point. Only the base set is copied.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(Point2 source) {
+    public static BPMN.Element ToElement(Point2 source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
         return element;
     }
 
@@ -472,13 +472,13 @@ internal sealed partial class ElementConverter {
     /// Builds an element from an association. Direction comes from GetDirection() rather than a
     /// property, so whatever that method computes is what gets stored.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(Association2 source) {
+    public static BPMN.Element ToElement(Association2 source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521747649), FormatDisplayText(source.GetDirection()));
-        element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
+        element.Attributes.Add(StringTable.GetName(521747649), FormatDisplayText(source.GetValue()));
+        element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.ValueBindingA));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.ValueCollectionFieldA));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ValueCollectionFieldB));
         return element;
     }
 
@@ -486,7 +486,7 @@ internal sealed partial class ElementConverter {
     /// Builds an element from a sequence flow. It has the activity fields plus properties, but no
     /// data or loop lists.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(SequenceFlow source) {
+    public static BPMN.Element ToElement(SequenceFlow source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
         element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Properties));
@@ -497,8 +497,8 @@ internal sealed partial class ElementConverter {
         element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
         element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRefs));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
         return element;
     }
 
@@ -506,28 +506,28 @@ internal sealed partial class ElementConverter {
     /// Builds an element from an event. Each event definition kind is kept in its own list, next to
     /// the general EventDefinitions list and the EventDefinitionRefs list.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(Event source) {
+    public static BPMN.Element ToElement(Event source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
         // ParallelMultiple is the only attribute ahead of the event definition lists.
-        element.Attributes.Add(StringTable.GetName(521748044), FormatDisplayText(source.ParallelMultiple));
-        element.Elements.Add(StringTable.GetName(521738701), ToElementList(source.DataOutputs));
-        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.DataOutputAssociations));
-        element.Elements.Add(StringTable.GetName(521738718), ToElementList(source.OutputSet));
-        element.Elements.Add(StringTable.GetName(521738670), ToElementList(source.EventDefinitions));
-        element.Elements.Add(StringTable.GetName(521746606), ToElementList(source.EventDefinitionRefs));
-        element.Elements.Add(StringTable.GetName(521746570), ToElementList(source.MessageEventDefinitions));
-        element.Elements.Add(StringTable.GetName(521748330), ToElementList(source.TimerEventDefinitions));
-        element.Elements.Add(StringTable.GetName(521748299), ToElementList(source.ErrorEventDefinitions));
-        element.Elements.Add(StringTable.GetName(521748310), ToElementList(source.SignalEventDefinitions));
-        element.Elements.Add(StringTable.GetName(521748278), ToElementList(source.EscalationEventDefinitions));
-        element.Elements.Add(StringTable.GetName(521748240), ToElementList(source.CompensateEventDefinitions));
-        element.Elements.Add(StringTable.GetName(521748477), ToElementList(source.ConditionalEventDefinitions));
-        element.Elements.Add(StringTable.GetName(521748441), ToElementList(source.LinkEventDefinitions));
-        element.Elements.Add(StringTable.GetName(521748408), ToElementList(source.CancelEventDefinitions));
+        element.Attributes.Add(StringTable.GetName(521748044), FormatDisplayText(source.Context));
+        element.Elements.Add(StringTable.GetName(521738701), ToElementList(source.TextNodes));
+        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.CommentNodes));
+        element.Elements.Add(StringTable.GetName(521738718), ToElementList(source.ValueNodes));
+        element.Elements.Add(StringTable.GetName(521738670), ToElementList(source.ColumnNodes));
+        element.Elements.Add(StringTable.GetName(521746606), ToElementList(source.ChildNodes));
+        element.Elements.Add(StringTable.GetName(521746570), ToElementList(source.ElementNodes));
+        element.Elements.Add(StringTable.GetName(521748330), ToElementList(source.AttributeNodes));
+        element.Elements.Add(StringTable.GetName(521748299), ToElementList(source.SlotNodes));
+        element.Elements.Add(StringTable.GetName(521748310), ToElementList(source.RowNodes));
+        element.Elements.Add(StringTable.GetName(521748278), ToElementList(source.FieldNodes));
+        element.Elements.Add(StringTable.GetName(521748240), ToElementList(source.TableNodes));
+        element.Elements.Add(StringTable.GetName(521748477), ToElementList(source.LinkNodes));
+        element.Elements.Add(StringTable.GetName(521748441), ToElementList(source.RuleNodes));
+        element.Elements.Add(StringTable.GetName(521748408), ToElementList(source.MapNodes));
         // Terminate definitions use key 521738676, which is close to the EventDefinitions key
         // 521738670 but not the same. Copying one line to another must keep them apart.
-        element.Elements.Add(StringTable.GetName(521738676), ToElementList(source.TerminateEventDefinitions));
+        element.Elements.Add(StringTable.GetName(521738676), ToElementList(source.ParamNodes));
         element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Properties));
         element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.Incoming));
         element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.Outgoing));
@@ -536,8 +536,8 @@ internal sealed partial class ElementConverter {
         element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
         element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRefs));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
         return element;
     }
 
@@ -545,28 +545,28 @@ internal sealed partial class ElementConverter {
     /// Builds an element from an intermediate event. It is the Event converter with CancelActivity
     /// and AttachedToRef added in front; the rest must stay in step with Event.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(IntermediateEvent source) {
+    public static BPMN.Element ToElement(IntermediateEvent source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
         element.Attributes.Add(StringTable.GetName(521748075), FormatDisplayText(source.CancelActivity));
         // AttachedToRef is stored as formatted text, not as a link to the element it names.
         element.Attributes.Add(StringTable.GetName(521738745), FormatDisplayText(source.AttachedToRef));
-        element.Attributes.Add(StringTable.GetName(521748044), FormatDisplayText(source.ParallelMultiple));
-        element.Elements.Add(StringTable.GetName(521738701), ToElementList(source.DataOutputs));
-        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.DataOutputAssociations));
-        element.Elements.Add(StringTable.GetName(521738718), ToElementList(source.OutputSet));
-        element.Elements.Add(StringTable.GetName(521738670), ToElementList(source.EventDefinitions));
-        element.Elements.Add(StringTable.GetName(521746606), ToElementList(source.EventDefinitionRefs));
-        element.Elements.Add(StringTable.GetName(521746570), ToElementList(source.MessageEventDefinitions));
-        element.Elements.Add(StringTable.GetName(521748330), ToElementList(source.TimerEventDefinitions));
-        element.Elements.Add(StringTable.GetName(521748299), ToElementList(source.ErrorEventDefinitions));
-        element.Elements.Add(StringTable.GetName(521748310), ToElementList(source.SignalEventDefinitions));
-        element.Elements.Add(StringTable.GetName(521748278), ToElementList(source.EscalationEventDefinitions));
-        element.Elements.Add(StringTable.GetName(521748240), ToElementList(source.CompensateEventDefinitions));
-        element.Elements.Add(StringTable.GetName(521748477), ToElementList(source.ConditionalEventDefinitions));
-        element.Elements.Add(StringTable.GetName(521748441), ToElementList(source.LinkEventDefinitions));
-        element.Elements.Add(StringTable.GetName(521748408), ToElementList(source.CancelEventDefinitions));
-        element.Elements.Add(StringTable.GetName(521738676), ToElementList(source.TerminateEventDefinitions));
+        element.Attributes.Add(StringTable.GetName(521748044), FormatDisplayText(source.Context));
+        element.Elements.Add(StringTable.GetName(521738701), ToElementList(source.TextNodes));
+        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.CommentNodes));
+        element.Elements.Add(StringTable.GetName(521738718), ToElementList(source.ValueNodes));
+        element.Elements.Add(StringTable.GetName(521738670), ToElementList(source.ColumnNodes));
+        element.Elements.Add(StringTable.GetName(521746606), ToElementList(source.ChildNodes));
+        element.Elements.Add(StringTable.GetName(521746570), ToElementList(source.ElementNodes));
+        element.Elements.Add(StringTable.GetName(521748330), ToElementList(source.AttributeNodes));
+        element.Elements.Add(StringTable.GetName(521748299), ToElementList(source.SlotNodes));
+        element.Elements.Add(StringTable.GetName(521748310), ToElementList(source.RowNodes));
+        element.Elements.Add(StringTable.GetName(521748278), ToElementList(source.FieldNodes));
+        element.Elements.Add(StringTable.GetName(521748240), ToElementList(source.TableNodes));
+        element.Elements.Add(StringTable.GetName(521748477), ToElementList(source.LinkNodes));
+        element.Elements.Add(StringTable.GetName(521748441), ToElementList(source.RuleNodes));
+        element.Elements.Add(StringTable.GetName(521748408), ToElementList(source.MapNodes));
+        element.Elements.Add(StringTable.GetName(521738676), ToElementList(source.ParamNodes));
         element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Properties));
         element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.Incoming));
         element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.Outgoing));
@@ -575,32 +575,32 @@ internal sealed partial class ElementConverter {
         element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
         element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRefs));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
         return element;
     }
 
     /// <summary>
     /// Builds an element from a pool. It produces the same fields as Subprocess, in the same order.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(Pool source) {
+    public static BPMN.Element ToElement(Pool source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.IsForCompensation));
-        element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.StartQuantity));
-        element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.CompletionQuantity));
-        element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.DefaultFlow));
-        element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.IoSpecification));
-        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Properties));
-        element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.DataInputAssociations));
-        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.DataOutputAssociations));
-        element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ResourceRoles));
-        element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.LoopCharacteristics));
-        element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.StandardLoops));
-        element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.MultiInstanceLoops));
-        element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.Performers));
-        element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.PotentialOwners));
-        element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.HumanPerformers));
+        element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.Header));
+        element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.Footer));
+        element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.Title));
+        element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.Summary));
+        element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.Items));
+        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Links));
+        element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.Notes));
+        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.Images));
+        element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.Tables));
+        element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.Rows));
+        element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.Columns));
+        element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.Sections));
+        element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.Lists));
+        element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.Keywords));
+        element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.References));
         element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.Incoming));
         element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.Outgoing));
         element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
@@ -608,8 +608,8 @@ internal sealed partial class ElementConverter {
         element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
         element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRefs));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
         return element;
     }
 
@@ -617,25 +617,25 @@ internal sealed partial class ElementConverter {
     /// Builds an element from a loop activity. It is the subprocess block with TestBefore added in
     /// front.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(LoopActivity source) {
+    public static BPMN.Element ToElement(LoopActivity source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
         element.Attributes.Add(StringTable.GetName(521738653), FormatDisplayText(source.TestBefore));
-        element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.IsForCompensation));
-        element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.StartQuantity));
-        element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.CompletionQuantity));
-        element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.DefaultFlow));
-        element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.IoSpecification));
-        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Properties));
-        element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.DataInputAssociations));
-        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.DataOutputAssociations));
-        element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ResourceRoles));
-        element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.LoopCharacteristics));
-        element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.StandardLoops));
-        element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.MultiInstanceLoops));
-        element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.Performers));
-        element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.PotentialOwners));
-        element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.HumanPerformers));
+        element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.Header));
+        element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.Footer));
+        element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.Title));
+        element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.Summary));
+        element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.Items));
+        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Links));
+        element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.Notes));
+        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.Images));
+        element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.Tables));
+        element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.Rows));
+        element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.Columns));
+        element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.Sections));
+        element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.Lists));
+        element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.Keywords));
+        element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.References));
         element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.Incoming));
         element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.Outgoing));
         element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
@@ -643,8 +643,8 @@ internal sealed partial class ElementConverter {
         element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
         element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRefs));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
         return element;
     }
 
@@ -652,25 +652,25 @@ internal sealed partial class ElementConverter {
     /// Builds an element from a data object. It is the subprocess block with IsCollection added in
     /// front.
     /// </summary>
-    public static BPMN.Element ToBpmnElement(DataObject source) {
+    public static BPMN.Element ToElement(DataObject source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521747756), FormatDisplayText(source.IsCollection));
-        element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.IsForCompensation));
-        element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.StartQuantity));
-        element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.CompletionQuantity));
-        element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.DefaultFlow));
-        element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.IoSpecification));
-        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Properties));
-        element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.DataInputAssociations));
-        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.DataOutputAssociations));
-        element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ResourceRoles));
-        element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.LoopCharacteristics));
-        element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.StandardLoops));
-        element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.MultiInstanceLoops));
-        element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.Performers));
-        element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.PotentialOwners));
-        element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.HumanPerformers));
+        element.Attributes.Add(StringTable.GetName(521747756), FormatDisplayText(source.Binding));
+        element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.Header));
+        element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.Footer));
+        element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.Title));
+        element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.Summary));
+        element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.Items));
+        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Links));
+        element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.Notes));
+        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.Images));
+        element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.Tables));
+        element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.Rows));
+        element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.Columns));
+        element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.Sections));
+        element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.Lists));
+        element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.Keywords));
+        element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.References));
         element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.Incoming));
         element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.Outgoing));
         element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
@@ -678,8 +678,8 @@ internal sealed partial class ElementConverter {
         element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
         element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRefs));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
         return element;
     }
 

@@ -522,27 +522,27 @@ internal sealed partial class ElementConverter {
 		return string.Empty;
 	}
 
-	private static string FormatDisplayText(NodeExtras.TextSource087 value) {
+	private static string FormatDisplayText(CollectionEnumeratorF.TextSource087 value) {
 		if(value != null && value.HasValue() && value.GetValue() != null) return value.GetValue().ToString();
 		return string.Empty;
 	}
 
-	private static string FormatDisplayText(NodeExtras.TextSource088 value) {
+	private static string FormatDisplayText(CollectionEnumeratorF.TextSource088 value) {
 		if(value != null && value.HasValue() && value.GetValue() != null) return value.GetValue().ToString();
 		return string.Empty;
 	}
 
-	private static string FormatDisplayText(NodeOptions.TextSource089 value) {
+	private static string FormatDisplayText(SignalModel2.aeb value) {
 		if(value != null && value.HasValue() && value.GetValue() != null) return value.GetValue().ToString();
 		return string.Empty;
 	}
 
-	private static string FormatDisplayText(NodeOptions.TextSource090 value) {
+	private static string FormatDisplayText(SignalModel2.aec value) {
 		if(value != null && value.HasValue() && value.GetValue() != null) return value.GetValue().ToString();
 		return string.Empty;
 	}
 
-	private static string FormatDisplayText(NodeOptions.TextSource091 value) {
+	private static string FormatDisplayText(SignalModel2.aed value) {
 		if(value != null && value.HasValue() && value.GetValue() != null) return value.GetValue().ToString();
 		return string.Empty;
 	}
@@ -627,42 +627,42 @@ internal sealed partial class ElementConverter {
 		return string.Empty;
 	}
 
-	private static string FormatDisplayText(ShapeSpec2.TextSource106 value) {
+	private static string FormatDisplayText(BoundaryEventModel.ase value) {
 		if(value != null && value.HasValue() && value.GetValue() != null) return value.GetValue().ToString();
 		return string.Empty;
 	}
 
-	private static string FormatDisplayText(ShapeSpec4.TextSource107 value) {
+	private static string FormatDisplayText(IntermediateEventModel.asj value) {
 		if(value != null && value.HasValue() && value.GetValue() != null) return value.GetValue().ToString();
 		return string.Empty;
 	}
 
-	private static string FormatDisplayText(ShapeSpec3.TextSource108 value) {
+	private static string FormatDisplayText(DataObjectModel.StateValue value) {
 		if(value != null && value.HasValue() && value.GetValue() != null) return value.GetValue().ToString();
 		return string.Empty;
 	}
 
-	private static string FormatDisplayText(ShapeSpec5.TextSource109 value) {
+	private static string FormatDisplayText(ColumnRef.HeaderText value) {
 		if(value != null && value.HasValue() && value.GetValue() != null) return value.GetValue().ToString();
 		return string.Empty;
 	}
 
-	private static string FormatDisplayText(PoolModel.TextSource110 value) {
+	private static string FormatDisplayText(RestrictionElement.TextSource110 value) {
 		if(value != null && value.HasValue() && value.GetValue() != null) return value.GetValue().ToString();
 		return string.Empty;
 	}
 
-	private static string FormatDisplayText(PoolModel.TextSource111 value) {
+	private static string FormatDisplayText(RestrictionElement.TextSource111 value) {
 		if(value != null && value.HasValue() && value.GetValue() != null) return value.GetValue().ToString();
 		return string.Empty;
 	}
 
-	private static string FormatDisplayText(PoolModel.TextSource112 value) {
+	private static string FormatDisplayText(RestrictionElement.TextSource112 value) {
 		if(value != null && value.HasValue() && value.GetValue() != null) return value.GetValue().ToString();
 		return string.Empty;
 	}
 
-	private static string FormatDisplayText(CollaborationModel2.TextSource113 value) {
+	private static string FormatDisplayText(IncludeElement.TextSource113 value) {
 		if(value != null && value.HasValue() && value.GetValue() != null) return value.GetValue().ToString();
 		return string.Empty;
 	}

@@ -38,15 +38,15 @@ internal sealed class Engine : ActivityModel2
             owner = parent;
             info = spec;
         }
-        public LoopCharacteristicsNode GetAt(int index)
+        public LoopCharacteristicsNode csz(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
-        public bool HasItems()
+        public bool mwy()
         {
-            return GetCount() > 0;
+            return mwz() > 0;
         }
-        public int GetCount()
+        public int mwz()
         {
             return owner.CountMatches(info);
         }

@@ -60,15 +60,15 @@ internal sealed class ErrorModel : BaseModel
             owner = parent;
             info = spec;
         }
-        public LoopCharacteristicsNode GetAt(int index)
+        public LoopCharacteristicsNode ddx(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
-        public bool HasItems()
+        public bool ngl()
         {
-            return GetCount() > 0;
+            return ngm() > 0;
         }
-        public int GetCount()
+        public int ngm()
         {
             return owner.CountMatches(info);
         }

@@ -49,15 +49,15 @@ internal sealed class ErrorModel2 : Condition
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool nwj()
         {
-            return GetCount() > 0;
+            return nwk() > 0;
         }
-        public int GetCount()
+        public int nwk()
         {
             return owner.CountMatches(info);
         }
-        public ReportContents GetAt(int index)
+        public ReportContents dxy(int index)
         {
             return new ReportContents(owner.FindNodeAt(info, index));
         }

@@ -60,15 +60,15 @@ internal sealed class EscalationModel : BaseModel
             owner = parent;
             info = spec;
         }
-        public LoopCharacteristicsNode GetAt(int index)
+        public LoopCharacteristicsNode del(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
-        public bool HasItems()
+        public bool ngz()
         {
-            return GetCount() > 0;
+            return nha() > 0;
         }
-        public int GetCount()
+        public int nha()
         {
             return owner.CountMatches(info);
         }

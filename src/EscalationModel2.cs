@@ -59,15 +59,15 @@ internal sealed class EscalationModel2 : Condition
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool nwr()
         {
-            return GetCount() > 0;
+            return nws() > 0;
         }
-        public int GetCount()
+        public int nws()
         {
             return owner.CountMatches(info);
         }
-        public ErrorModel2 GetAt(int index)
+        public ErrorModel2 dyg(int index)
         {
             return new ErrorModel2(owner.FindNodeAt(info, index));
         }

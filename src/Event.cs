@@ -148,15 +148,15 @@ internal class Event : SequenceFlow {
             this.spec = spec;
         }
 
-        public ConnectorModel GetAt(int index) {
+        public ConnectorModel bcd(int index) {
             return new ConnectorModel(this.owner.FindNodeAt(this.spec, index));
         }
 
-        public bool HasItems() {
-            return this.GetCount() > 0;
+        public bool lov() {
+            return this.low() > 0;
         }
 
-        public int GetCount() {
+        public int low() {
             return this.owner.CountMatches(this.spec);
         }
         
@@ -181,15 +181,15 @@ internal class Event : SequenceFlow {
             this.spec = spec;
         }
 
-        public TextModel GetAt(int index) {
+        public TextModel bcn(int index) {
             return new TextModel(this.owner.FindNodeAt(this.spec, index));
         }
 
-        public bool HasItems() {
-            return this.GetCount() > 0;
+        public bool lpf() {
+            return this.lpg() > 0;
         }
 
-        public int GetCount() {
+        public int lpg() {
             return this.owner.CountMatches(this.spec);
         }
         
@@ -214,15 +214,15 @@ internal class Event : SequenceFlow {
             this.spec = spec;
         }
 
-        public AssociationModel GetAt(int index) {
+        public AssociationModel bcs(int index) {
             return new AssociationModel(this.owner.FindNodeAt(this.spec, index));
         }
 
-        public bool HasItems() {
-            return this.GetCount() > 0;
+        public bool lpk() {
+            return this.lpl() > 0;
         }
 
-        public int GetCount() {
+        public int lpl() {
             return this.owner.CountMatches(this.spec);
         }
         
@@ -247,15 +247,15 @@ internal class Event : SequenceFlow {
             this.spec = spec;
         }
 
-        public Indexing GetAt(int index) {
+        public Indexing bdc(int index) {
             return new Indexing(this.owner.FindNodeAt(this.spec, index));
         }
 
-        public bool HasItems() {
-            return this.GetCount() > 0;
+        public bool lpu() {
+            return this.lpv() > 0;
         }
 
-        public int GetCount() {
+        public int lpv() {
             return this.owner.CountMatches(this.spec);
         }
         
@@ -280,15 +280,15 @@ internal class Event : SequenceFlow {
             this.spec = spec;
         }
 
-        public CatchModel GetAt(int index) {
+        public CatchModel bdh(int index) {
             return new CatchModel(this.owner.FindNodeAt(this.spec, index));
         }
 
-        public bool HasItems() {
-            return this.GetCount() > 0;
+        public bool lpz() {
+            return this.lqa() > 0;
         }
 
-        public int GetCount() {
+        public int lqa() {
             return this.owner.CountMatches(this.spec);
         }
         

@@ -110,15 +110,15 @@ internal sealed class EventDefinitionElement : Gateway
             owner = parent;
             info = spec;
         }
-        public ReportBanner GetAt(int index)
+        public ReportBanner emf(int index)
         {
             return new ReportBanner(owner.FindNodeAt(info, index));
         }
-        public bool HasItems()
+        public bool oep()
         {
-            return GetCount() > 0;
+            return oeq() > 0;
         }
-        public int GetCount()
+        public int oeq()
         {
             return owner.CountMatches(info);
         }

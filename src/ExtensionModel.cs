@@ -86,15 +86,15 @@ internal sealed class ExtensionModel : Condition
             owner = parent;
             info = spec;
         }
-        public LoopCharacteristicsNode GetAt(int index)
+        public LoopCharacteristicsNode dmm(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
-        public bool HasItems()
+        public bool nlx()
         {
-            return GetCount() > 0;
+            return nly() > 0;
         }
-        public int GetCount()
+        public int nly()
         {
             return owner.CountMatches(info);
         }
@@ -113,15 +113,15 @@ internal sealed class ExtensionModel : Condition
             owner = parent;
             info = spec;
         }
-        public LoopCharacteristicsNode GetAt(int index)
+        public LoopCharacteristicsNode dmr(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
-        public bool HasItems()
+        public bool nmc()
         {
-            return GetCount() > 0;
+            return nmd() > 0;
         }
-        public int GetCount()
+        public int nmd()
         {
             return owner.CountMatches(info);
         }

@@ -86,15 +86,15 @@ internal sealed class ExtensionModel2 : Gateway
             owner = parent;
             info = spec;
         }
-        public ItemModel GetAt(int index)
+        public ItemModel ehn(int index)
         {
             return new ItemModel(owner.FindNodeAt(info, index));
         }
-        public bool HasItems()
+        public bool och()
         {
-            return GetCount() > 0;
+            return oci() > 0;
         }
-        public int GetCount()
+        public int oci()
         {
             return owner.CountMatches(info);
         }

@@ -4,9 +4,15 @@ using System.Xml;
 internal class Gateway : Condition
 {
     public TextSource021 Name;
-    public ConditionCollection Auditing;
-    public ConditionGroup Monitoring;
-    public ConditionList CategoryValueRefs;
+    public ConditionCollection axy;
+    public ConditionGroup axz;
+    public ConditionList Categories;
+    // The converter reads these members under the names below as well.
+    public TextSource021 axx { get { return Name; } }
+    public ConditionCollection Auditing { get { return axy; } }
+    public ConditionGroup Monitoring { get { return axz; } }
+    public ConditionList aya { get { return Categories; } }
+    public ConditionList CategoryValueRefs { get { return Categories; } }
     public Gateway(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -18,9 +24,9 @@ internal class Gateway : Condition
     private void InitializeMembers()
     {
         Name = new TextSource021(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayName]);
-        Auditing = new ConditionCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayAuditing]);
-        Monitoring = new ConditionGroup(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayMonitoring]);
-        CategoryValueRefs = new ConditionList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayCategoryValueRef]);
+        axy = new ConditionCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayAuditing]);
+        axz = new ConditionGroup(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayMonitoring]);
+        Categories = new ConditionList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayCategoryValueRef]);
     }
     internal sealed class ColumnEnumerator : IteratorBase
     {
@@ -66,15 +72,15 @@ internal class Gateway : Condition
             owner = parent;
             info = spec;
         }
-        public Point2 GetAt(int index)
+        public Point2 bds(int index)
         {
             return new Point2(owner.FindNodeAt(info, index));
         }
-        public bool HasItems()
+        public bool lqk()
         {
-            return GetCount() > 0;
+            return lql() > 0;
         }
-        public int GetCount()
+        public int lql()
         {
             return owner.CountMatches(info);
         }
@@ -92,15 +98,15 @@ internal class Gateway : Condition
             owner = parent;
             info = spec;
         }
-        public AnnotationModel GetAt(int index)
+        public AnnotationModel beb(int index)
         {
             return new AnnotationModel(owner.FindNodeAt(info, index));
         }
-        public bool HasItems()
+        public bool lqr()
         {
-            return GetCount() > 0;
+            return lqs() > 0;
         }
-        public int GetCount()
+        public int lqs()
         {
             return owner.CountMatches(info);
         }
@@ -118,15 +124,15 @@ internal class Gateway : Condition
             owner = parent;
             info = spec;
         }
-        public LoopCharacteristicsNode GetAt(int index)
+        public LoopCharacteristicsNode beg(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
-        public bool HasItems()
+        public bool lqw()
         {
-            return GetCount() > 0;
+            return lqx() > 0;
         }
-        public int GetCount()
+        public int lqx()
         {
             return owner.CountMatches(info);
         }

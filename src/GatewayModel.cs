@@ -3,10 +3,10 @@ using System.Xml;
 /// <summary>Wraps tCallableElement (name, supportedInterfaceRef, ioSpecification, ioBinding).</summary>
 internal class GatewayModel : BaseModel
 {
-    public TextSource043 GatewayName;
-    public TerminateNodes GatewayIncoming;
-    public EscalationNodes GatewayOutgoing;
-    public CancelNodes Conditions;
+    public TextSource043 Heading;
+    public TerminateNodes Entries;
+    public EscalationNodes Sources;
+    public CancelNodes Targets;
     public GatewayModel(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -17,10 +17,10 @@ internal class GatewayModel : BaseModel
     }
     private void InitializeMembers()
     {
-        GatewayName = new TextSource043(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModelName]);
-        GatewayIncoming = new TerminateNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModelSupportedInterfaceRef]);
-        GatewayOutgoing = new EscalationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModelIoSpecification]);
-        Conditions = new CancelNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModelIoBinding]);
+        Heading = new TextSource043(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModelName]);
+        Entries = new TerminateNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModelSupportedInterfaceRef]);
+        Sources = new EscalationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModelIoSpecification]);
+        Targets = new CancelNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModelIoBinding]);
     }
     public sealed class TextSource043
     {
@@ -53,15 +53,15 @@ internal class GatewayModel : BaseModel
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool lsp()
         {
-            return GetCount() > 0;
+            return lsq() > 0;
         }
-        public int GetCount()
+        public int lsq()
         {
             return owner.CountMatches(info);
         }
-        public LoopCharacteristicsNode GetAt(int index)
+        public LoopCharacteristicsNode bgc(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
@@ -79,15 +79,15 @@ internal class GatewayModel : BaseModel
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool lte()
         {
-            return GetCount() > 0;
+            return ltf() > 0;
         }
-        public int GetCount()
+        public int ltf()
         {
             return owner.CountMatches(info);
         }
-        public GatewayModel2 GetAt(int index)
+        public GatewayModel2 bgr(int index)
         {
             return new GatewayModel2(owner.FindNodeAt(info, index));
         }
@@ -105,15 +105,15 @@ internal class GatewayModel : BaseModel
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool ltj()
         {
-            return GetCount() > 0;
+            return ltk() > 0;
         }
-        public int GetCount()
+        public int ltk()
         {
             return owner.CountMatches(info);
         }
-        public ActivityModel GetAt(int index)
+        public ActivityModel bgw(int index)
         {
             return new ActivityModel(owner.FindNodeAt(info, index));
         }

@@ -54,15 +54,15 @@ internal sealed class GatewayModel2 : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public DataCollectionA(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public ConditionModel2 GetAt(int index)
+		public ConditionModel2 cfv(int index)
 		{
 			return new ConditionModel2(owner.FindNodeAt(spec, index));
 		}
-		public bool HasItems()
+		public bool mnh()
 		{
-			return GetCount() > 0;
+			return mni() > 0;
 		}
-		public int GetCount()
+		public int mni()
 		{
 			return owner.CountMatches(spec);
 		}
@@ -77,15 +77,15 @@ internal sealed class GatewayModel2 : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public DataCollectionB(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public Indexing GetAt(int index)
+		public Indexing cgd(int index)
 		{
 			return new Indexing(owner.FindNodeAt(spec, index));
 		}
-		public bool HasItems()
+		public bool mnp()
 		{
-			return GetCount() > 0;
+			return mnq() > 0;
 		}
-		public int GetCount()
+		public int mnq()
 		{
 			return owner.CountMatches(spec);
 		}
@@ -100,15 +100,15 @@ internal sealed class GatewayModel2 : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public DataCollectionD(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public ResourceModel GetAt(int index)
+		public ResourceModel cgl(int index)
 		{
 			return new ResourceModel(owner.FindNodeAt(spec, index));
 		}
-		public bool HasItems()
+		public bool mnx()
 		{
-			return GetCount() > 0;
+			return mny() > 0;
 		}
-		public int GetCount()
+		public int mny()
 		{
 			return owner.CountMatches(spec);
 		}
@@ -125,15 +125,15 @@ internal sealed class GatewayModel2 : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public DataCollectionC(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public EventModel2 GetAt(int index)
+		public EventModel2 cgt(int index)
 		{
 			return new EventModel2(owner.FindNodeAt(spec, index));
 		}
-		public bool HasItems()
+		public bool mof()
 		{
-			return GetCount() > 0;
+			return mog() > 0;
 		}
-		public int GetCount()
+		public int mog()
 		{
 			return owner.CountMatches(spec);
 		}

@@ -83,15 +83,15 @@ internal sealed class ImportModel : Condition
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool nll()
         {
-            return GetCount() > 0;
+            return nlm() > 0;
         }
-        public int GetCount()
+        public int nlm()
         {
             return owner.CountMatches(info);
         }
-        public ItemModel GetAt(int index)
+        public ItemModel dmb(int index)
         {
             return new ItemModel(owner.FindNodeAt(info, index));
         }

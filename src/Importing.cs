@@ -66,15 +66,15 @@ internal sealed class Importing : Condition
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool nvq()
         {
-            return GetCount() > 0;
+            return nvr() > 0;
         }
-        public int GetCount()
+        public int nvr()
         {
             return owner.CountMatches(info);
         }
-        public LoopCharacteristicsNode GetAt(int index)
+        public LoopCharacteristicsNode dxf(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }

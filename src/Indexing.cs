@@ -138,15 +138,15 @@ internal sealed class Indexing : Condition
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool odc()
         {
-            return GetCount() > 0;
+            return odd() > 0;
         }
-        public int GetCount()
+        public int odd()
         {
             return owner.CountMatches(info);
         }
-        public ItemModel GetAt(int index)
+        public ItemModel eik(int index)
         {
             return new ItemModel(owner.FindNodeAt(info, index));
         }

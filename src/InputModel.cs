@@ -27,15 +27,15 @@ internal sealed class InputModel : Condition
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool nzb()
         {
-            return GetCount() > 0;
+            return nzc() > 0;
         }
-        public int GetCount()
+        public int nzc()
         {
             return owner.CountMatches(info);
         }
-        public ReportBanner GetAt(int index)
+        public ReportBanner ebn(int index)
         {
             return new ReportBanner(owner.FindNodeAt(info, index));
         }
@@ -53,15 +53,15 @@ internal sealed class InputModel : Condition
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool nzg()
         {
-            return GetCount() > 0;
+            return nzh() > 0;
         }
-        public int GetCount()
+        public int nzh()
         {
             return owner.CountMatches(info);
         }
-        public ReportContents GetAt(int index)
+        public ReportContents ebs(int index)
         {
             return new ReportContents(owner.FindNodeAt(info, index));
         }

@@ -84,15 +84,15 @@ internal sealed class InterfaceModel : BaseModel
             owner = parent;
             info = spec;
         }
-        public Mapping GetAt(int index)
+        public Mapping dxq(int index)
         {
             return new Mapping(owner.FindNodeAt(info, index));
         }
-        public bool HasItems()
+        public bool nwb()
         {
-            return GetCount() > 0;
+            return nwc() > 0;
         }
-        public int GetCount()
+        public int nwc()
         {
             return owner.CountMatches(info);
         }

@@ -60,15 +60,15 @@ internal sealed class IntermediateEventModel : ReportFilter
             owner = parent;
             info = spec;
         }
-        public RefModel GetAt(int index)
+        public RefModel lfb(int index)
         {
             return new RefModel(owner.FindNodeAt(info, index));
         }
-        public bool HasItems()
+        public bool qon()
         {
-            return GetCount() > 0;
+            return qoo() > 0;
         }
-        public int GetCount()
+        public int qoo()
         {
             return owner.CountMatches(info);
         }

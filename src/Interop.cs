@@ -173,15 +173,15 @@ internal sealed class ArtifactModel : Condition
             // the owner's node as it is at that moment; nothing is cached.
             return new StandardLoopNode.LabelIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
         }
-        public bool HasItems()
+        public bool mes()
         {
-            return GetCount() > 0;
+            return met() > 0;
         }
-        public int GetCount()
+        public int met()
         {
             return _owner.CountMatches(_spec);
         }
-        public StandardLoopNode GetAt(int index)
+        public StandardLoopNode btm(int index)
         {
             return new StandardLoopNode(_owner.FindNodeAt(_spec, index));
         }
@@ -203,15 +203,15 @@ internal sealed class ArtifactModel : Condition
             // in that type. The list name does not decide the wrapper type; the iterator does.
             return new MessageModel.SimpleTypeIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
         }
-        public bool HasItems()
+        public bool mex()
         {
-            return GetCount() > 0;
+            return mey() > 0;
         }
-        public int GetCount()
+        public int mey()
         {
             return _owner.CountMatches(_spec);
         }
-        public MessageModel GetAt(int index)
+        public MessageModel btr(int index)
         {
             return new MessageModel(_owner.FindNodeAt(_spec, index));
         }
@@ -233,15 +233,15 @@ internal sealed class ArtifactModel : Condition
             // of each item comes from Condition.ComplexIterator.
             return new Condition.ComplexIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
         }
-        public bool HasItems()
+        public bool mfc()
         {
-            return GetCount() > 0;
+            return mfd() > 0;
         }
-        public int GetCount()
+        public int mfd()
         {
             return _owner.CountMatches(_spec);
         }
-        public Condition GetAt(int index)
+        public Condition btw(int index)
         {
             return new Condition(_owner.FindNodeAt(_spec, index));
         }
@@ -329,15 +329,15 @@ internal sealed class MessageModel : Condition
             // in that type.
             return new ArtifactModel.ComplexTypeIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
         }
-        public bool HasItems()
+        public bool mfk()
         {
-            return GetCount() > 0;
+            return mfl() > 0;
         }
-        public int GetCount()
+        public int mfl()
         {
             return _owner.CountMatches(_spec);
         }
-        public ArtifactModel GetAt(int index)
+        public ArtifactModel bue(int index)
         {
             return new ArtifactModel(_owner.FindNodeAt(_spec, index));
         }
@@ -426,15 +426,15 @@ internal sealed class LaneModel : ArtifactModel2
             // are returned.
             return new LoopCharacteristicsNode.TitleIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
         }
-        public bool HasItems()
+        public bool mfs()
         {
-            return GetCount() > 0;
+            return mft() > 0;
         }
-        public int GetCount()
+        public int mft()
         {
             return _owner.CountMatches(_spec);
         }
-        public LoopCharacteristicsNode GetAt(int index)
+        public LoopCharacteristicsNode bum(int index)
         {
             return new LoopCharacteristicsNode(_owner.FindNodeAt(_spec, index));
         }
@@ -455,15 +455,15 @@ internal sealed class LaneModel : ArtifactModel2
             // Same iterator as GroupItemList2, but driven by a different NodeSpec.
             return new LoopCharacteristicsNode.TitleIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
         }
-        public bool HasItems()
+        public bool mfx()
         {
-            return GetCount() > 0;
+            return mfy() > 0;
         }
-        public int GetCount()
+        public int mfy()
         {
             return _owner.CountMatches(_spec);
         }
-        public LoopCharacteristicsNode GetAt(int index)
+        public LoopCharacteristicsNode bur(int index)
         {
             return new LoopCharacteristicsNode(_owner.FindNodeAt(_spec, index));
         }
@@ -917,15 +917,15 @@ internal sealed class DefinitionsModel : ArtifactModel2
             // Looked up fresh from the owner's node on every enumeration.
             return new LoopCharacteristicsNode.TitleIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
         }
-        public bool HasItems()
+        public bool mha()
         {
-            return GetCount() > 0;
+            return mhb() > 0;
         }
-        public int GetCount()
+        public int mhb()
         {
             return _owner.CountMatches(_spec);
         }
-        public LoopCharacteristicsNode GetAt(int index)
+        public LoopCharacteristicsNode bvu(int index)
         {
             return new LoopCharacteristicsNode(_owner.FindNodeAt(_spec, index));
         }

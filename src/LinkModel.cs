@@ -43,15 +43,15 @@ internal sealed class LinkModel : Condition
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool nfy()
         {
-            return GetCount() > 0;
+            return nfz() > 0;
         }
-        public int GetCount()
+        public int nfz()
         {
             return owner.CountMatches(info);
         }
-        public LoopCharacteristicsNode GetAt(int index)
+        public LoopCharacteristicsNode ddk(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
@@ -71,15 +71,15 @@ internal sealed class LinkModel : Condition
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool ngd()
         {
-            return GetCount() > 0;
+            return nge() > 0;
         }
-        public int GetCount()
+        public int nge()
         {
             return owner.CountMatches(info);
         }
-        public LoopCharacteristicsNode GetAt(int index)
+        public LoopCharacteristicsNode ddp(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }

@@ -60,15 +60,15 @@ internal sealed class Mapping : Condition
             owner = parent;
             info = spec;
         }
-        public ReportContents GetAt(int index)
+        public ReportContents dyo(int index)
         {
             return new ReportContents(owner.FindNodeAt(info, index));
         }
-        public bool HasItems()
+        public bool nwz()
         {
-            return GetCount() > 0;
+            return nxa() > 0;
         }
-        public int GetCount()
+        public int nxa()
         {
             return owner.CountMatches(info);
         }

@@ -60,15 +60,15 @@ internal sealed class OutputModel : BaseModel
             owner = parent;
             info = spec;
         }
-        public SourceFlowElement GetAt(int index)
+        public SourceFlowElement ebi(int index)
         {
             return new SourceFlowElement(owner.FindNodeAt(info, index));
         }
-        public bool HasItems()
+        public bool nyw()
         {
-            return GetCount() > 0;
+            return nyx() > 0;
         }
-        public int GetCount()
+        public int nyx()
         {
             return owner.CountMatches(info);
         }

@@ -105,17 +105,17 @@ internal sealed class ParticipantElement : NoteModel
             this.info = info;
         }
 
-        public ReportBanner GetAt(int index)
+        public ReportBanner eng(int index)
         {
             return new ReportBanner(owner.FindNodeAt(info, index));
         }
 
-        public bool HasItems()
+        public bool ofp()
         {
-            return GetCount() > 0;
+            return ofq() > 0;
         }
 
-        public int GetCount()
+        public int ofq()
         {
             return owner.CountMatches(info);
         }

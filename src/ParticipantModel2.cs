@@ -41,15 +41,15 @@ internal sealed class ParticipantModel2 : Condition
 		{
 			return new ReportContents.ReportContentsIterator(XmlHelper.oax(record.GetNode(), spec).GetEnumerator());
 		}
-		public bool HasItems()
+		public bool nin()
 		{
-			return GetCount() > 0;
+			return nio() > 0;
 		}
-		public int GetCount()
+		public int nio()
 		{
 			return record.CountMatches(spec);
 		}
-		public ReportContents GetAt(int index)
+		public ReportContents dgn(int index)
 		{
 			return new ReportContents(record.FindNodeAt(spec, index));
 		}
@@ -72,15 +72,15 @@ internal sealed class ParticipantModel2 : Condition
 		{
 			return new AdapterHost.EnumeratorWrapper(XmlHelper.oax(record.GetNode(), spec).GetEnumerator());
 		}
-		public bool HasItems()
+		public bool nis()
 		{
-			return GetCount() > 0;
+			return nit() > 0;
 		}
-		public int GetCount()
+		public int nit()
 		{
 			return record.CountMatches(spec);
 		}
-		public AdapterHost GetAt(int index)
+		public AdapterHost dgs(int index)
 		{
 			return new AdapterHost(record.FindNodeAt(spec, index));
 		}

@@ -42,15 +42,15 @@ internal class ReportFilter : GatewayModel
             owner = parent;
             info = spec;
         }
-        public ColumnRef GetAt(int index)
+        public ColumnRef laf(int index)
         {
             return new ColumnRef(owner.FindNodeAt(info, index));
         }
-        public bool HasItems()
+        public bool qle()
         {
-            return GetCount() > 0;
+            return qlf() > 0;
         }
-        public int GetCount()
+        public int qlf()
         {
             return owner.CountMatches(info);
         }
@@ -69,15 +69,15 @@ internal class ReportFilter : GatewayModel
             owner = parent;
             info = spec;
         }
-        public SchemaElement GetAt(int index)
+        public SchemaElement kzv(int index)
         {
             return new SchemaElement(owner.FindNodeAt(info, index));
         }
-        public bool HasItems()
+        public bool qku()
         {
-            return GetCount() > 0;
+            return qkv() > 0;
         }
-        public int GetCount()
+        public int qkv()
         {
             return owner.CountMatches(info);
         }
@@ -96,15 +96,15 @@ internal class ReportFilter : GatewayModel
             owner = parent;
             info = spec;
         }
-        public ElementBase GetAt(int index)
+        public ElementBase laa(int index)
         {
             return new ElementBase(owner.FindNodeAt(info, index));
         }
-        public bool HasItems()
+        public bool qkz()
         {
-            return GetCount() > 0;
+            return qla() > 0;
         }
-        public int GetCount()
+        public int qla()
         {
             return owner.CountMatches(info);
         }
@@ -123,15 +123,15 @@ internal class ReportFilter : GatewayModel
             owner = parent;
             info = spec;
         }
-        public CompensationModel GetAt(int index)
+        public CompensationModel lak(int index)
         {
             return new CompensationModel(owner.FindNodeAt(info, index));
         }
-        public bool HasItems()
+        public bool qlj()
         {
-            return GetCount() > 0;
+            return qlk() > 0;
         }
-        public int GetCount()
+        public int qlk()
         {
             return owner.CountMatches(info);
         }

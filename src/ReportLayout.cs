@@ -84,15 +84,15 @@ internal sealed class ReportLayout : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public CollectionEnumeratorF GetAt(int index)
+        public CollectionEnumeratorF kzk(int index)
         {
             return new CollectionEnumeratorF(owner.FindNodeAt(info, index));
         }
-        public bool HasItems()
+        public bool qkj()
         {
-            return GetCount() > 0;
+            return qkk() > 0;
         }
-        public int GetCount()
+        public int qkk()
         {
             return owner.CountMatches(info);
         }

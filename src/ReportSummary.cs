@@ -40,7 +40,7 @@ internal sealed class ReportSummary : Pool
             owner = parent;
             info = spec;
         }
-        public string GetValue()
+        public string kvi()
         {
             return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
         }
@@ -48,7 +48,7 @@ internal sealed class ReportSummary : Pool
         {
             XmlHelper.edj(owner.GetNode(), info, value);
         }
-        public bool HasValue()
+        public bool qhm()
         {
             return !(owner.GetValueNode(info) == null);
         }

@@ -86,15 +86,15 @@ internal sealed class SchemaModel : Gateway
             owner = parent;
             info = spec;
         }
-        public ItemModel GetAt(int index)
+        public ItemModel izr(int index)
         {
             return new ItemModel(owner.FindNodeAt(info, index));
         }
-        public bool HasItems()
+        public bool ont()
         {
-            return GetCount() > 0;
+            return onu() > 0;
         }
-        public int GetCount()
+        public int onu()
         {
             return owner.CountMatches(info);
         }

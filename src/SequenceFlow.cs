@@ -38,15 +38,15 @@ internal class SequenceFlow : Activity2
             owner = parent;
             info = spec;
         }
-        public ImportModel GetAt(int index)
+        public ImportModel bbr(int index)
         {
             return new ImportModel(owner.FindNodeAt(info, index));
         }
-        public bool HasItems()
+        public bool lol()
         {
-            return GetCount() > 0;
+            return lom() > 0;
         }
-        public int GetCount()
+        public int lom()
         {
             return owner.CountMatches(info);
         }

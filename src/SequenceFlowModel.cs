@@ -36,15 +36,15 @@ internal class SequenceFlowModel : Condition
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool nxe()
         {
-            return GetCount() > 0;
+            return nxf() > 0;
         }
-        public int GetCount()
+        public int nxf()
         {
             return owner.CountMatches(info);
         }
-        public StandardLoopNode GetAt(int index)
+        public StandardLoopNode dyt(int index)
         {
             return new StandardLoopNode(owner.FindNodeAt(info, index));
         }
@@ -64,15 +64,15 @@ internal class SequenceFlowModel : Condition
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool nxj()
         {
-            return GetCount() > 0;
+            return nxk() > 0;
         }
-        public int GetCount()
+        public int nxk()
         {
             return owner.CountMatches(info);
         }
-        public StandardLoopNode GetAt(int index)
+        public StandardLoopNode dyy(int index)
         {
             return new StandardLoopNode(owner.FindNodeAt(info, index));
         }
@@ -92,15 +92,15 @@ internal class SequenceFlowModel : Condition
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool nxo()
         {
-            return GetCount() > 0;
+            return nxp() > 0;
         }
-        public int GetCount()
+        public int nxp()
         {
             return owner.CountMatches(info);
         }
-        public ReportContents GetAt(int index)
+        public ReportContents dzd(int index)
         {
             return new ReportContents(owner.FindNodeAt(info, index));
         }
@@ -120,11 +120,11 @@ internal class SequenceFlowModel : Condition
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool nxt()
         {
-            return GetCount() > 0;
+            return nxu() > 0;
         }
-        public int GetCount()
+        public int nxu()
         {
             return owner.CountMatches(info);
         }

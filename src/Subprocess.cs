@@ -24,6 +24,22 @@ internal class Subprocess : Activity2 {
     public Subprocess.DefinitionBlock Lists;
     public Subprocess.DefinitionBag Keywords;
     public Subprocess.DefinitionExtras References;
+    // The converter reads these members under the names below as well.
+    public Subprocess.TextSource022 ayj { get { return Header; } }
+    public Subprocess.TextSource023 ayk { get { return Footer; } }
+    public Subprocess.TextSource024 ayl { get { return Title; } }
+    public Subprocess.TextSource025 aym { get { return Summary; } }
+    public Subprocess.DefinitionCollection ayn { get { return Items; } }
+    public Subprocess.DefinitionList ayo { get { return Links; } }
+    public Subprocess.DefinitionGroup ayp { get { return Notes; } }
+    public Subprocess.DefinitionSet ayq { get { return Images; } }
+    public Subprocess.DefinitionReferences ayr { get { return Tables; } }
+    public Subprocess.DefinitionEntries ays { get { return Rows; } }
+    public Subprocess.DefinitionItems ayt { get { return Columns; } }
+    public Subprocess.DefinitionSlots ayu { get { return Sections; } }
+    public Subprocess.DefinitionBlock ayv { get { return Lists; } }
+    public Subprocess.DefinitionBag ayw { get { return Keywords; } }
+    public Subprocess.DefinitionExtras ayx { get { return References; } }
 
     public Subprocess(System.Xml.XmlNode node) : 
             base(node) {
@@ -214,15 +230,15 @@ internal class Subprocess : Activity2 {
             this.spec = spec;
         }
 
-        public TransactionModel GetAt(int index) {
+        public TransactionModel bfb(int index) {
             return new TransactionModel(this.owner.FindNodeAt(this.spec, index));
         }
 
-        public bool HasItems() {
-            return this.GetCount() > 0;
+        public bool lrq() {
+            return this.lrr() > 0;
         }
 
-        public int GetCount() {
+        public int lrr() {
             return this.owner.CountMatches(this.spec);
         }
         
@@ -253,15 +269,15 @@ internal class Subprocess : Activity2 {
             this.spec = spec;
         }
 
-        public CatchModel GetAt(int index) {
+        public CatchModel bfg(int index) {
             return new CatchModel(this.owner.FindNodeAt(this.spec, index));
         }
 
-        public bool HasItems() {
-            return this.GetCount() > 0;
+        public bool lrv() {
+            return this.lrw() > 0;
         }
 
-        public int GetCount() {
+        public int lrw() {
             return this.owner.CountMatches(this.spec);
         }
         

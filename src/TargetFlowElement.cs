@@ -51,15 +51,15 @@ internal sealed class TargetFlowElement : Condition
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool nzw()
         {
-            return GetCount() > 0;
+            return nzx() > 0;
         }
-        public int GetCount()
+        public int nzx()
         {
             return owner.CountMatches(info);
         }
-        public ReportBanner GetAt(int index)
+        public ReportBanner eck(int index)
         {
             return new ReportBanner(owner.FindNodeAt(info, index));
         }
@@ -77,15 +77,15 @@ internal sealed class TargetFlowElement : Condition
             owner = parent;
             info = spec;
         }
-        public bool HasItems()
+        public bool oab()
         {
-            return GetCount() > 0;
+            return oac() > 0;
         }
-        public int GetCount()
+        public int oac()
         {
             return owner.CountMatches(info);
         }
-        public ReportContents GetAt(int index)
+        public ReportContents ecp(int index)
         {
             return new ReportContents(owner.FindNodeAt(info, index));
         }

@@ -62,15 +62,15 @@ internal sealed class TaskElement : Pool
             owner = parent;
             info = spec;
         }
-        public TextElement GetAt(int index)
+        public TextElement ecx(int index)
         {
             return new TextElement(owner.FindNodeAt(info, index));
         }
-        public bool HasItems()
+        public bool oaj()
         {
-            return GetCount() > 0;
+            return oak() > 0;
         }
-        public int GetCount()
+        public int oak()
         {
             return owner.CountMatches(info);
         }

@@ -41,15 +41,15 @@ internal sealed class TextModel : ArtifactModel2
 		{
 			return new ReportBanner.ReportBannerIterator(XmlHelper.oax(record.GetNode(), spec).GetEnumerator());
 		}
-		public bool HasItems()
+		public bool njj()
 		{
-			return GetCount() > 0;
+			return njk() > 0;
 		}
-		public int GetCount()
+		public int njk()
 		{
 			return record.CountMatches(spec);
 		}
-		public ReportBanner GetAt(int index)
+		public ReportBanner dhi(int index)
 		{
 			return new ReportBanner(record.FindNodeAt(spec, index));
 		}

@@ -18,6 +18,17 @@ internal class XmlRecordBase
 		return node;
 	}
 
+	// The converter reads the node under these names as well.
+	public XmlNode GetElementName()
+	{
+		return node;
+	}
+
+	public XmlNode dfg()
+	{
+		return node;
+	}
+
 	/// <summary>
 	/// An empty spec name means the element's own text, so the first Text or CDATA child is
 	/// returned; otherwise the attribute with that name and namespace is returned, or null when

@@ -154,15 +154,15 @@ internal class ProcessModel2 : BaseModel {
         public IEnumerator GetEnumerator() {
             return new Label2.ExtendedEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
         }
-        public bool HasItems()
+        public bool mva()
         {
-            return GetCount() > 0;
+            return mvb() > 0;
         }
-        public int GetCount()
+        public int mvb()
         {
             return owner.CountMatches(spec);
         }
-        public Label2 GetAt(int index)
+        public Label2 crb(int index)
         {
             return new Label2(owner.FindNodeAt(spec, index));
         }
@@ -184,15 +184,15 @@ internal class ProcessModel2 : BaseModel {
         public IEnumerator GetEnumerator() {
             return new Bounds.ContentEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
         }
-        public bool HasItems()
+        public bool mvf()
         {
-            return GetCount() > 0;
+            return mvg() > 0;
         }
-        public int GetCount()
+        public int mvg()
         {
             return owner.CountMatches(spec);
         }
-        public Bounds GetAt(int index)
+        public Bounds crg(int index)
         {
             return new Bounds(owner.FindNodeAt(spec, index));
         }
@@ -214,15 +214,15 @@ internal class ProcessModel2 : BaseModel {
         public IEnumerator GetEnumerator() {
             return new EventWithDefinitionModel.ConfigEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
         }
-        public bool HasItems()
+        public bool mvk()
         {
-            return GetCount() > 0;
+            return mvl() > 0;
         }
-        public int GetCount()
+        public int mvl()
         {
             return owner.CountMatches(spec);
         }
-        public EventWithDefinitionModel GetAt(int index)
+        public EventWithDefinitionModel crl(int index)
         {
             return new EventWithDefinitionModel(owner.FindNodeAt(spec, index));
         }
@@ -244,15 +244,15 @@ internal class ProcessModel2 : BaseModel {
         public IEnumerator GetEnumerator() {
             return new LoopCharacteristicsNode.TitleIterator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
         }
-        public bool HasItems()
+        public bool mvp()
         {
-            return GetCount() > 0;
+            return mvq() > 0;
         }
-        public int GetCount()
+        public int mvq()
         {
             return owner.CountMatches(spec);
         }
-        public LoopCharacteristicsNode GetAt(int index)
+        public LoopCharacteristicsNode crq(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(spec, index));
         }
