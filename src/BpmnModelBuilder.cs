@@ -301,13 +301,9 @@ internal sealed class BpmnModelBuilder
 
                             if (all != null && all.Count > 0)
                             {
-                                // Every element returned from the subtree call, not only the
-                                // direct child, gets this element's attribute value as ParentID,
-                                // overwriting any value set at a deeper level.
-                                foreach (Element item in all)
-                                {
-                                    item.ParentID = root.Attributes[StringTable.GetName(521746918)];
-                                }
+                                // The direct child, first in the subtree's list, gets this element's
+                                // attribute value as ParentID; deeper elements keep their own parent's.
+                                all[0].ParentID = root.Attributes[StringTable.GetName(521746918)];
 
                                 elements.AddRange(all);
                             }
