@@ -158,7 +158,7 @@ internal class Collaboration : Subprocess {
     }
     /// <summary>
     /// Enumeration-only accessor behind ChildCollection, over children matched by the
-    /// CollaborationChildren spec. It has no Count, At or Append, so counting means iterating. Each
+    /// CollaborationChildren spec, with a count and an indexed read but no Append. Each
     /// GetEnumerator call starts a fresh pass through Diagram2.ComplexItemEnumerator.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]

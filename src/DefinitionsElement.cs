@@ -150,7 +150,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Enumerate-only view: it has no count, lookup, append or remove methods. Each item is wrapped
+    /// View with a count, an indexed read and enumeration, but no append or remove. Each item is wrapped
     /// by Diagram2.ComplexItemEnumerator, not by this class.
     /// </summary>
     [DefaultMember("Item")]
@@ -187,7 +187,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Enumerate-only view with no count, lookup or append methods. Items are wrapped by
+    /// View with a count, an indexed read and enumeration. Items are wrapped by
     /// Bounds.ContentEnumerator.
     /// </summary>
     [DefaultMember("Item")]
@@ -224,7 +224,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Enumerate-only view with no count, lookup or append methods. Items are wrapped by
+    /// View with a count, an indexed read and enumeration. Items are wrapped by
     /// IntermediateEvent.AccountEnumerator.
     /// </summary>
     [DefaultMember("Item")]
@@ -261,7 +261,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Enumerate-only view with no count, lookup or append methods. Items are wrapped by
+    /// View with a count, an indexed read and enumeration. Items are wrapped by
     /// Label2.ExtendedEnumerator.
     /// </summary>
     [DefaultMember("Item")]
@@ -298,7 +298,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Enumerate-only view with no count, lookup or append methods. Items are wrapped by
+    /// View with a count, an indexed read and enumeration. Items are wrapped by
     /// LoopActivity.ButtonGroupEnumerator.
     /// </summary>
     [DefaultMember("Item")]
@@ -335,7 +335,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Enumerate-only view with no count, lookup or append methods. Items are wrapped by
+    /// View with a count, an indexed read and enumeration. Items are wrapped by
     /// DataObject.ItemEnumerator.
     /// </summary>
     [DefaultMember("Item")]

@@ -156,7 +156,7 @@ internal class DefinitionsModel2 : ProcessModel2
     }
     
     /// <summary>
-    /// This collection supports enumeration only and offers no count, indexing, append or removal.
+    /// This collection offers enumeration, a count and indexing, but no append or removal.
     /// The shape of each item is decided by Diagram2.ComplexItemEnumerator.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]

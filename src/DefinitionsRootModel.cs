@@ -135,8 +135,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
   /// collection to other elements without any compile error.
   /// </summary>
   private void InitializeCollections() {
-    // The four text sources keep an owner and a spec but expose no members, so these fields give
-    // callers nothing to read or change.
+    // The four text sources read and write their attribute through the owner and the spec.
     this.Titles = new DefinitionsRootModel.TextSource149(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TitlesIndex]);
     this.Footers = new DefinitionsRootModel.TextSource150(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FootersIndex]);
     this.Subtitles = new DefinitionsRootModel.TextSource151(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubtitlesIndex]);
@@ -220,7 +219,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
   }
 
   /// <summary>
-  /// Keeps the owner root and its node spec, with no members that use them.
+  /// Reads and writes its value through the owner root and its node spec.
   /// </summary>
   public sealed class TextSource152 {
 
@@ -247,7 +246,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
   }
 
   /// <summary>
-  /// Keeps the owner root and its node spec, with no members that use them.
+  /// Reads and writes its value through the owner root and its node spec.
   /// </summary>
   public sealed class TextSource150 {
 
@@ -274,7 +273,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
   }
 
   /// <summary>
-  /// Keeps the owner root and its node spec, with no members that use them.
+  /// Reads and writes its value through the owner root and its node spec.
   /// </summary>
   public sealed class TextSource149 {
 
@@ -301,7 +300,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
   }
 
   /// <summary>
-  /// Keeps the owner root and its node spec, with no members that use them.
+  /// Reads and writes its value through the owner root and its node spec.
   /// </summary>
   public sealed class TextSource151 {
 
@@ -329,7 +328,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
 
   /// <summary>
   /// This collection can only be enumerated. Diagram2.ComplexItemEnumerator decides what each item
-  /// is. The collection has no count, indexed read, append or removal.
+  /// is. The collection has a count and an indexed read, but no append or removal.
   /// </summary>
   [System.Reflection.DefaultMember("Item")]
   public sealed class ArtifactSource : System.Collections.IEnumerable {
@@ -362,7 +361,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
 
   /// <summary>
   /// This collection can only be enumerated. Bounds.ContentEnumerator decides what each item is.
-  /// The collection has no count, indexed read, append or removal.
+  /// The collection has a count and an indexed read, but no append or removal.
   /// </summary>
   [System.Reflection.DefaultMember("Item")]
   public sealed class DiagramSource : System.Collections.IEnumerable {

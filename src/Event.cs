@@ -106,7 +106,7 @@ internal class Event : SequenceFlow {
     }
     
     /// <summary>
-    /// Holds an owner and a spec but exposes no members, so Context only carries the binding.
+    /// Reads and writes its value through the owner and the spec.
     /// </summary>
     public sealed class TextSource033 {
         
@@ -133,7 +133,7 @@ internal class Event : SequenceFlow {
     }
     
     /// <summary>
-    /// Enumeration only: no count, index or append. Each GetEnumerator call reads the owner's
+    /// Enumeration, a count and an index, but no append. Each GetEnumerator call reads the owner's
     /// current children again.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]

@@ -215,7 +215,7 @@ internal class Subprocess : Activity2 {
     #region DefinitionGroup
 
     /// <summary>
-    /// Enumeration only. Unlike the sibling collections, it has no count, index, add or remove
+    /// Enumeration, a count and an index. Unlike the sibling collections, it has no add or remove
     /// members.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]

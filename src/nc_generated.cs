@@ -138,7 +138,7 @@ internal class ProcessModel2 : BaseModel {
 
 
     /// <summary>
-    /// Offers enumeration only, with no count, lookup, append or remove. Items come out as
+    /// Offers enumeration, a count and a lookup, but no append or remove. Items come out as
     /// Label2.ExtendedEnumerator produces them.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
