@@ -28,12 +28,6 @@ internal sealed class CollectionEnumeratorF : XmlRecordBase
         return XmlHelper.GetValue(GetNode(), spec);
     }
 
-    public void SetIdentifier(string value)
-    {
-        NodeSpec spec = EmptyMarker.ivs.avg()[EmptyMarker.CollectionEnumeratorFText];
-        XmlHelper.edj(GetNode(), spec, value);
-    }
-
     internal sealed class ItemIterator : IteratorBase
     {
         public ItemIterator(System.Collections.IEnumerator source) : base(source)

@@ -4,10 +4,10 @@ using System.Xml;
 internal class Condition : XmlRecordBase
 {
     public TextSource020 Id;
-    // The converter reads these members under the names below as well.
-    public TextSource020 axr { get { return Id; } }
     public ActivityCollection axs;
     public ActivityGroup axt;
+    // The converter reads these members under the names below as well.
+    public TextSource020 axr { get { return Id; } }
 
     public Condition(XmlNode node) : base(node)
     {
