@@ -237,7 +237,8 @@ internal sealed class HitTester
 	/// <param name="lineEnd">End of the line.</param>
 	/// <param name="output1">One intersection.</param>
 	/// <param name="output2">Or another.</param>
-	/// <returns>Number of intersections (0-bad, 1-good, 2-awesome).</returns>
+	/// <returns>Number of intersections with the line through both points, 0 when no point of the
+	/// segment between them lies within the circle (0-bad, 1-good, 2-awesome).</returns>
 	private static int FindCircleLineIntersections(PointF circleCenter, float circleRadius,
 		PointF lineStart, PointF lineEnd, out PointF output1, out PointF output2)
 	{
@@ -256,8 +257,10 @@ internal sealed class HitTester
 		float det = (B * B) - 4 * A * C;
 
 		// A near zero means both points coincide, so the segment has no direction; returning 0
-		// also avoids dividing by 2A below.
-		if ((A <= 0.0000001) || (det < 0))
+		// also avoids dividing by 2A below. The line lies within the circle from m=(-B-sqrt(det))/2A to
+		// m=(-B+sqrt(det))/2A, and the segment misses it where that range misses m=0 to m=1.
+		if ((A <= 0.0000001) || (det < 0) || (-B - System.Math.Sqrt(det)) / (2 * A) > 1
+			|| (-B + System.Math.Sqrt(det)) / (2 * A) < 0)
 		{
 			output1 = new PointF(float.NaN, float.NaN);
 			output2 = new PointF(float.NaN, float.NaN);

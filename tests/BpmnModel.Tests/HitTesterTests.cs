@@ -45,6 +45,14 @@ public class HitTesterTests
         Diagram d = NewDiagram();
         Assert.Empty(HitTester.FindEdgesNearPoint(d, new PointF(200, 60), 5));
         Assert.Single(HitTester.FindEdgesNearPoint(d, new PointF(200, 60), 11));
+        // On the flow's line but past its end: no hit. A segment shorter than the tolerance around the point: a hit.
+        Assert.Empty(HitTester.FindEdgesNearPoint(d, new PointF(320, 50), 5));
+        Edge stub = new Edge();
+        stub.ID = "stub";
+        stub.Points.Add(new Point(358, 150));
+        stub.Points.Add(new Point(362, 150));
+        d.Planes[0].Edges.Add(stub);
+        Assert.Equal("stub", Assert.Single(HitTester.FindEdgesNearPoint(d, new PointF(360, 150), 5)).ID);
         Assert.Null(HitTester.FindEdgesNearPoint(new Diagram(), new PointF(0, 0), 5));
     }
 
