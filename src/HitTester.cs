@@ -220,7 +220,7 @@ internal sealed class HitTester
 			return null;
 		}
 
-		// Sorting reorders the caller's list in place; index 0 then holds the narrowest shape by
+		// Sorting reorders the caller's list in place; index 0 then holds the smallest shape by
 		// ShapeSizeComparer.
 		start.Sort(new ShapeSizeComparer());
 
@@ -311,17 +311,17 @@ internal sealed class HitTester
 			Size xSize = xBounds.Size;
 			Size ySize = yBounds.Size;
 			
-            // Orders by width first and compares height only when widths match, e.g. 10x50 sorts
-            // before 20x5.
+            // Orders by area first and compares height only when areas match, e.g. 20x5 sorts
+            // before 10x50.
             if (xSize.Width == ySize.Width && xSize.Height == ySize.Height)
             {
                 return 0;
             }
-			else if (xSize.Width < ySize.Width)
+			else if (xSize.Width * xSize.Height < ySize.Width * ySize.Height)
 			{
 				return -1;
 			}
-			else if (xSize.Width == ySize.Width)
+			else if (xSize.Width * xSize.Height == ySize.Width * ySize.Height)
 			{
 				if (xSize.Height < ySize.Height)
 				{

@@ -376,7 +376,8 @@ internal sealed class Period
 				durationString = durationString + System.Math.Abs(TimePart.Minutes).ToString() + StringTable.GetName(521745936);
 			}
 
-			if (TimePart.Seconds != 0)
+			// A fraction alone still gets its whole seconds, so 0.5 s is written as 0.5 and not .5.
+			if (TimePart.Seconds != 0 || (checkFraction > 0 && checkFraction < 1))
 			{
 				durationString += System.Math.Abs(TimePart.Seconds).ToString(StringTable.GetName(521746168));
 			}

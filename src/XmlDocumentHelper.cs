@@ -52,13 +52,19 @@ sealed class XmlDocumentHelper
         // The writer creates or overwrites the file; the encoding decides the XML declaration and
         // any byte-order mark.
         XmlTextWriter wtr = new XmlTextWriter(PathToFile, GetEncoding(Encoding, EncodingIncludeUnicodePreamble, EncodingIncludeUtf8Preamble));
-        wtr.Formatting = Formatting.Indented;
-        // The record must wrap a whole XmlDocument; an element node makes this cast throw
-        // InvalidCastException.
-        XmlDocument doc = (XmlDocument)Xml.GetNode();
-        doc.Save(wtr);
-        // Close runs only when Save succeeds, so a failed save leaves the file handle open.
-        wtr.Close();
+        try
+        {
+            wtr.Formatting = Formatting.Indented;
+            // The record must wrap a whole XmlDocument; an element node makes this cast throw
+            // InvalidCastException.
+            XmlDocument doc = (XmlDocument)Xml.GetNode();
+            doc.Save(wtr);
+        }
+        finally
+        {
+            // Close runs whether or not Save succeeds, so a failed save leaves no file handle open.
+            wtr.Close();
+        }
     }
     #endregion
 

@@ -53,8 +53,7 @@ internal class XmlRecordBase
 
 	/// <summary>
 	/// For text, an existing text child is reused, so repeated calls add no second node. For
-	/// attributes, a new attribute always replaces any old one with the same name, so a prior value
-	/// is lost.
+	/// attributes, an existing attribute is reused too, so a prior value stays until it is written.
 	/// </summary>
 	public XmlNode GetOrCreateValueNode(NodeSpec spec)
 	{
@@ -70,6 +69,11 @@ internal class XmlRecordBase
 				element.AppendChild(text);
 				return text;
 			}
+			return existing;
+		}
+		existing = this.GetValueNode(spec);
+		if (existing != null)
+		{
 			return existing;
 		}
 		XmlAttribute attribute = element.OwnerDocument.CreateAttribute(spec.awa(), spec.avz());

@@ -28,6 +28,7 @@ public class BindingRuntimeTests
         Assert.Equal("text", XmlHelper.GetValue(process.FindNodeAt(Task, 1), Text));
         Assert.Null(process.FindNodeAt(Task, 2));
 
+        Assert.Equal("P", process.GetOrCreateValueNode(Id).Value);
         XmlHelper.edj(process.GetNode(), Id, "P2");
         XmlNode added = process.AppendNewElement(Task);
         XmlHelper.edj(added, Text, "new");

@@ -57,14 +57,14 @@ public class HitTesterTests
     }
 
     [Fact]
-    public void SmallestShapeIsOrderedByWidthFirst()
+    public void SmallestShapeIsOrderedByArea()
     {
         Plane p = new Plane();
         p.Shapes.Add(NewShape("short", 0, 0, 20, 5));
         p.Shapes.Add(NewShape("narrow", 0, 0, 10, 50));
         Diagram d = new Diagram();
         d.Planes.Add(p);
-        Assert.Equal("narrow", HitTester.FindTopShapeAtPoint(d, new PointF(1, 1)).ID);
+        Assert.Equal("short", HitTester.FindTopShapeAtPoint(d, new PointF(1, 1)).ID);
         Assert.Null(HitTester.FindTopShapeAtPoint(d, new PointF(500, 500)));
     }
 

@@ -12,6 +12,8 @@ public class TextFormTests
         Assert.Equal(-new TimeSpan(3, 4, 5, 6, 500), p.GetTimePart());
         Assert.True(p.IsNegative());
         Assert.Equal(new Period(0, 0, 1, 0, 0, 0, 0, false), Period.Parse("PT24H"));
+        // A fraction alone is written with its zero whole seconds before the point.
+        Assert.Contains(StringTable.GetName(521746152) + 0.ToString(StringTable.GetName(521746168)) + StringTable.GetName(521745276), Period.Parse("PT0.5S").ToString());
     }
 
     [Theory]
