@@ -9,7 +9,7 @@ internal sealed class ArtifactElement : ArtifactModel2
     }
     public static Definition CreateDefinition()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ArtifactElementType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ArtifactElementType]);
     }
     private void InitializeMembers()
     {
@@ -21,7 +21,7 @@ internal sealed class ArtifactElement : ArtifactModel2
         }
         public override object Current
         {
-            get { return new ArtifactElement((XmlNode)ivx()); }
+            get { return new ArtifactElement((XmlNode)GetCurrentNode()); }
         }
     }
     internal sealed class Enumerator : IteratorBase
@@ -31,7 +31,7 @@ internal sealed class ArtifactElement : ArtifactModel2
         }
         public override object Current
         {
-            get { return new ArtifactElement((XmlNode)ivx()); }
+            get { return new ArtifactElement((XmlNode)GetCurrentNode()); }
         }
     }
 }

@@ -11,12 +11,12 @@ internal sealed class AssociationModel : ArtifactModel2
     }
     public static Definition CreateDefinition()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.AssociationModelType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.AssociationModelType]);
     }
     private void InitializeMembers()
     {
-        AssociationSource = new TextSource048(this, EmptyMarker.ivs.avg()[EmptyMarker.AssociationModelWaitForCompletion]);
-        AssociationTarget = new TextSource049(this, EmptyMarker.ivs.avg()[EmptyMarker.AssociationModelActivityRef]);
+        AssociationSource = new TextSource048(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.AssociationModelWaitForCompletion]);
+        AssociationTarget = new TextSource049(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.AssociationModelActivityRef]);
     }
     internal sealed class oh : IteratorBase
     {
@@ -25,7 +25,7 @@ internal sealed class AssociationModel : ArtifactModel2
         }
         public override object Current
         {
-            get { return new AssociationModel((XmlNode)ivx()); }
+            get { return new AssociationModel((XmlNode)GetCurrentNode()); }
         }
     }
     internal sealed class Enumerator : IteratorBase
@@ -35,7 +35,7 @@ internal sealed class AssociationModel : ArtifactModel2
         }
         public override object Current
         {
-            get { return new AssociationModel((XmlNode)ivx()); }
+            get { return new AssociationModel((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class TextSource048
@@ -49,11 +49,11 @@ internal sealed class AssociationModel : ArtifactModel2
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -71,11 +71,11 @@ internal sealed class AssociationModel : ArtifactModel2
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {

@@ -9,7 +9,7 @@ internal sealed class AssociationModel2 : BaseModel
     }
     public static Definition CreateDefinition()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.AssociationModel2Type]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.AssociationModel2Type]);
     }
     private void InitializeMembers()
     {
@@ -21,7 +21,7 @@ internal sealed class AssociationModel2 : BaseModel
         }
         public override object Current
         {
-            get { return new AssociationModel2((XmlNode)ivx()); }
+            get { return new AssociationModel2((XmlNode)GetCurrentNode()); }
         }
     }
 }

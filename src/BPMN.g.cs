@@ -16,20 +16,20 @@ internal sealed class TaskModel : Condition
 
     public static Definition CreateDescriptor()
     {
-        return new Definition(EmptyMarker.Binder.Entries()[EmptyMarker.TaskModelTypeIndex]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskModelTypeIndex]);
     }
 
     private void InitializeMembers()
     {
-        Color = new TaskModel.TextSource130(this, EmptyMarker.Binder.Entries()[EmptyMarker.TaskModelColorIndex]);
-        Height = new TaskModel.TextSource131(this, EmptyMarker.Binder.Entries()[EmptyMarker.TaskModelHeightIndex]);
-        Width = new TaskModel.TextSource132(this, EmptyMarker.Binder.Entries()[EmptyMarker.TaskModelWidthIndex]);
-        Size = new TaskModel.TextSource133(this, EmptyMarker.Binder.Entries()[EmptyMarker.TaskModelSizeIndex]);
+        Color = new TaskModel.TextSource130(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskModelColorIndex]);
+        Height = new TaskModel.TextSource131(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskModelHeightIndex]);
+        Width = new TaskModel.TextSource132(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskModelWidthIndex]);
+        Size = new TaskModel.TextSource133(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskModelSizeIndex]);
     }
 
     public void ExportSchema()
     {
-        XmlHelper.SetTypeAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742512), StringTable.DecodeString(521741102)));
+        XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742512), StringTable.DecodeString(521741102)));
     }
 
     internal sealed class PropertyGroupEnumerator : IteratorBase
@@ -42,7 +42,7 @@ internal sealed class TaskModel : Condition
         {
             get
             {
-                return new TaskModel((XmlNode)CurrentNode());
+                return new TaskModel((XmlNode)GetCurrentNode());
             }
         }
     }
@@ -59,7 +59,7 @@ internal sealed class TaskModel : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -67,7 +67,7 @@ internal sealed class TaskModel : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -83,7 +83,7 @@ internal sealed class TaskModel : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -91,7 +91,7 @@ internal sealed class TaskModel : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -107,7 +107,7 @@ internal sealed class TaskModel : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -115,7 +115,7 @@ internal sealed class TaskModel : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -131,7 +131,7 @@ internal sealed class TaskModel : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -139,7 +139,7 @@ internal sealed class TaskModel : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 }
@@ -156,18 +156,18 @@ internal sealed class ConditionModel : Condition
 
     public static Definition CreateDescriptor()
     {
-        return new Definition(EmptyMarker.Binder.Entries()[EmptyMarker.ConditionModelTypeIndex]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionModelTypeIndex]);
     }
 
     private void InitializeMembers()
     {
-        Title = new ConditionModel.TextSource134(this, EmptyMarker.Binder.Entries()[EmptyMarker.ConditionModelTitleIndex]);
-        Text = new ConditionModel.TextSource135(this, EmptyMarker.Binder.Entries()[EmptyMarker.ConditionModelTextIndex]);
+        Title = new ConditionModel.TextSource134(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionModelTitleIndex]);
+        Text = new ConditionModel.TextSource135(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionModelTextIndex]);
     }
 
     public void ExportSchema()
     {
-        XmlHelper.SetTypeAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742467), StringTable.DecodeString(521741102)));
+        XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742467), StringTable.DecodeString(521741102)));
     }
 
     internal sealed class ResourceGroupEnumerator : IteratorBase
@@ -180,7 +180,7 @@ internal sealed class ConditionModel : Condition
         {
             get
             {
-                return new ConditionModel((XmlNode)CurrentNode());
+                return new ConditionModel((XmlNode)GetCurrentNode());
             }
         }
     }
@@ -197,7 +197,7 @@ internal sealed class ConditionModel : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -205,7 +205,7 @@ internal sealed class ConditionModel : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -221,7 +221,7 @@ internal sealed class ConditionModel : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -229,7 +229,7 @@ internal sealed class ConditionModel : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 }
@@ -249,21 +249,21 @@ internal sealed class EventModel2 : Condition
 
     public static Definition CreateDescriptor()
     {
-        return new Definition(EmptyMarker.Binder.Entries()[EmptyMarker.EventModel2TypeIndex]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2TypeIndex]);
     }
 
     private void InitializeMembers()
     {
-        Align = new EventModel2.TextSource117(this, EmptyMarker.Binder.Entries()[EmptyMarker.EventModel2AlignIndex]);
-        Items = new EventModel2.ItemList(this, EmptyMarker.Binder.Entries()[EmptyMarker.EventModel2ItemsIndex]);
-        Options = new EventModel2.OptionList(this, EmptyMarker.Binder.Entries()[EmptyMarker.EventModel2OptionsIndex]);
-        Values = new EventModel2.ValueList(this, EmptyMarker.Binder.Entries()[EmptyMarker.EventModel2ValuesIndex]);
-        Filters = new EventModel2.FilterList(this, EmptyMarker.Binder.Entries()[EmptyMarker.EventModel2FiltersIndex]);
+        Align = new EventModel2.TextSource117(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2AlignIndex]);
+        Items = new EventModel2.ItemList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2ItemsIndex]);
+        Options = new EventModel2.OptionList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2OptionsIndex]);
+        Values = new EventModel2.ValueList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2ValuesIndex]);
+        Filters = new EventModel2.FilterList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2FiltersIndex]);
     }
 
     public void ExportSchema()
     {
-        XmlHelper.SetTypeAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742796), StringTable.DecodeString(521741102)));
+        XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742796), StringTable.DecodeString(521741102)));
     }
 
     internal sealed class ContentGroupEnumerator : IteratorBase
@@ -276,7 +276,7 @@ internal sealed class EventModel2 : Condition
         {
             get
             {
-                return new EventModel2((XmlNode)CurrentNode());
+                return new EventModel2((XmlNode)GetCurrentNode());
             }
         }
     }
@@ -293,7 +293,7 @@ internal sealed class EventModel2 : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -301,7 +301,7 @@ internal sealed class EventModel2 : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -319,7 +319,7 @@ internal sealed class EventModel2 : Condition
 
         public IEnumerator GetEnumerator()
         {
-            return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+            return new StandardLoopNode.LabelIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
         public bool mot()
         {
@@ -349,7 +349,7 @@ internal sealed class EventModel2 : Condition
 
         public IEnumerator GetEnumerator()
         {
-            return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+            return new StandardLoopNode.LabelIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
         public bool moy()
         {
@@ -379,7 +379,7 @@ internal sealed class EventModel2 : Condition
 
         public IEnumerator GetEnumerator()
         {
-            return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+            return new StandardLoopNode.LabelIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
         public bool mpd()
         {
@@ -409,7 +409,7 @@ internal sealed class EventModel2 : Condition
 
         public IEnumerator GetEnumerator()
         {
-            return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+            return new StandardLoopNode.LabelIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
         public bool mpi()
         {
@@ -439,19 +439,19 @@ internal sealed class FlowModel : BaseModel
 
     public static Definition CreateDescriptor()
     {
-        return new Definition(EmptyMarker.Binder.Entries()[EmptyMarker.FlowModelTypeIndex]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FlowModelTypeIndex]);
     }
 
     private void InitializeMembers()
     {
-        Name = new FlowModel.TextSource118(this, EmptyMarker.Binder.Entries()[EmptyMarker.FlowModelNameIndex]);
-        Id = new FlowModel.TextSource119(this, EmptyMarker.Binder.Entries()[EmptyMarker.FlowModelIdIndex]);
-        Entries = new FlowModel.EntryList(this, EmptyMarker.Binder.Entries()[EmptyMarker.FlowModelEntriesIndex]);
+        Name = new FlowModel.TextSource118(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FlowModelNameIndex]);
+        Id = new FlowModel.TextSource119(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FlowModelIdIndex]);
+        Entries = new FlowModel.EntryList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FlowModelEntriesIndex]);
     }
 
     public void ExportSchema()
     {
-        XmlHelper.SetTypeAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742812), StringTable.DecodeString(521741102)));
+        XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742812), StringTable.DecodeString(521741102)));
     }
 
     internal sealed class ServiceGroupEnumerator : IteratorBase
@@ -464,7 +464,7 @@ internal sealed class FlowModel : BaseModel
         {
             get
             {
-                return new FlowModel((XmlNode)CurrentNode());
+                return new FlowModel((XmlNode)GetCurrentNode());
             }
         }
     }
@@ -481,7 +481,7 @@ internal sealed class FlowModel : BaseModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -489,7 +489,7 @@ internal sealed class FlowModel : BaseModel
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -505,7 +505,7 @@ internal sealed class FlowModel : BaseModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -513,7 +513,7 @@ internal sealed class FlowModel : BaseModel
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -531,7 +531,7 @@ internal sealed class FlowModel : BaseModel
 
         public IEnumerator GetEnumerator()
         {
-            return new CallModel.ValidationGroupEnumerator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+            return new CallModel.ValidationGroupEnumerator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
         public bool mpt()
         {
@@ -557,7 +557,7 @@ internal sealed class AnnotationModel : Condition
 
     public static Definition CreateDescriptor()
     {
-        return new Definition(EmptyMarker.Binder.Entries()[EmptyMarker.AnnotationModelTypeIndex]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.AnnotationModelTypeIndex]);
     }
 
     private void InitializeMembers()
@@ -566,7 +566,7 @@ internal sealed class AnnotationModel : Condition
 
     public void ExportSchema()
     {
-        XmlHelper.SetTypeAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521744225), StringTable.DecodeString(521741102)));
+        XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521744225), StringTable.DecodeString(521741102)));
     }
 
     internal sealed class ProfileEnumerator : IteratorBase
@@ -579,7 +579,7 @@ internal sealed class AnnotationModel : Condition
         {
             get
             {
-                return new AnnotationModel((XmlNode)CurrentNode());
+                return new AnnotationModel((XmlNode)GetCurrentNode());
             }
         }
     }
@@ -594,7 +594,7 @@ internal sealed class SubProcessModel : DocumentationBase
 
     public static Definition CreateDescriptor()
     {
-        return new Definition(EmptyMarker.Binder.Entries()[EmptyMarker.SubProcessModelTypeIndex]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubProcessModelTypeIndex]);
     }
 
     private void InitializeMembers()
@@ -603,7 +603,7 @@ internal sealed class SubProcessModel : DocumentationBase
 
     public void ExportSchema()
     {
-        XmlHelper.SetTypeAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742731), StringTable.DecodeString(521741102)));
+        XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742731), StringTable.DecodeString(521741102)));
     }
 
     internal sealed class NotificationEnumerator : IteratorBase
@@ -616,7 +616,7 @@ internal sealed class SubProcessModel : DocumentationBase
         {
             get
             {
-                return new SubProcessModel((XmlNode)CurrentNode());
+                return new SubProcessModel((XmlNode)GetCurrentNode());
             }
         }
     }
@@ -643,27 +643,27 @@ internal sealed class ServiceTaskModel : NoteModel
 
     public static Definition CreateDescriptor()
     {
-        return new Definition(EmptyMarker.Binder.Entries()[EmptyMarker.ServiceTaskModelTypeIndex]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelTypeIndex]);
     }
 
     private void InitializeMembers()
     {
-        Level = new ServiceTaskModel.TextSource136(this, EmptyMarker.Binder.Entries()[EmptyMarker.ServiceTaskModelLevelIndex]);
-        Depth = new ServiceTaskModel.TextSource137(this, EmptyMarker.Binder.Entries()[EmptyMarker.ServiceTaskModelDepthIndex]);
-        Style = new ServiceTaskModel.TextSource138(this, EmptyMarker.Binder.Entries()[EmptyMarker.ServiceTaskModelStyleIndex]);
-        Format = new ServiceTaskModel.TextSource139(this, EmptyMarker.Binder.Entries()[EmptyMarker.ServiceTaskModelFormatIndex]);
-        Rows = new ServiceTaskModel.RowList(this, EmptyMarker.Binder.Entries()[EmptyMarker.ServiceTaskModelRowsIndex]);
-        Columns = new ServiceTaskModel.ColumnList(this, EmptyMarker.Binder.Entries()[EmptyMarker.ServiceTaskModelColumnsIndex]);
-        Cells = new ServiceTaskModel.CellList(this, EmptyMarker.Binder.Entries()[EmptyMarker.ServiceTaskModelCellsIndex]);
-        Sheets = new ServiceTaskModel.SheetList(this, EmptyMarker.Binder.Entries()[EmptyMarker.ServiceTaskModelSheetsIndex]);
-        Pages = new ServiceTaskModel.PageList(this, EmptyMarker.Binder.Entries()[EmptyMarker.ServiceTaskModelPagesIndex]);
-        Groups = new ServiceTaskModel.GroupList(this, EmptyMarker.Binder.Entries()[EmptyMarker.ServiceTaskModelGroupsIndex]);
-        Lines = new ServiceTaskModel.LineList(this, EmptyMarker.Binder.Entries()[EmptyMarker.ServiceTaskModelLinesIndex]);
+        Level = new ServiceTaskModel.TextSource136(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelLevelIndex]);
+        Depth = new ServiceTaskModel.TextSource137(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelDepthIndex]);
+        Style = new ServiceTaskModel.TextSource138(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelStyleIndex]);
+        Format = new ServiceTaskModel.TextSource139(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelFormatIndex]);
+        Rows = new ServiceTaskModel.RowList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelRowsIndex]);
+        Columns = new ServiceTaskModel.ColumnList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelColumnsIndex]);
+        Cells = new ServiceTaskModel.CellList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelCellsIndex]);
+        Sheets = new ServiceTaskModel.SheetList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelSheetsIndex]);
+        Pages = new ServiceTaskModel.PageList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelPagesIndex]);
+        Groups = new ServiceTaskModel.GroupList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelGroupsIndex]);
+        Lines = new ServiceTaskModel.LineList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelLinesIndex]);
     }
 
     public void ExportSchema()
     {
-        XmlHelper.SetTypeAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521744189), StringTable.DecodeString(521741102)));
+        XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521744189), StringTable.DecodeString(521741102)));
     }
 
     internal sealed class ReportGroupEnumerator : IteratorBase
@@ -676,7 +676,7 @@ internal sealed class ServiceTaskModel : NoteModel
         {
             get
             {
-                return new ServiceTaskModel((XmlNode)CurrentNode());
+                return new ServiceTaskModel((XmlNode)GetCurrentNode());
             }
         }
     }
@@ -693,7 +693,7 @@ internal sealed class ServiceTaskModel : NoteModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -701,7 +701,7 @@ internal sealed class ServiceTaskModel : NoteModel
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -717,7 +717,7 @@ internal sealed class ServiceTaskModel : NoteModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -725,7 +725,7 @@ internal sealed class ServiceTaskModel : NoteModel
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -741,7 +741,7 @@ internal sealed class ServiceTaskModel : NoteModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -749,7 +749,7 @@ internal sealed class ServiceTaskModel : NoteModel
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -765,7 +765,7 @@ internal sealed class ServiceTaskModel : NoteModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -773,7 +773,7 @@ internal sealed class ServiceTaskModel : NoteModel
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -791,7 +791,7 @@ internal sealed class ServiceTaskModel : NoteModel
 
         public IEnumerator GetEnumerator()
         {
-            return new ReportBanner.ReportBannerIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+            return new ReportBanner.ReportBannerIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
         public bool mqk()
         {
@@ -821,7 +821,7 @@ internal sealed class ServiceTaskModel : NoteModel
 
         public IEnumerator GetEnumerator()
         {
-            return new ParticipantModel2.ReportElementIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+            return new ParticipantModel2.ReportElementIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
         public bool mqp()
         {
@@ -896,7 +896,7 @@ internal sealed class ServiceTaskModel : NoteModel
 
         public IEnumerator GetEnumerator()
         {
-            return new ConditionModel2.ConditionIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+            return new ConditionModel2.ConditionIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
 
         public ItemView CreateCursor()
@@ -964,7 +964,7 @@ internal sealed class ServiceTaskModel : NoteModel
 
         public IEnumerator GetEnumerator()
         {
-            return new ReportBanner.ReportBannerIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+            return new ReportBanner.ReportBannerIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
 
         public ItemView CreateCursor()
@@ -1032,7 +1032,7 @@ internal sealed class ServiceTaskModel : NoteModel
 
         public IEnumerator GetEnumerator()
         {
-            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
 
         public ItemView CreateCursor()
@@ -1100,7 +1100,7 @@ internal sealed class ServiceTaskModel : NoteModel
 
         public IEnumerator GetEnumerator()
         {
-            return new Indexing.IndexingIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+            return new Indexing.IndexingIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
 
         public ItemView CreateCursor()
@@ -1168,7 +1168,7 @@ internal sealed class ServiceTaskModel : NoteModel
 
         public IEnumerator GetEnumerator()
         {
-            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
 
         public ItemView CreateCursor()
@@ -1187,7 +1187,7 @@ internal sealed class ProcessModel : Event
 
     public static Definition CreateDescriptor()
     {
-        return new Definition(EmptyMarker.Binder.Entries()[EmptyMarker.ProcessModelTypeIndex]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModelTypeIndex]);
     }
 
     private void InitializeMembers()
@@ -1196,7 +1196,7 @@ internal sealed class ProcessModel : Event
 
     public void ExportSchema()
     {
-        XmlHelper.SetTypeAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742765), StringTable.DecodeString(521741102)));
+        XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742765), StringTable.DecodeString(521741102)));
     }
 
     internal sealed class LinkEnumerator : IteratorBase
@@ -1209,7 +1209,7 @@ internal sealed class ProcessModel : Event
         {
             get
             {
-                return new ProcessModel((XmlNode)CurrentNode());
+                return new ProcessModel((XmlNode)GetCurrentNode());
             }
         }
     }
@@ -1228,19 +1228,19 @@ internal sealed class DataModel : BaseModel
 
     public static Definition CreateDescriptor()
     {
-        return new Definition(EmptyMarker.Binder.Entries()[EmptyMarker.DataModelTypeIndex]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModelTypeIndex]);
     }
 
     private void InitializeMembers()
     {
-        Toggle = new DataModel.TextSource120(this, EmptyMarker.Binder.Entries()[EmptyMarker.DataModelToggleIndex]);
-        Mode = new DataModel.TextSource121(this, EmptyMarker.Binder.Entries()[EmptyMarker.DataModelModeIndex]);
-        Scale = new DataModel.TextSource122(this, EmptyMarker.Binder.Entries()[EmptyMarker.DataModelScaleIndex]);
+        Toggle = new DataModel.TextSource120(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModelToggleIndex]);
+        Mode = new DataModel.TextSource121(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModelModeIndex]);
+        Scale = new DataModel.TextSource122(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModelScaleIndex]);
     }
 
     public void ExportSchema()
     {
-        XmlHelper.SetTypeAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742441), StringTable.DecodeString(521741102)));
+        XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742441), StringTable.DecodeString(521741102)));
     }
 
     internal sealed class ModeEnumerator : IteratorBase
@@ -1253,7 +1253,7 @@ internal sealed class DataModel : BaseModel
         {
             get
             {
-                return new DataModel((XmlNode)CurrentNode());
+                return new DataModel((XmlNode)GetCurrentNode());
             }
         }
     }
@@ -1270,7 +1270,7 @@ internal sealed class DataModel : BaseModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -1278,7 +1278,7 @@ internal sealed class DataModel : BaseModel
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -1294,7 +1294,7 @@ internal sealed class DataModel : BaseModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -1302,7 +1302,7 @@ internal sealed class DataModel : BaseModel
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -1318,7 +1318,7 @@ internal sealed class DataModel : BaseModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -1326,7 +1326,7 @@ internal sealed class DataModel : BaseModel
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 }
@@ -1346,21 +1346,21 @@ internal sealed class CallModel : Condition
 
     public static Definition CreateDescriptor()
     {
-        return new Definition(EmptyMarker.Binder.Entries()[EmptyMarker.CallModelTypeIndex]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelTypeIndex]);
     }
 
     private void InitializeMembers()
     {
-        Mask = new CallModel.TextSource140(this, EmptyMarker.Binder.Entries()[EmptyMarker.CallModelMaskIndex]);
-        Code = new CallModel.TextSource141(this, EmptyMarker.Binder.Entries()[EmptyMarker.CallModelCodeIndex]);
-        Reasons = new CallModel.ReasonList(this, EmptyMarker.Binder.Entries()[EmptyMarker.CallModelReasonsIndex]);
-        Rules = new CallModel.RuleList(this, EmptyMarker.Binder.Entries()[EmptyMarker.CallModelRulesIndex]);
-        Checks = new CallModel.CheckList(this, EmptyMarker.Binder.Entries()[EmptyMarker.CallModelChecksIndex]);
+        Mask = new CallModel.TextSource140(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelMaskIndex]);
+        Code = new CallModel.TextSource141(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelCodeIndex]);
+        Reasons = new CallModel.ReasonList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelReasonsIndex]);
+        Rules = new CallModel.RuleList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelRulesIndex]);
+        Checks = new CallModel.CheckList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelChecksIndex]);
     }
 
     public void ExportSchema()
     {
-        XmlHelper.SetTypeAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521744149), StringTable.DecodeString(521741102)));
+        XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521744149), StringTable.DecodeString(521741102)));
     }
 
     internal sealed class ValidationGroupEnumerator : IteratorBase
@@ -1373,7 +1373,7 @@ internal sealed class CallModel : Condition
         {
             get
             {
-                return new CallModel((XmlNode)CurrentNode());
+                return new CallModel((XmlNode)GetCurrentNode());
             }
         }
     }
@@ -1390,7 +1390,7 @@ internal sealed class CallModel : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -1398,7 +1398,7 @@ internal sealed class CallModel : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -1414,7 +1414,7 @@ internal sealed class CallModel : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -1422,7 +1422,7 @@ internal sealed class CallModel : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -1440,7 +1440,7 @@ internal sealed class CallModel : Condition
 
         public IEnumerator GetEnumerator()
         {
-            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
         public bool mrg()
         {
@@ -1470,7 +1470,7 @@ internal sealed class CallModel : Condition
 
         public IEnumerator GetEnumerator()
         {
-            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
         public bool mro()
         {
@@ -1500,7 +1500,7 @@ internal sealed class CallModel : Condition
 
         public IEnumerator GetEnumerator()
         {
-            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
         public bool mrt()
         {
@@ -1532,21 +1532,21 @@ internal sealed class ResourceModel : Condition
 
     public static Definition CreateDescriptor()
     {
-        return new Definition(EmptyMarker.Binder.Entries()[EmptyMarker.ResourceModelTypeIndex]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelTypeIndex]);
     }
 
     private void InitializeMembers()
     {
-        Cost = new ResourceModel.TextSource142(this, EmptyMarker.Binder.Entries()[EmptyMarker.ResourceModelCostIndex]);
-        Tags = new ResourceModel.TagList(this, EmptyMarker.Binder.Entries()[EmptyMarker.ResourceModelTagsIndex]);
-        Labels = new ResourceModel.LabelList(this, EmptyMarker.Binder.Entries()[EmptyMarker.ResourceModelLabelsIndex]);
-        Notes = new ResourceModel.NoteList(this, EmptyMarker.Binder.Entries()[EmptyMarker.ResourceModelNotesIndex]);
-        Badges = new ResourceModel.BadgeList(this, EmptyMarker.Binder.Entries()[EmptyMarker.ResourceModelBadgesIndex]);
+        Cost = new ResourceModel.TextSource142(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelCostIndex]);
+        Tags = new ResourceModel.TagList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelTagsIndex]);
+        Labels = new ResourceModel.LabelList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelLabelsIndex]);
+        Notes = new ResourceModel.NoteList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelNotesIndex]);
+        Badges = new ResourceModel.BadgeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelBadgesIndex]);
     }
 
     public void ExportSchema()
     {
-        XmlHelper.SetTypeAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521744358), StringTable.DecodeString(521741102)));
+        XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521744358), StringTable.DecodeString(521741102)));
     }
 
     internal sealed class EndpointGroupEnumerator : IteratorBase
@@ -1559,7 +1559,7 @@ internal sealed class ResourceModel : Condition
         {
             get
             {
-                return new ResourceModel((XmlNode)CurrentNode());
+                return new ResourceModel((XmlNode)GetCurrentNode());
             }
         }
     }
@@ -1576,7 +1576,7 @@ internal sealed class ResourceModel : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -1584,7 +1584,7 @@ internal sealed class ResourceModel : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -1602,7 +1602,7 @@ internal sealed class ResourceModel : Condition
 
         public IEnumerator GetEnumerator()
         {
-            return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+            return new StandardLoopNode.LabelIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
         public bool msb()
         {
@@ -1632,7 +1632,7 @@ internal sealed class ResourceModel : Condition
 
         public IEnumerator GetEnumerator()
         {
-            return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+            return new StandardLoopNode.LabelIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
         public bool msg()
         {
@@ -1662,7 +1662,7 @@ internal sealed class ResourceModel : Condition
 
         public IEnumerator GetEnumerator()
         {
-            return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+            return new StandardLoopNode.LabelIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
         public bool msl()
         {
@@ -1692,7 +1692,7 @@ internal sealed class ResourceModel : Condition
 
         public IEnumerator GetEnumerator()
         {
-            return new StandardLoopNode.LabelIterator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+            return new StandardLoopNode.LabelIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
         public bool msq()
         {
@@ -1721,18 +1721,18 @@ internal sealed class DataModel2 : BaseModel
 
     public static Definition CreateDescriptor()
     {
-        return new Definition(EmptyMarker.Binder.Entries()[EmptyMarker.DataModel2TypeIndex]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModel2TypeIndex]);
     }
 
     private void InitializeMembers()
     {
-        Scope = new DataModel2.TextSource044(this, EmptyMarker.Binder.Entries()[EmptyMarker.DataModel2ScopeIndex]);
-        Policies = new DataModel2.DocumentationNodes(this, EmptyMarker.Binder.Entries()[EmptyMarker.DataModel2PoliciesIndex]);
+        Scope = new DataModel2.TextSource044(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModel2ScopeIndex]);
+        Policies = new DataModel2.DocumentationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModel2PoliciesIndex]);
     }
 
     public void ExportSchema()
     {
-        XmlHelper.SetTypeAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521740443), StringTable.DecodeString(521741102)));
+        XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521740443), StringTable.DecodeString(521741102)));
     }
 
     internal sealed class TemplateGroupEnumerator : IteratorBase
@@ -1745,7 +1745,7 @@ internal sealed class DataModel2 : BaseModel
         {
             get
             {
-                return new DataModel2((XmlNode)CurrentNode());
+                return new DataModel2((XmlNode)GetCurrentNode());
             }
         }
     }
@@ -1762,7 +1762,7 @@ internal sealed class DataModel2 : BaseModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -1770,7 +1770,7 @@ internal sealed class DataModel2 : BaseModel
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -1788,7 +1788,7 @@ internal sealed class DataModel2 : BaseModel
 
         public IEnumerator GetEnumerator()
         {
-            return new MessageModel2.NodeEnumerator(XmlHelper.GetElements(owner.GetNode(), info).GetEnumerator());
+            return new MessageModel2.NodeEnumerator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
         public bool mun()
         {

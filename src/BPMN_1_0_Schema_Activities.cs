@@ -31,7 +31,7 @@ internal class ActivityModel2 : Activity2
 	}
 	public void WriteQualifiedName()
 	{
-		XmlHelper.SetValue(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742148), StringTable.DecodeString(521741102)));
+		XmlHelper.SetQualifiedAttribute(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742148), StringTable.DecodeString(521741102)));
 	}
 
 	internal sealed class ResourceEnumerator : IteratorBase
@@ -51,11 +51,11 @@ internal class ActivityModel2 : Activity2
 		public TextSource038(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
 		public string GetValue()
 		{
-			return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+			return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), spec), spec);
 		}
 		public void SetValue(string value)
 		{
-			XmlHelper.edj(owner.GetNode(), spec, value);
+			XmlHelper.SetValue(owner.GetNode(), spec, value);
 		}
 		public bool HasValue()
 		{
@@ -68,11 +68,11 @@ internal class ActivityModel2 : Activity2
 		public TextSource039(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
 		public string GetValue()
 		{
-			return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+			return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), spec), spec);
 		}
 		public void SetValue(string value)
 		{
-			XmlHelper.edj(owner.GetNode(), spec, value);
+			XmlHelper.SetValue(owner.GetNode(), spec, value);
 		}
 		public bool HasValue()
 		{
@@ -155,7 +155,7 @@ internal sealed class ActivityWithIoModel : ActivityModel2
 	}
 	public void WriteQualifiedName2()
 	{
-		XmlHelper.SetValue(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521740309), StringTable.DecodeString(521741102)));
+		XmlHelper.SetQualifiedAttribute(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521740309), StringTable.DecodeString(521741102)));
 	}
 
 	internal sealed class DerivedEnumerator : IteratorBase
@@ -178,11 +178,11 @@ internal sealed class ActivityWithIoModel : ActivityModel2
 		public TextSource040(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
 		public string GetValue()
 		{
-			return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+			return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), spec), spec);
 		}
 		public void SetValue(string value)
 		{
-			XmlHelper.edj(owner.GetNode(), spec, value);
+			XmlHelper.SetValue(owner.GetNode(), spec, value);
 		}
 		public bool HasValue()
 		{

@@ -27,7 +27,7 @@ internal sealed class Diagram2 : Collaboration
 	}
 	public void WriteQualifiedName()
 	{
-		XmlHelper.SetValue(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521740774), StringTable.DecodeString(521741102)));
+		XmlHelper.SetQualifiedAttribute(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521740774), StringTable.DecodeString(521741102)));
 	}
 
 	internal sealed class ComplexItemEnumerator : IteratorBase
@@ -50,7 +50,7 @@ internal sealed class Diagram2 : Collaboration
 		public TextSource027(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
 		public string GetValue()
 		{
-			return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+			return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), spec), spec);
 		}
 		public bool HasValue()
 		{
@@ -58,7 +58,7 @@ internal sealed class Diagram2 : Collaboration
 		}
 		public void SetValue(string value)
 		{
-			XmlHelper.edj(owner.GetNode(), spec, value);
+			XmlHelper.SetValue(owner.GetNode(), spec, value);
 		}
 	}
 	public sealed class TextSource028
@@ -67,7 +67,7 @@ internal sealed class Diagram2 : Collaboration
 		public TextSource028(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
 		public string GetValue()
 		{
-			return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+			return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), spec), spec);
 		}
 		public bool HasValue()
 		{
@@ -75,7 +75,7 @@ internal sealed class Diagram2 : Collaboration
 		}
 		public void SetValue(string value)
 		{
-			XmlHelper.edj(owner.GetNode(), spec, value);
+			XmlHelper.SetValue(owner.GetNode(), spec, value);
 		}
 	}
 
@@ -144,11 +144,11 @@ internal class Association2 : XmlRecordBase
 		NodeSpec spec = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Association2Value];
 		// Writes through the owner's current node. Each call looks up the spec again from the
 		// shared table.
-		XmlHelper.edj(GetNode(), spec, value);
+		XmlHelper.SetValue(GetNode(), spec, value);
 	}
 	public void WriteQualifiedName()
 	{
-		XmlHelper.SetValue(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521740401), StringTable.DecodeString(521741102)));
+		XmlHelper.SetQualifiedAttribute(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521740401), StringTable.DecodeString(521741102)));
 	}
 
 	internal sealed class ValueEnumerator : IteratorBase
@@ -173,7 +173,7 @@ internal class Association2 : XmlRecordBase
 		public TextSource032(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
 		public string GetValue()
 		{
-			return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+			return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), spec), spec);
 		}
 		public bool HasValue()
 		{
@@ -181,7 +181,7 @@ internal class Association2 : XmlRecordBase
 		}
 		public void SetValue(string value)
 		{
-			XmlHelper.edj(owner.GetNode(), spec, value);
+			XmlHelper.SetValue(owner.GetNode(), spec, value);
 		}
 	}
 

@@ -24,7 +24,7 @@ internal class Bounds : Condition
 	}
 	public void WriteQualifiedName()
 	{
-		XmlHelper.SetValue(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521740749), StringTable.DecodeString(521741102)));
+		XmlHelper.SetQualifiedAttribute(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521740749), StringTable.DecodeString(521741102)));
 	}
 
 	internal sealed class ContentEnumerator : IteratorBase
@@ -70,7 +70,7 @@ internal sealed class Label2 : Bounds
 	}
 	public void WriteQualifiedName4()
 	{
-		XmlHelper.SetValue(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521740719), StringTable.DecodeString(521741102)));
+		XmlHelper.SetQualifiedAttribute(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521740719), StringTable.DecodeString(521741102)));
 	}
 
 	internal sealed class ExtendedEnumerator : IteratorBase
@@ -90,7 +90,7 @@ internal sealed class Label2 : Bounds
 		public TextSource031(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
 		public string GetValue()
 		{
-			return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+			return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), spec), spec);
 		}
 		public bool HasValue()
 		{
@@ -98,7 +98,7 @@ internal sealed class Label2 : Bounds
 		}
 		public void SetValue(string value)
 		{
-			XmlHelper.edj(owner.GetNode(), spec, value);
+			XmlHelper.SetValue(owner.GetNode(), spec, value);
 		}
 	}
 	public sealed class TextSource029
@@ -107,7 +107,7 @@ internal sealed class Label2 : Bounds
 		public TextSource029(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
 		public string GetValue()
 		{
-			return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+			return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), spec), spec);
 		}
 		public bool HasValue()
 		{
@@ -115,7 +115,7 @@ internal sealed class Label2 : Bounds
 		}
 		public void SetValue(string value)
 		{
-			XmlHelper.edj(owner.GetNode(), spec, value);
+			XmlHelper.SetValue(owner.GetNode(), spec, value);
 		}
 	}
 	public sealed class TextSource030
@@ -124,7 +124,7 @@ internal sealed class Label2 : Bounds
 		public TextSource030(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
 		public string GetValue()
 		{
-			return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+			return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), spec), spec);
 		}
 		public bool HasValue()
 		{
@@ -132,7 +132,7 @@ internal sealed class Label2 : Bounds
 		}
 		public void SetValue(string value)
 		{
-			XmlHelper.edj(owner.GetNode(), spec, value);
+			XmlHelper.SetValue(owner.GetNode(), spec, value);
 		}
 	}
 }
@@ -160,7 +160,7 @@ internal sealed class Waypoint : Condition
 	}
 	public void WriteQualifiedName()
 	{
-		XmlHelper.SetValue(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521740765), StringTable.DecodeString(521741102)));
+		XmlHelper.SetQualifiedAttribute(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521740765), StringTable.DecodeString(521741102)));
 	}
 
 	internal sealed class ListEnumerator : IteratorBase
@@ -244,7 +244,7 @@ internal sealed class Point2 : Condition
 	}
 	public void WriteQualifiedName()
 	{
-		XmlHelper.SetValue(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521740702), StringTable.DecodeString(521741102)));
+		XmlHelper.SetQualifiedAttribute(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521740702), StringTable.DecodeString(521741102)));
 	}
 
 	internal sealed class PlainEnumerator : IteratorBase
@@ -277,7 +277,7 @@ internal class ArtifactModel2 : BaseModel
 	}
 	public void WriteQualifiedName()
 	{
-		XmlHelper.SetValue(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521741464), StringTable.DecodeString(521741102)));
+		XmlHelper.SetQualifiedAttribute(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521741464), StringTable.DecodeString(521741102)));
 	}
 
 	internal sealed class SimpleEnumerator : IteratorBase
@@ -311,7 +311,7 @@ internal sealed class ConnectorModel : ArtifactModel2
 	}
 	public void WriteQualifiedName5()
 	{
-		XmlHelper.SetValue(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521740460), StringTable.DecodeString(521741102)));
+		XmlHelper.SetQualifiedAttribute(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521740460), StringTable.DecodeString(521741102)));
 	}
 
 	internal sealed class ChildEnumerator : IteratorBase

@@ -31,7 +31,7 @@ internal class EventModel : Condition
 	}
 	public void WriteQualifiedName()
 	{
-		XmlHelper.SetValue(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521741837), StringTable.DecodeString(521741102)));
+		XmlHelper.SetQualifiedAttribute(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521741837), StringTable.DecodeString(521741102)));
 	}
 
 	internal sealed class ConfigBaseEnumerator : IteratorBase
@@ -51,11 +51,11 @@ internal class EventModel : Condition
 		public TextSource041(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
 		public string GetValue()
 		{
-			return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+			return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), spec), spec);
 		}
 		public void SetValue(string value)
 		{
-			XmlHelper.edj(owner.GetNode(), spec, value);
+			XmlHelper.SetValue(owner.GetNode(), spec, value);
 		}
 		public bool HasValue()
 		{
@@ -164,7 +164,7 @@ internal sealed class EventWithDefinitionModel : EventModel
 	}
 	public void WriteQualifiedName3()
 	{
-		XmlHelper.SetValue(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521740541), StringTable.DecodeString(521741102)));
+		XmlHelper.SetQualifiedAttribute(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521740541), StringTable.DecodeString(521741102)));
 	}
 
 	internal sealed class ConfigEnumerator : IteratorBase
@@ -184,11 +184,11 @@ internal sealed class EventWithDefinitionModel : EventModel
 		public TextSource042(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
 		public string GetValue()
 		{
-			return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+			return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), spec), spec);
 		}
 		public void SetValue(string value)
 		{
-			XmlHelper.edj(owner.GetNode(), spec, value);
+			XmlHelper.SetValue(owner.GetNode(), spec, value);
 		}
 		public bool HasValue()
 		{

@@ -10,7 +10,7 @@ internal class BaseModel : Condition
 
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.BaseModelType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.BaseModelType]);
     }
 
     private void InitializeMembers()
@@ -24,7 +24,7 @@ internal class BaseModel : Condition
         }
         public override object Current
         {
-            get { return new BaseModel((System.Xml.XmlNode)ivx()); }
+            get { return new BaseModel((System.Xml.XmlNode)GetCurrentNode()); }
         }
     }
 }

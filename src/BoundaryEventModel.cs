@@ -11,12 +11,12 @@ internal sealed class BoundaryEventModel : ReportFilter
     }
     public static Definition CreateDefinition()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.BoundaryEventModelType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.BoundaryEventModelType]);
     }
     private void InitializeMembers()
     {
-        Trigger = new ase(this, EmptyMarker.ivs.avg()[EmptyMarker.BoundaryEventModelScriptLanguage]);
-        Attachment = new asf(this, EmptyMarker.ivs.avg()[EmptyMarker.BoundaryEventModelScript]);
+        Trigger = new ase(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.BoundaryEventModelScriptLanguage]);
+        Attachment = new asf(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.BoundaryEventModelScript]);
     }
     internal sealed class asd : IteratorBase
     {
@@ -25,7 +25,7 @@ internal sealed class BoundaryEventModel : ReportFilter
         }
         public override object Current
         {
-            get { return new BoundaryEventModel((XmlNode)ivx()); }
+            get { return new BoundaryEventModel((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class ase
@@ -39,11 +39,11 @@ internal sealed class BoundaryEventModel : ReportFilter
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -74,7 +74,7 @@ internal sealed class BoundaryEventModel : ReportFilter
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new TextElement.TextElementIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new TextElement.TextElementIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

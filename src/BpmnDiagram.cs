@@ -12,12 +12,12 @@ internal sealed class ContainerNode : PlainNode
     }
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ContainerNodeType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ContainerNodeType]);
     }
     private void InitializeMembers()
     {
-        BpmnPlane = new PoolCollection(this, EmptyMarker.ivs.avg()[EmptyMarker.ContainerNodeBPMNPlane]);
-        BpmnLabelStyle = new PoolList(this, EmptyMarker.ivs.avg()[EmptyMarker.ContainerNodeBPMNLabelStyle]);
+        BpmnPlane = new PoolCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ContainerNodeBPMNPlane]);
+        BpmnLabelStyle = new PoolList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ContainerNodeBPMNLabelStyle]);
     }
     internal sealed class aot : IteratorBase
     {
@@ -26,7 +26,7 @@ internal sealed class ContainerNode : PlainNode
         }
         public override object Current
         {
-            get { return new ContainerNode((XmlNode)ivx()); }
+            get { return new ContainerNode((XmlNode)GetCurrentNode()); }
         }
     }
     [System.Reflection.DefaultMember("Item")]
@@ -53,7 +53,7 @@ internal sealed class ContainerNode : PlainNode
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ReportGlossary.ReportGlossaryIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ReportGlossary.ReportGlossaryIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
     [System.Reflection.DefaultMember("Item")]
@@ -80,14 +80,14 @@ internal sealed class ContainerNode : PlainNode
         }
         public IEnumerator<ReportIndex> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportIndex(child);
             }
         }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {
-            return new ReportIndex.ReportIndexIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ReportIndex.ReportIndexIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }
@@ -102,11 +102,11 @@ internal sealed class ReportGlossary : ReportAttachment
     }
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportGlossaryType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportGlossaryType]);
     }
     private void InitializeMembers()
     {
-        GlossaryDefinitions = new ReportGlossaryDefinitions(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportGlossaryBpmnElement]);
+        GlossaryDefinitions = new ReportGlossaryDefinitions(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportGlossaryBpmnElement]);
     }
     internal sealed class ReportGlossaryIterator : IteratorBase
     {
@@ -115,7 +115,7 @@ internal sealed class ReportGlossary : ReportAttachment
         }
         public override object Current
         {
-            get { return new ReportGlossary((XmlNode)ivx()); }
+            get { return new ReportGlossary((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class ReportGlossaryDefinitions
@@ -129,7 +129,7 @@ internal sealed class ReportGlossary : ReportAttachment
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -137,7 +137,7 @@ internal sealed class ReportGlossary : ReportAttachment
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 }
@@ -156,15 +156,15 @@ internal sealed class ReportSection : ReportHeader
     }
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportSectionType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSectionType]);
     }
     private void InitializeMembers()
     {
-        HeaderBinding = new ReportSectionHeaderBinding(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportSectionBpmnElement]);
-        FooterBinding = new ReportSectionFooterBinding(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportSectionSourceElement]);
-        TitleBinding = new ReportSectionTitleBinding(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportSectionTargetElement]);
-        BodyBinding = new ReportSectionBodyBinding(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportSectionMessageVisibleKind]);
-        SectionItems = new ReportSectionItems(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportSectionBPMNLabel]);
+        HeaderBinding = new ReportSectionHeaderBinding(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSectionBpmnElement]);
+        FooterBinding = new ReportSectionFooterBinding(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSectionSourceElement]);
+        TitleBinding = new ReportSectionTitleBinding(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSectionTargetElement]);
+        BodyBinding = new ReportSectionBodyBinding(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSectionMessageVisibleKind]);
+        SectionItems = new ReportSectionItems(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSectionBPMNLabel]);
     }
     internal sealed class ReportSectionIterator : IteratorBase
     {
@@ -173,7 +173,7 @@ internal sealed class ReportSection : ReportHeader
         }
         public override object Current
         {
-            get { return new ReportSection((XmlNode)ivx()); }
+            get { return new ReportSection((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class ReportSectionHeaderBinding
@@ -187,7 +187,7 @@ internal sealed class ReportSection : ReportHeader
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -195,7 +195,7 @@ internal sealed class ReportSection : ReportHeader
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class ReportSectionFooterBinding
@@ -209,7 +209,7 @@ internal sealed class ReportSection : ReportHeader
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -217,7 +217,7 @@ internal sealed class ReportSection : ReportHeader
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class ReportSectionTitleBinding
@@ -231,7 +231,7 @@ internal sealed class ReportSection : ReportHeader
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -239,7 +239,7 @@ internal sealed class ReportSection : ReportHeader
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class ReportSectionBodyBinding
@@ -253,7 +253,7 @@ internal sealed class ReportSection : ReportHeader
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -261,7 +261,7 @@ internal sealed class ReportSection : ReportHeader
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     [System.Reflection.DefaultMember("Item")]
@@ -288,14 +288,14 @@ internal sealed class ReportSection : ReportHeader
         }
         public IEnumerator<ReportDetail> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportDetail(child);
             }
         }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {
-            return new ReportDetail.ReportDetailIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ReportDetail.ReportDetailIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }
@@ -317,18 +317,18 @@ internal sealed class ShapeSpec : ReportRevision
     }
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ShapeSpecType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ShapeSpecType]);
     }
     private void InitializeMembers()
     {
-        BpmnElement = new TextSource013(this, EmptyMarker.ivs.avg()[EmptyMarker.ShapeSpecBpmnElement]);
-        IsHorizontal = new TextSource014(this, EmptyMarker.ivs.avg()[EmptyMarker.ShapeSpecIsHorizontal]);
-        IsExpanded = new TextSource015(this, EmptyMarker.ivs.avg()[EmptyMarker.ShapeSpecIsExpanded]);
-        IsMarkerVisible = new TextSource016(this, EmptyMarker.ivs.avg()[EmptyMarker.ShapeSpecIsMarkerVisible]);
-        IsMessageVisible = new TextSource017(this, EmptyMarker.ivs.avg()[EmptyMarker.ShapeSpecIsMessageVisible]);
-        ParticipantBandKind = new TextSource018(this, EmptyMarker.ivs.avg()[EmptyMarker.ShapeSpecParticipantBandKind]);
-        ChoreographyActivityShape = new TextSource019(this, EmptyMarker.ivs.avg()[EmptyMarker.ShapeSpecChoreographyActivityShape]);
-        BPMNLabel = new SignalCollection(this, EmptyMarker.ivs.avg()[EmptyMarker.ShapeSpecBPMNLabel]);
+        BpmnElement = new TextSource013(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ShapeSpecBpmnElement]);
+        IsHorizontal = new TextSource014(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ShapeSpecIsHorizontal]);
+        IsExpanded = new TextSource015(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ShapeSpecIsExpanded]);
+        IsMarkerVisible = new TextSource016(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ShapeSpecIsMarkerVisible]);
+        IsMessageVisible = new TextSource017(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ShapeSpecIsMessageVisible]);
+        ParticipantBandKind = new TextSource018(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ShapeSpecParticipantBandKind]);
+        ChoreographyActivityShape = new TextSource019(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ShapeSpecChoreographyActivityShape]);
+        BPMNLabel = new SignalCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ShapeSpecBPMNLabel]);
     }
     internal sealed class ShapeSpecIterator : IteratorBase
     {
@@ -337,7 +337,7 @@ internal sealed class ShapeSpec : ReportRevision
         }
         public override object Current
         {
-            get { return new ShapeSpec((XmlNode)ivx()); }
+            get { return new ShapeSpec((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class TextSource013
@@ -351,7 +351,7 @@ internal sealed class ShapeSpec : ReportRevision
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -359,7 +359,7 @@ internal sealed class ShapeSpec : ReportRevision
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class TextSource014
@@ -373,7 +373,7 @@ internal sealed class ShapeSpec : ReportRevision
         }
         public bool GetValue()
         {
-            return XmlConvert.ToBoolean(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+            return XmlConvert.ToBoolean(XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info));
         }
         public bool HasValue()
         {
@@ -381,7 +381,7 @@ internal sealed class ShapeSpec : ReportRevision
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class TextSource015
@@ -395,7 +395,7 @@ internal sealed class ShapeSpec : ReportRevision
         }
         public bool GetValue()
         {
-            return XmlConvert.ToBoolean(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+            return XmlConvert.ToBoolean(XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info));
         }
         public bool HasValue()
         {
@@ -403,7 +403,7 @@ internal sealed class ShapeSpec : ReportRevision
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class TextSource016
@@ -417,7 +417,7 @@ internal sealed class ShapeSpec : ReportRevision
         }
         public bool GetValue()
         {
-            return XmlConvert.ToBoolean(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+            return XmlConvert.ToBoolean(XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info));
         }
         public bool HasValue()
         {
@@ -425,7 +425,7 @@ internal sealed class ShapeSpec : ReportRevision
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class TextSource017
@@ -439,7 +439,7 @@ internal sealed class ShapeSpec : ReportRevision
         }
         public bool GetValue()
         {
-            return XmlConvert.ToBoolean(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+            return XmlConvert.ToBoolean(XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info));
         }
         public bool HasValue()
         {
@@ -447,7 +447,7 @@ internal sealed class ShapeSpec : ReportRevision
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class TextSource018
@@ -461,7 +461,7 @@ internal sealed class ShapeSpec : ReportRevision
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -469,7 +469,7 @@ internal sealed class ShapeSpec : ReportRevision
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class TextSource019
@@ -483,7 +483,7 @@ internal sealed class ShapeSpec : ReportRevision
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -491,7 +491,7 @@ internal sealed class ShapeSpec : ReportRevision
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     [System.Reflection.DefaultMember("Item")]
@@ -518,14 +518,14 @@ internal sealed class ShapeSpec : ReportRevision
         }
         public IEnumerator<ReportDetail> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportDetail(child);
             }
         }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {
-            return new ReportDetail.ReportDetailIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ReportDetail.ReportDetailIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }
@@ -540,11 +540,11 @@ internal sealed class ReportDetail : ReportTable
     }
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportDetailType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportDetailType]);
     }
     private void InitializeMembers()
     {
-        DetailRecords = new ReportDetailRecords(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportDetailLabelStyle]);
+        DetailRecords = new ReportDetailRecords(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportDetailLabelStyle]);
     }
     internal sealed class ReportDetailIterator : IteratorBase
     {
@@ -553,7 +553,7 @@ internal sealed class ReportDetail : ReportTable
         }
         public override object Current
         {
-            get { return new ReportDetail((XmlNode)ivx()); }
+            get { return new ReportDetail((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class ReportDetailRecords
@@ -567,7 +567,7 @@ internal sealed class ReportDetail : ReportTable
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -575,7 +575,7 @@ internal sealed class ReportDetail : ReportTable
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 }
@@ -590,11 +590,11 @@ internal sealed class ReportIndex : ReportAppendix
     }
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportIndexType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportIndexType]);
     }
     private void InitializeMembers()
     {
-        IndexTerms = new ReportIndexTerms(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportIndexFont]);
+        IndexTerms = new ReportIndexTerms(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportIndexFont]);
     }
     internal sealed class ReportIndexIterator : IteratorBase
     {
@@ -603,7 +603,7 @@ internal sealed class ReportIndex : ReportAppendix
         }
         public override object Current
         {
-            get { return new ReportIndex((XmlNode)ivx()); }
+            get { return new ReportIndex((XmlNode)GetCurrentNode()); }
         }
     }
     [System.Reflection.DefaultMember("Item")]
@@ -638,7 +638,7 @@ internal sealed class ReportIndex : ReportAppendix
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new FontSpec.FontSpecIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new FontSpec.FontSpecIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

@@ -29,7 +29,7 @@ internal sealed class Caching : Gateway
         {
             get
             {
-                return new Caching((XmlNode)ivx());
+                return new Caching((XmlNode)GetCurrentNode());
             }
         }
     }
@@ -44,11 +44,11 @@ internal sealed class Caching : Gateway
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -66,11 +66,11 @@ internal sealed class Caching : Gateway
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -100,7 +100,7 @@ internal sealed class Caching : Gateway
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ItemModel.ItemModelIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ItemModel.ItemModelIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

@@ -9,7 +9,7 @@ internal sealed class CatchModel : SequenceFlowModel
 
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.CatchModelType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CatchModelType]);
     }
 
     internal sealed class SequenceEnumerator : IteratorBase
@@ -19,7 +19,7 @@ internal sealed class CatchModel : SequenceFlowModel
         }
         public override object Current
         {
-            get { return new CatchModel((System.Xml.XmlNode)ivx()); }
+            get { return new CatchModel((System.Xml.XmlNode)GetCurrentNode()); }
         }
     }
 }

@@ -14,7 +14,7 @@ internal sealed class ChoreographyModel : LaneModel2
 		{
 		}
 
-		public override object Current => new ChoreographyModel((XmlNode)ivx());
+		public override object Current => new ChoreographyModel((XmlNode)GetCurrentNode());
 	}
 
 	public sealed class CellAccessor
@@ -30,7 +30,7 @@ internal sealed class ChoreographyModel : LaneModel2
 		}
 		public string GetValue()
 		{
-			return XmlHelper.oba(XmlHelper.obn(record.GetNode(), spec), spec);
+			return XmlHelper.GetNodeText(XmlHelper.GetValueNode(record.GetNode(), spec), spec);
 		}
 		public bool HasValue()
 		{
@@ -38,7 +38,7 @@ internal sealed class ChoreographyModel : LaneModel2
 		}
 		public void SetValue(string value)
 		{
-			XmlHelper.edj(record.GetNode(), spec, value);
+			XmlHelper.SetValue(record.GetNode(), spec, value);
 		}
 	}
 
@@ -60,7 +60,7 @@ internal sealed class ChoreographyModel : LaneModel2
 		/// </summary>
 		public IEnumerator GetEnumerator()
 		{
-			return new ReportBanner.ReportBannerIterator(XmlHelper.oax(record.GetNode(), spec).GetEnumerator());
+			return new ReportBanner.ReportBannerIterator(XmlHelper.GetChildElements(record.GetNode(), spec).GetEnumerator());
 		}
 		public bool nje()
 		{
@@ -91,7 +91,7 @@ internal sealed class ChoreographyModel : LaneModel2
 	/// </summary>
 	public static Definition CreateDefinition2()
 	{
-		return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.fcy]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fcy]);
 	}
 
 	/// <summary>
@@ -100,8 +100,8 @@ internal sealed class ChoreographyModel : LaneModel2
 	/// </summary>
 	private void InitializeChoreographyMembers()
 	{
-		Cells = new CellAccessor(this, EmptyMarker.ivs.avg()[EmptyMarker.gcw]);
-		Spans = new SpanCollection(this, EmptyMarker.ivs.avg()[EmptyMarker.gde]);
+		Cells = new CellAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gcw]);
+		Spans = new SpanCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gde]);
 	}
 
 	/// <summary>
@@ -110,6 +110,6 @@ internal sealed class ChoreographyModel : LaneModel2
 	/// </summary>
 	public void AddSchemaReference2()
 	{
-		XmlHelper.edj(this.GetNode(), StringTable.GetName(521734894), StringTable.GetName(521734697), new XmlQualifiedName(StringTable.GetName(521742218), StringTable.GetName(521741102)));
+		XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.GetName(521734894), StringTable.GetName(521734697), new XmlQualifiedName(StringTable.GetName(521742218), StringTable.GetName(521741102)));
 	}
 }

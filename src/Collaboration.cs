@@ -117,7 +117,7 @@ internal class Collaboration : Subprocess {
     /// a different type.
     /// </summary>
     public void RegisterXmlType() {
-        XmlHelper.SetSchemaType(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521743589), StringTable.DecodeString(521741102)));
+        XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521743589), StringTable.DecodeString(521741102)));
     }
     /// <summary>
     /// Enumerator behind SiteElementSet. Only Current is overridden, so stepping and resetting come
@@ -135,7 +135,7 @@ internal class Collaboration : Subprocess {
                 // its collection objects, and two reads at the same position give two distinct
                 // objects over one node. Keep the value in a local when a loop body uses it more
                 // than once.
-                return new Collaboration((XmlNode)InnerCurrent());
+                return new Collaboration((XmlNode)GetCurrentNode());
             }
         }
     }
@@ -147,10 +147,10 @@ internal class Collaboration : Subprocess {
             spec = nodeSpec;
         }
         public string GetValue() {
-            return XmlHelper.oba(XmlHelper.obn(record.GetNode(), spec), spec);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(record.GetNode(), spec), spec);
         }
         public void SetValue(string value) {
-            XmlHelper.edj(record.GetNode(), spec, value);
+            XmlHelper.SetValue(record.GetNode(), spec, value);
         }
         public bool HasValue() {
             return !(record.GetValueNode(spec) == null);

@@ -12,13 +12,13 @@ internal sealed class CollaborationElement : ArtifactModel2
     }
     public static Definition CreateDefinition()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.CollaborationElementType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationElementType]);
     }
     private void InitializeMembers()
     {
-        jly = new agq(this, EmptyMarker.ivs.avg()[EmptyMarker.CollaborationElementTimeDate]);
-        jlz = new agr(this, EmptyMarker.ivs.avg()[EmptyMarker.CollaborationElementTimeDuration]);
-        jma = new ags(this, EmptyMarker.ivs.avg()[EmptyMarker.CollaborationElementTimeCycle]);
+        jly = new agq(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationElementTimeDate]);
+        jlz = new agr(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationElementTimeDuration]);
+        jma = new ags(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationElementTimeCycle]);
     }
     internal sealed class agp : IteratorBase
     {
@@ -27,7 +27,7 @@ internal sealed class CollaborationElement : ArtifactModel2
         }
         public override object Current
         {
-            get { return new CollaborationElement((XmlNode)ivx()); }
+            get { return new CollaborationElement((XmlNode)GetCurrentNode()); }
         }
     }
     internal sealed class Enumerator : IteratorBase
@@ -37,7 +37,7 @@ internal sealed class CollaborationElement : ArtifactModel2
         }
         public override object Current
         {
-            get { return new CollaborationElement((XmlNode)ivx()); }
+            get { return new CollaborationElement((XmlNode)GetCurrentNode()); }
         }
     }
     [System.Reflection.DefaultMember("Item")]
@@ -64,7 +64,7 @@ internal sealed class CollaborationElement : ArtifactModel2
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ReportBanner.ReportBannerIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ReportBanner.ReportBannerIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
     [System.Reflection.DefaultMember("Item")]
@@ -91,7 +91,7 @@ internal sealed class CollaborationElement : ArtifactModel2
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ReportBanner.ReportBannerIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ReportBanner.ReportBannerIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
     [System.Reflection.DefaultMember("Item")]
@@ -118,7 +118,7 @@ internal sealed class CollaborationElement : ArtifactModel2
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ReportBanner.ReportBannerIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ReportBanner.ReportBannerIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

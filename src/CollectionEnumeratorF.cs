@@ -13,18 +13,18 @@ internal sealed class CollectionEnumeratorF : XmlRecordBase
 
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.CollectionEnumeratorFType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollectionEnumeratorFType]);
     }
 
     private void InitializeMembers()
     {
-        Caption = new TextSource087(this, EmptyMarker.ivs.avg()[EmptyMarker.CollectionEnumeratorFId]);
-        Summary = new TextSource088(this, EmptyMarker.ivs.avg()[EmptyMarker.CollectionEnumeratorFTextFormat]);
+        Caption = new TextSource087(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollectionEnumeratorFId]);
+        Summary = new TextSource088(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollectionEnumeratorFTextFormat]);
     }
 
     public string GetIdentifier()
     {
-        NodeSpec spec = EmptyMarker.ivs.avg()[EmptyMarker.CollectionEnumeratorFText];
+        NodeSpec spec = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollectionEnumeratorFText];
         return XmlHelper.GetValue(GetNode(), spec);
     }
 
@@ -35,7 +35,7 @@ internal sealed class CollectionEnumeratorF : XmlRecordBase
         }
         public override object Current
         {
-            get { return new CollectionEnumeratorF((System.Xml.XmlNode)ivx()); }
+            get { return new CollectionEnumeratorF((System.Xml.XmlNode)GetCurrentNode()); }
         }
     }
 
@@ -50,7 +50,7 @@ internal sealed class CollectionEnumeratorF : XmlRecordBase
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -58,7 +58,7 @@ internal sealed class CollectionEnumeratorF : XmlRecordBase
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -73,7 +73,7 @@ internal sealed class CollectionEnumeratorF : XmlRecordBase
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -81,7 +81,7 @@ internal sealed class CollectionEnumeratorF : XmlRecordBase
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 }

@@ -29,7 +29,7 @@ internal class ColumnRef : Condition
         }
         public override object Current
         {
-            get { return new ColumnRef((XmlNode)ivx()); }
+            get { return new ColumnRef((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class HeaderText
@@ -43,7 +43,7 @@ internal class ColumnRef : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -51,7 +51,7 @@ internal class ColumnRef : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class ParameterList : System.Collections.IEnumerable
@@ -77,7 +77,7 @@ internal class ColumnRef : Condition
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
     public sealed class ValueList

@@ -17,7 +17,7 @@ internal sealed class CompensationModel : SchemaElement
         }
         public override object Current
         {
-            get { return new CompensationModel((XmlNode)ivx()); }
+            get { return new CompensationModel((XmlNode)GetCurrentNode()); }
         }
     }
 }

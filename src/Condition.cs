@@ -16,14 +16,14 @@ internal class Condition : XmlRecordBase
 
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ConditionType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionType]);
     }
 
     private void InitializeMembers()
     {
-        Id = new TextSource020(this, EmptyMarker.ivs.avg()[EmptyMarker.ConditionId]);
-        axs = new ActivityCollection(this, EmptyMarker.ivs.avg()[EmptyMarker.ConditionDocumentation]);
-        axt = new ActivityGroup(this, EmptyMarker.ivs.avg()[EmptyMarker.ConditionExtensionElements]);
+        Id = new TextSource020(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionId]);
+        axs = new ActivityCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionDocumentation]);
+        axt = new ActivityGroup(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionExtensionElements]);
     }
 
     internal sealed class ComplexIterator : IteratorBase
@@ -33,7 +33,7 @@ internal class Condition : XmlRecordBase
         }
         public override object Current
         {
-            get { return new Condition((System.Xml.XmlNode)ivx()); }
+            get { return new Condition((System.Xml.XmlNode)GetCurrentNode()); }
         }
     }
 
@@ -48,7 +48,7 @@ internal class Condition : XmlRecordBase
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -56,7 +56,7 @@ internal class Condition : XmlRecordBase
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -84,7 +84,7 @@ internal class Condition : XmlRecordBase
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new CollectionEnumeratorF.ItemIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new CollectionEnumeratorF.ItemIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 
@@ -112,7 +112,7 @@ internal class Condition : XmlRecordBase
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ReportPreface.ReportPrefaceIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ReportPreface.ReportPrefaceIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

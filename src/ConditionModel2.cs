@@ -15,15 +15,15 @@ internal sealed class ConditionModel2 : Condition
 
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ConditionModel2Type]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionModel2Type]);
     }
 
     private void InitializeMembers()
     {
-        ConditionName = new TextSource063(this, EmptyMarker.ivs.avg()[EmptyMarker.ConditionModel2Name]);
-        Language = new TextSource064(this, EmptyMarker.ivs.avg()[EmptyMarker.ConditionModel2ItemSubjectRef]);
-        EvaluatesToType = new TextSource065(this, EmptyMarker.ivs.avg()[EmptyMarker.ConditionModel2IsCollection]);
-        Body = new Style(this, EmptyMarker.ivs.avg()[EmptyMarker.ConditionModel2DataState]);
+        ConditionName = new TextSource063(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionModel2Name]);
+        Language = new TextSource064(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionModel2ItemSubjectRef]);
+        EvaluatesToType = new TextSource065(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionModel2IsCollection]);
+        Body = new Style(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionModel2DataState]);
     }
 
     internal sealed class ConditionIterator : IteratorBase
@@ -33,7 +33,7 @@ internal sealed class ConditionModel2 : Condition
         }
         public override object Current
         {
-            get { return new ConditionModel2((System.Xml.XmlNode)ivx()); }
+            get { return new ConditionModel2((System.Xml.XmlNode)GetCurrentNode()); }
         }
     }
 
@@ -48,7 +48,7 @@ internal sealed class ConditionModel2 : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -56,7 +56,7 @@ internal sealed class ConditionModel2 : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -71,7 +71,7 @@ internal sealed class ConditionModel2 : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -79,7 +79,7 @@ internal sealed class ConditionModel2 : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -94,7 +94,7 @@ internal sealed class ConditionModel2 : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -102,7 +102,7 @@ internal sealed class ConditionModel2 : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -130,7 +130,7 @@ internal sealed class ConditionModel2 : Condition
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ItemModel.ItemModelIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ItemModel.ItemModelIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

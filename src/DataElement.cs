@@ -11,12 +11,12 @@ internal sealed class DataElement : BaseModel
     }
     public static Definition CreateDefinition()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.DataElementType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataElementType]);
     }
     private void InitializeMembers()
     {
-        ejv = new TextSource175(this, EmptyMarker.ivs.avg()[EmptyMarker.DataElementName]);
-        ejw = new TextSource176(this, EmptyMarker.ivs.avg()[EmptyMarker.DataElementStructureRef]);
+        ejv = new TextSource175(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataElementName]);
+        ejw = new TextSource176(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataElementStructureRef]);
     }
     internal sealed class aaf : IteratorBase
     {
@@ -25,7 +25,7 @@ internal sealed class DataElement : BaseModel
         }
         public override object Current
         {
-            get { return new DataElement((XmlNode)ivx()); }
+            get { return new DataElement((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class TextSource175
@@ -39,11 +39,11 @@ internal sealed class DataElement : BaseModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -61,11 +61,11 @@ internal sealed class DataElement : BaseModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {

@@ -24,7 +24,7 @@ internal sealed class DataObject : Subprocess
 	{
 		// Every wrapper passes the same first two arguments and the same namespace here. Only the
 		// local name of the qualified name changes from class to class.
-		XmlHelper.SetValue(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521740289), StringTable.DecodeString(521741102)));
+		XmlHelper.SetQualifiedAttribute(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521740289), StringTable.DecodeString(521741102)));
 	}
 
 	internal sealed class ItemEnumerator : IteratorBase
@@ -44,11 +44,11 @@ internal sealed class DataObject : Subprocess
 		public TextSource037(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
 		public string GetValue()
 		{
-			return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+			return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), spec), spec);
 		}
 		public void SetValue(string value)
 		{
-			XmlHelper.edj(owner.GetNode(), spec, value);
+			XmlHelper.SetValue(owner.GetNode(), spec, value);
 		}
 		public bool HasValue()
 		{

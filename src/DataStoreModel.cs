@@ -16,16 +16,16 @@ internal sealed class DataStoreModel : Condition
 
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.DataStoreModelType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataStoreModelType]);
     }
 
     private void InitializeMembers()
     {
-        dbo = new TextSource143(this, EmptyMarker.ivs.avg()[EmptyMarker.DataStoreModelName]);
-        dbp = new TextSource144(this, EmptyMarker.ivs.avg()[EmptyMarker.DataStoreModelProcessRef]);
-        dbq = new qv(this, EmptyMarker.ivs.avg()[EmptyMarker.DataStoreModelInterfaceRef]);
-        dbr = new qw(this, EmptyMarker.ivs.avg()[EmptyMarker.DataStoreModelEndPointRef]);
-        dbs = new ProcessSource(this, EmptyMarker.ivs.avg()[EmptyMarker.DataStoreModelParticipantMultiplicity]);
+        dbo = new TextSource143(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataStoreModelName]);
+        dbp = new TextSource144(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataStoreModelProcessRef]);
+        dbq = new qv(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataStoreModelInterfaceRef]);
+        dbr = new qw(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataStoreModelEndPointRef]);
+        dbs = new ProcessSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataStoreModelParticipantMultiplicity]);
     }
 
     internal sealed class QueryEnumerator : IteratorBase
@@ -35,7 +35,7 @@ internal sealed class DataStoreModel : Condition
         }
         public override object Current
         {
-            get { return new DataStoreModel((System.Xml.XmlNode)ivx()); }
+            get { return new DataStoreModel((System.Xml.XmlNode)GetCurrentNode()); }
         }
     }
 
@@ -50,7 +50,7 @@ internal sealed class DataStoreModel : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -58,7 +58,7 @@ internal sealed class DataStoreModel : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -73,7 +73,7 @@ internal sealed class DataStoreModel : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -81,7 +81,7 @@ internal sealed class DataStoreModel : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -109,7 +109,7 @@ internal sealed class DataStoreModel : Condition
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 
@@ -137,7 +137,7 @@ internal sealed class DataStoreModel : Condition
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 
@@ -165,7 +165,7 @@ internal sealed class DataStoreModel : Condition
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new SignalModel.SignalModelIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new SignalModel.SignalModelIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

@@ -13,7 +13,7 @@ internal sealed class DataStoreModel2 : EventModel
 		{
 		}
 
-		public override object Current => new DataStoreModel2((XmlNode)ivx());
+		public override object Current => new DataStoreModel2((XmlNode)GetCurrentNode());
 	}
 
 	public DataStoreModel2(XmlNode node)
@@ -24,7 +24,7 @@ internal sealed class DataStoreModel2 : EventModel
 
 	public static Definition CreateDefinition()
 	{
-		return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.fda]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fda]);
 	}
 
 	/// <summary>
@@ -39,6 +39,6 @@ internal sealed class DataStoreModel2 : EventModel
 	/// </summary>
 	public void AddSchemaReference()
 	{
-		XmlHelper.edj(this.GetNode(), StringTable.GetName(521734894), StringTable.GetName(521734697), new XmlQualifiedName(StringTable.GetName(521741938), StringTable.GetName(521741102)));
+		XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.GetName(521734894), StringTable.GetName(521734697), new XmlQualifiedName(StringTable.GetName(521741938), StringTable.GetName(521741102)));
 	}
 }

@@ -168,159 +168,159 @@ internal sealed class DefinitionsLoader : XmlRecordBase
     }
     private void InitializeMembers()
     {
-        evh = new aha(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderBPMNDiagram]);
-        evi = new ahb(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderBPMNEdge]);
-        evj = new ahc(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderBPMNLabel]);
-        evk = new ahd(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderBPMNLabelStyle]);
-        evl = new ahe(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderBPMNPlane]);
-        evm = new ahf(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderBPMNShape]);
-        evn = new ahm(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderActivity]);
-        evo = new ahn(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderAdHocSubProcess]);
-        evp = new aho(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderArtifact]);
-        evq = new ahp(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderAssignment]);
-        evr = new ahq(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderAssociation]);
-        evs = new ahr(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderAuditing]);
-        evt = new ahs(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderBaseElement]);
-        evu = new aht(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderBaseElementWithMixedContent]);
-        evv = new ahu(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderBoundaryEvent]);
-        evw = new ahw(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderBusinessRuleTask]);
-        evx = new ahx(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCallableElement]);
-        evy = new ahy(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCallActivity]);
-        evz = new ahz(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCallChoreography]);
-        ewa = new aio(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCallConversation]);
-        ewb = new aip(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCancelEventDefinition]);
-        ewc = new air(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCatchEvent]);
-        ewd = new ais(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCategory]);
-        ewe = new aiu(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCategoryValue]);
-        ewf = new aix(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderChoreography]);
-        ewg = new aiz(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderChoreographyActivity]);
-        ewh = new ajb(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderChoreographyTask]);
-        ewi = new ElementSource01(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCollaboration]);
-        ewj = new ElementSource02(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCompensateEventDefinition]);
-        ewk = new ElementSource03(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderComplexBehaviorDefinition]);
-        ewl = new ElementSource04(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderComplexGateway]);
-        ewm = new ElementSource05(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderConditionalEventDefinition]);
-        ewn = new ElementSource06(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderConversation]);
-        ewo = new ElementSource07(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderConversationAssociation]);
-        ewp = new ElementSource08(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderConversationLink]);
-        ewq = new ElementSource09(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderConversationNode]);
-        ewr = new ElementSource10(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCorrelationKey]);
-        ews = new ElementSource11(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCorrelationProperty]);
-        ewt = new ElementSource12(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCorrelationPropertyBinding]);
-        ewu = new ElementSource13(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCorrelationPropertyRetrievalExpression]);
-        ewv = new ElementSource14(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderCorrelationSubscription]);
-        eww = new ElementSource15(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDataAssociation]);
-        ewx = new ElementSource16(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDataInput]);
-        ewy = new ElementSource17(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDataInputAssociation]);
-        ewz = new ElementSource18(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDataObject]);
-        exa = new ElementSource19(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDataObjectReference]);
-        exb = new ElementSource20(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDataOutput]);
-        exc = new ElementSource21(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDataOutputAssociation]);
-        exd = new ElementSource22(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDataState]);
-        exe = new ElementSource23(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDataStore]);
-        exf = new ElementSource24(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDataStoreReference]);
-        exg = new ElementSource25(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDefinitions]);
-        exh = new ElementSource26(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDocumentation]);
-        exi = new ElementSource27(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderEndEvent]);
-        exj = new ElementSource28(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderEndPoint]);
-        exk = new ElementSource29(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderError]);
-        exl = new ElementSource30(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderErrorEventDefinition]);
-        exm = new ElementSource31(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderEscalation]);
-        exn = new ElementSource32(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderEscalationEventDefinition]);
-        exo = new ElementSource33(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderEvent]);
-        exp = new ElementSource34(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderEventBasedGateway]);
-        exq = new ElementSource35(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderEventDefinition]);
-        exr = new ElementSource36(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderExclusiveGateway]);
-        exs = new ElementSource37(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderExpression]);
-        ext = new ElementSource38(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderExtension]);
-        exu = new ElementSource39(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderExtensionElements]);
-        exv = new ElementSource40(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderFlowElement]);
-        exw = new ElementSource41(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderFlowNode]);
-        exx = new ElementSource42(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderFormalExpression]);
-        exy = new ElementSource43(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderGlobalBusinessRuleTask]);
-        exz = new ElementSource44(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderGlobalChoreographyTask]);
-        eya = new ElementSource45(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderGlobalConversation]);
-        eyb = new ElementSource46(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderGlobalManualTask]);
-        eyc = new ElementSource47(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderGlobalScriptTask]);
-        eyd = new ElementSource48(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderGlobalTask]);
-        eye = new ElementSource49(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderGlobalUserTask]);
-        eyf = new ElementSource50(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderGroup]);
-        eyg = new ElementSource51(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderHumanPerformer]);
-        eyh = new ElementSource52(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderImplicitThrowEvent]);
-        eyi = new ElementSource53(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderImport]);
-        eyj = new ElementSource54(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderInclusiveGateway]);
-        eyk = new ElementSource55(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderInputSet]);
-        eyl = new ElementSource56(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderInterface]);
-        eym = new ElementSource57(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderIntermediateCatchEvent]);
-        eyn = new ElementSource58(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderIntermediateThrowEvent]);
-        eyo = new ElementSource59(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderIoBinding]);
-        eyp = new ElementSource60(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderIoSpecification]);
-        eyq = new ElementSource61(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderItemDefinition]);
-        eyr = new ElementSource62(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderLane]);
-        eys = new ElementSource63(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderLaneSet]);
-        eyt = new ElementSource64(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderLinkEventDefinition]);
-        eyu = new ElementSource65(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderLoopCharacteristics]);
-        eyv = new ElementSource66(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderManualTask]);
-        eyw = new ElementSource67(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderMessage]);
-        eyx = new SourceNodeList01(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderMessageEventDefinition]);
-        eyy = new SourceNodeList02(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderMessageFlow]);
-        eyz = new SourceNodeList03(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderMessageFlowAssociation]);
-        eza = new SourceNodeList04(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderMonitoring]);
-        ezb = new SourceNodeList05(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderMultiInstanceLoopCharacteristics]);
-        ezc = new SourceNodeList06(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderOperation]);
-        ezd = new SourceNodeList07(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderOutputSet]);
-        eze = new SourceNodeList08(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderParallelGateway]);
-        ezf = new SourceNodeList09(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderParticipant]);
-        ezg = new SourceNodeList10(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderParticipantAssociation]);
-        ezh = new SourceNodeList11(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderParticipantMultiplicity]);
-        ezi = new SourceNodeList12(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderPartnerEntity]);
-        ezj = new SourceNodeList13(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderPartnerRole]);
-        ezk = new SourceNodeList14(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderPerformer]);
-        ezl = new SourceNodeList15(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderPotentialOwner]);
-        ezm = new SourceNodeList16(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderProcess]);
-        ezn = new SourceNodeList17(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderProperty]);
-        ezo = new SourceNodeList18(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderReceiveTask]);
-        ezp = new SourceNodeList19(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderRelationship]);
-        ezq = new SourceNodeList20(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderRendering]);
-        ezr = new SourceNodeList21(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderResource]);
-        ezs = new SourceNodeList22(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderResourceAssignmentExpression]);
-        ezt = new SourceNodeList23(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderResourceParameter]);
-        ezu = new SourceNodeList24(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderResourceParameterBinding]);
-        ezv = new SourceNodeList25(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderResourceRole]);
-        ezw = new SourceNodeList26(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderRootElement]);
-        ezx = new SourceNodeList27(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderScript]);
-        ezy = new SourceNodeList28(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderScriptTask]);
-        ezz = new SourceNodeList29(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderSendTask]);
-        faa = new SourceNodeList30(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderSequenceFlow]);
-        fab = new SourceNodeList31(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderServiceTask]);
-        fac = new SourceNodeList32(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderSignal]);
-        fad = new SourceNodeList33(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderSignalEventDefinition]);
-        fae = new SourceNodeList34(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderStandardLoopCharacteristics]);
-        faf = new SourceNodeList35(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderStartEvent]);
-        fag = new SourceNodeList36(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderSubChoreography]);
-        fah = new SourceNodeList37(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderSubConversation]);
-        fai = new SourceNodeList38(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderSubProcess]);
-        faj = new SourceNodeList39(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderTask]);
-        fak = new SourceNodeList40(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderTerminateEventDefinition]);
-        fal = new SourceNodeList41(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderText]);
-        fam = new SourceNodeList42(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderTextAnnotation]);
-        fan = new SourceNodeList43(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderThrowEvent]);
-        fao = new SourceNodeList44(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderTimerEventDefinition]);
-        fap = new SourceNodeList45(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderTransaction]);
-        faq = new SourceNodeList46(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderUserTask]);
-        far = new SourceNodeList47(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderBounds]);
-        fas = new SourceNodeList48(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderFont]);
-        fat = new SourceNodeList49(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderPoint]);
-        fau = new SourceNodeList50(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDiagram]);
-        fav = new SourceNodeList51(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderDiagramElement]);
-        faw = new SourceNodeList52(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderEdge]);
-        fax = new SourceNodeList53(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderLabel]);
-        fay = new SourceNodeList54(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderLabeledEdge]);
-        faz = new SourceNodeList55(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderLabeledShape]);
-        fba = new SourceNodeList56(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderNode]);
-        fbb = new SourceNodeList57(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderPlane]);
-        fbc = new SourceNodeList58(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderShape]);
-        fbd = new SourceNodeList59(this, EmptyMarker.ivs.avg()[EmptyMarker.DefinitionsLoaderStyle]);
+        evh = new aha(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBPMNDiagram]);
+        evi = new ahb(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBPMNEdge]);
+        evj = new ahc(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBPMNLabel]);
+        evk = new ahd(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBPMNLabelStyle]);
+        evl = new ahe(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBPMNPlane]);
+        evm = new ahf(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBPMNShape]);
+        evn = new ahm(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderActivity]);
+        evo = new ahn(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderAdHocSubProcess]);
+        evp = new aho(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderArtifact]);
+        evq = new ahp(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderAssignment]);
+        evr = new ahq(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderAssociation]);
+        evs = new ahr(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderAuditing]);
+        evt = new ahs(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBaseElement]);
+        evu = new aht(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBaseElementWithMixedContent]);
+        evv = new ahu(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBoundaryEvent]);
+        evw = new ahw(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBusinessRuleTask]);
+        evx = new ahx(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCallableElement]);
+        evy = new ahy(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCallActivity]);
+        evz = new ahz(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCallChoreography]);
+        ewa = new aio(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCallConversation]);
+        ewb = new aip(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCancelEventDefinition]);
+        ewc = new air(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCatchEvent]);
+        ewd = new ais(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCategory]);
+        ewe = new aiu(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCategoryValue]);
+        ewf = new aix(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderChoreography]);
+        ewg = new aiz(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderChoreographyActivity]);
+        ewh = new ajb(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderChoreographyTask]);
+        ewi = new ElementSource01(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCollaboration]);
+        ewj = new ElementSource02(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCompensateEventDefinition]);
+        ewk = new ElementSource03(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderComplexBehaviorDefinition]);
+        ewl = new ElementSource04(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderComplexGateway]);
+        ewm = new ElementSource05(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderConditionalEventDefinition]);
+        ewn = new ElementSource06(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderConversation]);
+        ewo = new ElementSource07(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderConversationAssociation]);
+        ewp = new ElementSource08(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderConversationLink]);
+        ewq = new ElementSource09(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderConversationNode]);
+        ewr = new ElementSource10(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCorrelationKey]);
+        ews = new ElementSource11(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCorrelationProperty]);
+        ewt = new ElementSource12(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCorrelationPropertyBinding]);
+        ewu = new ElementSource13(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCorrelationPropertyRetrievalExpression]);
+        ewv = new ElementSource14(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCorrelationSubscription]);
+        eww = new ElementSource15(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderDataAssociation]);
+        ewx = new ElementSource16(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderDataInput]);
+        ewy = new ElementSource17(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderDataInputAssociation]);
+        ewz = new ElementSource18(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderDataObject]);
+        exa = new ElementSource19(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderDataObjectReference]);
+        exb = new ElementSource20(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderDataOutput]);
+        exc = new ElementSource21(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderDataOutputAssociation]);
+        exd = new ElementSource22(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderDataState]);
+        exe = new ElementSource23(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderDataStore]);
+        exf = new ElementSource24(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderDataStoreReference]);
+        exg = new ElementSource25(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderDefinitions]);
+        exh = new ElementSource26(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderDocumentation]);
+        exi = new ElementSource27(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderEndEvent]);
+        exj = new ElementSource28(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderEndPoint]);
+        exk = new ElementSource29(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderError]);
+        exl = new ElementSource30(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderErrorEventDefinition]);
+        exm = new ElementSource31(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderEscalation]);
+        exn = new ElementSource32(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderEscalationEventDefinition]);
+        exo = new ElementSource33(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderEvent]);
+        exp = new ElementSource34(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderEventBasedGateway]);
+        exq = new ElementSource35(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderEventDefinition]);
+        exr = new ElementSource36(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderExclusiveGateway]);
+        exs = new ElementSource37(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderExpression]);
+        ext = new ElementSource38(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderExtension]);
+        exu = new ElementSource39(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderExtensionElements]);
+        exv = new ElementSource40(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderFlowElement]);
+        exw = new ElementSource41(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderFlowNode]);
+        exx = new ElementSource42(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderFormalExpression]);
+        exy = new ElementSource43(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderGlobalBusinessRuleTask]);
+        exz = new ElementSource44(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderGlobalChoreographyTask]);
+        eya = new ElementSource45(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderGlobalConversation]);
+        eyb = new ElementSource46(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderGlobalManualTask]);
+        eyc = new ElementSource47(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderGlobalScriptTask]);
+        eyd = new ElementSource48(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderGlobalTask]);
+        eye = new ElementSource49(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderGlobalUserTask]);
+        eyf = new ElementSource50(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderGroup]);
+        eyg = new ElementSource51(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderHumanPerformer]);
+        eyh = new ElementSource52(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderImplicitThrowEvent]);
+        eyi = new ElementSource53(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderImport]);
+        eyj = new ElementSource54(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderInclusiveGateway]);
+        eyk = new ElementSource55(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderInputSet]);
+        eyl = new ElementSource56(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderInterface]);
+        eym = new ElementSource57(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderIntermediateCatchEvent]);
+        eyn = new ElementSource58(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderIntermediateThrowEvent]);
+        eyo = new ElementSource59(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderIoBinding]);
+        eyp = new ElementSource60(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderIoSpecification]);
+        eyq = new ElementSource61(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderItemDefinition]);
+        eyr = new ElementSource62(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderLane]);
+        eys = new ElementSource63(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderLaneSet]);
+        eyt = new ElementSource64(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderLinkEventDefinition]);
+        eyu = new ElementSource65(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderLoopCharacteristics]);
+        eyv = new ElementSource66(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderManualTask]);
+        eyw = new ElementSource67(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderMessage]);
+        eyx = new SourceNodeList01(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderMessageEventDefinition]);
+        eyy = new SourceNodeList02(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderMessageFlow]);
+        eyz = new SourceNodeList03(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderMessageFlowAssociation]);
+        eza = new SourceNodeList04(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderMonitoring]);
+        ezb = new SourceNodeList05(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderMultiInstanceLoopCharacteristics]);
+        ezc = new SourceNodeList06(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderOperation]);
+        ezd = new SourceNodeList07(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderOutputSet]);
+        eze = new SourceNodeList08(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderParallelGateway]);
+        ezf = new SourceNodeList09(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderParticipant]);
+        ezg = new SourceNodeList10(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderParticipantAssociation]);
+        ezh = new SourceNodeList11(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderParticipantMultiplicity]);
+        ezi = new SourceNodeList12(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderPartnerEntity]);
+        ezj = new SourceNodeList13(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderPartnerRole]);
+        ezk = new SourceNodeList14(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderPerformer]);
+        ezl = new SourceNodeList15(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderPotentialOwner]);
+        ezm = new SourceNodeList16(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderProcess]);
+        ezn = new SourceNodeList17(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderProperty]);
+        ezo = new SourceNodeList18(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderReceiveTask]);
+        ezp = new SourceNodeList19(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderRelationship]);
+        ezq = new SourceNodeList20(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderRendering]);
+        ezr = new SourceNodeList21(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderResource]);
+        ezs = new SourceNodeList22(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderResourceAssignmentExpression]);
+        ezt = new SourceNodeList23(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderResourceParameter]);
+        ezu = new SourceNodeList24(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderResourceParameterBinding]);
+        ezv = new SourceNodeList25(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderResourceRole]);
+        ezw = new SourceNodeList26(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderRootElement]);
+        ezx = new SourceNodeList27(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderScript]);
+        ezy = new SourceNodeList28(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderScriptTask]);
+        ezz = new SourceNodeList29(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderSendTask]);
+        faa = new SourceNodeList30(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderSequenceFlow]);
+        fab = new SourceNodeList31(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderServiceTask]);
+        fac = new SourceNodeList32(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderSignal]);
+        fad = new SourceNodeList33(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderSignalEventDefinition]);
+        fae = new SourceNodeList34(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderStandardLoopCharacteristics]);
+        faf = new SourceNodeList35(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderStartEvent]);
+        fag = new SourceNodeList36(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderSubChoreography]);
+        fah = new SourceNodeList37(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderSubConversation]);
+        fai = new SourceNodeList38(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderSubProcess]);
+        faj = new SourceNodeList39(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderTask]);
+        fak = new SourceNodeList40(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderTerminateEventDefinition]);
+        fal = new SourceNodeList41(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderText]);
+        fam = new SourceNodeList42(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderTextAnnotation]);
+        fan = new SourceNodeList43(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderThrowEvent]);
+        fao = new SourceNodeList44(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderTimerEventDefinition]);
+        fap = new SourceNodeList45(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderTransaction]);
+        faq = new SourceNodeList46(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderUserTask]);
+        far = new SourceNodeList47(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBounds]);
+        fas = new SourceNodeList48(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderFont]);
+        fat = new SourceNodeList49(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderPoint]);
+        fau = new SourceNodeList50(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderDiagram]);
+        fav = new SourceNodeList51(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderDiagramElement]);
+        faw = new SourceNodeList52(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderEdge]);
+        fax = new SourceNodeList53(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderLabel]);
+        fay = new SourceNodeList54(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderLabeledEdge]);
+        faz = new SourceNodeList55(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderLabeledShape]);
+        fba = new SourceNodeList56(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderNode]);
+        fbb = new SourceNodeList57(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderPlane]);
+        fbc = new SourceNodeList58(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderShape]);
+        fbd = new SourceNodeList59(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderStyle]);
     }
     public sealed class aha : IEnumerable<ContainerNode>
     {
@@ -345,7 +345,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ContainerNode> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ContainerNode(child);
             }
@@ -378,7 +378,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ReportSection> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportSection(child);
             }
@@ -411,7 +411,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ReportDetail> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportDetail(child);
             }
@@ -444,7 +444,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ReportIndex> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportIndex(child);
             }
@@ -477,7 +477,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ReportGlossary> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportGlossary(child);
             }
@@ -510,7 +510,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ShapeSpec> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ShapeSpec(child);
             }
@@ -543,7 +543,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<Subprocess> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new Subprocess(child);
             }
@@ -576,7 +576,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<Diagram2> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new Diagram2(child);
             }
@@ -609,7 +609,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<Bounds> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new Bounds(child);
             }
@@ -642,7 +642,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<Waypoint> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new Waypoint(child);
             }
@@ -675,7 +675,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<Label2> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new Label2(child);
             }
@@ -708,7 +708,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<Point2> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new Point2(child);
             }
@@ -741,7 +741,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<Condition> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new Condition(child);
             }
@@ -774,7 +774,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<Association2> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new Association2(child);
             }
@@ -807,7 +807,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<IntermediateEvent> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new IntermediateEvent(child);
             }
@@ -840,7 +840,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<LoopActivity> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new LoopActivity(child);
             }
@@ -873,7 +873,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<GatewayModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new GatewayModel(child);
             }
@@ -906,7 +906,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<DataObject> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new DataObject(child);
             }
@@ -939,7 +939,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ActivityWithIoModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ActivityWithIoModel(child);
             }
@@ -972,7 +972,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<EventWithDefinitionModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new EventWithDefinitionModel(child);
             }
@@ -1005,7 +1005,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ConnectorModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ConnectorModel(child);
             }
@@ -1038,7 +1038,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<Event> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new Event(child);
             }
@@ -1071,7 +1071,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<DataModel2> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new DataModel2(child);
             }
@@ -1104,7 +1104,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<MessageModel2> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new MessageModel2(child);
             }
@@ -1137,7 +1137,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<DefinitionsModel2> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new DefinitionsModel2(child);
             }
@@ -1170,7 +1170,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ActivityModel2> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ActivityModel2(child);
             }
@@ -1203,7 +1203,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<Engine> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new Engine(child);
             }
@@ -1236,7 +1236,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ProcessModel2> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ProcessModel2(child);
             }
@@ -1269,7 +1269,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<AssociationModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new AssociationModel(child);
             }
@@ -1302,7 +1302,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ParticipantModel2> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ParticipantModel2(child);
             }
@@ -1335,7 +1335,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ChoreographyModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ChoreographyModel(child);
             }
@@ -1368,7 +1368,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<TextModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new TextModel(child);
             }
@@ -1401,7 +1401,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<DataStoreModel2> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new DataStoreModel2(child);
             }
@@ -1434,7 +1434,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<MessageFlowModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new MessageFlowModel(child);
             }
@@ -1467,7 +1467,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ResourceModel2> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ResourceModel2(child);
             }
@@ -1500,7 +1500,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<EventModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new EventModel(child);
             }
@@ -1533,7 +1533,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<Importing> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new Importing(child);
             }
@@ -1566,7 +1566,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<InterfaceModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new InterfaceModel(child);
             }
@@ -1599,7 +1599,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ErrorModel2> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ErrorModel2(child);
             }
@@ -1632,7 +1632,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<Mapping> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new Mapping(child);
             }
@@ -1665,7 +1665,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<EscalationModel2> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new EscalationModel2(child);
             }
@@ -1698,7 +1698,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<SequenceFlowModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new SequenceFlowModel(child);
             }
@@ -1731,7 +1731,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ConditionModel2> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ConditionModel2(child);
             }
@@ -1764,7 +1764,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<TransactionModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new TransactionModel(child);
             }
@@ -1797,7 +1797,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ExtensionModel2> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ExtensionModel2(child);
             }
@@ -1830,7 +1830,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<Caching> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new Caching(child);
             }
@@ -1863,7 +1863,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<Indexing> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new Indexing(child);
             }
@@ -1896,7 +1896,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<CatchModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new CatchModel(child);
             }
@@ -1929,7 +1929,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ItemModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ItemModel(child);
             }
@@ -1962,7 +1962,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<DocumentModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new DocumentModel(child);
             }
@@ -1995,7 +1995,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<SchemaModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new SchemaModel(child);
             }
@@ -2028,7 +2028,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<Nodes> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new Nodes(child);
             }
@@ -2061,7 +2061,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<CollectionEnumeratorF> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new CollectionEnumeratorF(child);
             }
@@ -2094,7 +2094,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ExecutableProcessModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ExecutableProcessModel(child);
             }
@@ -2127,7 +2127,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<AssociationModel2> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new AssociationModel2(child);
             }
@@ -2160,7 +2160,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<SignalModel2> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new SignalModel2(child);
             }
@@ -2193,7 +2193,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ReportChart> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportChart(child);
             }
@@ -2226,7 +2226,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ReportGrid> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportGrid(child);
             }
@@ -2259,7 +2259,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ReportLegend> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportLegend(child);
             }
@@ -2292,7 +2292,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<SequenceFlow> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new SequenceFlow(child);
             }
@@ -2325,7 +2325,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ReportImage> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportImage(child);
             }
@@ -2358,7 +2358,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ArtifactModel2> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ArtifactModel2(child);
             }
@@ -2391,7 +2391,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ReportLink> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportLink(child);
             }
@@ -2424,7 +2424,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ReportBanner> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportBanner(child);
             }
@@ -2457,7 +2457,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ReportLayout> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportLayout(child);
             }
@@ -2490,7 +2490,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ReportPreface> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportPreface(child);
             }
@@ -2523,7 +2523,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<Gateway> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new Gateway(child);
             }
@@ -2556,7 +2556,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<Activity2> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new Activity2(child);
             }
@@ -2589,7 +2589,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ReportContents> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportContents(child);
             }
@@ -2622,7 +2622,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ReportSort> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportSort(child);
             }
@@ -2655,7 +2655,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ReportGroup> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportGroup(child);
             }
@@ -2688,7 +2688,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<StartEventModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new StartEventModel(child);
             }
@@ -2721,7 +2721,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<TransactionModel2> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new TransactionModel2(child);
             }
@@ -2754,7 +2754,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<BoundaryEventModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new BoundaryEventModel(child);
             }
@@ -2787,7 +2787,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ReportFilter> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportFilter(child);
             }
@@ -2820,7 +2820,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<IntermediateEventModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new IntermediateEventModel(child);
             }
@@ -2853,7 +2853,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<DataObjectModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new DataObjectModel(child);
             }
@@ -2886,7 +2886,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<SchemaElement> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new SchemaElement(child);
             }
@@ -2919,7 +2919,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<AdapterHost> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new AdapterHost(child);
             }
@@ -2952,7 +2952,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<RestrictionElement> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new RestrictionElement(child);
             }
@@ -2985,7 +2985,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<IncludeElement> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new IncludeElement(child);
             }
@@ -3018,7 +3018,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<EventModel2> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new EventModel2(child);
             }
@@ -3051,7 +3051,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<FlowModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new FlowModel(child);
             }
@@ -3084,7 +3084,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ProcessModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ProcessModel(child);
             }
@@ -3117,7 +3117,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<SubProcessModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new SubProcessModel(child);
             }
@@ -3150,7 +3150,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ActivityModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ActivityModel(child);
             }
@@ -3183,7 +3183,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<GatewayModel2> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new GatewayModel2(child);
             }
@@ -3216,7 +3216,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<DataModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new DataModel(child);
             }
@@ -3249,7 +3249,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ArtifactModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ArtifactModel(child);
             }
@@ -3282,7 +3282,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<MessageModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new MessageModel(child);
             }
@@ -3315,7 +3315,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<LaneModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new LaneModel(child);
             }
@@ -3348,7 +3348,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<NoteModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new NoteModel(child);
             }
@@ -3381,7 +3381,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ParticipantModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ParticipantModel(child);
             }
@@ -3414,7 +3414,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<CollaborationModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new CollaborationModel(child);
             }
@@ -3447,7 +3447,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<DefinitionsModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new DefinitionsModel(child);
             }
@@ -3480,7 +3480,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<TaskModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new TaskModel(child);
             }
@@ -3513,7 +3513,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ConditionModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ConditionModel(child);
             }
@@ -3546,7 +3546,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<AnnotationModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new AnnotationModel(child);
             }
@@ -3579,7 +3579,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ServiceTaskModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ServiceTaskModel(child);
             }
@@ -3612,7 +3612,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<CallModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new CallModel(child);
             }
@@ -3645,7 +3645,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ResourceModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ResourceModel(child);
             }
@@ -3678,7 +3678,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<TimerModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new TimerModel(child);
             }
@@ -3711,7 +3711,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<DataStoreModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new DataStoreModel(child);
             }
@@ -3744,7 +3744,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<LinkModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new LinkModel(child);
             }
@@ -3777,7 +3777,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<SignalModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new SignalModel(child);
             }
@@ -3810,7 +3810,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ErrorModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ErrorModel(child);
             }
@@ -3843,7 +3843,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<EscalationModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new EscalationModel(child);
             }
@@ -3876,7 +3876,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ElementBase> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ElementBase(child);
             }
@@ -3909,7 +3909,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<CompensationModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new CompensationModel(child);
             }
@@ -3942,7 +3942,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<DefinitionsRootModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new DefinitionsRootModel(child);
             }
@@ -3975,7 +3975,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ImportModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ImportModel(child);
             }
@@ -4008,7 +4008,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ProcessRootModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ProcessRootModel(child);
             }
@@ -4041,7 +4041,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ExtensionModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ExtensionModel(child);
             }
@@ -4074,7 +4074,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<RefModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new RefModel(child);
             }
@@ -4107,7 +4107,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<OutputModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new OutputModel(child);
             }
@@ -4140,7 +4140,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<InputModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new InputModel(child);
             }
@@ -4173,7 +4173,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<SourceFlowElement> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new SourceFlowElement(child);
             }
@@ -4206,7 +4206,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<TargetFlowElement> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new TargetFlowElement(child);
             }
@@ -4239,7 +4239,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ColumnRef> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ColumnRef(child);
             }
@@ -4272,7 +4272,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<BaseModel> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new BaseModel(child);
             }
@@ -4305,7 +4305,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<TextElement> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new TextElement(child);
             }
@@ -4338,7 +4338,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<TaskElement> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new TaskElement(child);
             }
@@ -4371,7 +4371,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<SubProcessElement> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new SubProcessElement(child);
             }
@@ -4404,7 +4404,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<EventDefinitionElement> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new EventDefinitionElement(child);
             }
@@ -4437,7 +4437,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<GatewayElement> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new GatewayElement(child);
             }
@@ -4470,7 +4470,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<DataElement> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new DataElement(child);
             }
@@ -4503,7 +4503,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<MessageElement> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new MessageElement(child);
             }
@@ -4536,7 +4536,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ParticipantElement> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ParticipantElement(child);
             }
@@ -4569,7 +4569,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ProcessElement> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ProcessElement(child);
             }
@@ -4602,7 +4602,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<DefinitionsElement> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new DefinitionsElement(child);
             }
@@ -4635,7 +4635,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<LaneElement> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new LaneElement(child);
             }
@@ -4668,7 +4668,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<Collaboration> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new Collaboration(child);
             }
@@ -4701,7 +4701,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<Pool> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new Pool(child);
             }
@@ -4734,7 +4734,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ArtifactElement> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ArtifactElement(child);
             }
@@ -4767,7 +4767,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<DocumentationElement> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new DocumentationElement(child);
             }
@@ -4800,7 +4800,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ExtensionElement> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ExtensionElement(child);
             }
@@ -4833,7 +4833,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<DocumentationBase> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new DocumentationBase(child);
             }
@@ -4866,7 +4866,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<CollaborationElement> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new CollaborationElement(child);
             }
@@ -4899,7 +4899,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ProcessModelElement> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ProcessModelElement(child);
             }
@@ -4932,7 +4932,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ReportSummary> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportSummary(child);
             }
@@ -4965,7 +4965,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<BoundsSpec> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new BoundsSpec(child);
             }
@@ -4998,7 +4998,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<FontSpec> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new FontSpec(child);
             }
@@ -5031,7 +5031,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<GatewayNode> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new GatewayNode(child);
             }
@@ -5064,7 +5064,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<PlainNode> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new PlainNode(child);
             }
@@ -5097,7 +5097,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<LinkNode> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new LinkNode(child);
             }
@@ -5130,7 +5130,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ConditionNode> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ConditionNode(child);
             }
@@ -5163,7 +5163,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ReportTable> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportTable(child);
             }
@@ -5196,7 +5196,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ReportHeader> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportHeader(child);
             }
@@ -5229,7 +5229,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ReportRevision> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportRevision(child);
             }
@@ -5262,7 +5262,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ReportFooter> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportFooter(child);
             }
@@ -5295,7 +5295,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ReportAttachment> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportAttachment(child);
             }
@@ -5328,7 +5328,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ReportMetadata> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportMetadata(child);
             }
@@ -5361,7 +5361,7 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         }
         public IEnumerator<ReportAppendix> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new ReportAppendix(child);
             }

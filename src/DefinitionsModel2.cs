@@ -76,59 +76,59 @@ internal class DefinitionsModel2 : ProcessModel2
         // down. global:: is needed to reach the top-level Definition type. Without it the call
         // would bind to the nested constructor, which takes an owner and a spec, and this
         // single-argument call would not compile.
-        return new global::Definition(EmptyMarker.ivs.avg()[EmptyMarker.fcr]);
+        return new global::Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fcr]);
     }
     
     /// <summary>
     /// Each collection is bound to this record and to one entry of the table from
-    /// EmptyMarker.ivs.avg(), and the index decides which children it matches. Two collections
+    /// EmptyMarker.Instance.GetNodeSpecs(), and the index decides which children it matches. Two collections
     /// given the same index would see the same children. Changing an index silently rebinds a
     /// collection, because the types still compile.
     /// </summary>
     private void InitializeCollections()
     {
-        Zones = new MessageNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.fyt]);
-        Addresses = new SignalDefinitionNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.fyu]);
-        Bindings2 = new TimerDefinitionNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.fyv]);
-        Errors = new ErrorDefinitionNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.fyw]);
-        Channels = new EscalationDefinitionNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.fyx]);
-        Events = new CancelDefinitionNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.fyy]);
-        Folders = new CompensateDefinitionNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.fyz]);
-        Grids = new ConditionalDefinitionNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.fza]);
-        Jobs = new LinkDefinitionNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.fzb]);
-        Layers = new TerminateDefinitionNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.fzc]);
-        Panels = new DataStoreNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.fzd]);
-        Markers = new ExclusiveNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.fze]);
-        Queues = new ParallelNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.fzf]);
-        Tasks = new InclusiveNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.fzg]);
-        Windows = new Process2(this, EmptyMarker.ivs.avg()[EmptyMarker.fzh]);
-        Filters = new Pool(this, EmptyMarker.ivs.avg()[EmptyMarker.fzi]);
-        Regions = new Lane(this, EmptyMarker.ivs.avg()[EmptyMarker.fzj]);
-        Fields = new Task2(this, EmptyMarker.ivs.avg()[EmptyMarker.fzk]);
-        Sections = new Event(this, EmptyMarker.ivs.avg()[EmptyMarker.fzl]);
-        Tables = new Gateway(this, EmptyMarker.ivs.avg()[EmptyMarker.fzm]);
-        Holders = new Sequence2(this, EmptyMarker.ivs.avg()[EmptyMarker.fzn]);
-        Icons = new Subprocess(this, EmptyMarker.ivs.avg()[EmptyMarker.fzo]);
-        Keys = new Participant(this, EmptyMarker.ivs.avg()[EmptyMarker.fzp]);
-        Options = new Message2(this, EmptyMarker.ivs.avg()[EmptyMarker.fzq]);
-        Notes = new Signal2(this, EmptyMarker.ivs.avg()[EmptyMarker.fzr]);
-        Rows = new Timer2(this, EmptyMarker.ivs.avg()[EmptyMarker.fzs]);
-        Slots = new Condition(this, EmptyMarker.ivs.avg()[EmptyMarker.fzt]);
-        Views = new Script2(this, EmptyMarker.ivs.avg()[EmptyMarker.fzu]);
-        Reports = new Assignment(this, EmptyMarker.ivs.avg()[EmptyMarker.fzv]);
-        Tabs = new Correlation(this, EmptyMarker.ivs.avg()[EmptyMarker.fzw]);
-        Links = new Definition(this, EmptyMarker.ivs.avg()[EmptyMarker.fzx]);
-        Extensions = new Extension(this, EmptyMarker.ivs.avg()[EmptyMarker.fzy]);
+        Zones = new MessageNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fyt]);
+        Addresses = new SignalDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fyu]);
+        Bindings2 = new TimerDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fyv]);
+        Errors = new ErrorDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fyw]);
+        Channels = new EscalationDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fyx]);
+        Events = new CancelDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fyy]);
+        Folders = new CompensateDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fyz]);
+        Grids = new ConditionalDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fza]);
+        Jobs = new LinkDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzb]);
+        Layers = new TerminateDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzc]);
+        Panels = new DataStoreNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzd]);
+        Markers = new ExclusiveNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fze]);
+        Queues = new ParallelNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzf]);
+        Tasks = new InclusiveNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzg]);
+        Windows = new Process2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzh]);
+        Filters = new Pool(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzi]);
+        Regions = new Lane(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzj]);
+        Fields = new Task2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzk]);
+        Sections = new Event(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzl]);
+        Tables = new Gateway(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzm]);
+        Holders = new Sequence2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzn]);
+        Icons = new Subprocess(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzo]);
+        Keys = new Participant(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzp]);
+        Options = new Message2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzq]);
+        Notes = new Signal2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzr]);
+        Rows = new Timer2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzs]);
+        Slots = new Condition(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzt]);
+        Views = new Script2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzu]);
+        Reports = new Assignment(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzv]);
+        Tabs = new Correlation(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzw]);
+        Links = new Definition(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzx]);
+        Extensions = new Extension(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzy]);
     }
     
     /// <summary>
-    /// Passes this record's node, two decoded strings and an XmlQualifiedName to XmlHelper.edj.
+    /// Passes this record's node, two decoded strings and an XmlQualifiedName to XmlHelper.SetQualifiedAttribute.
     /// XmlQualifiedName takes the local name first and the namespace second. The method returns
     /// nothing, so its outcome shows only as a side effect or an exception.
     /// </summary>
     public void ValidateReference()
     {
-        XmlHelper.edj(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742192), StringTable.DecodeString(521741102)));
+        XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742192), StringTable.DecodeString(521741102)));
     }
     
     /// <summary>
@@ -150,7 +150,7 @@ internal class DefinitionsModel2 : ProcessModel2
             {
                 // The cast throws InvalidCastException if the wrapped enumeration yields something
                 // that is not an XmlNode.
-                return new DefinitionsModel2((XmlNode)ivx());
+                return new DefinitionsModel2((XmlNode)GetCurrentNode());
             }
         }
     }
@@ -191,7 +191,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new Diagram2.ComplexItemEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new Diagram2.ComplexItemEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
     }
     
@@ -227,7 +227,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new IntermediateEvent.AccountEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new IntermediateEvent.AccountEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
     }
     
@@ -262,7 +262,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new DataObject.ItemEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new DataObject.ItemEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
     }
     
@@ -298,7 +298,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new LoopActivity.ButtonGroupEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new LoopActivity.ButtonGroupEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
     }
     
@@ -334,7 +334,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new ActivityWithIoModel.DerivedEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new ActivityWithIoModel.DerivedEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
     }
     
@@ -369,7 +369,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new Engine.OptionGroupEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new Engine.OptionGroupEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
     }
     
@@ -470,7 +470,7 @@ internal class DefinitionsModel2 : ProcessModel2
         /// </summary>
         public IEnumerator GetEnumerator()
         {
-            return new ChoreographyModel.ColumnElementIterator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new ChoreographyModel.ColumnElementIterator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         
         /// <summary>
@@ -548,7 +548,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new TimerModel.ParameterEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new TimerModel.ParameterEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         
         public ItemView AsView()
@@ -622,7 +622,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new ProcessRootModel.ValueEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new ProcessRootModel.ValueEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         
         public ItemView AsView()
@@ -696,7 +696,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new ExtensionModel2.OptionEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new ExtensionModel2.OptionEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         
         public ItemView AsView()
@@ -770,7 +770,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new TaskElement.ListEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new TaskElement.ListEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         
         public ItemView AsView()
@@ -844,7 +844,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new Caching.GroupEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new Caching.GroupEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         
         public ItemView AsView()
@@ -918,7 +918,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new ExecutableProcessModel.TableEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new ExecutableProcessModel.TableEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         
         public ItemView AsView()
@@ -992,7 +992,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new EventDefinitionElement.QueryEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new EventDefinitionElement.QueryEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         
         public ItemView AsView()
@@ -1066,7 +1066,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new SubProcessElement.FieldEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new SubProcessElement.FieldEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         
         public ItemView AsView()
@@ -1140,7 +1140,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new SchemaModel.ActionEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new SchemaModel.ActionEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         
         public ItemView AsView()
@@ -1214,7 +1214,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new SequenceFlow.CommentEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new SequenceFlow.CommentEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         
         public ItemView AsView()
@@ -1288,7 +1288,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new GatewayElement.FilterEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new GatewayElement.FilterEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         
         public ItemView AsView()
@@ -1362,7 +1362,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new ProcessElement.ScriptEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new ProcessElement.ScriptEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         
         public ItemView AsView()
@@ -1436,7 +1436,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new ReportImage.ReportImageIterator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new ReportImage.ReportImageIterator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         
         public ItemView AsView()
@@ -1510,7 +1510,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new DefinitionsElement.ConfigSectionEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new DefinitionsElement.ConfigSectionEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         
         public ItemView AsView()
@@ -1584,7 +1584,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new ReportLink.ReportLinkIterator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new ReportLink.ReportLinkIterator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         
         public ItemView AsView()
@@ -1662,7 +1662,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new global::Gateway.ColumnEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new global::Gateway.ColumnEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         
         public ItemView AsView()
@@ -1736,7 +1736,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new Collaboration.SiteElementEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new Collaboration.SiteElementEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         
         public ItemView AsView()
@@ -1810,7 +1810,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new AdapterHost.EnumeratorWrapper(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new AdapterHost.EnumeratorWrapper(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         
         public ItemView AsView()
@@ -1888,7 +1888,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new global::Pool.ToolEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new global::Pool.ToolEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         
         public ItemView AsView()
@@ -1962,7 +1962,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new ReportSummary.ReportSummaryIterator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new ReportSummary.ReportSummaryIterator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         
         public ItemView AsView()
@@ -2036,7 +2036,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new ProcessModel.LinkEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new ProcessModel.LinkEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         
         public ItemView AsView()
@@ -2110,7 +2110,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new IncludeElement.IncludeIterator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new IncludeElement.IncludeIterator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         
         public ItemView AsView()
@@ -2184,7 +2184,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new ProcessModelElement.ButtonEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new ProcessModelElement.ButtonEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         
         public ItemView AsView()
@@ -2258,7 +2258,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new SubProcessModel.NotificationEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new SubProcessModel.NotificationEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         
         public ItemView AsView()
@@ -2332,7 +2332,7 @@ internal class DefinitionsModel2 : ProcessModel2
         
         public IEnumerator GetEnumerator()
         {
-            return new ParticipantModel.AnnotationIterator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new ParticipantModel.AnnotationIterator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         
         public ItemView AsView()

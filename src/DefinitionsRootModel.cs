@@ -195,7 +195,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
   /// document.
   /// </summary>
   public void WriteElement() {
-    XmlHelper.SetTypeAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521743933), StringTable.DecodeString(521741102)));
+    XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521743933), StringTable.DecodeString(521741102)));
   }
 
   /// <summary>
@@ -213,7 +213,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
       get {
         // The cast is unchecked. Any item from the inner enumerator that is not an XmlNode throws
         // InvalidCastException here, on the read of Current rather than on MoveNext.
-        return new DefinitionsRootModel((System.Xml.XmlNode)this.GetCurrentItem());
+        return new DefinitionsRootModel((System.Xml.XmlNode)this.GetCurrentNode());
       }
     }
   }
@@ -233,7 +233,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public string GetValue() {
-      return XmlHelper.oba(XmlHelper.obn(this.owner.GetNode(), this.spec), this.spec);
+      return XmlHelper.GetNodeText(XmlHelper.GetValueNode(this.owner.GetNode(), this.spec), this.spec);
     }
 
     public bool HasValue() {
@@ -241,7 +241,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public void SetValue(string value) {
-      XmlHelper.edj(this.owner.GetNode(), this.spec, value);
+      XmlHelper.SetValue(this.owner.GetNode(), this.spec, value);
     }
   }
 
@@ -260,7 +260,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public string GetValue() {
-      return XmlHelper.oba(XmlHelper.obn(this.owner.GetNode(), this.spec), this.spec);
+      return XmlHelper.GetNodeText(XmlHelper.GetValueNode(this.owner.GetNode(), this.spec), this.spec);
     }
 
     public bool HasValue() {
@@ -268,7 +268,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public void SetValue(string value) {
-      XmlHelper.edj(this.owner.GetNode(), this.spec, value);
+      XmlHelper.SetValue(this.owner.GetNode(), this.spec, value);
     }
   }
 
@@ -287,7 +287,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public string GetValue() {
-      return XmlHelper.oba(XmlHelper.obn(this.owner.GetNode(), this.spec), this.spec);
+      return XmlHelper.GetNodeText(XmlHelper.GetValueNode(this.owner.GetNode(), this.spec), this.spec);
     }
 
     public bool HasValue() {
@@ -295,7 +295,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public void SetValue(string value) {
-      XmlHelper.edj(this.owner.GetNode(), this.spec, value);
+      XmlHelper.SetValue(this.owner.GetNode(), this.spec, value);
     }
   }
 
@@ -314,7 +314,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public string GetValue() {
-      return XmlHelper.oba(XmlHelper.obn(this.owner.GetNode(), this.spec), this.spec);
+      return XmlHelper.GetNodeText(XmlHelper.GetValueNode(this.owner.GetNode(), this.spec), this.spec);
     }
 
     public bool HasValue() {
@@ -322,7 +322,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public void SetValue(string value) {
-      XmlHelper.edj(this.owner.GetNode(), this.spec, value);
+      XmlHelper.SetValue(this.owner.GetNode(), this.spec, value);
     }
   }
 
@@ -355,7 +355,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new Diagram2.ComplexItemEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new Diagram2.ComplexItemEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
   }
 
@@ -388,7 +388,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new Bounds.ContentEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new Bounds.ContentEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
   }
 
@@ -482,7 +482,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     /// ReportImage.ReportImageIterator decides what each item is.
     /// </summary>
     public System.Collections.IEnumerator GetEnumerator() {
-      return new ReportImage.ReportImageIterator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new ReportImage.ReportImageIterator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     /// <summary>
@@ -550,7 +550,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new Label2.ExtendedEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new Label2.ExtendedEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     /// <summary>
@@ -617,7 +617,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new Point2.PlainEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new Point2.PlainEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -681,7 +681,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new ReportLink.ReportLinkIterator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new ReportLink.ReportLinkIterator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -745,7 +745,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new IntermediateEvent.AccountEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new IntermediateEvent.AccountEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -809,7 +809,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new Gateway.ColumnEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new Gateway.ColumnEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -873,7 +873,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new SchemaElement.SchemaElementIterator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new SchemaElement.SchemaElementIterator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -937,7 +937,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new DataObject.ItemEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new DataObject.ItemEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -1001,7 +1001,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new DataObjectModel.TextEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new DataObjectModel.TextEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -1065,7 +1065,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new LoopActivity.ButtonGroupEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new LoopActivity.ButtonGroupEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -1129,7 +1129,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new ActivityWithIoModel.DerivedEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new ActivityWithIoModel.DerivedEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -1193,7 +1193,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new AdapterHost.EnumeratorWrapper(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new AdapterHost.EnumeratorWrapper(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -1257,7 +1257,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new Engine.OptionGroupEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new Engine.OptionGroupEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -1321,7 +1321,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new IncludeElement.IncludeIterator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new IncludeElement.IncludeIterator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -1385,7 +1385,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new ChoreographyModel.ColumnElementIterator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new ChoreographyModel.ColumnElementIterator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -1449,7 +1449,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new ProcessModel.LinkEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new ProcessModel.LinkEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -1513,7 +1513,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new SubProcessModel.NotificationEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new SubProcessModel.NotificationEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -1577,7 +1577,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new EscalationModel2.EscalationEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new EscalationModel2.EscalationEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -1641,7 +1641,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new ExtensionModel2.OptionEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new ExtensionModel2.OptionEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -1705,7 +1705,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new MessageModel.SimpleTypeIterator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new MessageModel.SimpleTypeIterator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -1769,7 +1769,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new SchemaModel.ActionEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new SchemaModel.ActionEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -1833,7 +1833,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new AnnotationModel.ProfileEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new AnnotationModel.ProfileEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -1897,7 +1897,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new Caching.GroupEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new Caching.GroupEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -1961,7 +1961,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new ParticipantModel.AnnotationIterator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new ParticipantModel.AnnotationIterator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -2025,7 +2025,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new TimerModel.ParameterEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new TimerModel.ParameterEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -2090,7 +2090,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new ExecutableProcessModel.TableEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new ExecutableProcessModel.TableEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -2154,7 +2154,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new SequenceFlow.CommentEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new SequenceFlow.CommentEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -2218,7 +2218,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new ElementBase.TableEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new ElementBase.TableEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -2282,7 +2282,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new CompensationModel.SectionEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new CompensationModel.SectionEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -2346,7 +2346,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new ImportModel.RowEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new ImportModel.RowEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -2410,7 +2410,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new ProcessRootModel.ValueEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new ProcessRootModel.ValueEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -2474,7 +2474,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new TaskElement.ListEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new TaskElement.ListEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -2538,7 +2538,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new ColumnRef.ColumnEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new ColumnRef.ColumnEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -2602,7 +2602,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new SubProcessElement.FieldEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new SubProcessElement.FieldEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -2666,7 +2666,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new EventDefinitionElement.QueryEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new EventDefinitionElement.QueryEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -2730,7 +2730,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new GatewayElement.FilterEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new GatewayElement.FilterEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -2794,7 +2794,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new ProcessElement.ScriptEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new ProcessElement.ScriptEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -2859,7 +2859,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new DefinitionsElement.ConfigSectionEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new DefinitionsElement.ConfigSectionEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -2924,7 +2924,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new LoopCharacteristicsNode.TitleIterator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -2989,7 +2989,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new Collaboration.SiteElementEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new Collaboration.SiteElementEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -3053,7 +3053,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new Pool.ToolEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new Pool.ToolEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -3117,7 +3117,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new ExtensionElement.ActionEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new ExtensionElement.ActionEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -3181,7 +3181,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new ProcessModelElement.ButtonEnumerator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new ProcessModelElement.ButtonEnumerator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {
@@ -3245,7 +3245,7 @@ internal sealed class DefinitionsRootModel : GatewayModel {
     }
 
     public System.Collections.IEnumerator GetEnumerator() {
-      return new ReportSummary.ReportSummaryIterator(XmlHelper.SelectElements(this.owner.GetNode(), this.spec).GetEnumerator());
+      return new ReportSummary.ReportSummaryIterator(XmlHelper.GetChildElements(this.owner.GetNode(), this.spec).GetEnumerator());
     }
 
     public ItemView ToHandle() {

@@ -14,14 +14,14 @@ internal sealed class BoundsSpec : XmlRecordBase
     }
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.BoundsSpecType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.BoundsSpecType]);
     }
     private void InitializeMembers()
     {
-        X = new TaskNode(this, EmptyMarker.ivs.avg()[EmptyMarker.BoundsSpecX]);
-        Y = new TaskBoundaryNode(this, EmptyMarker.ivs.avg()[EmptyMarker.BoundsSpecY]);
-        Width = new TaskLoopNode(this, EmptyMarker.ivs.avg()[EmptyMarker.BoundsSpecWidth]);
-        Height = new TaskCallNode(this, EmptyMarker.ivs.avg()[EmptyMarker.BoundsSpecHeight]);
+        X = new TaskNode(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.BoundsSpecX]);
+        Y = new TaskBoundaryNode(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.BoundsSpecY]);
+        Width = new TaskLoopNode(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.BoundsSpecWidth]);
+        Height = new TaskCallNode(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.BoundsSpecHeight]);
     }
     internal sealed class BoundsSpecIterator : IteratorBase
     {
@@ -30,7 +30,7 @@ internal sealed class BoundsSpec : XmlRecordBase
         }
         public override object Current
         {
-            get { return new BoundsSpec((XmlNode)ivx()); }
+            get { return new BoundsSpec((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class TaskNode
@@ -44,7 +44,7 @@ internal sealed class BoundsSpec : XmlRecordBase
         }
         public double GetValue()
         {
-            return XmlConvert.ToDouble(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+            return XmlConvert.ToDouble(XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info));
         }
         public bool HasValue()
         {
@@ -52,7 +52,7 @@ internal sealed class BoundsSpec : XmlRecordBase
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class TaskBoundaryNode
@@ -66,7 +66,7 @@ internal sealed class BoundsSpec : XmlRecordBase
         }
         public double GetValue()
         {
-            return XmlConvert.ToDouble(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+            return XmlConvert.ToDouble(XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info));
         }
         public bool HasValue()
         {
@@ -74,7 +74,7 @@ internal sealed class BoundsSpec : XmlRecordBase
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class TaskLoopNode
@@ -88,7 +88,7 @@ internal sealed class BoundsSpec : XmlRecordBase
         }
         public double GetValue()
         {
-            return XmlConvert.ToDouble(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+            return XmlConvert.ToDouble(XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info));
         }
         public bool HasValue()
         {
@@ -96,7 +96,7 @@ internal sealed class BoundsSpec : XmlRecordBase
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class TaskCallNode
@@ -110,7 +110,7 @@ internal sealed class BoundsSpec : XmlRecordBase
         }
         public double GetValue()
         {
-            return XmlConvert.ToDouble(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+            return XmlConvert.ToDouble(XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info));
         }
         public bool HasValue()
         {
@@ -118,7 +118,7 @@ internal sealed class BoundsSpec : XmlRecordBase
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 }
@@ -138,16 +138,16 @@ internal sealed class FontSpec : XmlRecordBase
     }
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.FontSpecType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FontSpecType]);
     }
     private void InitializeMembers()
     {
-        Name = new StartEventNode(this, EmptyMarker.ivs.avg()[EmptyMarker.FontSpecName]);
-        Size = new EndEventNode(this, EmptyMarker.ivs.avg()[EmptyMarker.FontSpecSize]);
-        Bold = new TimerEventNode(this, EmptyMarker.ivs.avg()[EmptyMarker.FontSpecIsBold]);
-        Italic = new ErrorEventNode(this, EmptyMarker.ivs.avg()[EmptyMarker.FontSpecIsItalic]);
-        Underline = new SignalEventNode(this, EmptyMarker.ivs.avg()[EmptyMarker.FontSpecIsUnderline]);
-        Strikethrough = new MessageEventNode(this, EmptyMarker.ivs.avg()[EmptyMarker.FontSpecIsStrikeThrough]);
+        Name = new StartEventNode(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FontSpecName]);
+        Size = new EndEventNode(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FontSpecSize]);
+        Bold = new TimerEventNode(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FontSpecIsBold]);
+        Italic = new ErrorEventNode(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FontSpecIsItalic]);
+        Underline = new SignalEventNode(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FontSpecIsUnderline]);
+        Strikethrough = new MessageEventNode(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FontSpecIsStrikeThrough]);
     }
     internal sealed class FontSpecIterator : IteratorBase
     {
@@ -156,7 +156,7 @@ internal sealed class FontSpec : XmlRecordBase
         }
         public override object Current
         {
-            get { return new FontSpec((XmlNode)ivx()); }
+            get { return new FontSpec((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class StartEventNode
@@ -170,7 +170,7 @@ internal sealed class FontSpec : XmlRecordBase
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -178,7 +178,7 @@ internal sealed class FontSpec : XmlRecordBase
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class EndEventNode
@@ -192,7 +192,7 @@ internal sealed class FontSpec : XmlRecordBase
         }
         public double GetValue()
         {
-            return XmlConvert.ToDouble(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+            return XmlConvert.ToDouble(XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info));
         }
         public bool HasValue()
         {
@@ -200,7 +200,7 @@ internal sealed class FontSpec : XmlRecordBase
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class TimerEventNode
@@ -214,7 +214,7 @@ internal sealed class FontSpec : XmlRecordBase
         }
         public bool GetValue()
         {
-            return XmlConvert.ToBoolean(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+            return XmlConvert.ToBoolean(XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info));
         }
         public bool HasValue()
         {
@@ -222,7 +222,7 @@ internal sealed class FontSpec : XmlRecordBase
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class ErrorEventNode
@@ -236,7 +236,7 @@ internal sealed class FontSpec : XmlRecordBase
         }
         public bool GetValue()
         {
-            return XmlConvert.ToBoolean(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+            return XmlConvert.ToBoolean(XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info));
         }
         public bool HasValue()
         {
@@ -244,7 +244,7 @@ internal sealed class FontSpec : XmlRecordBase
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class SignalEventNode
@@ -258,7 +258,7 @@ internal sealed class FontSpec : XmlRecordBase
         }
         public bool GetValue()
         {
-            return XmlConvert.ToBoolean(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+            return XmlConvert.ToBoolean(XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info));
         }
         public bool HasValue()
         {
@@ -266,7 +266,7 @@ internal sealed class FontSpec : XmlRecordBase
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class MessageEventNode
@@ -280,7 +280,7 @@ internal sealed class FontSpec : XmlRecordBase
         }
         public bool GetValue()
         {
-            return XmlConvert.ToBoolean(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+            return XmlConvert.ToBoolean(XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info));
         }
         public bool HasValue()
         {
@@ -288,7 +288,7 @@ internal sealed class FontSpec : XmlRecordBase
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 }
@@ -304,12 +304,12 @@ internal sealed class GatewayNode : XmlRecordBase
     }
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.GatewayNodeType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayNodeType]);
     }
     private void InitializeMembers()
     {
-        X = new ExclusiveGatewayNode(this, EmptyMarker.ivs.avg()[EmptyMarker.GatewayNodeX]);
-        Y = new ParallelGatewayNode(this, EmptyMarker.ivs.avg()[EmptyMarker.GatewayNodeY]);
+        X = new ExclusiveGatewayNode(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayNodeX]);
+        Y = new ParallelGatewayNode(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayNodeY]);
     }
     internal sealed class GatewayNodeIterator : IteratorBase
     {
@@ -318,7 +318,7 @@ internal sealed class GatewayNode : XmlRecordBase
         }
         public override object Current
         {
-            get { return new GatewayNode((XmlNode)ivx()); }
+            get { return new GatewayNode((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class ExclusiveGatewayNode
@@ -332,7 +332,7 @@ internal sealed class GatewayNode : XmlRecordBase
         }
         public double GetValue()
         {
-            return XmlConvert.ToDouble(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+            return XmlConvert.ToDouble(XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info));
         }
         public bool HasValue()
         {
@@ -340,7 +340,7 @@ internal sealed class GatewayNode : XmlRecordBase
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class ParallelGatewayNode
@@ -354,7 +354,7 @@ internal sealed class GatewayNode : XmlRecordBase
         }
         public double GetValue()
         {
-            return XmlConvert.ToDouble(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+            return XmlConvert.ToDouble(XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info));
         }
         public bool HasValue()
         {
@@ -362,7 +362,7 @@ internal sealed class GatewayNode : XmlRecordBase
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 }

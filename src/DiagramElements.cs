@@ -12,12 +12,12 @@ internal class LinkNode : XmlRecordBase
     }
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.LinkNodeType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LinkNodeType]);
     }
     private void InitializeMembers()
     {
-        Id = new TextSource005(this, EmptyMarker.ivs.avg()[EmptyMarker.LinkNodeId]);
-        Items = new LaneCollection(this, EmptyMarker.ivs.avg()[EmptyMarker.LinkNodeExtension]);
+        Id = new TextSource005(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LinkNodeId]);
+        Items = new LaneCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LinkNodeExtension]);
     }
     internal sealed class LinkNodeIterator : IteratorBase
     {
@@ -26,7 +26,7 @@ internal class LinkNode : XmlRecordBase
         }
         public override object Current
         {
-            get { return new LinkNode((XmlNode)ivx()); }
+            get { return new LinkNode((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class TextSource005
@@ -40,7 +40,7 @@ internal class LinkNode : XmlRecordBase
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -48,7 +48,7 @@ internal class LinkNode : XmlRecordBase
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     [System.Reflection.DefaultMember("Item")]
@@ -75,7 +75,7 @@ internal class LinkNode : XmlRecordBase
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new LaneNode.LaneNodeIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new LaneNode.LaneNodeIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }
@@ -93,14 +93,14 @@ internal class PlainNode : XmlRecordBase
     }
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.PlainNodeType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.PlainNodeType]);
     }
     private void InitializeMembers()
     {
-        Name = new TextSource001(this, EmptyMarker.ivs.avg()[EmptyMarker.PlainNodeName]);
-        ivz = new TextSource002(this, EmptyMarker.ivs.avg()[EmptyMarker.PlainNodeDocumentation]);
-        iwa = new TextSource003(this, EmptyMarker.ivs.avg()[EmptyMarker.PlainNodeResolution]);
-        iwb = new TextSource004(this, EmptyMarker.ivs.avg()[EmptyMarker.PlainNodeId]);
+        Name = new TextSource001(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.PlainNodeName]);
+        ivz = new TextSource002(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.PlainNodeDocumentation]);
+        iwa = new TextSource003(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.PlainNodeResolution]);
+        iwb = new TextSource004(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.PlainNodeId]);
     }
     internal sealed class PlainNodeIterator : IteratorBase
     {
@@ -109,7 +109,7 @@ internal class PlainNode : XmlRecordBase
         }
         public override object Current
         {
-            get { return new PlainNode((XmlNode)ivx()); }
+            get { return new PlainNode((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class TextSource001
@@ -123,7 +123,7 @@ internal class PlainNode : XmlRecordBase
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -131,7 +131,7 @@ internal class PlainNode : XmlRecordBase
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class TextSource002
@@ -145,7 +145,7 @@ internal class PlainNode : XmlRecordBase
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -153,7 +153,7 @@ internal class PlainNode : XmlRecordBase
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class TextSource003
@@ -167,7 +167,7 @@ internal class PlainNode : XmlRecordBase
         }
         public double GetValue()
         {
-            return XmlConvert.ToDouble(XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info));
+            return XmlConvert.ToDouble(XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info));
         }
         public bool HasValue()
         {
@@ -175,7 +175,7 @@ internal class PlainNode : XmlRecordBase
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class TextSource004
@@ -189,7 +189,7 @@ internal class PlainNode : XmlRecordBase
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -197,7 +197,7 @@ internal class PlainNode : XmlRecordBase
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 }
@@ -211,7 +211,7 @@ internal class ReportFooter : LinkNode
     }
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportFooterType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportFooterType]);
     }
     private void InitializeMembers()
     {
@@ -223,7 +223,7 @@ internal class ReportFooter : LinkNode
         }
         public override object Current
         {
-            get { return new ReportFooter((XmlNode)ivx()); }
+            get { return new ReportFooter((XmlNode)GetCurrentNode()); }
         }
     }
 }
@@ -238,11 +238,11 @@ internal class ConditionNode : LinkNode
     }
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ConditionNodeType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionNodeType]);
     }
     private void InitializeMembers()
     {
-        Waypoint = new SequenceCollection(this, EmptyMarker.ivs.avg()[EmptyMarker.ConditionNodeWaypoint]);
+        Waypoint = new SequenceCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionNodeWaypoint]);
     }
     internal sealed class ConditionNodeIterator : IteratorBase
     {
@@ -251,7 +251,7 @@ internal class ConditionNode : LinkNode
         }
         public override object Current
         {
-            get { return new ConditionNode((XmlNode)ivx()); }
+            get { return new ConditionNode((XmlNode)GetCurrentNode()); }
         }
     }
     [System.Reflection.DefaultMember("Item")]
@@ -278,14 +278,14 @@ internal class ConditionNode : LinkNode
         }
         public IEnumerator<GatewayNode> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new GatewayNode(child);
             }
         }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {
-            return new GatewayNode.GatewayNodeIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new GatewayNode.GatewayNodeIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }
@@ -299,7 +299,7 @@ internal class ReportHeader : ConditionNode
     }
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportHeaderType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportHeaderType]);
     }
     private void InitializeMembers()
     {
@@ -311,7 +311,7 @@ internal class ReportHeader : ConditionNode
         }
         public override object Current
         {
-            get { return new ReportHeader((XmlNode)ivx()); }
+            get { return new ReportHeader((XmlNode)GetCurrentNode()); }
         }
     }
 }
@@ -326,11 +326,11 @@ internal class ReportMetadata : ReportFooter
     }
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportMetadataType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportMetadataType]);
     }
     private void InitializeMembers()
     {
-        Bounds = new ReportMetadataFields(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportMetadataBounds]);
+        Bounds = new ReportMetadataFields(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportMetadataBounds]);
     }
     internal sealed class ReportMetadataIterator : IteratorBase
     {
@@ -339,7 +339,7 @@ internal class ReportMetadata : ReportFooter
         }
         public override object Current
         {
-            get { return new ReportMetadata((XmlNode)ivx()); }
+            get { return new ReportMetadata((XmlNode)GetCurrentNode()); }
         }
     }
     [System.Reflection.DefaultMember("Item")]
@@ -366,14 +366,14 @@ internal class ReportMetadata : ReportFooter
         }
         public IEnumerator<BoundsSpec> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new BoundsSpec(child);
             }
         }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {
-            return new BoundsSpec.BoundsSpecIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new BoundsSpec.BoundsSpecIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }
@@ -387,7 +387,7 @@ internal class ReportRevision : ReportMetadata
     }
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportRevisionType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportRevisionType]);
     }
     private void InitializeMembers()
     {
@@ -399,7 +399,7 @@ internal class ReportRevision : ReportMetadata
         }
         public override object Current
         {
-            get { return new ReportRevision((XmlNode)ivx()); }
+            get { return new ReportRevision((XmlNode)GetCurrentNode()); }
         }
     }
 }
@@ -414,11 +414,11 @@ internal class ReportTable : ReportFooter
     }
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportTableType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportTableType]);
     }
     private void InitializeMembers()
     {
-        TableRows = new ReportTableRows(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportTableBounds]);
+        TableRows = new ReportTableRows(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportTableBounds]);
     }
     internal sealed class ReportTableIterator : IteratorBase
     {
@@ -427,7 +427,7 @@ internal class ReportTable : ReportFooter
         }
         public override object Current
         {
-            get { return new ReportTable((XmlNode)ivx()); }
+            get { return new ReportTable((XmlNode)GetCurrentNode()); }
         }
     }
     [System.Reflection.DefaultMember("Item")]
@@ -454,14 +454,14 @@ internal class ReportTable : ReportFooter
         }
         public IEnumerator<BoundsSpec> GetEnumerator()
         {
-            foreach (XmlNode child in XmlHelper.oax(owner.GetNode(), info))
+            foreach (XmlNode child in XmlHelper.GetChildElements(owner.GetNode(), info))
             {
                 yield return new BoundsSpec(child);
             }
         }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {
-            return new BoundsSpec.BoundsSpecIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new BoundsSpec.BoundsSpecIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }
@@ -478,13 +478,13 @@ internal class ReportAttachment : ReportFooter
     }
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportAttachmentType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportAttachmentType]);
     }
     private void InitializeMembers()
     {
-        AttachmentNames = new ReportAttachmentNames(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportAttachmentDiagramElement]);
-        AttachmentFiles = new ReportAttachmentFiles(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportAttachmentBPMNEdge]);
-        AttachmentLinks = new ReportAttachmentLinks(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportAttachmentBPMNShape]);
+        AttachmentNames = new ReportAttachmentNames(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportAttachmentDiagramElement]);
+        AttachmentFiles = new ReportAttachmentFiles(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportAttachmentBPMNEdge]);
+        AttachmentLinks = new ReportAttachmentLinks(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportAttachmentBPMNShape]);
     }
     internal sealed class ReportAttachmentIterator : IteratorBase
     {
@@ -493,7 +493,7 @@ internal class ReportAttachment : ReportFooter
         }
         public override object Current
         {
-            get { return new ReportAttachment((XmlNode)ivx()); }
+            get { return new ReportAttachment((XmlNode)GetCurrentNode()); }
         }
     }
     [System.Reflection.DefaultMember("Item")]
@@ -520,7 +520,7 @@ internal class ReportAttachment : ReportFooter
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new LinkNode.LinkNodeIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new LinkNode.LinkNodeIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
     [System.Reflection.DefaultMember("Item")]
@@ -547,7 +547,7 @@ internal class ReportAttachment : ReportFooter
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ReportSection.ReportSectionIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ReportSection.ReportSectionIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
     [System.Reflection.DefaultMember("Item")]
@@ -574,7 +574,7 @@ internal class ReportAttachment : ReportFooter
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ShapeSpec.ShapeSpecIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ShapeSpec.ShapeSpecIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }
@@ -589,11 +589,11 @@ internal class ReportAppendix : XmlRecordBase
     }
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportAppendixType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportAppendixType]);
     }
     private void InitializeMembers()
     {
-        AppendixEntries = new ReportAppendixEntries(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportAppendixId]);
+        AppendixEntries = new ReportAppendixEntries(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportAppendixId]);
     }
     internal sealed class ReportAppendixIterator : IteratorBase
     {
@@ -602,7 +602,7 @@ internal class ReportAppendix : XmlRecordBase
         }
         public override object Current
         {
-            get { return new ReportAppendix((XmlNode)ivx()); }
+            get { return new ReportAppendix((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class ReportAppendixEntries
@@ -616,7 +616,7 @@ internal class ReportAppendix : XmlRecordBase
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -624,7 +624,7 @@ internal class ReportAppendix : XmlRecordBase
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 }
@@ -642,7 +642,7 @@ internal sealed class LaneNode : XmlRecordBase
         }
         public override object Current
         {
-            get { return new LaneNode((XmlNode)ivx()); }
+            get { return new LaneNode((XmlNode)GetCurrentNode()); }
         }
     }
 }

@@ -14,15 +14,15 @@ internal sealed class DocumentModel : BaseModel
     }
     public static Definition CreateDefinition()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.DocumentModelType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentModelType]);
     }
     private void InitializeMembers()
     {
-        DocumentName = new TextSource074(this, EmptyMarker.ivs.avg()[EmptyMarker.DocumentModelName]);
-        TextFormat = new TextSource075(this, EmptyMarker.ivs.avg()[EmptyMarker.DocumentModelCapacity]);
-        Encoding = new TextSource076(this, EmptyMarker.ivs.avg()[EmptyMarker.DocumentModelIsUnlimited]);
-        DocumentLanguage = new TextSource077(this, EmptyMarker.ivs.avg()[EmptyMarker.DocumentModelItemSubjectRef]);
-        DocumentBody = new Resource(this, EmptyMarker.ivs.avg()[EmptyMarker.DocumentModelDataState]);
+        DocumentName = new TextSource074(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentModelName]);
+        TextFormat = new TextSource075(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentModelCapacity]);
+        Encoding = new TextSource076(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentModelIsUnlimited]);
+        DocumentLanguage = new TextSource077(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentModelItemSubjectRef]);
+        DocumentBody = new Resource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentModelDataState]);
     }
     internal sealed class zk : IteratorBase
     {
@@ -31,7 +31,7 @@ internal sealed class DocumentModel : BaseModel
         }
         public override object Current
         {
-            get { return new DocumentModel((XmlNode)ivx()); }
+            get { return new DocumentModel((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class TextSource074
@@ -45,11 +45,11 @@ internal sealed class DocumentModel : BaseModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -67,11 +67,11 @@ internal sealed class DocumentModel : BaseModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -89,11 +89,11 @@ internal sealed class DocumentModel : BaseModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -111,11 +111,11 @@ internal sealed class DocumentModel : BaseModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -146,7 +146,7 @@ internal sealed class DocumentModel : BaseModel
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ItemModel.ItemModelIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ItemModel.ItemModelIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

@@ -26,26 +26,26 @@ internal class DocumentationBase : SequenceFlow
 
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.DocumentationBaseType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseType]);
     }
 
     private void InitializeMembers()
     {
-        Part01 = new Part01List(this, EmptyMarker.ivs.avg()[EmptyMarker.DocumentationBasePart01]);
-        Part02 = new Part02List(this, EmptyMarker.ivs.avg()[EmptyMarker.DocumentationBasePart02]);
-        Part03 = new Part03List(this, EmptyMarker.ivs.avg()[EmptyMarker.DocumentationBasePart03]);
-        Part04 = new Part04List(this, EmptyMarker.ivs.avg()[EmptyMarker.DocumentationBasePart04]);
-        Part05 = new Part05List(this, EmptyMarker.ivs.avg()[EmptyMarker.DocumentationBasePart05]);
-        Part06 = new Part06List(this, EmptyMarker.ivs.avg()[EmptyMarker.DocumentationBasePart06]);
-        Part07 = new Part07List(this, EmptyMarker.ivs.avg()[EmptyMarker.DocumentationBasePart07]);
-        Part08 = new Part08List(this, EmptyMarker.ivs.avg()[EmptyMarker.DocumentationBasePart08]);
-        Part09 = new Part09List(this, EmptyMarker.ivs.avg()[EmptyMarker.DocumentationBasePart09]);
-        Part10 = new Part10List(this, EmptyMarker.ivs.avg()[EmptyMarker.DocumentationBasePart10]);
-        Part11 = new Part11List(this, EmptyMarker.ivs.avg()[EmptyMarker.DocumentationBasePart11]);
-        Part12 = new Part12List(this, EmptyMarker.ivs.avg()[EmptyMarker.DocumentationBasePart12]);
-        Part13 = new Part13List(this, EmptyMarker.ivs.avg()[EmptyMarker.DocumentationBasePart13]);
-        Part14 = new Part14List(this, EmptyMarker.ivs.avg()[EmptyMarker.DocumentationBasePart14]);
-        Part15 = new Part15List(this, EmptyMarker.ivs.avg()[EmptyMarker.DocumentationBasePart15]);
+        Part01 = new Part01List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart01]);
+        Part02 = new Part02List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart02]);
+        Part03 = new Part03List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart03]);
+        Part04 = new Part04List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart04]);
+        Part05 = new Part05List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart05]);
+        Part06 = new Part06List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart06]);
+        Part07 = new Part07List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart07]);
+        Part08 = new Part08List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart08]);
+        Part09 = new Part09List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart09]);
+        Part10 = new Part10List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart10]);
+        Part11 = new Part11List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart11]);
+        Part12 = new Part12List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart12]);
+        Part13 = new Part13List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart13]);
+        Part14 = new Part14List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart14]);
+        Part15 = new Part15List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart15]);
     }
 
     internal sealed class DocumentationBaseIterator : IteratorBase
@@ -55,7 +55,7 @@ internal class DocumentationBase : SequenceFlow
         }
         public override object Current
         {
-            get { return new DocumentationBase((System.Xml.XmlNode)ivx()); }
+            get { return new DocumentationBase((System.Xml.XmlNode)GetCurrentNode()); }
         }
     }
 
@@ -83,7 +83,7 @@ internal class DocumentationBase : SequenceFlow
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ConditionModel2.ConditionIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ConditionModel2.ConditionIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 
@@ -111,7 +111,7 @@ internal class DocumentationBase : SequenceFlow
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new TransactionModel.CollectionEnumerator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new TransactionModel.CollectionEnumerator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 
@@ -139,7 +139,7 @@ internal class DocumentationBase : SequenceFlow
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new EventModel2.ContentGroupEnumerator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new EventModel2.ContentGroupEnumerator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 
@@ -167,7 +167,7 @@ internal class DocumentationBase : SequenceFlow
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ArtifactModel2.SimpleEnumerator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ArtifactModel2.SimpleEnumerator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 
@@ -195,7 +195,7 @@ internal class DocumentationBase : SequenceFlow
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ConnectorModel.ChildEnumerator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ConnectorModel.ChildEnumerator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 
@@ -223,7 +223,7 @@ internal class DocumentationBase : SequenceFlow
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new AssociationModel.Enumerator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new AssociationModel.Enumerator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 
@@ -251,7 +251,7 @@ internal class DocumentationBase : SequenceFlow
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new TextModel.ImageElementIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new TextModel.ImageElementIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 
@@ -279,7 +279,7 @@ internal class DocumentationBase : SequenceFlow
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ReportChart.ReportChartIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ReportChart.ReportChartIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 
@@ -307,7 +307,7 @@ internal class DocumentationBase : SequenceFlow
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ReportLegend.ReportLegendIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ReportLegend.ReportLegendIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 
@@ -335,7 +335,7 @@ internal class DocumentationBase : SequenceFlow
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new LaneModel.GroupIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new LaneModel.GroupIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 
@@ -363,7 +363,7 @@ internal class DocumentationBase : SequenceFlow
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new DefinitionsModel.SequenceIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new DefinitionsModel.SequenceIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 
@@ -391,7 +391,7 @@ internal class DocumentationBase : SequenceFlow
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new MessageElement.Enumerator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new MessageElement.Enumerator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 
@@ -419,7 +419,7 @@ internal class DocumentationBase : SequenceFlow
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ArtifactElement.Enumerator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ArtifactElement.Enumerator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 
@@ -447,7 +447,7 @@ internal class DocumentationBase : SequenceFlow
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new CollaborationElement.Enumerator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new CollaborationElement.Enumerator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 
@@ -475,7 +475,7 @@ internal class DocumentationBase : SequenceFlow
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

@@ -23,7 +23,7 @@ internal sealed class DocumentationElement : XmlRecordBase
         {
             get
             {
-                return new DocumentationElement((XmlNode)ivx());
+                return new DocumentationElement((XmlNode)GetCurrentNode());
             }
         }
     }

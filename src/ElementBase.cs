@@ -17,7 +17,7 @@ internal class ElementBase : ColumnRef
         }
         public override object Current
         {
-            get { return new ElementBase((XmlNode)ivx()); }
+            get { return new ElementBase((XmlNode)GetCurrentNode()); }
         }
     }
 }

@@ -13,7 +13,7 @@ internal sealed partial class ElementConverter
         var result = new Element();
         // Only the local name is kept and the namespace part of the element name is dropped. Two
         // kinds with the same local name in different namespaces get the same TypeName.
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         // Scalar values go through FormatDisplayText and become attributes. Nested or repeated
         // values go through ToElementList and become child element lists.
         result.Attributes.Add(StringTable.GetName(521738338), FormatDisplayText(model.ResourceBindingA));
@@ -44,7 +44,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(ActivityWithIoModel model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521738305), FormatDisplayText(model.DerivedBinding));
         // Resources uses the key id that the event overload uses for EventResources and the
         // process overloads use for ProcessResources. All three appear under one name.
@@ -72,7 +72,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(EventModel model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.ConfigFieldA));
         result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.ConfigFieldB));
         // EventDefinitions uses the key id that the Engine overload uses for Definitions and that
@@ -91,7 +91,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(EventWithDefinitionModel model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521738468), FormatDisplayText(model.ConfigBinding));
         result.Elements.Add(StringTable.GetName(521738247), ToElementList(model.ConfigCollectionField));
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.ConfigFieldA));
@@ -111,7 +111,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(BaseModel model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
         result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
         result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
@@ -125,7 +125,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(GatewayModel model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Heading));
         result.Elements.Add(StringTable.GetName(521738454), ToElementList(model.Entries));
         result.Elements.Add(StringTable.GetName(521737337), ToElementList(model.Sources));
@@ -139,7 +139,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(ArtifactModel2 model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
         result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
         result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
@@ -149,7 +149,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(ConnectorModel model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
         result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
         result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
@@ -163,7 +163,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(DataModel2 model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Scope));
         result.Elements.Add(StringTable.GetName(521738370), ToElementList(model.Policies));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
@@ -175,7 +175,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(MessageModel2 model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         // MessageReference is written as display text, so a consumer sees the reference's text
         // form, not a nested element.
         result.Attributes.Add(StringTable.GetName(521747688), FormatDisplayText(model.Binding));
@@ -193,7 +193,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(ProcessModel2 model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Descriptors));
         result.Attributes.Add(StringTable.GetName(521740130), FormatDisplayText(model.Bindings));
         result.Elements.Add(StringTable.GetName(521747624), ToElementList(model.QlItems));
@@ -226,7 +226,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(DefinitionsModel2 model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Elements.Add(StringTable.GetName(521737344), ToElementList(model.Zones));
         result.Elements.Add(StringTable.GetName(521737362), ToElementList(model.Addresses));
         result.Elements.Add(StringTable.GetName(521739128), ToElementList(model.Bindings2));
@@ -293,7 +293,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(EmptyModel model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         return result;
     }
 
@@ -304,7 +304,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(Engine model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Elements.Add(StringTable.GetName(521738433), ToElementList(model.Definitions));
         result.Attributes.Add(StringTable.GetName(521738338), FormatDisplayText(model.ResourceBindingA));
         result.Attributes.Add(StringTable.GetName(521747731), FormatDisplayText(model.ResourceBindingB));
@@ -329,7 +329,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(AssociationModel model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521740208), FormatDisplayText(model.AssociationSource));
         result.Attributes.Add(StringTable.GetName(521740184), FormatDisplayText(model.AssociationTarget));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
@@ -341,7 +341,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(ParticipantModel2 model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         // Items uses the same key id as TextModel's Images.
         result.Elements.Add(StringTable.GetName(521739882), ToElementList(model.Items));
         result.Elements.Add(StringTable.GetName(521734512), ToElementList(model.Groups));
@@ -358,7 +358,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(LaneModel2 model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521739898), FormatDisplayText(model.Rows));
         result.Elements.Add(StringTable.GetName(521737627), ToElementList(model.azi));
         result.Elements.Add(StringTable.GetName(521737322), ToElementList(model.azj));
@@ -378,7 +378,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(ChoreographyModel model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(model.Cells));
         result.Elements.Add(StringTable.GetName(521739841), ToElementList(model.Spans));
         result.Attributes.Add(StringTable.GetName(521739898), FormatDisplayText(model.Rows));
@@ -397,7 +397,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(TextModel model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Elements.Add(StringTable.GetName(521739882), ToElementList(model.Images));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
         result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
@@ -412,7 +412,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(DataStoreModel2 model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.ConfigFieldA));
         result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.ConfigFieldB));
         result.Elements.Add(StringTable.GetName(521738433), ToElementList(model.ConfigFieldC));
@@ -429,7 +429,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(MessageFlowModel model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521739819), FormatDisplayText(model.Borders));
         result.Attributes.Add(StringTable.GetName(521739786), FormatDisplayText(model.Lines));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
@@ -445,7 +445,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(ResourceModel2 model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Shadings));
         result.Attributes.Add(StringTable.GetName(521746909), FormatDisplayText(model.Fills));
         result.Attributes.Add(StringTable.GetName(521738729), FormatDisplayText(model.Patterns));
@@ -458,7 +458,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(Importing model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.ImportName));
         // ImportLocation is a child list under the key id that ErrorModel2 uses for its ErrorCode
         // attribute.
@@ -472,7 +472,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(InterfaceModel model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.InterfaceName));
         // ImplementationRef is written as display text, not as a nested element.
         result.Attributes.Add(StringTable.GetName(521734477), FormatDisplayText(model.ImplementationRef));
@@ -486,7 +486,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(ErrorModel2 model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         // ErrorCode is an attribute while ErrorStructure is a child list. EscalationModel2 below
         // follows the same split.
         result.Attributes.Add(StringTable.GetName(521740009), FormatDisplayText(model.ErrorCode));
@@ -500,7 +500,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(Mapping model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         // MappingSource is an attribute but MappingTarget is a child list, so the two ends of a
         // mapping are stored differently.
         result.Attributes.Add(StringTable.GetName(521739917), FormatDisplayText(model.MappingSource));
@@ -514,7 +514,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(EscalationModel2 model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521739616), FormatDisplayText(model.EscalationCode));
         result.Elements.Add(StringTable.GetName(521739592), ToElementList(model.EscalationStructure));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
@@ -530,7 +530,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(SequenceFlowModel model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Elements.Add(StringTable.GetName(521746909), ToElementList(model.SourceRef));
         result.Elements.Add(StringTable.GetName(521738729), ToElementList(model.TargetRef));
         result.Elements.Add(StringTable.GetName(521739561), ToElementList(model.ConditionExpression));
@@ -548,7 +548,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(ConditionModel2 model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.ConditionName));
         result.Attributes.Add(StringTable.GetName(521739535), FormatDisplayText(model.Language));
         result.Attributes.Add(StringTable.GetName(521739540), FormatDisplayText(model.EvaluatesToType));
@@ -565,7 +565,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(TransactionModel model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Elements.Add(StringTable.GetName(521746909), ToElementList(model.SourceRef));
         result.Elements.Add(StringTable.GetName(521738729), ToElementList(model.TargetRef));
         result.Elements.Add(StringTable.GetName(521739561), ToElementList(model.ConditionExpression));
@@ -583,7 +583,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(ExtensionModel2 model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521739535), FormatDisplayText(model.ExtensionLanguage));
         result.Attributes.Add(StringTable.GetName(521739540), FormatDisplayText(model.ExtensionType));
         result.Elements.Add(StringTable.GetName(521739751), ToElementList(model.ExtensionBody));
@@ -604,7 +604,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(Caching model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521739535), FormatDisplayText(model.CacheLanguage));
         result.Attributes.Add(StringTable.GetName(521739767), FormatDisplayText(model.CacheMode));
         result.Elements.Add(StringTable.GetName(521739751), ToElementList(model.CacheBody));
@@ -625,7 +625,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(Indexing model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.IndexName));
         result.Attributes.Add(StringTable.GetName(521739535), FormatDisplayText(model.IndexLanguage));
         result.Attributes.Add(StringTable.GetName(521739540), FormatDisplayText(model.IndexType));
@@ -642,7 +642,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(CatchModel model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Elements.Add(StringTable.GetName(521746909), ToElementList(model.SourceRef));
         result.Elements.Add(StringTable.GetName(521738729), ToElementList(model.TargetRef));
         result.Elements.Add(StringTable.GetName(521739561), ToElementList(model.ConditionExpression));
@@ -656,7 +656,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(ItemModel model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.ItemName));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
         result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
@@ -670,7 +670,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(DocumentModel model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.DocumentName));
         result.Attributes.Add(StringTable.GetName(521739739), FormatDisplayText(model.TextFormat));
         result.Attributes.Add(StringTable.GetName(521739690), FormatDisplayText(model.Encoding));
@@ -689,7 +689,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(SchemaModel model)
     {
         var result = new Element();
-        result.TypeName = model.GetElementName().LocalName;
+        result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521739535), FormatDisplayText(model.SchemaLanguage));
         result.Attributes.Add(StringTable.GetName(521739708), FormatDisplayText(model.SchemaLocation));
         result.Elements.Add(StringTable.GetName(521739751), ToElementList(model.SchemaBody));

@@ -4,13 +4,13 @@ internal sealed partial class ElementConverter
 {
 	/// <summary>
 	/// Each ToElement overload builds a fresh node: the TypeName comes from the source's
-	/// dfg().LocalName, each scalar value goes through FormatDisplayText into Attributes, and each
+	/// GetNode().LocalName, each scalar value goes through FormatDisplayText into Attributes, and each
 	/// collection goes through ToElementList into Elements.
 	/// </summary>
 	public static Element ToElement(SourceFlowElement source)
 	{
 		Element element = new Element();
-		element.TypeName = source.dfg().LocalName;
+		element.TypeName = source.GetNode().LocalName;
 		// Key 521746943 labels eai here, but other overloads use the same key for axx or byh, so
 		// one attribute name can come from different members depending on the node type.
 		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.eai));
@@ -29,7 +29,7 @@ internal sealed partial class ElementConverter
 	public static Element ToElement(TargetFlowElement source)
 	{
 		Element element = new Element();
-		element.TypeName = source.dfg().LocalName;
+		element.TypeName = source.GetNode().LocalName;
 		element.Attributes.Add(StringTable.GetName(521733581), FormatDisplayText(source.eap));
 		element.Elements.Add(StringTable.GetName(521733380), ToElementList(source.eaq));
 		element.Elements.Add(StringTable.GetName(521733397), ToElementList(source.ear));
@@ -46,7 +46,7 @@ internal sealed partial class ElementConverter
 	public static Element ToElement(TextElement source)
 	{
 		Element element = new Element();
-		element.TypeName = source.dfg().LocalName;
+		element.TypeName = source.GetNode().LocalName;
 		// Key 521747649 is also used for the DocumentationElement text, so both node kinds expose
 		// their text under the same attribute name.
 		element.Attributes.Add(StringTable.GetName(521747649), FormatDisplayText(source.nyo()));
@@ -61,7 +61,7 @@ internal sealed partial class ElementConverter
 	public static Element ToElement(TaskElement source)
 	{
 		Element element = new Element();
-		element.TypeName = source.dfg().LocalName;
+		element.TypeName = source.GetNode().LocalName;
 		// eau and eav are the only Task-specific entries; everything after them is the shared
 		// block.
 		element.Attributes.Add(StringTable.GetName(521733584), FormatDisplayText(source.eau));
@@ -99,7 +99,7 @@ internal sealed partial class ElementConverter
 	public static Element ToElement(SubProcessElement source)
 	{
 		Element element = new Element();
-		element.TypeName = source.dfg().LocalName;
+		element.TypeName = source.GetNode().LocalName;
 		// Key 521738653 is reused for Gateway ejr and ReportSummary SummaryLabel, so these three
 		// members appear under one attribute name.
 		element.Attributes.Add(StringTable.GetName(521738653), FormatDisplayText(source.eay));
@@ -140,7 +140,7 @@ internal sealed partial class ElementConverter
 	public static Element ToElement(EventDefinitionElement source)
 	{
 		Element element = new Element();
-		element.TypeName = source.dfg().LocalName;
+		element.TypeName = source.GetNode().LocalName;
 		element.Attributes.Add(StringTable.GetName(521746909), FormatDisplayText(source.ejl));
 		element.Attributes.Add(StringTable.GetName(521738729), FormatDisplayText(source.ejm));
 		element.Attributes.Add(StringTable.GetName(521733539), FormatDisplayText(source.ejn));
@@ -163,7 +163,7 @@ internal sealed partial class ElementConverter
 	public static Element ToElement(GatewayElement source)
 	{
 		Element element = new Element();
-		element.TypeName = source.dfg().LocalName;
+		element.TypeName = source.GetNode().LocalName;
 		element.Attributes.Add(StringTable.GetName(521738653), FormatDisplayText(source.ejr));
 		element.Attributes.Add(StringTable.GetName(521732362), FormatDisplayText(source.ejs));
 		element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.ayj));
@@ -199,7 +199,7 @@ internal sealed partial class ElementConverter
 	public static Element ToElement(DataElement source)
 	{
 		Element element = new Element();
-		element.TypeName = source.dfg().LocalName;
+		element.TypeName = source.GetNode().LocalName;
 		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.ejv));
 		element.Attributes.Add(StringTable.GetName(521732725), FormatDisplayText(source.ejw));
 		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
@@ -214,7 +214,7 @@ internal sealed partial class ElementConverter
 	public static Element ToElement(MessageElement source)
 	{
 		Element element = new Element();
-		element.TypeName = source.dfg().LocalName;
+		element.TypeName = source.GetNode().LocalName;
 		element.Attributes.Add(StringTable.GetName(521733557), FormatDisplayText(source.eke));
 		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
 		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
@@ -228,7 +228,7 @@ internal sealed partial class ElementConverter
 	public static Element ToElement(ParticipantElement source)
 	{
 		Element element = new Element();
-		element.TypeName = source.dfg().LocalName;
+		element.TypeName = source.GetNode().LocalName;
 		element.Attributes.Add(StringTable.GetName(521733509), FormatDisplayText(source.ejz));
 		element.Attributes.Add(StringTable.GetName(521733526), FormatDisplayText(source.eka));
 		element.Elements.Add(StringTable.GetName(521733240), ToElementList(source.ekb));
@@ -246,7 +246,7 @@ internal sealed partial class ElementConverter
 	public static Element ToElement(ProcessElement source)
 	{
 		Element element = new Element();
-		element.TypeName = source.dfg().LocalName;
+		element.TypeName = source.GetNode().LocalName;
 		element.Attributes.Add(StringTable.GetName(521733196), FormatDisplayText(source.ekh));
 		// awx is kept as an attribute, while the many lists that follow it go into Elements.
 		element.Attributes.Add(StringTable.GetName(521748044), FormatDisplayText(source.Context));
@@ -290,7 +290,7 @@ internal sealed partial class ElementConverter
 	public static Element ToElement(DefinitionsElement source)
 	{
 		Element element = new Element();
-		element.TypeName = source.dfg().LocalName;
+		element.TypeName = source.GetNode().LocalName;
 		element.Elements.Add(StringTable.GetName(521737344), ToElementList(source.Settings));
 		element.Elements.Add(StringTable.GetName(521737362), ToElementList(source.Elements));
 		element.Elements.Add(StringTable.GetName(521739128), ToElementList(source.Clients));
@@ -352,7 +352,7 @@ internal sealed partial class ElementConverter
 	public static Element ToElement(LaneElement source)
 	{
 		Element element = new Element();
-		element.TypeName = source.dfg().LocalName;
+		element.TypeName = source.GetNode().LocalName;
 		element.Elements.Add(StringTable.GetName(521740145), ToElementList(source.jlo));
 		element.Elements.Add(StringTable.GetName(521740120), ToElementList(source.jlp));
 		element.Elements.Add(StringTable.GetName(521740079), ToElementList(source.jlq));
@@ -376,7 +376,7 @@ internal sealed partial class ElementConverter
 	public static Element ToElement(ArtifactElement source)
 	{
 		Element element = new Element();
-		element.TypeName = source.dfg().LocalName;
+		element.TypeName = source.GetNode().LocalName;
 		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
 		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
 		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
@@ -390,7 +390,7 @@ internal sealed partial class ElementConverter
 	public static Element ToElement(DocumentationElement source)
 	{
 		Element element = new Element();
-		element.TypeName = source.dfg().LocalName;
+		element.TypeName = source.GetNode().LocalName;
 		// No trailing group is added, so documentation nodes have exactly one attribute and no
 		// child lists.
 		element.Attributes.Add(StringTable.GetName(521747649), FormatDisplayText(source.ozv()));
@@ -403,7 +403,7 @@ internal sealed partial class ElementConverter
 	public static Element ToElement(ExtensionElement source)
 	{
 		Element element = new Element();
-		element.TypeName = source.dfg().LocalName;
+		element.TypeName = source.GetNode().LocalName;
 		element.Attributes.Add(StringTable.GetName(521733045), FormatDisplayText(source.jmd));
 		element.Elements.Add(StringTable.GetName(521747702), ToElementList(source.jme));
 		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
@@ -418,7 +418,7 @@ internal sealed partial class ElementConverter
 	public static Element ToElement(CollaborationElement source)
 	{
 		Element element = new Element();
-		element.TypeName = source.dfg().LocalName;
+		element.TypeName = source.GetNode().LocalName;
 		element.Elements.Add(StringTable.GetName(521733201), ToElementList(source.jly));
 		element.Elements.Add(StringTable.GetName(521733152), ToElementList(source.jlz));
 		element.Elements.Add(StringTable.GetName(521733171), ToElementList(source.jma));
@@ -436,7 +436,7 @@ internal sealed partial class ElementConverter
 	public static Element ToElement(ProcessModelElement source)
 	{
 		Element element = new Element();
-		element.TypeName = source.dfg().LocalName;
+		element.TypeName = source.GetNode().LocalName;
 		// jmh and bab are the only attributes placed before the list runs.
 		element.Attributes.Add(StringTable.GetName(521733123), FormatDisplayText(source.jmh));
 		element.Attributes.Add(StringTable.GetName(521747760), FormatDisplayText(source.PrimaryBinding));
@@ -513,7 +513,7 @@ internal sealed partial class ElementConverter
 	public static Element ToElement(EmptyElement source)
 	{
 		Element element = new Element();
-		element.TypeName = source.dfg().LocalName;
+		element.TypeName = source.GetNode().LocalName;
 		return element;
 	}
 
@@ -524,7 +524,7 @@ internal sealed partial class ElementConverter
 	public static Element ToElement(ReportSummary source)
 	{
 		Element element = new Element();
-		element.TypeName = source.dfg().LocalName;
+		element.TypeName = source.GetNode().LocalName;
 		// Key 521738653 puts the label under the same attribute name as sub-process eay and
 		// gateway ejr.
 		element.Attributes.Add(StringTable.GetName(521738653), FormatDisplayText(source.SummaryLabel));

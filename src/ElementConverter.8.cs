@@ -25,7 +25,7 @@ internal sealed partial class ElementConverter
             {
                 // The ToElement overload is picked at compile time from the return type of jzx(i).
                 // Changing that type changes which mapping runs. A null item fails inside
-                // ToElement, which calls dfg() on its argument straight away.
+                // ToElement, which calls GetNode() on its argument straight away.
                 items[i] = ToElement(value.jzx(i));
             }
             // The array is filled before the list is built, so the list is created at its final
@@ -854,14 +854,14 @@ internal sealed partial class ElementConverter
 
     /// <summary>
     /// Maps a leaf node to an element with four text attributes and no child lists. value must not
-    /// be null, since dfg() is called on it first.
+    /// be null, since GetNode() is called on it first.
     /// </summary>
     public static Element ToElement(PlainNode value)
     {
         Element item = new Element();
         // Only LocalName is kept as the type name, so nodes whose names differ only in namespace
         // end up with the same TypeName.
-        item.TypeName = value.dfg().LocalName;
+        item.TypeName = value.GetNode().LocalName;
         // Each value goes through FormatDisplayText, so the attributes hold text rather than the
         // source values. The four key ids here are the same ones ToElement(ContainerNode) uses for
         // ivy to iwb, so both node kinds expose these fields under the same attribute names.
@@ -879,7 +879,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(ContainerNode value)
     {
         Element item = new Element();
-        item.TypeName = value.dfg().LocalName;
+        item.TypeName = value.GetNode().LocalName;
         // ksc and ksd each go through the ToElementList overload that matches their declared type.
         // The key is added even when that overload returns null, so a consumer has to handle a
         // null list under an existing key.
@@ -899,7 +899,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(LinkNode value)
     {
         Element item = new Element();
-        item.TypeName = value.dfg().LocalName;
+        item.TypeName = value.GetNode().LocalName;
         item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.Id));
         // This key id for ksh is shared by every report mapping below, so their main child lists
         // are all found under one name.
@@ -914,7 +914,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(ConditionNode value)
     {
         Element item = new Element();
-        item.TypeName = value.dfg().LocalName;
+        item.TypeName = value.GetNode().LocalName;
         // This key id for ksk is also used by ReportHeader and ReportSection.
         item.Elements.Add(StringTable.GetName(521737917), ToElementList(value.Waypoint));
         item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.Id));
@@ -929,7 +929,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(ReportHeader value)
     {
         Element item = new Element();
-        item.TypeName = value.dfg().LocalName;
+        item.TypeName = value.GetNode().LocalName;
         item.Elements.Add(StringTable.GetName(521737917), ToElementList(value.Waypoint));
         item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.Id));
         item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.Items));
@@ -944,7 +944,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(ReportSection value)
     {
         Element item = new Element();
-        item.TypeName = value.dfg().LocalName;
+        item.TypeName = value.GetNode().LocalName;
         // Each binding is stored as text via FormatDisplayText, under a key id of its own that no
         // other mapping here uses.
         item.Attributes.Add(StringTable.GetName(521737754), FormatDisplayText(value.HeaderBinding));
@@ -967,7 +967,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(ReportFooter value)
     {
         Element item = new Element();
-        item.TypeName = value.dfg().LocalName;
+        item.TypeName = value.GetNode().LocalName;
         item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.Id));
         item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.Items));
         return item;
@@ -980,7 +980,7 @@ internal sealed partial class ElementConverter
     public static Element ToElement(ReportTable value)
     {
         Element item = new Element();
-        item.TypeName = value.dfg().LocalName;
+        item.TypeName = value.GetNode().LocalName;
         // TableRows follows the ToElementList rule, so a table whose rows list is absent gets null
         // here, not an empty list.
         item.Elements.Add(StringTable.GetName(521737211), ToElementList(value.TableRows));

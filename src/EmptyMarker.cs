@@ -2,9 +2,8 @@ using System.Collections.Generic;
 
 /// <summary>
 /// The schema table: one entry per schema member and type, in the order the index constants are
-/// declared. The generated classes reach the one table under several names (Instance.GetNodeSpecs(),
-/// Instance.GetSpecs(), ivs.avg(), Binder.Entries()); GetPredefined() holds the XML Schema
-/// built-in types. The entries of the BPMN types stand beside their classes' groups in the other
+/// declared. The generated classes reach it through Instance.GetNodeSpecs(); GetPredefined() holds
+/// the XML Schema built-in types. The entries of the BPMN types stand beside their classes' groups in the other
 /// EmptyMarker files.
 /// </summary>
 internal sealed partial class EmptyMarker
@@ -22,32 +21,7 @@ internal sealed partial class EmptyMarker
 
     public static readonly EmptyMarker Instance = new EmptyMarker();
 
-    public static EmptyMarker ivs
-    {
-        get { return Instance; }
-    }
-
-    public static EmptyMarker Binder
-    {
-        get { return Instance; }
-    }
-
     public List<NodeSpec> GetNodeSpecs()
-    {
-        return entries;
-    }
-
-    public List<NodeSpec> GetSpecs()
-    {
-        return entries;
-    }
-
-    public List<NodeSpec> avg()
-    {
-        return entries;
-    }
-
-    public List<NodeSpec> Entries()
     {
         return entries;
     }

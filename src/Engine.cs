@@ -25,7 +25,7 @@ internal sealed class Engine : ActivityModel2
         {
             get
             {
-                return new Engine((XmlNode)ivx());
+                return new Engine((XmlNode)GetCurrentNode());
             }
         }
     }
@@ -52,7 +52,7 @@ internal sealed class Engine : ActivityModel2
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

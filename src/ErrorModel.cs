@@ -11,12 +11,12 @@ internal sealed class ErrorModel : BaseModel
     }
     public static Definition CreateDefinition()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ErrorModelType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ErrorModelType]);
     }
     private void InitializeMembers()
     {
-        dbz = new TextSource147(this, EmptyMarker.ivs.avg()[EmptyMarker.ErrorModelName]);
-        dca = new TaskSource(this, EmptyMarker.ivs.avg()[EmptyMarker.ErrorModelParticipantRef]);
+        dbz = new TextSource147(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ErrorModelName]);
+        dca = new TaskSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ErrorModelParticipantRef]);
     }
     internal sealed class rb : IteratorBase
     {
@@ -25,7 +25,7 @@ internal sealed class ErrorModel : BaseModel
         }
         public override object Current
         {
-            get { return new ErrorModel((XmlNode)ivx()); }
+            get { return new ErrorModel((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class TextSource147
@@ -39,11 +39,11 @@ internal sealed class ErrorModel : BaseModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -74,7 +74,7 @@ internal sealed class ErrorModel : BaseModel
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

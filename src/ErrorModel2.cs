@@ -29,7 +29,7 @@ internal sealed class ErrorModel2 : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -37,7 +37,7 @@ internal sealed class ErrorModel2 : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class Diagram2 : System.Collections.IEnumerable
@@ -63,7 +63,7 @@ internal sealed class ErrorModel2 : Condition
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ReportContents.ReportContentsIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ReportContents.ReportContentsIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

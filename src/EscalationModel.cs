@@ -11,12 +11,12 @@ internal sealed class EscalationModel : BaseModel
     }
     public static Definition CreateDefinition()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.EscalationModelType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EscalationModelType]);
     }
     private void InitializeMembers()
     {
-        dch = new TextSource148(this, EmptyMarker.ivs.avg()[EmptyMarker.EscalationModelName]);
-        dci = new LaneSource(this, EmptyMarker.ivs.avg()[EmptyMarker.EscalationModelParticipantRef]);
+        dch = new TextSource148(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EscalationModelName]);
+        dci = new LaneSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EscalationModelParticipantRef]);
     }
     internal sealed class rh : IteratorBase
     {
@@ -25,7 +25,7 @@ internal sealed class EscalationModel : BaseModel
         }
         public override object Current
         {
-            get { return new EscalationModel((XmlNode)ivx()); }
+            get { return new EscalationModel((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class TextSource148
@@ -39,11 +39,11 @@ internal sealed class EscalationModel : BaseModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -74,7 +74,7 @@ internal sealed class EscalationModel : BaseModel
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

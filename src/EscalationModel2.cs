@@ -25,7 +25,7 @@ internal sealed class EscalationModel2 : Condition
         }
         public override object Current
         {
-            get { return new EscalationModel2((XmlNode)ivx()); }
+            get { return new EscalationModel2((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class TextSource062
@@ -39,7 +39,7 @@ internal sealed class EscalationModel2 : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -47,7 +47,7 @@ internal sealed class EscalationModel2 : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class Edge2

@@ -87,7 +87,7 @@ internal class Event : SequenceFlow {
     /// XML written.
     /// </summary>
     public void EmitXmlQualifiedName() {
-        XmlHelper.SetTypeAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString(521740425), StringTable.DecodeString(521741102)));
+        XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString(521740425), StringTable.DecodeString(521741102)));
     }
     /// <summary>
     /// Enumerator that yields each child node wrapped as an Event.
@@ -120,11 +120,11 @@ internal class Event : SequenceFlow {
         }
 
         public string GetValue() {
-            return XmlHelper.oba(XmlHelper.obn(this.owner.GetNode(), this.spec), this.spec);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(this.owner.GetNode(), this.spec), this.spec);
         }
 
         public void SetValue(string value) {
-            XmlHelper.edj(this.owner.GetNode(), this.spec, value);
+            XmlHelper.SetValue(this.owner.GetNode(), this.spec, value);
         }
 
         public bool HasValue() {

@@ -31,7 +31,7 @@ internal sealed class EventDefinitionElement : Gateway
         {
             get
             {
-                return new EventDefinitionElement((XmlNode)ivx());
+                return new EventDefinitionElement((XmlNode)GetCurrentNode());
             }
         }
     }
@@ -46,11 +46,11 @@ internal sealed class EventDefinitionElement : Gateway
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -68,11 +68,11 @@ internal sealed class EventDefinitionElement : Gateway
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -90,11 +90,11 @@ internal sealed class EventDefinitionElement : Gateway
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -124,7 +124,7 @@ internal sealed class EventDefinitionElement : Gateway
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ReportBanner.ReportBannerIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ReportBanner.ReportBannerIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

@@ -19,7 +19,7 @@ internal sealed class ExecutableProcessModel : DocumentationBase
         {
             get
             {
-                return new ExecutableProcessModel((XmlNode)ivx());
+                return new ExecutableProcessModel((XmlNode)GetCurrentNode());
             }
         }
     }

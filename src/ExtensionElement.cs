@@ -27,7 +27,7 @@ internal sealed class ExtensionElement : Bounds
         {
             get
             {
-                return new ExtensionElement((XmlNode)ivx());
+                return new ExtensionElement((XmlNode)GetCurrentNode());
             }
         }
     }
@@ -42,11 +42,11 @@ internal sealed class ExtensionElement : Bounds
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -76,7 +76,7 @@ internal sealed class ExtensionElement : Bounds
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new DocumentationElement.DocumentationElementIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new DocumentationElement.DocumentationElementIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

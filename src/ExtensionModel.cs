@@ -13,14 +13,14 @@ internal sealed class ExtensionModel : Condition
     }
     public static Definition CreateDefinition()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ExtensionModelType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionModelType]);
     }
     private void InitializeMembers()
     {
-        dkg = new TextSource159(this, EmptyMarker.ivs.avg()[EmptyMarker.ExtensionModelTypeAttribute]);
-        dkh = new TextSource160(this, EmptyMarker.ivs.avg()[EmptyMarker.ExtensionModelDirection]);
-        dki = new VersionSource(this, EmptyMarker.ivs.avg()[EmptyMarker.ExtensionModelSource]);
-        dkj = new TransformSource(this, EmptyMarker.ivs.avg()[EmptyMarker.ExtensionModelTarget]);
+        dkg = new TextSource159(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionModelTypeAttribute]);
+        dkh = new TextSource160(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionModelDirection]);
+        dki = new VersionSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionModelSource]);
+        dkj = new TransformSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionModelTarget]);
     }
     internal sealed class tk : IteratorBase
     {
@@ -29,7 +29,7 @@ internal sealed class ExtensionModel : Condition
         }
         public override object Current
         {
-            get { return new ExtensionModel((XmlNode)ivx()); }
+            get { return new ExtensionModel((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class TextSource159
@@ -43,11 +43,11 @@ internal sealed class ExtensionModel : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -65,11 +65,11 @@ internal sealed class ExtensionModel : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -100,7 +100,7 @@ internal sealed class ExtensionModel : Condition
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
     [System.Reflection.DefaultMember("Item")]
@@ -127,7 +127,7 @@ internal sealed class ExtensionModel : Condition
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

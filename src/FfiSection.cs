@@ -15,7 +15,7 @@ sealed class FfiSection : XmlRecordBase
     /// </summary>
     public static RecordValue CreateFfi()
     {
-        return new RecordValue(EmptyMarker.ivs.avg()[EmptyMarker.ffi]);
+        return new RecordValue(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ffi]);
     }
 
     private void Initialize()

@@ -15,7 +15,7 @@ sealed class FftSection : XmlRecordBase
     /// </summary>
     public static RecordValue CreateFft()
     {
-        return new RecordValue(EmptyMarker.ivs.avg()[EmptyMarker.fft]);
+        return new RecordValue(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fft]);
     }
 
     #region Private Methods

@@ -15,7 +15,7 @@ sealed class FkdSection : XmlRecordBase
     /// </summary>
     public static RecordValue CreateFkd()
     {
-        return new RecordValue(EmptyMarker.ivs.avg()[EmptyMarker.fkd]);
+        return new RecordValue(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fkd]);
     }
 
     private void Initialize()

@@ -37,7 +37,7 @@ internal class Gateway : Condition
         {
             get
             {
-                return new Gateway((XmlNode)ivx());
+                return new Gateway((XmlNode)GetCurrentNode());
             }
         }
     }
@@ -52,11 +52,11 @@ internal class Gateway : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -86,7 +86,7 @@ internal class Gateway : Condition
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new Point2.PlainEnumerator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new Point2.PlainEnumerator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
     public sealed class ConditionGroup : System.Collections.IEnumerable
@@ -112,7 +112,7 @@ internal class Gateway : Condition
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new AnnotationModel.ProfileEnumerator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new AnnotationModel.ProfileEnumerator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
     public sealed class ConditionList : System.Collections.IEnumerable
@@ -138,7 +138,7 @@ internal class Gateway : Condition
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

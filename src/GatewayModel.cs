@@ -33,7 +33,7 @@ internal class GatewayModel : BaseModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -41,7 +41,7 @@ internal class GatewayModel : BaseModel
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class TerminateNodes : System.Collections.IEnumerable
@@ -67,7 +67,7 @@ internal class GatewayModel : BaseModel
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
     public sealed class EscalationNodes : System.Collections.IEnumerable
@@ -93,7 +93,7 @@ internal class GatewayModel : BaseModel
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new GatewayModel2.DataEnumerator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new GatewayModel2.DataEnumerator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
     public sealed class CancelNodes : System.Collections.IEnumerable
@@ -119,7 +119,7 @@ internal class GatewayModel : BaseModel
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ActivityModel.ChoiceIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ActivityModel.ChoiceIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

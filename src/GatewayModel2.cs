@@ -31,7 +31,7 @@ internal sealed class GatewayModel2 : Condition
 	}
 	public void WriteQualifiedName()
 	{
-		XmlHelper.SetValue(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742828), StringTable.DecodeString(521741102)));
+		XmlHelper.SetQualifiedAttribute(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742828), StringTable.DecodeString(521741102)));
 	}
 
 	internal sealed class DataEnumerator : IteratorBase

@@ -27,7 +27,7 @@ internal sealed class ImportModel : Condition
         }
         public override object Current
         {
-            get { return new ImportModel((XmlNode)ivx()); }
+            get { return new ImportModel((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class TextSource153
@@ -41,7 +41,7 @@ internal sealed class ImportModel : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -49,7 +49,7 @@ internal sealed class ImportModel : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class TextSource154
@@ -63,7 +63,7 @@ internal sealed class ImportModel : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -71,7 +71,7 @@ internal sealed class ImportModel : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class ScheduleSource : System.Collections.IEnumerable
@@ -97,7 +97,7 @@ internal sealed class ImportModel : Condition
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ItemModel.ItemModelIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ItemModel.ItemModelIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

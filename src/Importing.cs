@@ -13,13 +13,13 @@ internal sealed class Importing : Condition
 
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ImportingType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ImportingType]);
     }
 
     private void InitializeMembers()
     {
-        ImportName = new TextSource057(this, EmptyMarker.ivs.avg()[EmptyMarker.ImportingName]);
-        ImportLocation = new Annotation(this, EmptyMarker.ivs.avg()[EmptyMarker.ImportingCorrelationPropertyRef]);
+        ImportName = new TextSource057(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ImportingName]);
+        ImportLocation = new Annotation(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ImportingCorrelationPropertyRef]);
     }
 
     internal sealed class ReportEnumerator : IteratorBase
@@ -29,7 +29,7 @@ internal sealed class Importing : Condition
         }
         public override object Current
         {
-            get { return new Importing((System.Xml.XmlNode)ivx()); }
+            get { return new Importing((System.Xml.XmlNode)GetCurrentNode()); }
         }
     }
 
@@ -44,7 +44,7 @@ internal sealed class Importing : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -52,7 +52,7 @@ internal sealed class Importing : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -80,7 +80,7 @@ internal sealed class Importing : Condition
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

@@ -15,15 +15,15 @@ internal sealed class Indexing : Condition
 
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.IndexingType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.IndexingType]);
     }
 
     private void InitializeMembers()
     {
-        IndexName = new TextSource070(this, EmptyMarker.ivs.avg()[EmptyMarker.IndexingName]);
-        IndexLanguage = new TextSource071(this, EmptyMarker.ivs.avg()[EmptyMarker.IndexingItemSubjectRef]);
-        IndexType = new TextSource072(this, EmptyMarker.ivs.avg()[EmptyMarker.IndexingIsCollection]);
-        IndexBody = new Marker(this, EmptyMarker.ivs.avg()[EmptyMarker.IndexingDataState]);
+        IndexName = new TextSource070(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.IndexingName]);
+        IndexLanguage = new TextSource071(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.IndexingItemSubjectRef]);
+        IndexType = new TextSource072(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.IndexingIsCollection]);
+        IndexBody = new Marker(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.IndexingDataState]);
     }
 
     internal sealed class Enumerator : IteratorBase
@@ -33,7 +33,7 @@ internal sealed class Indexing : Condition
         }
         public override object Current
         {
-            get { return new Indexing((System.Xml.XmlNode)ivx()); }
+            get { return new Indexing((System.Xml.XmlNode)GetCurrentNode()); }
         }
     }
 
@@ -44,7 +44,7 @@ internal sealed class Indexing : Condition
         }
         public override object Current
         {
-            get { return new Indexing((System.Xml.XmlNode)ivx()); }
+            get { return new Indexing((System.Xml.XmlNode)GetCurrentNode()); }
         }
     }
 
@@ -55,7 +55,7 @@ internal sealed class Indexing : Condition
         }
         public override object Current
         {
-            get { return new Indexing((System.Xml.XmlNode)ivx()); }
+            get { return new Indexing((System.Xml.XmlNode)GetCurrentNode()); }
         }
     }
 
@@ -70,7 +70,7 @@ internal sealed class Indexing : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -78,7 +78,7 @@ internal sealed class Indexing : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -93,7 +93,7 @@ internal sealed class Indexing : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -101,7 +101,7 @@ internal sealed class Indexing : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -116,7 +116,7 @@ internal sealed class Indexing : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -124,7 +124,7 @@ internal sealed class Indexing : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -152,7 +152,7 @@ internal sealed class Indexing : Condition
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ItemModel.ItemModelIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ItemModel.ItemModelIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

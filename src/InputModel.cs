@@ -41,7 +41,7 @@ internal sealed class InputModel : Condition
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ReportBanner.ReportBannerIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ReportBanner.ReportBannerIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
     public sealed class BindingSource : System.Collections.IEnumerable
@@ -67,7 +67,7 @@ internal sealed class InputModel : Condition
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ReportContents.ReportContentsIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ReportContents.ReportContentsIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

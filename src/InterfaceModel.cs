@@ -12,13 +12,13 @@ internal sealed class InterfaceModel : BaseModel
     }
     public static Definition CreateDefinition()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.InterfaceModelType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.InterfaceModelType]);
     }
     private void InitializeMembers()
     {
-        InterfaceName = new TextSource058(this, EmptyMarker.ivs.avg()[EmptyMarker.InterfaceModelName]);
-        ImplementationRef = new TextSource059(this, EmptyMarker.ivs.avg()[EmptyMarker.InterfaceModelTypeAttribute]);
-        InterfaceOperations = new Category(this, EmptyMarker.ivs.avg()[EmptyMarker.InterfaceModelCorrelationPropertyRetrievalExpression]);
+        InterfaceName = new TextSource058(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.InterfaceModelName]);
+        ImplementationRef = new TextSource059(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.InterfaceModelTypeAttribute]);
+        InterfaceOperations = new Category(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.InterfaceModelCorrelationPropertyRetrievalExpression]);
     }
     internal sealed class wf : IteratorBase
     {
@@ -27,7 +27,7 @@ internal sealed class InterfaceModel : BaseModel
         }
         public override object Current
         {
-            get { return new InterfaceModel((XmlNode)ivx()); }
+            get { return new InterfaceModel((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class TextSource058
@@ -41,11 +41,11 @@ internal sealed class InterfaceModel : BaseModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -63,11 +63,11 @@ internal sealed class InterfaceModel : BaseModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -98,7 +98,7 @@ internal sealed class InterfaceModel : BaseModel
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new Mapping.MappingIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new Mapping.MappingIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

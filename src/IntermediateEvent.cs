@@ -25,7 +25,7 @@ internal sealed class IntermediateEvent : Event
         }
         public override object Current
         {
-            get { return new IntermediateEvent((XmlNode)ivx()); }
+            get { return new IntermediateEvent((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class TextSource034
@@ -39,7 +39,7 @@ internal sealed class IntermediateEvent : Event
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -47,7 +47,7 @@ internal sealed class IntermediateEvent : Event
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class TextSource035
@@ -61,7 +61,7 @@ internal sealed class IntermediateEvent : Event
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -69,7 +69,7 @@ internal sealed class IntermediateEvent : Event
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 }

@@ -11,12 +11,12 @@ internal sealed class IntermediateEventModel : ReportFilter
     }
     public static Definition CreateDefinition()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.IntermediateEventModelType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.IntermediateEventModelType]);
     }
     private void InitializeMembers()
     {
-        Marker = new asj(this, EmptyMarker.ivs.avg()[EmptyMarker.IntermediateEventModelImplementation]);
-        EventDefinitions = new ask(this, EmptyMarker.ivs.avg()[EmptyMarker.IntermediateEventModelRendering]);
+        Marker = new asj(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.IntermediateEventModelImplementation]);
+        EventDefinitions = new ask(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.IntermediateEventModelRendering]);
     }
     internal sealed class asi : IteratorBase
     {
@@ -25,7 +25,7 @@ internal sealed class IntermediateEventModel : ReportFilter
         }
         public override object Current
         {
-            get { return new IntermediateEventModel((XmlNode)ivx()); }
+            get { return new IntermediateEventModel((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class asj
@@ -39,11 +39,11 @@ internal sealed class IntermediateEventModel : ReportFilter
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -74,7 +74,7 @@ internal sealed class IntermediateEventModel : ReportFilter
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new RefModel.RefModelIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new RefModel.RefModelIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

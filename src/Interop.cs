@@ -13,7 +13,7 @@ internal class SchemaElement : ElementBase
     /// </summary>
     public static Definition CreateRef ()
     {
-        return new Definition (EmptyMarker.ivs.avg () [EmptyMarker.few]);
+        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.few]);
     }
 
     private void Initialize ()
@@ -25,7 +25,7 @@ internal class SchemaElement : ElementBase
         // Writes a qualified type name onto this element's node. Every wrapper here passes the
         // same first two strings and the same namespace string; only the local name differs from
         // type to type.
-        XmlHelper.edj (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521743071), StringTable.DecodeString (521741102)));
+        XmlHelper.SetQualifiedAttribute (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521743071), StringTable.DecodeString (521741102)));
     }
 
     /// <summary>
@@ -45,7 +45,7 @@ internal class SchemaElement : ElementBase
                 // give different objects for the same node, so compare the wrapped nodes, not the
                 // wrappers. If the underlying enumerator yields something other than an XmlNode,
                 // the cast throws InvalidCastException.
-                return new SchemaElement ((System.Xml.XmlNode) this.ivx ());
+                return new SchemaElement ((System.Xml.XmlNode) this.GetCurrentNode ());
             }
         }
     }
@@ -69,7 +69,7 @@ internal sealed class ArtifactModel : Condition
 
     public static Definition CreateRef ()
     {
-        return new Definition (EmptyMarker.ivs.avg () [EmptyMarker.ffj]);
+        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ffj]);
     }
 
     /// <summary>
@@ -81,16 +81,16 @@ internal sealed class ArtifactModel : Condition
         // Each binding keeps the owning wrapper, not its node, together with a NodeSpec from the
         // shared table. Lookups that go through the owner use whatever node the owner holds at
         // that moment.
-        this.AttributeBinding = new ArtifactModel.TextSource123 (this, EmptyMarker.ivs.avg () [EmptyMarker.hee]);
-        this.ParticleBinding = new ArtifactModel.TextSource124 (this, EmptyMarker.ivs.avg () [EmptyMarker.hef]);
-        this.GroupList = new ArtifactModel.GroupList2 (this, EmptyMarker.ivs.avg () [EmptyMarker.hei]);
-        this.AttributeList = new ArtifactModel.AttributeList2 (this, EmptyMarker.ivs.avg () [EmptyMarker.hej]);
-        this.ElementList = new ArtifactModel.ElementList2 (this, EmptyMarker.ivs.avg () [EmptyMarker.hek]);
+        this.AttributeBinding = new ArtifactModel.TextSource123 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hee]);
+        this.ParticleBinding = new ArtifactModel.TextSource124 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hef]);
+        this.GroupList = new ArtifactModel.GroupList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hei]);
+        this.AttributeList = new ArtifactModel.AttributeList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hej]);
+        this.ElementList = new ArtifactModel.ElementList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hek]);
     }
 
     public void WriteReference ()
     {
-        XmlHelper.edj (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742368), StringTable.DecodeString (521741102)));
+        XmlHelper.SetQualifiedAttribute (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742368), StringTable.DecodeString (521741102)));
     }
 
     internal sealed class ComplexTypeIterator : IteratorBase
@@ -103,7 +103,7 @@ internal sealed class ArtifactModel : Condition
         {
             get
             {
-                return new ArtifactModel ((System.Xml.XmlNode) this.ivx ());
+                return new ArtifactModel ((System.Xml.XmlNode) this.GetCurrentNode ());
             }
         }
     }
@@ -122,7 +122,7 @@ internal sealed class ArtifactModel : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(_owner.GetNode(), _spec), _spec);
         }
         public bool HasValue()
         {
@@ -130,7 +130,7 @@ internal sealed class ArtifactModel : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(_owner.GetNode(), _spec, value);
+            XmlHelper.SetValue(_owner.GetNode(), _spec, value);
         }
     }
 
@@ -145,7 +145,7 @@ internal sealed class ArtifactModel : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(_owner.GetNode(), _spec), _spec);
         }
         public bool HasValue()
         {
@@ -153,7 +153,7 @@ internal sealed class ArtifactModel : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(_owner.GetNode(), _spec, value);
+            XmlHelper.SetValue(_owner.GetNode(), _spec, value);
         }
     }
 
@@ -171,7 +171,7 @@ internal sealed class ArtifactModel : Condition
         {
             // The child nodes are looked up again on every GetEnumerator call, so each loop sees
             // the owner's node as it is at that moment; nothing is cached.
-            return new StandardLoopNode.LabelIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
+            return new StandardLoopNode.LabelIterator (XmlHelper.GetChildElements (this._owner.GetNode (), this._spec).GetEnumerator ());
         }
         public bool mes()
         {
@@ -201,7 +201,7 @@ internal sealed class ArtifactModel : Condition
         {
             // Items come out as MessageModel objects, because SimpleTypeIterator wraps each node
             // in that type. The list name does not decide the wrapper type; the iterator does.
-            return new MessageModel.SimpleTypeIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
+            return new MessageModel.SimpleTypeIterator (XmlHelper.GetChildElements (this._owner.GetNode (), this._spec).GetEnumerator ());
         }
         public bool mex()
         {
@@ -231,7 +231,7 @@ internal sealed class ArtifactModel : Condition
         {
             // Queries the owner's current node each time, as the other lists do. The wrapper type
             // of each item comes from Condition.ComplexIterator.
-            return new Condition.ComplexIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
+            return new Condition.ComplexIterator (XmlHelper.GetChildElements (this._owner.GetNode (), this._spec).GetEnumerator ());
         }
         public bool mfc()
         {
@@ -259,20 +259,20 @@ internal sealed class MessageModel : Condition
 
     public static Definition CreateRef ()
     {
-        return new Definition (EmptyMarker.ivs.avg () [EmptyMarker.ffk]);
+        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ffk]);
     }
 
     private void Initialize ()
     {
-        this.FacetBinding = new MessageModel.TextSource125 (this, EmptyMarker.ivs.avg () [EmptyMarker.heo]);
+        this.FacetBinding = new MessageModel.TextSource125 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.heo]);
         // FacetList2 yields ArtifactModel wrappers, not MessageModel ones, even though
         // MessageModel owns the list.
-        this.FacetList = new MessageModel.FacetList2 (this, EmptyMarker.ivs.avg () [EmptyMarker.her]);
+        this.FacetList = new MessageModel.FacetList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.her]);
     }
 
     public void WriteReference ()
     {
-        XmlHelper.edj (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742396), StringTable.DecodeString (521741102)));
+        XmlHelper.SetQualifiedAttribute (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742396), StringTable.DecodeString (521741102)));
     }
 
     internal sealed class SimpleTypeIterator : IteratorBase
@@ -285,7 +285,7 @@ internal sealed class MessageModel : Condition
         {
             get
             {
-                return new MessageModel ((System.Xml.XmlNode) this.ivx ());
+                return new MessageModel ((System.Xml.XmlNode) this.GetCurrentNode ());
             }
         }
     }
@@ -301,7 +301,7 @@ internal sealed class MessageModel : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(_owner.GetNode(), _spec), _spec);
         }
         public bool HasValue()
         {
@@ -309,7 +309,7 @@ internal sealed class MessageModel : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(_owner.GetNode(), _spec, value);
+            XmlHelper.SetValue(_owner.GetNode(), _spec, value);
         }
     }
 
@@ -327,7 +327,7 @@ internal sealed class MessageModel : Condition
         {
             // Items come out as ArtifactModel objects, because ComplexTypeIterator wraps each node
             // in that type.
-            return new ArtifactModel.ComplexTypeIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
+            return new ArtifactModel.ComplexTypeIterator (XmlHelper.GetChildElements (this._owner.GetNode (), this._spec).GetEnumerator ());
         }
         public bool mfk()
         {
@@ -356,19 +356,19 @@ internal sealed class LaneModel : ArtifactModel2
 
     public static Definition CreateRef ()
     {
-        return new Definition (EmptyMarker.ivs.avg () [EmptyMarker.ffl]);
+        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ffl]);
     }
 
     private void Initialize ()
     {
-        this.GroupBinding = new LaneModel.TextSource126 (this, EmptyMarker.ivs.avg () [EmptyMarker.hev]);
-        this.GroupItemList = new LaneModel.GroupItemList2 (this, EmptyMarker.ivs.avg () [EmptyMarker.hey]);
-        this.GroupAttributeList = new LaneModel.GroupAttributeList2 (this, EmptyMarker.ivs.avg () [EmptyMarker.hez]);
+        this.GroupBinding = new LaneModel.TextSource126 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hev]);
+        this.GroupItemList = new LaneModel.GroupItemList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hey]);
+        this.GroupAttributeList = new LaneModel.GroupAttributeList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hez]);
     }
 
     public void WriteReference ()
     {
-        XmlHelper.edj (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742347), StringTable.DecodeString (521741102)));
+        XmlHelper.SetQualifiedAttribute (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742347), StringTable.DecodeString (521741102)));
     }
 
     internal sealed class GroupIterator : IteratorBase
@@ -381,7 +381,7 @@ internal sealed class LaneModel : ArtifactModel2
         {
             get
             {
-                return new LaneModel ((System.Xml.XmlNode) this.ivx ());
+                return new LaneModel ((System.Xml.XmlNode) this.GetCurrentNode ());
             }
         }
     }
@@ -397,7 +397,7 @@ internal sealed class LaneModel : ArtifactModel2
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(_owner.GetNode(), _spec), _spec);
         }
         public bool HasValue()
         {
@@ -405,7 +405,7 @@ internal sealed class LaneModel : ArtifactModel2
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(_owner.GetNode(), _spec, value);
+            XmlHelper.SetValue(_owner.GetNode(), _spec, value);
         }
     }
 
@@ -424,7 +424,7 @@ internal sealed class LaneModel : ArtifactModel2
             // This list and GroupAttributeList2 use the same iterator, so their items have the
             // same wrapper type. They differ only in the NodeSpec that selects which child nodes
             // are returned.
-            return new LoopCharacteristicsNode.TitleIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
+            return new LoopCharacteristicsNode.TitleIterator (XmlHelper.GetChildElements (this._owner.GetNode (), this._spec).GetEnumerator ());
         }
         public bool mfs()
         {
@@ -453,7 +453,7 @@ internal sealed class LaneModel : ArtifactModel2
         public System.Collections.IEnumerator GetEnumerator ()
         {
             // Same iterator as GroupItemList2, but driven by a different NodeSpec.
-            return new LoopCharacteristicsNode.TitleIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
+            return new LoopCharacteristicsNode.TitleIterator (XmlHelper.GetChildElements (this._owner.GetNode (), this._spec).GetEnumerator ());
         }
         public bool mfx()
         {
@@ -478,7 +478,7 @@ internal sealed class ParticipantModel : Pool
 
     public static Definition CreateRef ()
     {
-        return new Definition (EmptyMarker.ivs.avg () [EmptyMarker.ffn]);
+        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ffn]);
     }
 
     private void Initialize ()
@@ -487,7 +487,7 @@ internal sealed class ParticipantModel : Pool
 
     public void WriteReference ()
     {
-        XmlHelper.edj (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742577), StringTable.DecodeString (521741102)));
+        XmlHelper.SetQualifiedAttribute (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742577), StringTable.DecodeString (521741102)));
     }
 
     internal sealed class AnnotationIterator : IteratorBase
@@ -500,7 +500,7 @@ internal sealed class ParticipantModel : Pool
         {
             get
             {
-                return new ParticipantModel ((System.Xml.XmlNode) this.ivx ());
+                return new ParticipantModel ((System.Xml.XmlNode) this.GetCurrentNode ());
             }
         }
     }
@@ -518,19 +518,19 @@ internal sealed class RestrictionElement : XmlRecordBase
 
     public static Definition CreateRef ()
     {
-        return new Definition (EmptyMarker.ivs.avg () [EmptyMarker.fez]);
+        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.fez]);
     }
 
     private void Initialize ()
     {
-        this.LengthBinding = new RestrictionElement.TextSource110 (this, EmptyMarker.ivs.avg () [EmptyMarker.gzp]);
-        this.PatternBinding = new RestrictionElement.TextSource111 (this, EmptyMarker.ivs.avg () [EmptyMarker.gzq]);
-        this.EnumerationBinding = new RestrictionElement.TextSource112 (this, EmptyMarker.ivs.avg () [EmptyMarker.gzr]);
+        this.LengthBinding = new RestrictionElement.TextSource110 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.gzp]);
+        this.PatternBinding = new RestrictionElement.TextSource111 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.gzq]);
+        this.EnumerationBinding = new RestrictionElement.TextSource112 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.gzr]);
     }
 
     public void WriteReference ()
     {
-        XmlHelper.edj (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742636), StringTable.DecodeString (521741102)));
+        XmlHelper.SetQualifiedAttribute (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742636), StringTable.DecodeString (521741102)));
     }
 
     internal sealed class RestrictionIterator : IteratorBase
@@ -543,7 +543,7 @@ internal sealed class RestrictionElement : XmlRecordBase
         {
             get
             {
-                return new RestrictionElement ((System.Xml.XmlNode) this.ivx ());
+                return new RestrictionElement ((System.Xml.XmlNode) this.GetCurrentNode ());
             }
         }
     }
@@ -559,7 +559,7 @@ internal sealed class RestrictionElement : XmlRecordBase
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(_owner.GetNode(), _spec), _spec);
         }
         public bool HasValue()
         {
@@ -567,7 +567,7 @@ internal sealed class RestrictionElement : XmlRecordBase
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(_owner.GetNode(), _spec, value);
+            XmlHelper.SetValue(_owner.GetNode(), _spec, value);
         }
     }
 
@@ -582,7 +582,7 @@ internal sealed class RestrictionElement : XmlRecordBase
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(_owner.GetNode(), _spec), _spec);
         }
         public bool HasValue()
         {
@@ -590,7 +590,7 @@ internal sealed class RestrictionElement : XmlRecordBase
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(_owner.GetNode(), _spec, value);
+            XmlHelper.SetValue(_owner.GetNode(), _spec, value);
         }
     }
 
@@ -605,7 +605,7 @@ internal sealed class RestrictionElement : XmlRecordBase
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(_owner.GetNode(), _spec), _spec);
         }
         public bool HasValue()
         {
@@ -613,7 +613,7 @@ internal sealed class RestrictionElement : XmlRecordBase
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(_owner.GetNode(), _spec, value);
+            XmlHelper.SetValue(_owner.GetNode(), _spec, value);
         }
     }
 }
@@ -626,7 +626,7 @@ internal class NoteModel : Condition
 
     public static Definition CreateRef ()
     {
-        return new Definition (EmptyMarker.ivs.avg () [EmptyMarker.ffm]);
+        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ffm]);
     }
 
     private void Initialize ()
@@ -635,7 +635,7 @@ internal class NoteModel : Condition
 
     public void WriteReference ()
     {
-        XmlHelper.edj (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742358), StringTable.DecodeString (521741102)));
+        XmlHelper.SetQualifiedAttribute (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742358), StringTable.DecodeString (521741102)));
     }
 
     internal sealed class WildcardIterator : IteratorBase
@@ -648,7 +648,7 @@ internal class NoteModel : Condition
         {
             get
             {
-                return new NoteModel ((System.Xml.XmlNode) this.ivx ());
+                return new NoteModel ((System.Xml.XmlNode) this.GetCurrentNode ());
             }
         }
     }
@@ -662,7 +662,7 @@ internal sealed class AdapterHost : DocumentationBase
 
     public static Definition CreateRef ()
     {
-        return new Definition (EmptyMarker.ivs.avg () [EmptyMarker.fey]);
+        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.fey]);
     }
 
     private void Initialize ()
@@ -671,7 +671,7 @@ internal sealed class AdapterHost : DocumentationBase
 
     public void WriteReference ()
     {
-        XmlHelper.edj (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742658), StringTable.DecodeString (521741102)));
+        XmlHelper.SetQualifiedAttribute (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742658), StringTable.DecodeString (521741102)));
     }
 
     internal sealed class EnumeratorWrapper : IteratorBase
@@ -684,7 +684,7 @@ internal sealed class AdapterHost : DocumentationBase
         {
             get
             {
-                return new AdapterHost ((System.Xml.XmlNode) this.ivx ());
+                return new AdapterHost ((System.Xml.XmlNode) this.GetCurrentNode ());
             }
         }
     }
@@ -701,18 +701,18 @@ internal sealed class CollaborationModel : BaseModel
 
     public static Definition CreateRef ()
     {
-        return new Definition (EmptyMarker.ivs.avg () [EmptyMarker.ffo]);
+        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ffo]);
     }
 
     private void Initialize ()
     {
-        this.SchemaLocationBinding = new CollaborationModel.TextSource127 (this, EmptyMarker.ivs.avg () [EmptyMarker.hgi]);
-        this.NamespaceBinding = new CollaborationModel.TextSource128 (this, EmptyMarker.ivs.avg () [EmptyMarker.hgj]);
+        this.SchemaLocationBinding = new CollaborationModel.TextSource127 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hgi]);
+        this.NamespaceBinding = new CollaborationModel.TextSource128 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hgj]);
     }
 
     public void WriteReference ()
     {
-        XmlHelper.edj (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742531), StringTable.DecodeString (521741102)));
+        XmlHelper.SetQualifiedAttribute (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742531), StringTable.DecodeString (521741102)));
     }
 
     internal sealed class ImportIterator : IteratorBase
@@ -725,7 +725,7 @@ internal sealed class CollaborationModel : BaseModel
         {
             get
             {
-                return new CollaborationModel ((System.Xml.XmlNode) this.ivx ());
+                return new CollaborationModel ((System.Xml.XmlNode) this.GetCurrentNode ());
             }
         }
     }
@@ -741,7 +741,7 @@ internal sealed class CollaborationModel : BaseModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(_owner.GetNode(), _spec), _spec);
         }
         public bool HasValue()
         {
@@ -749,7 +749,7 @@ internal sealed class CollaborationModel : BaseModel
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(_owner.GetNode(), _spec, value);
+            XmlHelper.SetValue(_owner.GetNode(), _spec, value);
         }
     }
 
@@ -764,7 +764,7 @@ internal sealed class CollaborationModel : BaseModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(_owner.GetNode(), _spec), _spec);
         }
         public bool HasValue()
         {
@@ -772,7 +772,7 @@ internal sealed class CollaborationModel : BaseModel
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(_owner.GetNode(), _spec, value);
+            XmlHelper.SetValue(_owner.GetNode(), _spec, value);
         }
     }
 }
@@ -787,17 +787,17 @@ internal sealed class IncludeElement : LaneModel2
 
     public static Definition CreateRef ()
     {
-        return new Definition (EmptyMarker.ivs.avg () [EmptyMarker.ffa]);
+        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ffa]);
     }
 
     private void Initialize ()
     {
-        this.IncludeBinding = new IncludeElement.TextSource113 (this, EmptyMarker.ivs.avg () [EmptyMarker.gzx]);
+        this.IncludeBinding = new IncludeElement.TextSource113 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.gzx]);
     }
 
     public void WriteReference ()
     {
-        XmlHelper.edj (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742650), StringTable.DecodeString (521741102)));
+        XmlHelper.SetQualifiedAttribute (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742650), StringTable.DecodeString (521741102)));
     }
 
     internal sealed class IncludeIterator : IteratorBase
@@ -810,7 +810,7 @@ internal sealed class IncludeElement : LaneModel2
         {
             get
             {
-                return new IncludeElement ((System.Xml.XmlNode) this.ivx ());
+                return new IncludeElement ((System.Xml.XmlNode) this.GetCurrentNode ());
             }
         }
     }
@@ -826,7 +826,7 @@ internal sealed class IncludeElement : LaneModel2
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(_owner.GetNode(), _spec), _spec);
         }
         public bool HasValue()
         {
@@ -834,7 +834,7 @@ internal sealed class IncludeElement : LaneModel2
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(_owner.GetNode(), _spec, value);
+            XmlHelper.SetValue(_owner.GetNode(), _spec, value);
         }
     }
 }
@@ -850,18 +850,18 @@ internal sealed class DefinitionsModel : ArtifactModel2
 
     public static Definition CreateRef ()
     {
-        return new Definition (EmptyMarker.ivs.avg () [EmptyMarker.ffp]);
+        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ffp]);
     }
 
     private void Initialize ()
     {
-        this.SequenceBinding = new DefinitionsModel.TextSource129 (this, EmptyMarker.ivs.avg () [EmptyMarker.hgp]);
-        this.SequenceItemList = new DefinitionsModel.SequenceItemList2 (this, EmptyMarker.ivs.avg () [EmptyMarker.hgs]);
+        this.SequenceBinding = new DefinitionsModel.TextSource129 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hgp]);
+        this.SequenceItemList = new DefinitionsModel.SequenceItemList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hgs]);
     }
 
     public void WriteReference ()
     {
-        XmlHelper.edj (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742546), StringTable.DecodeString (521741102)));
+        XmlHelper.SetQualifiedAttribute (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742546), StringTable.DecodeString (521741102)));
     }
 
     internal sealed class SequenceIterator : IteratorBase
@@ -874,7 +874,7 @@ internal sealed class DefinitionsModel : ArtifactModel2
         {
             get
             {
-                return new DefinitionsModel ((System.Xml.XmlNode) this.ivx ());
+                return new DefinitionsModel ((System.Xml.XmlNode) this.GetCurrentNode ());
             }
         }
     }
@@ -890,7 +890,7 @@ internal sealed class DefinitionsModel : ArtifactModel2
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(_owner.GetNode(), _spec), _spec);
         }
         public bool HasValue()
         {
@@ -898,7 +898,7 @@ internal sealed class DefinitionsModel : ArtifactModel2
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(_owner.GetNode(), _spec, value);
+            XmlHelper.SetValue(_owner.GetNode(), _spec, value);
         }
     }
 
@@ -915,7 +915,7 @@ internal sealed class DefinitionsModel : ArtifactModel2
         public System.Collections.IEnumerator GetEnumerator ()
         {
             // Looked up fresh from the owner's node on every enumeration.
-            return new LoopCharacteristicsNode.TitleIterator (XmlHelper.oax (this._owner.GetNode (), this._spec).GetEnumerator ());
+            return new LoopCharacteristicsNode.TitleIterator (XmlHelper.GetChildElements (this._owner.GetNode (), this._spec).GetEnumerator ());
         }
         public bool mha()
         {
@@ -944,19 +944,19 @@ internal sealed class ActivityModel : Condition
 
     public static Definition CreateRef ()
     {
-        return new Definition (EmptyMarker.ivs.avg () [EmptyMarker.ffb]);
+        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ffb]);
     }
 
     private void Initialize ()
     {
-        this.MinOccursBinding = new ActivityModel.TextSource114 (this, EmptyMarker.ivs.avg () [EmptyMarker.hai]);
-        this.ChoiceBinding = new ActivityModel.TextSource115 (this, EmptyMarker.ivs.avg () [EmptyMarker.haj]);
-        this.MaxOccursBinding = new ActivityModel.TextSource116 (this, EmptyMarker.ivs.avg () [EmptyMarker.hak]);
+        this.MinOccursBinding = new ActivityModel.TextSource114 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hai]);
+        this.ChoiceBinding = new ActivityModel.TextSource115 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.haj]);
+        this.MaxOccursBinding = new ActivityModel.TextSource116 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hak]);
     }
 
     public void WriteReference ()
     {
-        XmlHelper.edj (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742594), StringTable.DecodeString (521741102)));
+        XmlHelper.SetQualifiedAttribute (this.GetNode (), StringTable.DecodeString (521734894), StringTable.DecodeString (521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString (521742594), StringTable.DecodeString (521741102)));
     }
 
     internal sealed class ChoiceIterator : IteratorBase
@@ -969,7 +969,7 @@ internal sealed class ActivityModel : Condition
         {
             get
             {
-                return new ActivityModel ((System.Xml.XmlNode) this.ivx ());
+                return new ActivityModel ((System.Xml.XmlNode) this.GetCurrentNode ());
             }
         }
     }
@@ -985,7 +985,7 @@ internal sealed class ActivityModel : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(_owner.GetNode(), _spec), _spec);
         }
         public bool HasValue()
         {
@@ -993,7 +993,7 @@ internal sealed class ActivityModel : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(_owner.GetNode(), _spec, value);
+            XmlHelper.SetValue(_owner.GetNode(), _spec, value);
         }
     }
 
@@ -1008,7 +1008,7 @@ internal sealed class ActivityModel : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(_owner.GetNode(), _spec), _spec);
         }
         public bool HasValue()
         {
@@ -1016,7 +1016,7 @@ internal sealed class ActivityModel : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(_owner.GetNode(), _spec, value);
+            XmlHelper.SetValue(_owner.GetNode(), _spec, value);
         }
     }
 
@@ -1031,7 +1031,7 @@ internal sealed class ActivityModel : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(_owner.GetNode(), _spec), _spec);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(_owner.GetNode(), _spec), _spec);
         }
         public bool HasValue()
         {
@@ -1039,7 +1039,7 @@ internal sealed class ActivityModel : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(_owner.GetNode(), _spec, value);
+            XmlHelper.SetValue(_owner.GetNode(), _spec, value);
         }
     }
 }

@@ -28,33 +28,8 @@ internal abstract class IteratorBase : IEnumerator
     /// <summary>
     /// The current node of the wrapped enumerator.
     /// </summary>
-    protected object ivx()
-    {
-        return inner.Current;
-    }
-
-    protected object GetNative()
-    {
-        return ivx();
-    }
-
     protected object GetCurrentNode()
     {
-        return ivx();
-    }
-
-    protected object CurrentNode()
-    {
-        return ivx();
-    }
-
-    protected object InnerCurrent()
-    {
-        return ivx();
-    }
-
-    protected object GetCurrentItem()
-    {
-        return ivx();
+        return inner.Current;
     }
 }

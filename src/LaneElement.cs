@@ -15,15 +15,15 @@ internal sealed class LaneElement : EventModel
 
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.LaneElementType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LaneElementType]);
     }
 
     private void InitializeMembers()
     {
-        jlo = new agj(this, EmptyMarker.ivs.avg()[EmptyMarker.LaneElementConversationNode]);
-        jlp = new agk(this, EmptyMarker.ivs.avg()[EmptyMarker.LaneElementCallConversation]);
-        jlq = new agl(this, EmptyMarker.ivs.avg()[EmptyMarker.LaneElementConversation]);
-        jlr = new agm(this, EmptyMarker.ivs.avg()[EmptyMarker.LaneElementSubConversation]);
+        jlo = new agj(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LaneElementConversationNode]);
+        jlp = new agk(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LaneElementCallConversation]);
+        jlq = new agl(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LaneElementConversation]);
+        jlr = new agm(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LaneElementSubConversation]);
     }
 
     internal sealed class ElementEnumerator : IteratorBase
@@ -33,7 +33,7 @@ internal sealed class LaneElement : EventModel
         }
         public override object Current
         {
-            get { return new LaneElement((System.Xml.XmlNode)ivx()); }
+            get { return new LaneElement((System.Xml.XmlNode)GetCurrentNode()); }
         }
     }
 
@@ -61,7 +61,7 @@ internal sealed class LaneElement : EventModel
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new EventModel.ConfigBaseEnumerator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new EventModel.ConfigBaseEnumerator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 
@@ -89,7 +89,7 @@ internal sealed class LaneElement : EventModel
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new EventWithDefinitionModel.ConfigEnumerator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new EventWithDefinitionModel.ConfigEnumerator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 
@@ -117,7 +117,7 @@ internal sealed class LaneElement : EventModel
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new DataStoreModel2.SpacerElementIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new DataStoreModel2.SpacerElementIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 
@@ -145,7 +145,7 @@ internal sealed class LaneElement : EventModel
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new LaneElement.ElementEnumerator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new LaneElement.ElementEnumerator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

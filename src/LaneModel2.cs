@@ -13,7 +13,7 @@ internal class LaneModel2 : Activity2
 		{
 		}
 
-		public override object Current => new LaneModel2((XmlNode)ivx());
+		public override object Current => new LaneModel2((XmlNode)GetCurrentNode());
 	}
 
 	public sealed class RowAccessor
@@ -29,11 +29,11 @@ internal class LaneModel2 : Activity2
 		}
 		public string GetValue()
 		{
-			return XmlHelper.oba(XmlHelper.obn(record.GetNode(), spec), spec);
+			return XmlHelper.GetNodeText(XmlHelper.GetValueNode(record.GetNode(), spec), spec);
 		}
 		public void SetValue(string value)
 		{
-			XmlHelper.edj(record.GetNode(), spec, value);
+			XmlHelper.SetValue(record.GetNode(), spec, value);
 		}
 		public bool HasValue()
 		{
@@ -54,12 +54,12 @@ internal class LaneModel2 : Activity2
 	/// </summary>
 	public static Definition CreateDefinition()
 	{
-		return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.fem]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fem]);
 	}
 
 	private void InitializeMembers()
 	{
-		Rows = new RowAccessor(this, EmptyMarker.ivs.avg()[EmptyMarker.grs]);
+		Rows = new RowAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.grs]);
 	}
 
 	/// <summary>
@@ -68,6 +68,6 @@ internal class LaneModel2 : Activity2
 	/// </summary>
 	public void AddSchemaReference()
 	{
-		XmlHelper.edj(this.GetNode(), StringTable.GetName(521734894), StringTable.GetName(521734697), new XmlQualifiedName(StringTable.GetName(521743358), StringTable.GetName(521741102)));
+		XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.GetName(521734894), StringTable.GetName(521734697), new XmlQualifiedName(StringTable.GetName(521743358), StringTable.GetName(521741102)));
 	}
 }

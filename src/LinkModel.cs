@@ -13,13 +13,13 @@ internal sealed class LinkModel : Condition
 
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.LinkModelType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LinkModelType]);
     }
 
     private void InitializeMembers()
     {
-        dbv = new EventSource(this, EmptyMarker.ivs.avg()[EmptyMarker.LinkModelInnerParticipantRef]);
-        dbw = new GatewaySource(this, EmptyMarker.ivs.avg()[EmptyMarker.LinkModelOuterParticipantRef]);
+        dbv = new EventSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LinkModelInnerParticipantRef]);
+        dbw = new GatewaySource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LinkModelOuterParticipantRef]);
     }
 
     internal sealed class MetaEnumerator : IteratorBase
@@ -29,7 +29,7 @@ internal sealed class LinkModel : Condition
         }
         public override object Current
         {
-            get { return new LinkModel((System.Xml.XmlNode)ivx()); }
+            get { return new LinkModel((System.Xml.XmlNode)GetCurrentNode()); }
         }
     }
 
@@ -57,7 +57,7 @@ internal sealed class LinkModel : Condition
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 
@@ -85,7 +85,7 @@ internal sealed class LinkModel : Condition
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

@@ -23,7 +23,7 @@ internal sealed class LoopActivity : Pool
         }
         public override object Current
         {
-            get { return new LoopActivity((XmlNode)ivx()); }
+            get { return new LoopActivity((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class TextSource036
@@ -37,7 +37,7 @@ internal sealed class LoopActivity : Pool
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -45,7 +45,7 @@ internal sealed class LoopActivity : Pool
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 }

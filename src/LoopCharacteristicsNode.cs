@@ -9,17 +9,17 @@ internal sealed class LoopCharacteristicsNode : XmlRecordBase {
     }
     
     public static Definition CreateDescriptor() {
-        return new Definition(EmptyMarker.Instance.GetSpecs()[EmptyMarker.LoopCharacteristicsType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LoopCharacteristicsType]);
     }
     
     public string GetTitle() {
-        NodeSpec @__descriptor = EmptyMarker.Instance.GetSpecs()[EmptyMarker.TitleAttribute];
-        return XmlHelper.GetAttribute(this.GetNode(),@__descriptor);
+        NodeSpec @__descriptor = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TitleAttribute];
+        return XmlHelper.GetValue(this.GetNode(),@__descriptor);
     }   
      
     public void SetTitle(string newValue) {
-        NodeSpec @__descriptor = EmptyMarker.Instance.GetSpecs()[EmptyMarker.TitleAttribute];
-        XmlHelper.SetAttribute(this.GetNode(),@__descriptor,newValue);
+        NodeSpec @__descriptor = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TitleAttribute];
+        XmlHelper.SetValue(this.GetNode(),@__descriptor,newValue);
     } 
     
     /// <summary>
@@ -27,7 +27,7 @@ internal sealed class LoopCharacteristicsNode : XmlRecordBase {
     /// qualified name is shared with StandardLoopNode.
     /// </summary>
     public void WriteQualifiedName() {
-        XmlHelper.SetAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString(521736861), StringTable.DecodeString(521741196)));
+        XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString(521736861), StringTable.DecodeString(521741196)));
     }
 
     #region  TitleIterator
@@ -41,7 +41,7 @@ internal sealed class LoopCharacteristicsNode : XmlRecordBase {
         public override object Current {
             get {
                 // Builds a new wrapper per read. A non-XmlNode item throws InvalidCastException.
-                return new LoopCharacteristicsNode(((System.Xml.XmlNode)(GetNative())));
+                return new LoopCharacteristicsNode(((System.Xml.XmlNode)(GetCurrentNode())));
             }
         }
     }

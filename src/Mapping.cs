@@ -11,12 +11,12 @@ internal sealed class Mapping : Condition
     }
     public static Definition CreateDefinition()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.MappingType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MappingType]);
     }
     private void InitializeMembers()
     {
-        MappingSource = new TextSource061(this, EmptyMarker.ivs.avg()[EmptyMarker.MappingMessageRef]);
-        MappingTarget = new Shape2(this, EmptyMarker.ivs.avg()[EmptyMarker.MappingMessagePath]);
+        MappingSource = new TextSource061(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MappingMessageRef]);
+        MappingTarget = new Shape2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MappingMessagePath]);
     }
     internal sealed class MappingIterator : IteratorBase
     {
@@ -25,7 +25,7 @@ internal sealed class Mapping : Condition
         }
         public override object Current
         {
-            get { return new Mapping((XmlNode)ivx()); }
+            get { return new Mapping((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class TextSource061
@@ -39,11 +39,11 @@ internal sealed class Mapping : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -74,7 +74,7 @@ internal sealed class Mapping : Condition
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ReportContents.ReportContentsIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ReportContents.ReportContentsIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

@@ -10,11 +10,11 @@ internal sealed class MessageElement : ArtifactModel2
     }
     public static Definition CreateDefinition()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.MessageElementType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MessageElementType]);
     }
     private void InitializeMembers()
     {
-        eke = new TextSource177(this, EmptyMarker.ivs.avg()[EmptyMarker.MessageElementSignalRef]);
+        eke = new TextSource177(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MessageElementSignalRef]);
     }
     internal sealed class aam : IteratorBase
     {
@@ -23,7 +23,7 @@ internal sealed class MessageElement : ArtifactModel2
         }
         public override object Current
         {
-            get { return new MessageElement((XmlNode)ivx()); }
+            get { return new MessageElement((XmlNode)GetCurrentNode()); }
         }
     }
     internal sealed class Enumerator : IteratorBase
@@ -33,7 +33,7 @@ internal sealed class MessageElement : ArtifactModel2
         }
         public override object Current
         {
-            get { return new MessageElement((XmlNode)ivx()); }
+            get { return new MessageElement((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class TextSource177
@@ -47,11 +47,11 @@ internal sealed class MessageElement : ArtifactModel2
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {

@@ -16,7 +16,7 @@ internal sealed class MessageFlowModel : Condition
 		/// <summary>
 		/// Each step wraps the current node in a new MessageFlowModel.
 		/// </summary>
-		public override object Current => new MessageFlowModel((XmlNode)ivx());
+		public override object Current => new MessageFlowModel((XmlNode)GetCurrentNode());
 	}
 
 	public sealed class BorderAccessor
@@ -32,7 +32,7 @@ internal sealed class MessageFlowModel : Condition
 		}
 		public string GetValue()
 		{
-			return XmlHelper.oba(XmlHelper.obn(record.GetNode(), spec), spec);
+			return XmlHelper.GetNodeText(XmlHelper.GetValueNode(record.GetNode(), spec), spec);
 		}
 		public bool HasValue()
 		{
@@ -40,7 +40,7 @@ internal sealed class MessageFlowModel : Condition
 		}
 		public void SetValue(string value)
 		{
-			XmlHelper.edj(record.GetNode(), spec, value);
+			XmlHelper.SetValue(record.GetNode(), spec, value);
 		}
 	}
 
@@ -57,7 +57,7 @@ internal sealed class MessageFlowModel : Condition
 		}
 		public string GetValue()
 		{
-			return XmlHelper.oba(XmlHelper.obn(record.GetNode(), spec), spec);
+			return XmlHelper.GetNodeText(XmlHelper.GetValueNode(record.GetNode(), spec), spec);
 		}
 		public bool HasValue()
 		{
@@ -65,7 +65,7 @@ internal sealed class MessageFlowModel : Condition
 		}
 		public void SetValue(string value)
 		{
-			XmlHelper.edj(record.GetNode(), spec, value);
+			XmlHelper.SetValue(record.GetNode(), spec, value);
 		}
 	}
 
@@ -81,7 +81,7 @@ internal sealed class MessageFlowModel : Condition
 
 	public static Definition CreateDefinition()
 	{
-		return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.fdb]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fdb]);
 	}
 
 	/// <summary>
@@ -89,8 +89,8 @@ internal sealed class MessageFlowModel : Condition
 	/// </summary>
 	private void InitializeMembers()
 	{
-		Borders = new BorderAccessor(this, EmptyMarker.ivs.avg()[EmptyMarker.gdx]);
-		Lines = new LineAccessor(this, EmptyMarker.ivs.avg()[EmptyMarker.gdy]);
+		Borders = new BorderAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gdx]);
+		Lines = new LineAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gdy]);
 	}
 
 	/// <summary>
@@ -98,6 +98,6 @@ internal sealed class MessageFlowModel : Condition
 	/// </summary>
 	public void AddSchemaReference()
 	{
-		XmlHelper.edj(this.GetNode(), StringTable.GetName(521734894), StringTable.GetName(521734697), new XmlQualifiedName(StringTable.GetName(521741894), StringTable.GetName(521741102)));
+		XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.GetName(521734894), StringTable.GetName(521734697), new XmlQualifiedName(StringTable.GetName(521741894), StringTable.GetName(521741102)));
 	}
 }

@@ -9,12 +9,12 @@ internal sealed class MessageModel2 : Condition
     /// </summary>
     public MessageModel2(XmlNode node) : base(node) => InitMembers();
 
-    public static Definition CreateRoot() => new Definition(EmptyMarker.ivs.avg()[EmptyMarker.fcq]);
+    public static Definition CreateRoot() => new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fcq]);
     
-    private void InitMembers() => Binding = new TextSource045(this, EmptyMarker.ivs.avg()[EmptyMarker.fxt]);
+    private void InitMembers() => Binding = new TextSource045(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fxt]);
 
     public TextSource045 Binding;
-    public void ValidateSchema() => XmlHelper.edj(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742187), StringTable.DecodeString(521741102)));
+    public void ValidateSchema() => XmlHelper.SetQualifiedAttribute(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742187), StringTable.DecodeString(521741102)));
 
     internal sealed class NodeEnumerator : IteratorBase
     {
@@ -26,7 +26,7 @@ internal sealed class MessageModel2 : Condition
         /// Each read of Current builds a new wrapper, so repeated reads give distinct objects over
         /// one node; a non-XmlNode item throws InvalidCastException.
         /// </summary>
-        public override object Current => new MessageModel2((XmlNode)ivx());
+        public override object Current => new MessageModel2((XmlNode)GetCurrentNode());
     }
 
     public sealed class TextSource045
@@ -41,7 +41,7 @@ internal sealed class MessageModel2 : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(_parent.GetNode(), _child), _child);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(_parent.GetNode(), _child), _child);
         }
         public bool HasValue()
         {
@@ -49,7 +49,7 @@ internal sealed class MessageModel2 : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(_parent.GetNode(), _child, value);
+            XmlHelper.SetValue(_parent.GetNode(), _child, value);
         }
     }
 }

@@ -16,21 +16,21 @@ sealed class NodeInfoWrapper
 
     #region Public Methods and Properties
     /// <summary>
-    /// True only when lnb reports a count above zero.
+    /// True only when GetMaxOccurs reports a count above zero.
     /// </summary>
     public bool HasItems()
     {
-        return m_BaseAttribute.lnb() > 0;
+        return m_BaseAttribute.GetMaxOccurs() > 0;
     }
 
     public string GetLocalName()
     {
-        return m_BaseAttribute.awa();
+        return m_BaseAttribute.GetLocalName();
     }
 
     public string GetNamespace()
     {
-        return m_BaseAttribute.avz();
+        return m_BaseAttribute.GetNamespace();
     }
 
     /// <summary>
@@ -43,7 +43,7 @@ sealed class NodeInfoWrapper
 
     public RecordValue ToNode()
     {
-        return new RecordValue(m_BaseAttribute.lnc());
+        return new RecordValue(m_BaseAttribute.GetTypeEntry());
     }
     #endregion
 }

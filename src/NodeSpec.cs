@@ -12,7 +12,7 @@ internal sealed class NodeSpec
     /// <summary>
     /// The facets of a simple type (kind and value, such as an enumeration value).
     /// </summary>
-    public readonly Facet[] awl;
+    public readonly Facet[] Facets;
 
     public NodeSpec(string localName, string namespaceUri, int maxOccurs, NodeSpec type, params Facet[] facets)
     {
@@ -20,15 +20,15 @@ internal sealed class NodeSpec
         this.namespaceUri = namespaceUri;
         this.maxOccurs = maxOccurs;
         this.type = type;
-        awl = facets;
+        Facets = facets;
     }
 
-    public string awa()
+    public string GetLocalName()
     {
         return localName;
     }
 
-    public string avz()
+    public string GetNamespace()
     {
         return namespaceUri;
     }
@@ -37,7 +37,7 @@ internal sealed class NodeSpec
     /// How many items the member may hold: 0 for a value (attribute or text), 1 for a single
     /// element, int.MaxValue for a list.
     /// </summary>
-    public int lnb()
+    public int GetMaxOccurs()
     {
         return maxOccurs;
     }
@@ -45,20 +45,20 @@ internal sealed class NodeSpec
     /// <summary>
     /// The member's type entry, or null where the table gives none.
     /// </summary>
-    public NodeSpec lnc()
+    public NodeSpec GetTypeEntry()
     {
         return type;
     }
 
     internal sealed class Facet
     {
-        public readonly string avd;
-        public readonly string ave;
+        public readonly string Kind;
+        public readonly string Value;
 
         public Facet(string kind, string value)
         {
-            avd = kind;
-            ave = value;
+            Kind = kind;
+            Value = value;
         }
     }
 }

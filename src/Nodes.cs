@@ -80,7 +80,7 @@ internal sealed class Nodes : XmlRecordBase
     {
         // The spec comes from the same table the slots use, through the fdt key, so it is looked
         // up again on every call.
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.fdt]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fdt]);
     }
     /// <summary>
     /// Binds each accessor to its own NodeSpec. The key, not the field name or the type's numeric
@@ -92,68 +92,68 @@ internal sealed class Nodes : XmlRecordBase
     {
         // Each slot has its own key. Giving two slots the same key would make them read and write
         // the same elements.
-        Slot01 = new TextSource080(this, EmptyMarker.ivs.avg()[EmptyMarker.gjy]);
-        Slot02 = new TextSource081(this, EmptyMarker.ivs.avg()[EmptyMarker.gjz]);
-        Slot03 = new TextSource082(this, EmptyMarker.ivs.avg()[EmptyMarker.gka]);
-        Slot04 = new TextSource083(this, EmptyMarker.ivs.avg()[EmptyMarker.gkb]);
-        Slot05 = new TextSource084(this, EmptyMarker.ivs.avg()[EmptyMarker.gkc]);
-        Slot06 = new TextSource085(this, EmptyMarker.ivs.avg()[EmptyMarker.gkd]);
-        Slot07 = new TextSource086(this, EmptyMarker.ivs.avg()[EmptyMarker.gke]);
-        Slot08 = new Rule(this, EmptyMarker.ivs.avg()[EmptyMarker.gkf]);
-        Slot09 = new Operation(this, EmptyMarker.ivs.avg()[EmptyMarker.gkg]);
-        Slot10 = new Interface(this, EmptyMarker.ivs.avg()[EmptyMarker.gkh]);
-        Slot11 = new Import(this, EmptyMarker.ivs.avg()[EmptyMarker.gki]);
-        Slot12 = new Export(this, EmptyMarker.ivs.avg()[EmptyMarker.gkj]);
-        Slot13 = new Boundary(this, EmptyMarker.ivs.avg()[EmptyMarker.gkk]);
-        Slot14 = new Compensation2(this, EmptyMarker.ivs.avg()[EmptyMarker.gkl]);
-        Slot15 = new Catch(this, EmptyMarker.ivs.avg()[EmptyMarker.gkm]);
-        Slot16 = new Throw(this, EmptyMarker.ivs.avg()[EmptyMarker.gkn]);
-        Slot17 = new Start2(this, EmptyMarker.ivs.avg()[EmptyMarker.gko]);
-        Slot18 = new End2(this, EmptyMarker.ivs.avg()[EmptyMarker.gkp]);
-        Slot19 = new Intermediate2(this, EmptyMarker.ivs.avg()[EmptyMarker.gkq]);
-        Slot20 = new Multi(this, EmptyMarker.ivs.avg()[EmptyMarker.gkr]);
-        Slot21 = new Call(this, EmptyMarker.ivs.avg()[EmptyMarker.gks]);
-        Slot22 = new Activity2(this, EmptyMarker.ivs.avg()[EmptyMarker.gkt]);
-        Slot23 = new Loop2(this, EmptyMarker.ivs.avg()[EmptyMarker.gku]);
-        Slot24 = new Ad(this, EmptyMarker.ivs.avg()[EmptyMarker.gkv]);
-        Slot25 = new Transaction2(this, EmptyMarker.ivs.avg()[EmptyMarker.gkw]);
-        Slot26 = new Escalation2(this, EmptyMarker.ivs.avg()[EmptyMarker.gkx]);
-        Slot27 = new ErrorEvent(this, EmptyMarker.ivs.avg()[EmptyMarker.gky]);
-        Slot28 = new Rendezvous(this, EmptyMarker.ivs.avg()[EmptyMarker.gkz]);
-        Slot29 = new Cancel2(this, EmptyMarker.ivs.avg()[EmptyMarker.gla]);
-        Slot30 = new Link2(this, EmptyMarker.ivs.avg()[EmptyMarker.glb]);
-        Slot31 = new Terminate2(this, EmptyMarker.ivs.avg()[EmptyMarker.glc]);
-        Slot32 = new Pause(this, EmptyMarker.ivs.avg()[EmptyMarker.gld]);
-        Slot33 = new Wait(this, EmptyMarker.ivs.avg()[EmptyMarker.gle]);
-        Slot34 = new Resume(this, EmptyMarker.ivs.avg()[EmptyMarker.glf]);
-        Slot35 = new Retry(this, EmptyMarker.ivs.avg()[EmptyMarker.glg]);
-        Slot36 = new Throttle(this, EmptyMarker.ivs.avg()[EmptyMarker.glh]);
+        Slot01 = new TextSource080(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gjy]);
+        Slot02 = new TextSource081(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gjz]);
+        Slot03 = new TextSource082(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gka]);
+        Slot04 = new TextSource083(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkb]);
+        Slot05 = new TextSource084(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkc]);
+        Slot06 = new TextSource085(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkd]);
+        Slot07 = new TextSource086(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gke]);
+        Slot08 = new Rule(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkf]);
+        Slot09 = new Operation(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkg]);
+        Slot10 = new Interface(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkh]);
+        Slot11 = new Import(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gki]);
+        Slot12 = new Export(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkj]);
+        Slot13 = new Boundary(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkk]);
+        Slot14 = new Compensation2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkl]);
+        Slot15 = new Catch(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkm]);
+        Slot16 = new Throw(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkn]);
+        Slot17 = new Start2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gko]);
+        Slot18 = new End2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkp]);
+        Slot19 = new Intermediate2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkq]);
+        Slot20 = new Multi(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkr]);
+        Slot21 = new Call(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gks]);
+        Slot22 = new Activity2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkt]);
+        Slot23 = new Loop2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gku]);
+        Slot24 = new Ad(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkv]);
+        Slot25 = new Transaction2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkw]);
+        Slot26 = new Escalation2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkx]);
+        Slot27 = new ErrorEvent(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gky]);
+        Slot28 = new Rendezvous(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkz]);
+        Slot29 = new Cancel2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gla]);
+        Slot30 = new Link2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.glb]);
+        Slot31 = new Terminate2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.glc]);
+        Slot32 = new Pause(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gld]);
+        Slot33 = new Wait(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gle]);
+        Slot34 = new Resume(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.glf]);
+        Slot35 = new Retry(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.glg]);
+        Slot36 = new Throttle(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.glh]);
         // The EntryList suffixes do not follow slot order. Slot38 holds EntryList32 and Slot39
         // holds EntryList31, and Slot44 and Slot43 are swapped the same way. Keep each type paired
         // with the key shown here when reordering.
-        Slot37 = new EntryList30(this, EmptyMarker.ivs.avg()[EmptyMarker.gli]);
-        Slot38 = new EntryList32(this, EmptyMarker.ivs.avg()[EmptyMarker.glj]);
-        Slot39 = new EntryList31(this, EmptyMarker.ivs.avg()[EmptyMarker.glk]);
-        Slot40 = new EntryList34(this, EmptyMarker.ivs.avg()[EmptyMarker.gll]);
-        Slot41 = new EntryList36(this, EmptyMarker.ivs.avg()[EmptyMarker.glm]);
-        Slot42 = new EntryList37(this, EmptyMarker.ivs.avg()[EmptyMarker.gln]);
-        Slot43 = new EntryList39(this, EmptyMarker.ivs.avg()[EmptyMarker.glo]);
-        Slot44 = new EntryList38(this, EmptyMarker.ivs.avg()[EmptyMarker.glp]);
-        Slot45 = new EntryList03(this, EmptyMarker.ivs.avg()[EmptyMarker.glq]);
-        Slot46 = new EntryList33(this, EmptyMarker.ivs.avg()[EmptyMarker.glr]);
+        Slot37 = new EntryList30(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gli]);
+        Slot38 = new EntryList32(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.glj]);
+        Slot39 = new EntryList31(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.glk]);
+        Slot40 = new EntryList34(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gll]);
+        Slot41 = new EntryList36(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.glm]);
+        Slot42 = new EntryList37(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gln]);
+        Slot43 = new EntryList39(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.glo]);
+        Slot44 = new EntryList38(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.glp]);
+        Slot45 = new EntryList03(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.glq]);
+        Slot46 = new EntryList33(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.glr]);
     }
     /// <summary>
     /// Acts on this wrapper's own node through GetNode(), so it targets whichever element this
-    /// instance wraps, not necessarily the document root. This is a different edj overload from the
-    /// one TextSource084.SetValue uses: it takes two strings and a qualified name instead of a
-    /// NodeSpec.
+    /// instance wraps, not necessarily the document root. XmlHelper.SetQualifiedAttribute is not the
+    /// XmlHelper.SetValue that TextSource084.SetValue uses: it takes two strings and a qualified name
+    /// instead of a NodeSpec.
     /// </summary>
     public void Emit()
     {
         // The four strings are decoded again on every call, and nothing is cached here.
         // XmlQualifiedName takes the local name first and the namespace second, so swapping the
         // last two arguments changes the meaning.
-        XmlHelper.edj(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521741713), StringTable.DecodeString(521741102)));
+        XmlHelper.SetQualifiedAttribute(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521741713), StringTable.DecodeString(521741102)));
     }
     /// <summary>
     /// Adapts a plain IEnumerator over nodes so that foreach yields Nodes wrappers instead of raw
@@ -175,7 +175,7 @@ internal sealed class Nodes : XmlRecordBase
             {
                 // A direct cast, not "as". An item that is not an XmlNode throws
                 // InvalidCastException here instead of producing a wrapper.
-                return new Nodes((System.Xml.XmlNode)ivx());
+                return new Nodes((System.Xml.XmlNode)GetCurrentNode());
             }
         }
     }
@@ -190,11 +190,11 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public string GetValue ()
 		{
-			return XmlHelper.oba (XmlHelper.obn (owner.GetNode (), info), info);
+			return XmlHelper.GetNodeText (XmlHelper.GetValueNode (owner.GetNode (), info), info);
 		}
 		public void SetValue (string value)
 		{
-			XmlHelper.edj (owner.GetNode (), info, value);
+			XmlHelper.SetValue (owner.GetNode (), info, value);
 		}
 		public bool HasValue ()
 		{
@@ -212,11 +212,11 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public string GetValue ()
 		{
-			return XmlHelper.oba (XmlHelper.obn (owner.GetNode (), info), info);
+			return XmlHelper.GetNodeText (XmlHelper.GetValueNode (owner.GetNode (), info), info);
 		}
 		public void SetValue (string value)
 		{
-			XmlHelper.edj (owner.GetNode (), info, value);
+			XmlHelper.SetValue (owner.GetNode (), info, value);
 		}
 		public bool HasValue ()
 		{
@@ -234,11 +234,11 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public string GetValue ()
 		{
-			return XmlHelper.oba (XmlHelper.obn (owner.GetNode (), info), info);
+			return XmlHelper.GetNodeText (XmlHelper.GetValueNode (owner.GetNode (), info), info);
 		}
 		public void SetValue (string value)
 		{
-			XmlHelper.edj (owner.GetNode (), info, value);
+			XmlHelper.SetValue (owner.GetNode (), info, value);
 		}
 		public bool HasValue ()
 		{
@@ -256,11 +256,11 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public string GetValue ()
 		{
-			return XmlHelper.oba (XmlHelper.obn (owner.GetNode (), info), info);
+			return XmlHelper.GetNodeText (XmlHelper.GetValueNode (owner.GetNode (), info), info);
 		}
 		public void SetValue (string value)
 		{
-			XmlHelper.edj (owner.GetNode (), info, value);
+			XmlHelper.SetValue (owner.GetNode (), info, value);
 		}
 		public bool HasValue ()
 		{
@@ -278,11 +278,11 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public string GetValue ()
 		{
-			return XmlHelper.oba (XmlHelper.obn (owner.GetNode (), info), info);
+			return XmlHelper.GetNodeText (XmlHelper.GetValueNode (owner.GetNode (), info), info);
 		}
 		public void SetValue (string value)
 		{
-			XmlHelper.edj (owner.GetNode (), info, value);
+			XmlHelper.SetValue (owner.GetNode (), info, value);
 		}
 		public bool HasValue ()
 		{
@@ -300,11 +300,11 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public string GetValue ()
 		{
-			return XmlHelper.oba (XmlHelper.obn (owner.GetNode (), info), info);
+			return XmlHelper.GetNodeText (XmlHelper.GetValueNode (owner.GetNode (), info), info);
 		}
 		public void SetValue (string value)
 		{
-			XmlHelper.edj (owner.GetNode (), info, value);
+			XmlHelper.SetValue (owner.GetNode (), info, value);
 		}
 		public bool HasValue ()
 		{
@@ -325,21 +325,21 @@ internal sealed class Nodes : XmlRecordBase
 			info = spec;
 		}
 		/// <summary>
-		/// Both steps get the same info: obn locates the value and oba reads it. For an absent
-		/// value the result is whatever oba yields for obn's result, so call HasValue first if
+		/// Both steps get the same info: GetValueNode locates the value and GetNodeText reads it. For an absent
+		/// value the result is whatever GetNodeText yields for GetValueNode's result, so call HasValue first if
 		/// absence must be told apart from an empty value.
 		/// </summary>
 		public string GetValue ()
 		{
-			return XmlHelper.oba (XmlHelper.obn (owner.GetNode (), info), info);
+			return XmlHelper.GetNodeText (XmlHelper.GetValueNode (owner.GetNode (), info), info);
 		}
 		/// <summary>
 		/// Passes value straight through without checks. Handling of null or an existing value is
-		/// left to XmlHelper.edj.
+		/// left to XmlHelper.SetValue.
 		/// </summary>
 		public void SetValue (string value)
 		{
-			XmlHelper.edj (owner.GetNode (), info, value);
+			XmlHelper.SetValue (owner.GetNode (), info, value);
 		}
 		/// <summary>
 		/// True exactly when owner.GetValueNode(info) returns a non-null node. It does not look at
@@ -459,7 +459,7 @@ internal sealed class Nodes : XmlRecordBase
 		/// </summary>
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new ReportLegend.ReportLegendIterator (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new ReportLegend.ReportLegendIterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		/// <summary>
 		/// Holds only the spec. It can name this list's element kind but does not keep the owner
@@ -522,7 +522,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new ArtifactModel2.SimpleEnumerator (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new ArtifactModel2.SimpleEnumerator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -580,7 +580,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new ContainerNode.aot (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new ContainerNode.aot (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -638,7 +638,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new ConnectorModel.ChildEnumerator (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new ConnectorModel.ChildEnumerator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -696,7 +696,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new ReportLayout.ReportLayoutIterator (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new ReportLayout.ReportLayoutIterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -754,7 +754,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new ReportGroup.ReportGroupIterator (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new ReportGroup.ReportGroupIterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -813,7 +813,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new DefinitionsModel2.NodeEnumerator (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new DefinitionsModel2.NodeEnumerator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -872,7 +872,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new DataModel2.TemplateGroupEnumerator (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new DataModel2.TemplateGroupEnumerator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -930,7 +930,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new ReportSort.ReportSortIterator (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new ReportSort.ReportSortIterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -988,7 +988,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new ProcessModel2.ConfigNodeEnumerator (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new ProcessModel2.ConfigNodeEnumerator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -1046,7 +1046,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new StartEventModel.asb (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new StartEventModel.asb (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -1105,7 +1105,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new AssociationModel.oh (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new AssociationModel.oh (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -1163,7 +1163,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new TransactionModel2.asc (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new TransactionModel2.asc (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -1221,7 +1221,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new TextModel.ImageElementIterator (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new TextModel.ImageElementIterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -1279,7 +1279,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new BoundaryEventModel.asd (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new BoundaryEventModel.asd (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -1337,7 +1337,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new ReportFilter.ReportFilterIterator (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new ReportFilter.ReportFilterIterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -1395,7 +1395,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new InterfaceModel.wf (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new InterfaceModel.wf (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -1453,7 +1453,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new IntermediateEventModel.asi (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new IntermediateEventModel.asi (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -1511,7 +1511,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new DocumentModel.zk (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new DocumentModel.zk (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -1569,7 +1569,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new FlowModel.ServiceGroupEnumerator (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new FlowModel.ServiceGroupEnumerator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -1627,7 +1627,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new SignalModel2.aea (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new SignalModel2.aea (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -1685,7 +1685,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new RestrictionElement.RestrictionIterator (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new RestrictionElement.RestrictionIterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -1744,7 +1744,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new AssociationModel2.adz (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new AssociationModel2.adz (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -1803,7 +1803,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new DataModel.ModeEnumerator (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new DataModel.ModeEnumerator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -1861,7 +1861,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new ReportChart.ReportChartIterator (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new ReportChart.ReportChartIterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -1919,7 +1919,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new ReportGrid.ReportGridIterator (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new ReportGrid.ReportGridIterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -1977,7 +1977,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new LaneModel.GroupIterator (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new LaneModel.GroupIterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -2036,7 +2036,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new CollaborationModel.ImportIterator (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new CollaborationModel.ImportIterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -2095,7 +2095,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new DefinitionsModel.SequenceIterator (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new DefinitionsModel.SequenceIterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -2153,7 +2153,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new ErrorModel.rb (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new ErrorModel.rb (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -2212,7 +2212,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new DefinitionsRootModel.DefinitionEnumerator (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new DefinitionsRootModel.DefinitionEnumerator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -2270,7 +2270,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new EscalationModel.rh (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new EscalationModel.rh (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -2328,7 +2328,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new ExtensionModel.tk (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new ExtensionModel.tk (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -2386,7 +2386,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new OutputModel.xj (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new OutputModel.xj (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -2444,7 +2444,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new BaseModel.cj (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new BaseModel.cj (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -2502,7 +2502,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new DataElement.aaf (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new DataElement.aaf (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -2560,7 +2560,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new MessageElement.aam (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new MessageElement.aam (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -2619,7 +2619,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new CollaborationElement.agp (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new CollaborationElement.agp (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -2677,7 +2677,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new ArtifactElement.agn (XmlHelper.oax (owner.GetNode (), info).GetEnumerator ());
+			return new ArtifactElement.agn (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{

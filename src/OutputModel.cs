@@ -11,12 +11,12 @@ internal sealed class OutputModel : BaseModel
     }
     public static Definition CreateDefinition()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.OutputModelType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.OutputModelType]);
     }
     private void InitializeMembers()
     {
-        eaa = new TextSource161(this, EmptyMarker.ivs.avg()[EmptyMarker.OutputModelName]);
-        eab = new ProfileSource(this, EmptyMarker.ivs.avg()[EmptyMarker.OutputModelResourceParameter]);
+        eaa = new TextSource161(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.OutputModelName]);
+        eab = new ProfileSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.OutputModelResourceParameter]);
     }
     internal sealed class xj : IteratorBase
     {
@@ -25,7 +25,7 @@ internal sealed class OutputModel : BaseModel
         }
         public override object Current
         {
-            get { return new OutputModel((XmlNode)ivx()); }
+            get { return new OutputModel((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class TextSource161
@@ -39,11 +39,11 @@ internal sealed class OutputModel : BaseModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -74,7 +74,7 @@ internal sealed class OutputModel : BaseModel
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new SourceFlowElement.SourceFlowElementIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new SourceFlowElement.SourceFlowElementIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

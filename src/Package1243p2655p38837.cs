@@ -11,32 +11,32 @@ internal class Formatter : ObjectBase
 
 	public virtual string Format(ValueSource value)
 	{
-		return ValueConverter.aui(value);
+		return ValueConverter.ToText(value);
 	}
 
 	public virtual string Format(Period value)
 	{
-		return ValueConverter.aui(value);
+		return ValueConverter.ToText(value);
 	}
 
 	public virtual string Format(long value)
 	{
-		return ValueConverter.lky(value);
+		return ValueConverter.ToText(value);
 	}
 
 	public virtual string Format(ulong value)
 	{
-		return ValueConverter.llf(value);
+		return ValueConverter.ToText(value);
 	}
 
 	public virtual string Format(double value)
 	{
-		return ValueConverter.lkg(value);
+		return ValueConverter.ToText(value);
 	}
 
 	public virtual string Format(string value)
 	{
-		return ValueConverter.lkn(value);
+		return ValueConverter.ToText(value);
 	}
 
 	/// <summary>
@@ -49,12 +49,12 @@ internal class Formatter : ObjectBase
 
 	public virtual string Format(bool value)
 	{
-		return ValueConverter.llq(value);
+		return ValueConverter.ToText(value);
 	}
 
 	public virtual string Format(decimal value)
 	{
-		return ValueConverter.llm(value);
+		return ValueConverter.ToText(value);
 	}
 
 	public virtual byte[] ParseBytes(string value)
@@ -73,6 +73,6 @@ internal sealed class CompactValueFormatter : Formatter
 
 	public override string Format(ValueSource value)
 	{
-		return value.bwl(FormatOption.Compact);
+		return value.Format(FormatOption.Compact);
 	}
 }

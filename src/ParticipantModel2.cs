@@ -18,7 +18,7 @@ internal sealed class ParticipantModel2 : Condition
 		/// Each step wraps the current XmlNode in a new ParticipantModel2, so two passes yield
 		/// distinct wrapper objects.
 		/// </summary>
-		public override object Current => new ParticipantModel2((XmlNode)ivx());
+		public override object Current => new ParticipantModel2((XmlNode)GetCurrentNode());
 	}
 
 	[DefaultMember("Item")]
@@ -39,7 +39,7 @@ internal sealed class ParticipantModel2 : Condition
 		/// </summary>
 		public IEnumerator GetEnumerator()
 		{
-			return new ReportContents.ReportContentsIterator(XmlHelper.oax(record.GetNode(), spec).GetEnumerator());
+			return new ReportContents.ReportContentsIterator(XmlHelper.GetChildElements(record.GetNode(), spec).GetEnumerator());
 		}
 		public bool nin()
 		{
@@ -70,7 +70,7 @@ internal sealed class ParticipantModel2 : Condition
 
 		public IEnumerator GetEnumerator()
 		{
-			return new AdapterHost.EnumeratorWrapper(XmlHelper.oax(record.GetNode(), spec).GetEnumerator());
+			return new AdapterHost.EnumeratorWrapper(XmlHelper.GetChildElements(record.GetNode(), spec).GetEnumerator());
 		}
 		public bool nis()
 		{
@@ -98,7 +98,7 @@ internal sealed class ParticipantModel2 : Condition
 
 	public static Definition CreateDefinition()
 	{
-		return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.fcx]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fcx]);
 	}
 
 	/// <summary>
@@ -106,8 +106,8 @@ internal sealed class ParticipantModel2 : Condition
 	/// </summary>
 	private void InitializeMembers()
 	{
-		Items = new ReportElementCollection(this, EmptyMarker.ivs.avg()[EmptyMarker.gcp]);
-		Groups = new ReportElementSet(this, EmptyMarker.ivs.avg()[EmptyMarker.gcq]);
+		Items = new ReportElementCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gcp]);
+		Groups = new ReportElementSet(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gcq]);
 	}
 
 	/// <summary>
@@ -116,6 +116,6 @@ internal sealed class ParticipantModel2 : Condition
 	/// </summary>
 	public void AddSchemaReference()
 	{
-		XmlHelper.edj(this.GetNode(), StringTable.GetName(521734894), StringTable.GetName(521734697), new XmlQualifiedName(StringTable.GetName(521742249), StringTable.GetName(521741102)));
+		XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.GetName(521734894), StringTable.GetName(521734697), new XmlQualifiedName(StringTable.GetName(521742249), StringTable.GetName(521741102)));
 	}
 }

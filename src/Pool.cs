@@ -19,7 +19,7 @@ internal class Pool : Subprocess
         {
             get
             {
-                return new Pool((XmlNode)ivx());
+                return new Pool((XmlNode)GetCurrentNode());
             }
         }
     }

@@ -25,7 +25,7 @@ internal sealed class ProcessElement : Event
         {
             get
             {
-                return new ProcessElement((XmlNode)ivx());
+                return new ProcessElement((XmlNode)GetCurrentNode());
             }
         }
     }
@@ -40,11 +40,11 @@ internal sealed class ProcessElement : Event
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {

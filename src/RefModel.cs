@@ -19,7 +19,7 @@ internal sealed class RefModel : Condition
         {
             get
             {
-                return new RefModel((XmlNode)ivx());
+                return new RefModel((XmlNode)GetCurrentNode());
             }
         }
     }

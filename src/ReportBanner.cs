@@ -10,7 +10,7 @@ internal class ReportBanner : Association2
 
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportBannerType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportBannerType]);
     }
 
     private void InitializeMembers()
@@ -24,7 +24,7 @@ internal class ReportBanner : Association2
         }
         public override object Current
         {
-            get { return new ReportBanner((System.Xml.XmlNode)ivx()); }
+            get { return new ReportBanner((System.Xml.XmlNode)GetCurrentNode()); }
         }
     }
 }

@@ -10,11 +10,11 @@ internal sealed class ReportChart : ArtifactModel2
     }
     public static Definition CreateDefinition()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportChartType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportChartType]);
     }
     private void InitializeMembers()
     {
-        ChartSeries = new ReportChartSeries(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportChartErrorRef]);
+        ChartSeries = new ReportChartSeries(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportChartErrorRef]);
     }
     internal sealed class ReportChartIterator : IteratorBase
     {
@@ -23,7 +23,7 @@ internal sealed class ReportChart : ArtifactModel2
         }
         public override object Current
         {
-            get { return new ReportChart((XmlNode)ivx()); }
+            get { return new ReportChart((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class ReportChartSeries
@@ -37,11 +37,11 @@ internal sealed class ReportChart : ArtifactModel2
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {

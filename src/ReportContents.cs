@@ -13,13 +13,13 @@ internal sealed class ReportContents : ReportBanner
 
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportContentsType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportContentsType]);
     }
 
     private void InitializeMembers()
     {
-        ContentsTitles = new ReportContentsTitles(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportContentsLanguage]);
-        ContentsPages = new ReportContentsPages(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportContentsEvaluatesToTypeRef]);
+        ContentsTitles = new ReportContentsTitles(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportContentsLanguage]);
+        ContentsPages = new ReportContentsPages(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportContentsEvaluatesToTypeRef]);
     }
 
     internal sealed class ReportContentsIterator : IteratorBase
@@ -29,7 +29,7 @@ internal sealed class ReportContents : ReportBanner
         }
         public override object Current
         {
-            get { return new ReportContents((System.Xml.XmlNode)ivx()); }
+            get { return new ReportContents((System.Xml.XmlNode)GetCurrentNode()); }
         }
     }
 
@@ -44,7 +44,7 @@ internal sealed class ReportContents : ReportBanner
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -52,7 +52,7 @@ internal sealed class ReportContents : ReportBanner
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -67,7 +67,7 @@ internal sealed class ReportContents : ReportBanner
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -75,7 +75,7 @@ internal sealed class ReportContents : ReportBanner
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 }

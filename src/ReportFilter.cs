@@ -13,14 +13,14 @@ internal class ReportFilter : GatewayModel
     }
     public static Definition CreateDefinition()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportFilterType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportFilterType]);
     }
     private void InitializeMembers()
     {
-        FilterFields = new ReportFilterFields(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportFilterResourceRole]);
-        FilterValues = new ReportFilterValues(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportFilterHumanPerformer]);
-        FilterRanges = new ReportFilterRanges(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportFilterPerformer]);
-        FilterOperators = new ReportFilterOperators(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportFilterPotentialOwner]);
+        FilterFields = new ReportFilterFields(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportFilterResourceRole]);
+        FilterValues = new ReportFilterValues(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportFilterHumanPerformer]);
+        FilterRanges = new ReportFilterRanges(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportFilterPerformer]);
+        FilterOperators = new ReportFilterOperators(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportFilterPotentialOwner]);
     }
     internal sealed class ReportFilterIterator : IteratorBase
     {
@@ -29,7 +29,7 @@ internal class ReportFilter : GatewayModel
         }
         public override object Current
         {
-            get { return new ReportFilter((XmlNode)ivx()); }
+            get { return new ReportFilter((XmlNode)GetCurrentNode()); }
         }
     }
     [System.Reflection.DefaultMember("Item")]
@@ -56,7 +56,7 @@ internal class ReportFilter : GatewayModel
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ColumnRef.ColumnEnumerator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ColumnRef.ColumnEnumerator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
     [System.Reflection.DefaultMember("Item")]
@@ -83,7 +83,7 @@ internal class ReportFilter : GatewayModel
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new SchemaElement.SchemaElementIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new SchemaElement.SchemaElementIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
     [System.Reflection.DefaultMember("Item")]
@@ -110,7 +110,7 @@ internal class ReportFilter : GatewayModel
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ElementBase.TableEnumerator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ElementBase.TableEnumerator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
     [System.Reflection.DefaultMember("Item")]
@@ -137,7 +137,7 @@ internal class ReportFilter : GatewayModel
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new CompensationModel.SectionEnumerator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new CompensationModel.SectionEnumerator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

@@ -12,13 +12,13 @@ internal sealed class ReportGrid : BaseModel
     }
     public static Definition CreateDefinition()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportGridType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportGridType]);
     }
     private void InitializeMembers()
     {
-        GridColumns = new ReportGridColumns(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportGridName]);
-        GridRows = new ReportGridRows(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportGridEscalationCode]);
-        GridCells = new ReportGridCells(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportGridStructureRef]);
+        GridColumns = new ReportGridColumns(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportGridName]);
+        GridRows = new ReportGridRows(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportGridEscalationCode]);
+        GridCells = new ReportGridCells(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportGridStructureRef]);
     }
     internal sealed class ReportGridIterator : IteratorBase
     {
@@ -27,7 +27,7 @@ internal sealed class ReportGrid : BaseModel
         }
         public override object Current
         {
-            get { return new ReportGrid((XmlNode)ivx()); }
+            get { return new ReportGrid((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class ReportGridColumns
@@ -41,11 +41,11 @@ internal sealed class ReportGrid : BaseModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -63,11 +63,11 @@ internal sealed class ReportGrid : BaseModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -85,11 +85,11 @@ internal sealed class ReportGrid : BaseModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {

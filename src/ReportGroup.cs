@@ -10,11 +10,11 @@ internal sealed class ReportGroup : DefinitionsModel2
     }
     public static global::Definition CreateDefinition()
     {
-        return new global::Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportGroupType]);
+        return new global::Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportGroupType]);
     }
     private void InitializeMembers()
     {
-        GroupKeys = new ReportGroupKeys(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportGroupInitiatingParticipantRef]);
+        GroupKeys = new ReportGroupKeys(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportGroupInitiatingParticipantRef]);
     }
     internal sealed class ReportGroupIterator : IteratorBase
     {
@@ -23,7 +23,7 @@ internal sealed class ReportGroup : DefinitionsModel2
         }
         public override object Current
         {
-            get { return new ReportGroup((XmlNode)ivx()); }
+            get { return new ReportGroup((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class ReportGroupKeys
@@ -37,11 +37,11 @@ internal sealed class ReportGroup : DefinitionsModel2
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {

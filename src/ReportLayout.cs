@@ -12,13 +12,13 @@ internal sealed class ReportLayout : XmlRecordBase
     }
     public static Definition CreateDefinition()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportLayoutType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportLayoutType]);
     }
     private void InitializeMembers()
     {
-        LayoutMargins = new ReportLayoutMargins(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportLayoutDefinitionAttribute]);
-        LayoutPadding = new ReportLayoutPadding(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportLayoutMustUnderstand]);
-        LayoutColumns = new ReportLayoutColumns(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportLayoutDocumentation]);
+        LayoutMargins = new ReportLayoutMargins(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportLayoutDefinitionAttribute]);
+        LayoutPadding = new ReportLayoutPadding(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportLayoutMustUnderstand]);
+        LayoutColumns = new ReportLayoutColumns(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportLayoutDocumentation]);
     }
     internal sealed class ReportLayoutIterator : IteratorBase
     {
@@ -27,7 +27,7 @@ internal sealed class ReportLayout : XmlRecordBase
         }
         public override object Current
         {
-            get { return new ReportLayout((XmlNode)ivx()); }
+            get { return new ReportLayout((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class ReportLayoutMargins
@@ -41,11 +41,11 @@ internal sealed class ReportLayout : XmlRecordBase
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -63,11 +63,11 @@ internal sealed class ReportLayout : XmlRecordBase
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -98,7 +98,7 @@ internal sealed class ReportLayout : XmlRecordBase
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new CollectionEnumeratorF.ItemIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new CollectionEnumeratorF.ItemIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

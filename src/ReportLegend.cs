@@ -10,11 +10,11 @@ internal sealed class ReportLegend : ArtifactModel2
     }
     public static Definition CreateDefinition()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportLegendType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportLegendType]);
     }
     private void InitializeMembers()
     {
-        LegendEntries = new ReportLegendEntries(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportLegendEscalationRef]);
+        LegendEntries = new ReportLegendEntries(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportLegendEscalationRef]);
     }
     internal sealed class ReportLegendIterator : IteratorBase
     {
@@ -23,7 +23,7 @@ internal sealed class ReportLegend : ArtifactModel2
         }
         public override object Current
         {
-            get { return new ReportLegend((XmlNode)ivx()); }
+            get { return new ReportLegend((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class ReportLegendEntries
@@ -37,11 +37,11 @@ internal sealed class ReportLegend : ArtifactModel2
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {

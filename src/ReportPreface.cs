@@ -9,7 +9,7 @@ internal sealed class ReportPreface : XmlRecordBase
 
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportPrefaceType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportPrefaceType]);
     }
 
     internal sealed class ReportPrefaceIterator : IteratorBase
@@ -19,7 +19,7 @@ internal sealed class ReportPreface : XmlRecordBase
         }
         public override object Current
         {
-            get { return new ReportPreface((System.Xml.XmlNode)ivx()); }
+            get { return new ReportPreface((System.Xml.XmlNode)GetCurrentNode()); }
         }
     }
 }

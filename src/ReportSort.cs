@@ -10,11 +10,11 @@ internal sealed class ReportSort : ReportFilter
     }
     public static Definition CreateDefinition()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.ReportSortType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSortType]);
     }
     private void InitializeMembers()
     {
-        SortKeys = new ReportSortKeys(this, EmptyMarker.ivs.avg()[EmptyMarker.ReportSortImplementation]);
+        SortKeys = new ReportSortKeys(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSortImplementation]);
     }
     internal sealed class ReportSortIterator : IteratorBase
     {
@@ -23,7 +23,7 @@ internal sealed class ReportSort : ReportFilter
         }
         public override object Current
         {
-            get { return new ReportSort((XmlNode)ivx()); }
+            get { return new ReportSort((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class ReportSortKeys
@@ -37,11 +37,11 @@ internal sealed class ReportSort : ReportFilter
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {

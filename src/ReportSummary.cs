@@ -27,7 +27,7 @@ internal sealed class ReportSummary : Pool
         {
             get
             {
-                return new ReportSummary((XmlNode)ivx());
+                return new ReportSummary((XmlNode)GetCurrentNode());
             }
         }
     }
@@ -42,11 +42,11 @@ internal sealed class ReportSummary : Pool
         }
         public string kvi()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool qhm()
         {
@@ -76,7 +76,7 @@ internal sealed class ReportSummary : Pool
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new RefModel.RefModelIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new RefModel.RefModelIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

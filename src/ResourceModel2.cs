@@ -16,7 +16,7 @@ internal sealed class ResourceModel2 : Condition
 		/// <summary>
 		/// Each step wraps the current node in a new ResourceModel2.
 		/// </summary>
-		public override object Current => new ResourceModel2((XmlNode)ivx());
+		public override object Current => new ResourceModel2((XmlNode)GetCurrentNode());
 	}
 
 	public sealed class ShadingAccessor
@@ -32,7 +32,7 @@ internal sealed class ResourceModel2 : Condition
 		}
 		public string GetValue()
 		{
-			return XmlHelper.oba(XmlHelper.obn(record.GetNode(), spec), spec);
+			return XmlHelper.GetNodeText(XmlHelper.GetValueNode(record.GetNode(), spec), spec);
 		}
 		public bool HasValue()
 		{
@@ -40,7 +40,7 @@ internal sealed class ResourceModel2 : Condition
 		}
 		public void SetValue(string value)
 		{
-			XmlHelper.edj(record.GetNode(), spec, value);
+			XmlHelper.SetValue(record.GetNode(), spec, value);
 		}
 	}
 
@@ -57,7 +57,7 @@ internal sealed class ResourceModel2 : Condition
 		}
 		public string GetValue()
 		{
-			return XmlHelper.oba(XmlHelper.obn(record.GetNode(), spec), spec);
+			return XmlHelper.GetNodeText(XmlHelper.GetValueNode(record.GetNode(), spec), spec);
 		}
 		public bool HasValue()
 		{
@@ -65,7 +65,7 @@ internal sealed class ResourceModel2 : Condition
 		}
 		public void SetValue(string value)
 		{
-			XmlHelper.edj(record.GetNode(), spec, value);
+			XmlHelper.SetValue(record.GetNode(), spec, value);
 		}
 	}
 
@@ -82,7 +82,7 @@ internal sealed class ResourceModel2 : Condition
 		}
 		public string GetValue()
 		{
-			return XmlHelper.oba(XmlHelper.obn(record.GetNode(), spec), spec);
+			return XmlHelper.GetNodeText(XmlHelper.GetValueNode(record.GetNode(), spec), spec);
 		}
 		public bool HasValue()
 		{
@@ -90,7 +90,7 @@ internal sealed class ResourceModel2 : Condition
 		}
 		public void SetValue(string value)
 		{
-			XmlHelper.edj(record.GetNode(), spec, value);
+			XmlHelper.SetValue(record.GetNode(), spec, value);
 		}
 	}
 
@@ -108,7 +108,7 @@ internal sealed class ResourceModel2 : Condition
 
 	public static Definition CreateDefinition()
 	{
-		return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.fdc]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fdc]);
 	}
 
 	/// <summary>
@@ -116,9 +116,9 @@ internal sealed class ResourceModel2 : Condition
 	/// </summary>
 	private void InitializeMembers()
 	{
-		Shadings = new ShadingAccessor(this, EmptyMarker.ivs.avg()[EmptyMarker.gee]);
-		Fills = new FillAccessor(this, EmptyMarker.ivs.avg()[EmptyMarker.gef]);
-		Patterns = new PatternAccessor(this, EmptyMarker.ivs.avg()[EmptyMarker.geg]);
+		Shadings = new ShadingAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gee]);
+		Fills = new FillAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gef]);
+		Patterns = new PatternAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.geg]);
 	}
 
 	/// <summary>
@@ -126,6 +126,6 @@ internal sealed class ResourceModel2 : Condition
 	/// </summary>
 	public void AddSchemaReference()
 	{
-		XmlHelper.edj(this.GetNode(), StringTable.GetName(521734894), StringTable.GetName(521734697), new XmlQualifiedName(StringTable.GetName(521741861), StringTable.GetName(521741102)));
+		XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.GetName(521734894), StringTable.GetName(521734697), new XmlQualifiedName(StringTable.GetName(521741861), StringTable.GetName(521741102)));
 	}
 }

@@ -25,7 +25,7 @@ internal class SequenceFlow : Activity2
         {
             get
             {
-                return new SequenceFlow((XmlNode)ivx());
+                return new SequenceFlow((XmlNode)GetCurrentNode());
             }
         }
     }
@@ -52,7 +52,7 @@ internal class SequenceFlow : Activity2
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ImportModel.RowEnumerator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ImportModel.RowEnumerator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

@@ -15,15 +15,15 @@ internal class SequenceFlowModel : Condition
 
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.SequenceFlowModelType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SequenceFlowModelType]);
     }
 
     private void InitializeMembers()
     {
-        SourceRef = new Plane2(this, EmptyMarker.ivs.avg()[EmptyMarker.SequenceFlowModelSourceRef]);
-        TargetRef = new Bounds(this, EmptyMarker.ivs.avg()[EmptyMarker.SequenceFlowModelTargetRef]);
-        ConditionExpression = new Label2(this, EmptyMarker.ivs.avg()[EmptyMarker.SequenceFlowModelTransformation]);
-        Waypoints = new Waypoint(this, EmptyMarker.ivs.avg()[EmptyMarker.SequenceFlowModelAssignment]);
+        SourceRef = new Plane2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SequenceFlowModelSourceRef]);
+        TargetRef = new Bounds(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SequenceFlowModelTargetRef]);
+        ConditionExpression = new Label2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SequenceFlowModelTransformation]);
+        Waypoints = new Waypoint(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SequenceFlowModelAssignment]);
     }
 
     [System.Reflection.DefaultMember("Item")]
@@ -50,7 +50,7 @@ internal class SequenceFlowModel : Condition
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new StandardLoopNode.LabelIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new StandardLoopNode.LabelIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 
@@ -78,7 +78,7 @@ internal class SequenceFlowModel : Condition
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new StandardLoopNode.LabelIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new StandardLoopNode.LabelIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 
@@ -106,7 +106,7 @@ internal class SequenceFlowModel : Condition
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ReportContents.ReportContentsIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ReportContents.ReportContentsIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 
@@ -134,7 +134,7 @@ internal class SequenceFlowModel : Condition
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new global::Waypoint.ListEnumerator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new global::Waypoint.ListEnumerator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

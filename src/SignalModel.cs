@@ -13,13 +13,13 @@ internal sealed class SignalModel : Condition
 
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.SignalModelType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SignalModelType]);
     }
 
     private void InitializeMembers()
     {
-        dcd = new TextSource145(this, EmptyMarker.ivs.avg()[EmptyMarker.SignalModelMinimum]);
-        dce = new TextSource146(this, EmptyMarker.ivs.avg()[EmptyMarker.SignalModelMaximum]);
+        dcd = new TextSource145(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SignalModelMinimum]);
+        dce = new TextSource146(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SignalModelMaximum]);
     }
 
     internal sealed class SignalModelIterator : IteratorBase
@@ -29,7 +29,7 @@ internal sealed class SignalModel : Condition
         }
         public override object Current
         {
-            get { return new SignalModel((System.Xml.XmlNode)ivx()); }
+            get { return new SignalModel((System.Xml.XmlNode)GetCurrentNode()); }
         }
     }
 
@@ -44,7 +44,7 @@ internal sealed class SignalModel : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -52,7 +52,7 @@ internal sealed class SignalModel : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 
@@ -67,7 +67,7 @@ internal sealed class SignalModel : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -75,7 +75,7 @@ internal sealed class SignalModel : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
 }

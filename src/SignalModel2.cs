@@ -12,13 +12,13 @@ internal sealed class SignalModel2 : BaseModel
     }
     public static Definition CreateDefinition()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.SignalModel2Type]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SignalModel2Type]);
     }
     private void InitializeMembers()
     {
-        SignalTitle = new aeb(this, EmptyMarker.ivs.avg()[EmptyMarker.SignalModel2Name]);
-        SignalKey = new aec(this, EmptyMarker.ivs.avg()[EmptyMarker.SignalModel2ErrorCode]);
-        SignalItem = new aed(this, EmptyMarker.ivs.avg()[EmptyMarker.SignalModel2StructureRef]);
+        SignalTitle = new aeb(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SignalModel2Name]);
+        SignalKey = new aec(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SignalModel2ErrorCode]);
+        SignalItem = new aed(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SignalModel2StructureRef]);
     }
     internal sealed class aea : IteratorBase
     {
@@ -27,7 +27,7 @@ internal sealed class SignalModel2 : BaseModel
         }
         public override object Current
         {
-            get { return new SignalModel2((XmlNode)ivx()); }
+            get { return new SignalModel2((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class aeb
@@ -41,11 +41,11 @@ internal sealed class SignalModel2 : BaseModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -63,11 +63,11 @@ internal sealed class SignalModel2 : BaseModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -85,11 +85,11 @@ internal sealed class SignalModel2 : BaseModel
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {

@@ -12,13 +12,13 @@ internal sealed class SourceFlowElement : Condition
     }
     public static Definition CreateDefinition()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.SourceFlowElementType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SourceFlowElementType]);
     }
     private void InitializeMembers()
     {
-        eai = new TextSource162(this, EmptyMarker.ivs.avg()[EmptyMarker.SourceFlowElementName]);
-        eaj = new TextSource163(this, EmptyMarker.ivs.avg()[EmptyMarker.SourceFlowElementTypeAttribute]);
-        eak = new TextSource164(this, EmptyMarker.ivs.avg()[EmptyMarker.SourceFlowElementIsRequired]);
+        eai = new TextSource162(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SourceFlowElementName]);
+        eaj = new TextSource163(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SourceFlowElementTypeAttribute]);
+        eak = new TextSource164(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SourceFlowElementIsRequired]);
     }
     internal sealed class SourceFlowElementIterator : IteratorBase
     {
@@ -27,7 +27,7 @@ internal sealed class SourceFlowElement : Condition
         }
         public override object Current
         {
-            get { return new SourceFlowElement((XmlNode)ivx()); }
+            get { return new SourceFlowElement((XmlNode)GetCurrentNode()); }
         }
     }
     public sealed class TextSource162
@@ -41,11 +41,11 @@ internal sealed class SourceFlowElement : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -63,11 +63,11 @@ internal sealed class SourceFlowElement : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {
@@ -85,11 +85,11 @@ internal sealed class SourceFlowElement : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
         public bool HasValue()
         {

@@ -9,17 +9,17 @@ internal sealed class StandardLoopNode : XmlRecordBase {
     }
     
     public static Definition CreateDescriptor() {
-        return new Definition(EmptyMarker.Instance.GetSpecs()[EmptyMarker.StandardLoopType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.StandardLoopType]);
     }
     
     public string GetLabel() {
-        NodeSpec @__descriptor = EmptyMarker.Instance.GetSpecs()[EmptyMarker.LabelAttribute];
-        return XmlHelper.GetAttribute(this.GetNode(),@__descriptor);
+        NodeSpec @__descriptor = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LabelAttribute];
+        return XmlHelper.GetValue(this.GetNode(),@__descriptor);
     }   
      
     public void SetLabel(string newValue) {
-        NodeSpec @__descriptor = EmptyMarker.Instance.GetSpecs()[EmptyMarker.LabelAttribute];
-        XmlHelper.SetAttribute(this.GetNode(),@__descriptor,newValue);
+        NodeSpec @__descriptor = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LabelAttribute];
+        XmlHelper.SetValue(this.GetNode(),@__descriptor,newValue);
     } 
     
     /// <summary>
@@ -27,7 +27,7 @@ internal sealed class StandardLoopNode : XmlRecordBase {
     /// qualified name is shared with LoopCharacteristicsNode.
     /// </summary>
     public void WriteQualifiedName() {
-        XmlHelper.SetAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString(521736706), StringTable.DecodeString(521741196)));
+        XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString(521736706), StringTable.DecodeString(521741196)));
     }
 
     #region  LabelIterator
@@ -41,7 +41,7 @@ internal sealed class StandardLoopNode : XmlRecordBase {
         public override object Current {
             get {
                 // Builds a new wrapper per read. A non-XmlNode item throws InvalidCastException.
-                return new StandardLoopNode(((System.Xml.XmlNode)(GetNative())));
+                return new StandardLoopNode(((System.Xml.XmlNode)(GetCurrentNode())));
             }
         }
     }

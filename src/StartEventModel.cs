@@ -9,7 +9,7 @@ internal sealed class StartEventModel : ProcessModel2
     }
     public static Definition CreateDefinition()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.StartEventModelType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.StartEventModelType]);
     }
     private void InitializeMembers()
     {
@@ -21,7 +21,7 @@ internal sealed class StartEventModel : ProcessModel2
         }
         public override object Current
         {
-            get { return new StartEventModel((XmlNode)ivx()); }
+            get { return new StartEventModel((XmlNode)GetCurrentNode()); }
         }
     }
 }

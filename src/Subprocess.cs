@@ -52,34 +52,34 @@ internal class Subprocess : Activity2 {
     /// Each call builds a new Definition around the shared subprocess type spec.
     /// </summary>
     public static Definition CreateDescriptor() {
-        return new Definition(EmptyMarker.Instance.GetSpecs()[EmptyMarker.SubprocessType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessType]);
     }
     
     void Init() {
         // All accessors draw their spec from the same shared table. The key picks which child
         // elements an accessor matches, not the accessor class.
-        Header = new Subprocess.TextSource022(this, EmptyMarker.Instance.GetSpecs()[EmptyMarker.HeaderElement]);
-        Footer = new Subprocess.TextSource023(this, EmptyMarker.Instance.GetSpecs()[EmptyMarker.FooterElement]);
-        Title = new Subprocess.TextSource024(this, EmptyMarker.Instance.GetSpecs()[EmptyMarker.TitleElement]);
-        Summary = new Subprocess.TextSource025(this, EmptyMarker.Instance.GetSpecs()[EmptyMarker.SummaryElement]);
-        Items = new Subprocess.DefinitionCollection(this, EmptyMarker.Instance.GetSpecs()[EmptyMarker.ItemsElement]);
-        Links = new Subprocess.DefinitionList(this, EmptyMarker.Instance.GetSpecs()[EmptyMarker.LinksElement]);
-        Notes = new Subprocess.DefinitionGroup(this, EmptyMarker.Instance.GetSpecs()[EmptyMarker.NotesElement]);
-        Images = new Subprocess.DefinitionSet(this, EmptyMarker.Instance.GetSpecs()[EmptyMarker.ImagesElement]);
-        Tables = new Subprocess.DefinitionReferences(this, EmptyMarker.Instance.GetSpecs()[EmptyMarker.TablesElement]);
-        Rows = new Subprocess.DefinitionEntries(this, EmptyMarker.Instance.GetSpecs()[EmptyMarker.RowsElement]);
-        Columns = new Subprocess.DefinitionItems(this, EmptyMarker.Instance.GetSpecs()[EmptyMarker.ColumnsElement]);
-        Sections = new Subprocess.DefinitionSlots(this, EmptyMarker.Instance.GetSpecs()[EmptyMarker.SectionsElement]);
-        Lists = new Subprocess.DefinitionBlock(this, EmptyMarker.Instance.GetSpecs()[EmptyMarker.ListsElement]);
-        Keywords = new Subprocess.DefinitionBag(this, EmptyMarker.Instance.GetSpecs()[EmptyMarker.KeywordsElement]);
-        References = new Subprocess.DefinitionExtras(this, EmptyMarker.Instance.GetSpecs()[EmptyMarker.ReferencesElement]);
+        Header = new Subprocess.TextSource022(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.HeaderElement]);
+        Footer = new Subprocess.TextSource023(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FooterElement]);
+        Title = new Subprocess.TextSource024(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TitleElement]);
+        Summary = new Subprocess.TextSource025(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SummaryElement]);
+        Items = new Subprocess.DefinitionCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ItemsElement]);
+        Links = new Subprocess.DefinitionList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LinksElement]);
+        Notes = new Subprocess.DefinitionGroup(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NotesElement]);
+        Images = new Subprocess.DefinitionSet(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ImagesElement]);
+        Tables = new Subprocess.DefinitionReferences(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TablesElement]);
+        Rows = new Subprocess.DefinitionEntries(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.RowsElement]);
+        Columns = new Subprocess.DefinitionItems(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ColumnsElement]);
+        Sections = new Subprocess.DefinitionSlots(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SectionsElement]);
+        Lists = new Subprocess.DefinitionBlock(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ListsElement]);
+        Keywords = new Subprocess.DefinitionBag(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.KeywordsElement]);
+        References = new Subprocess.DefinitionExtras(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReferencesElement]);
     }
 
     public void WriteSchemaAttribute() {
         // Stamps the schema type. The attribute name and namespace ids are the same as in the loop
         // nodes' WriteQualifiedName, so all three classes write the same attribute and differ only
         // in the qualified name value.
-        XmlHelper.SetAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString(521740592), StringTable.DecodeString(521741102)));
+        XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new System.Xml.XmlQualifiedName(StringTable.DecodeString(521740592), StringTable.DecodeString(521741102)));
     }
 
     #region AiIterator
@@ -97,7 +97,7 @@ internal class Subprocess : Activity2 {
             get {
                 // Builds a new wrapper, with its own accessors, on every read. An item that is not
                 // an XmlNode throws InvalidCastException.
-                return new Subprocess(((System.Xml.XmlNode)(GetNative())));
+                return new Subprocess(((System.Xml.XmlNode)(GetCurrentNode())));
             }
         }
     }
@@ -121,11 +121,11 @@ internal class Subprocess : Activity2 {
         }
 
         public string GetValue() {
-            return XmlHelper.oba(XmlHelper.obn(this.owner.GetNode(), this.spec), this.spec);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(this.owner.GetNode(), this.spec), this.spec);
         }
 
         public void SetValue(string value) {
-            XmlHelper.edj(this.owner.GetNode(), this.spec, value);
+            XmlHelper.SetValue(this.owner.GetNode(), this.spec, value);
         }
 
         public bool HasValue() {
@@ -148,11 +148,11 @@ internal class Subprocess : Activity2 {
         }
 
         public string GetValue() {
-            return XmlHelper.oba(XmlHelper.obn(this.owner.GetNode(), this.spec), this.spec);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(this.owner.GetNode(), this.spec), this.spec);
         }
 
         public void SetValue(string value) {
-            XmlHelper.edj(this.owner.GetNode(), this.spec, value);
+            XmlHelper.SetValue(this.owner.GetNode(), this.spec, value);
         }
 
         public bool HasValue() {
@@ -172,11 +172,11 @@ internal class Subprocess : Activity2 {
         }
 
         public string GetValue() {
-            return XmlHelper.oba(XmlHelper.obn(this.owner.GetNode(), this.spec), this.spec);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(this.owner.GetNode(), this.spec), this.spec);
         }
 
         public void SetValue(string value) {
-            XmlHelper.edj(this.owner.GetNode(), this.spec, value);
+            XmlHelper.SetValue(this.owner.GetNode(), this.spec, value);
         }
 
         public bool HasValue() {
@@ -196,11 +196,11 @@ internal class Subprocess : Activity2 {
         }
 
         public string GetValue() {
-            return XmlHelper.oba(XmlHelper.obn(this.owner.GetNode(), this.spec), this.spec);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(this.owner.GetNode(), this.spec), this.spec);
         }
 
         public void SetValue(string value) {
-            XmlHelper.edj(this.owner.GetNode(), this.spec, value);
+            XmlHelper.SetValue(this.owner.GetNode(), this.spec, value);
         }
 
         public bool HasValue() {

@@ -31,7 +31,7 @@ internal sealed class TargetFlowElement : Condition
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), info), info);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
         public bool HasValue()
         {
@@ -39,7 +39,7 @@ internal sealed class TargetFlowElement : Condition
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), info, value);
+            XmlHelper.SetValue(owner.GetNode(), info, value);
         }
     }
     public sealed class MappingSource : System.Collections.IEnumerable
@@ -65,7 +65,7 @@ internal sealed class TargetFlowElement : Condition
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ReportBanner.ReportBannerIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ReportBanner.ReportBannerIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
     public sealed class PatternSource : System.Collections.IEnumerable
@@ -91,7 +91,7 @@ internal sealed class TargetFlowElement : Condition
         }
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new ReportContents.ReportContentsIterator(XmlHelper.oax(owner.GetNode(), info).GetEnumerator());
+            return new ReportContents.ReportContentsIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
     }
 }

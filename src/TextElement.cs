@@ -23,7 +23,7 @@ internal sealed class TextElement : XmlRecordBase
         {
             get
             {
-                return new TextElement((XmlNode)ivx());
+                return new TextElement((XmlNode)GetCurrentNode());
             }
         }
     }

@@ -17,7 +17,7 @@ internal sealed class TextModel : ArtifactModel2
 		/// <summary>
 		/// Each step wraps the current node in a new TextModel rather than reusing one.
 		/// </summary>
-		public override object Current => new TextModel((XmlNode)ivx());
+		public override object Current => new TextModel((XmlNode)GetCurrentNode());
 	}
 
 	[DefaultMember("Item")]
@@ -39,7 +39,7 @@ internal sealed class TextModel : ArtifactModel2
 		/// </summary>
 		public IEnumerator GetEnumerator()
 		{
-			return new ReportBanner.ReportBannerIterator(XmlHelper.oax(record.GetNode(), spec).GetEnumerator());
+			return new ReportBanner.ReportBannerIterator(XmlHelper.GetChildElements(record.GetNode(), spec).GetEnumerator());
 		}
 		public bool njj()
 		{
@@ -65,12 +65,12 @@ internal sealed class TextModel : ArtifactModel2
 
 	public static Definition CreateDefinition()
 	{
-		return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.fcz]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fcz]);
 	}
 
 	private void InitializeMembers()
 	{
-		Images = new ImageCollection(this, EmptyMarker.ivs.avg()[EmptyMarker.gdk]);
+		Images = new ImageCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gdk]);
 	}
 
 	/// <summary>
@@ -78,6 +78,6 @@ internal sealed class TextModel : ArtifactModel2
 	/// </summary>
 	public void AddSchemaReference()
 	{
-		XmlHelper.edj(this.GetNode(), StringTable.GetName(521734894), StringTable.GetName(521734697), new XmlQualifiedName(StringTable.GetName(521742224), StringTable.GetName(521741102)));
+		XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.GetName(521734894), StringTable.GetName(521734697), new XmlQualifiedName(StringTable.GetName(521742224), StringTable.GetName(521741102)));
 	}
 }

@@ -19,7 +19,7 @@ internal sealed class TimerModel : LaneModel2
         {
             get
             {
-                return new TimerModel((XmlNode)ivx());
+                return new TimerModel((XmlNode)GetCurrentNode());
             }
         }
     }

@@ -9,7 +9,7 @@ internal sealed class TransactionModel : SequenceFlowModel
 
     public static Definition CreateRoot()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.TransactionModelType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TransactionModelType]);
     }
 
     internal sealed class CollectionEnumerator : IteratorBase
@@ -19,7 +19,7 @@ internal sealed class TransactionModel : SequenceFlowModel
         }
         public override object Current
         {
-            get { return new TransactionModel((System.Xml.XmlNode)ivx()); }
+            get { return new TransactionModel((System.Xml.XmlNode)GetCurrentNode()); }
         }
     }
 }

@@ -9,7 +9,7 @@ internal sealed class TransactionModel2 : ReportFilter
     }
     public static Definition CreateDefinition()
     {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.TransactionModel2Type]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TransactionModel2Type]);
     }
     private void InitializeMembers()
     {
@@ -21,7 +21,7 @@ internal sealed class TransactionModel2 : ReportFilter
         }
         public override object Current
         {
-            get { return new TransactionModel2((XmlNode)ivx()); }
+            get { return new TransactionModel2((XmlNode)GetCurrentNode()); }
         }
     }
 }

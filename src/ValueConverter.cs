@@ -5,42 +5,42 @@ using System.Xml;
 /// </summary>
 internal static class ValueConverter
 {
-    public static string aui(ValueSource value)
+    public static string ToText(ValueSource value)
     {
-        return value.bwl((FormatOption)7);
+        return value.Format((FormatOption)7);
     }
 
-    public static string aui(Period value)
+    public static string ToText(Period value)
     {
         return value.ToString();
     }
 
-    public static string lky(long value)
+    public static string ToText(long value)
     {
         return XmlConvert.ToString(value);
     }
 
-    public static string llf(ulong value)
+    public static string ToText(ulong value)
     {
         return XmlConvert.ToString(value);
     }
 
-    public static string lkg(double value)
+    public static string ToText(double value)
     {
         return XmlConvert.ToString(value);
     }
 
-    public static string lkn(string value)
+    public static string ToText(string value)
     {
         return value;
     }
 
-    public static string llq(bool value)
+    public static string ToText(bool value)
     {
         return XmlConvert.ToString(value);
     }
 
-    public static string llm(decimal value)
+    public static string ToText(decimal value)
     {
         return XmlConvert.ToString(value);
     }

@@ -14,6 +14,6 @@ internal sealed class ValueFormatter : Formatter
     /// </summary>
     public override string Format(ValueSource source)
     {
-        return source.bwl((FormatOption)7);
+        return source.Format((FormatOption)7);
     }
 }

@@ -17,7 +17,7 @@ internal sealed class ValueSource
     /// Option bits 1, 2 and 4 add the date, the time and the zone offset; Compact writes the same
     /// parts without separators. Compact alone writes all three parts.
     /// </summary>
-    public string bwl(FormatOption option)
+    public string Format(FormatOption option)
     {
         bool compact = (option & FormatOption.Compact) != 0;
         int parts = (int)option & 7;

@@ -10,7 +10,7 @@ internal static class XmlHelper
     /// <summary>
     /// The child elements of node that match the spec, in document order.
     /// </summary>
-    public static IEnumerable<XmlNode> oax(XmlNode node, NodeSpec spec)
+    public static IEnumerable<XmlNode> GetChildElements(XmlNode node, NodeSpec spec)
     {
         List<XmlNode> matches = new List<XmlNode>();
         for (XmlNode child = node.FirstChild; child != null; child = child.NextSibling)
@@ -23,26 +23,11 @@ internal static class XmlHelper
         return matches;
     }
 
-    public static IEnumerable<XmlNode> GetChildElements(XmlNode node, NodeSpec spec)
-    {
-        return oax(node, spec);
-    }
-
-    public static IEnumerable<XmlNode> GetElements(XmlNode node, NodeSpec spec)
-    {
-        return oax(node, spec);
-    }
-
-    public static IEnumerable<XmlNode> SelectElements(XmlNode node, NodeSpec spec)
-    {
-        return oax(node, spec);
-    }
-
     /// <summary>
     /// The node that holds the value: the attribute, or for an empty local name the first text
     /// child; null when absent.
     /// </summary>
-    public static XmlNode obn(XmlNode node, NodeSpec spec)
+    public static XmlNode GetValueNode(XmlNode node, NodeSpec spec)
     {
         return new XmlRecordBase(node).GetValueNode(spec);
     }
@@ -50,39 +35,29 @@ internal static class XmlHelper
     /// <summary>
     /// The text of a value node; null for an absent one.
     /// </summary>
-    public static string oba(XmlNode valueNode, NodeSpec spec)
+    public static string GetNodeText(XmlNode valueNode, NodeSpec spec)
     {
         return valueNode == null ? null : valueNode.Value;
     }
 
     public static string GetValue(XmlNode node, NodeSpec spec)
     {
-        return oba(obn(node, spec), spec);
-    }
-
-    public static string GetAttribute(XmlNode node, NodeSpec spec)
-    {
-        return GetValue(node, spec);
+        return GetNodeText(GetValueNode(node, spec), spec);
     }
 
     /// <summary>
     /// Writes the value, creating the attribute or text node when absent.
     /// </summary>
-    public static void edj(XmlNode node, NodeSpec spec, string value)
+    public static void SetValue(XmlNode node, NodeSpec spec, string value)
     {
         new XmlRecordBase(node).GetOrCreateValueNode(spec).Value = value;
-    }
-
-    public static void SetAttribute(XmlNode node, NodeSpec spec, string value)
-    {
-        edj(node, spec, value);
     }
 
     /// <summary>
     /// Writes the attribute localName in namespaceUri with the qualified name as its value, using
     /// the prefix in scope for the name's namespace and declaring one when none is.
     /// </summary>
-    public static void edj(XmlNode node, string localName, string namespaceUri, XmlQualifiedName value)
+    public static void SetQualifiedAttribute(XmlNode node, string localName, string namespaceUri, XmlQualifiedName value)
     {
         XmlElement element = (XmlElement)node;
         string prefix = element.GetPrefixOfNamespace(value.Namespace);
@@ -98,30 +73,5 @@ internal static class XmlHelper
         }
         string text = prefix.Length == 0 ? value.Name : prefix + ":" + value.Name;
         element.SetAttribute(localName, namespaceUri, text);
-    }
-
-    public static void SetValue(XmlNode node, string localName, string namespaceUri, XmlQualifiedName value)
-    {
-        edj(node, localName, namespaceUri, value);
-    }
-
-    public static void SetTypeAttribute(XmlNode node, string localName, string namespaceUri, XmlQualifiedName value)
-    {
-        edj(node, localName, namespaceUri, value);
-    }
-
-    public static void SetSchemaType(XmlNode node, string localName, string namespaceUri, XmlQualifiedName value)
-    {
-        edj(node, localName, namespaceUri, value);
-    }
-
-    public static void SetQualifiedAttribute(XmlNode node, string localName, string namespaceUri, XmlQualifiedName value)
-    {
-        edj(node, localName, namespaceUri, value);
-    }
-
-    public static void SetAttribute(XmlNode node, string localName, string namespaceUri, XmlQualifiedName value)
-    {
-        edj(node, localName, namespaceUri, value);
     }
 }

@@ -18,17 +18,6 @@ internal class XmlRecordBase
 		return node;
 	}
 
-	// The converter reads the node under these names as well.
-	public XmlNode GetElementName()
-	{
-		return node;
-	}
-
-	public XmlNode dfg()
-	{
-		return node;
-	}
-
 	/// <summary>
 	/// An empty spec name means the element's own text, so the first Text or CDATA child is
 	/// returned; otherwise the attribute with that name and namespace is returned, or null when
@@ -37,7 +26,7 @@ internal class XmlRecordBase
 	public XmlNode GetValueNode(NodeSpec spec)
 	{
 		XmlElement element = (XmlElement)node;
-		if (spec.awa() == string.Empty)
+		if (spec.GetLocalName() == string.Empty)
 		{
 			for (XmlNode child = element.FirstChild; child != null; child = child.NextSibling)
 			{
@@ -48,7 +37,7 @@ internal class XmlRecordBase
 			}
 			return null;
 		}
-		return element.GetAttributeNode(spec.awa(), spec.avz());
+		return element.GetAttributeNode(spec.GetLocalName(), spec.GetNamespace());
 	}
 
 	/// <summary>
@@ -60,7 +49,7 @@ internal class XmlRecordBase
 		XmlElement element = (XmlElement)node;
 		XmlNode existing;
 		XmlText text;
-		if (spec.awa() == string.Empty)
+		if (spec.GetLocalName() == string.Empty)
 		{
 			existing = this.GetValueNode(spec);
 			if (existing == null)
@@ -76,7 +65,7 @@ internal class XmlRecordBase
 		{
 			return existing;
 		}
-		XmlAttribute attribute = element.OwnerDocument.CreateAttribute(spec.awa(), spec.avz());
+		XmlAttribute attribute = element.OwnerDocument.CreateAttribute(spec.GetLocalName(), spec.GetNamespace());
 		element.SetAttributeNode(attribute);
 		return attribute;
 	}
@@ -85,7 +74,7 @@ internal class XmlRecordBase
 	{
 		XmlElement element = (XmlElement)node;
 		// Removes every Text and CDATA child, not only the first that GetValueNode would find.
-		if (spec.awa() == string.Empty)
+		if (spec.GetLocalName() == string.Empty)
 		{
 			XmlNode next = element.FirstChild;
 			while (next != null)
@@ -99,7 +88,7 @@ internal class XmlRecordBase
 			}
 			return;
 		}
-		element.RemoveAttribute(spec.awa(), spec.avz());
+		element.RemoveAttribute(spec.GetLocalName(), spec.GetNamespace());
 	}
 
 	public XmlNode FindNode(NodeSpec spec)
@@ -149,7 +138,7 @@ internal class XmlRecordBase
 		{
 			document = (XmlDocument)node;
 		}
-		XmlNode element = document.CreateElement(spec.awa(), spec.avz());
+		XmlNode element = document.CreateElement(spec.GetLocalName(), spec.GetNamespace());
 		node.AppendChild(element);
 		return element;
 	}
@@ -211,8 +200,8 @@ internal class XmlRecordBase
 	{
 		string nodeNamespace = candidate.NamespaceURI == null ? string.Empty : candidate.NamespaceURI;
 		string nodeName = candidate.LocalName == null ? string.Empty : candidate.LocalName;
-		string specNamespace = spec.avz() == null ? string.Empty : spec.avz();
-		string specName = spec.awa() == null ? string.Empty : spec.awa();
+		string specNamespace = spec.GetNamespace() == null ? string.Empty : spec.GetNamespace();
+		string specName = spec.GetLocalName() == null ? string.Empty : spec.GetLocalName();
 		if (nodeNamespace == specNamespace && nodeName == specName)
 		{
 			return true;
@@ -228,7 +217,7 @@ internal class XmlRecordBase
 	{
 		for (int index = start; index < start + count; index++)
 		{
-			if (spec.lnc().awl[index].avd == StringTable.GetName(521745866) && spec.lnc().awl[index].ave == value)
+			if (spec.GetTypeEntry().Facets[index].Kind == StringTable.GetName(521745866) && spec.GetTypeEntry().Facets[index].Value == value)
 			{
 				return index - start;
 			}

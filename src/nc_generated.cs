@@ -37,7 +37,7 @@ internal class ProcessModel2 : BaseModel {
     /// Returns a Definition built from a fixed spec entry, not a ProcessModel2.
     /// </summary>
     public static Definition CreateRoot() {
-        return new Definition(EmptyMarker.ivs.avg()[EmptyMarker.fcv]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fcv]);
     }
 
     /// <summary>
@@ -47,30 +47,30 @@ internal class ProcessModel2 : BaseModel {
     /// element, so BaseModel has to derive from XmlRecordBase.
     /// </summary>
     private void Initialize() {
-        Descriptors = new TextSource046(this, EmptyMarker.ivs.avg()[EmptyMarker.gbj]);
-        Bindings = new TextSource047(this, EmptyMarker.ivs.avg()[EmptyMarker.gbk]);
-        QlItems = new AssignmentNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.gbn]);
-        KaItems = new ResultNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.gbo]);
-        StyleItems = new ScriptNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.gbp]);
-        TemplateItems = new ExpressionNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.gbq]);
-        ArxItems = new ParticipantRefNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.gbr]);
-        AgfItems = new LinkNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.gbs]);
-        IaItems = new OutputNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.gbt]);
-        ThemeItems = new InputNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.gbu]);
-        RvItems = new MultiInstanceNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.gbv]);
-        AgbItems = new ReceiveNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.gbw]);
-        RxItems = new SendNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.gbx]);
-        QmItems = new ServiceNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.gby]);
-        KbItems = new UserNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.gbz]);
-        VvItems = new ManualNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.gca]);
-        ModuleItems = new BusinessRuleNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.gcb]);
-        ResourceItems = new EventDefinitionNodes(this, EmptyMarker.ivs.avg()[EmptyMarker.gcc]);
+        Descriptors = new TextSource046(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbj]);
+        Bindings = new TextSource047(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbk]);
+        QlItems = new AssignmentNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbn]);
+        KaItems = new ResultNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbo]);
+        StyleItems = new ScriptNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbp]);
+        TemplateItems = new ExpressionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbq]);
+        ArxItems = new ParticipantRefNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbr]);
+        AgfItems = new LinkNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbs]);
+        IaItems = new OutputNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbt]);
+        ThemeItems = new InputNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbu]);
+        RvItems = new MultiInstanceNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbv]);
+        AgbItems = new ReceiveNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbw]);
+        RxItems = new SendNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbx]);
+        QmItems = new ServiceNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gby]);
+        KbItems = new UserNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbz]);
+        VvItems = new ManualNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gca]);
+        ModuleItems = new BusinessRuleNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gcb]);
+        ResourceItems = new EventDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gcc]);
     }
 
     public void AddSchemaReference() {
         // Passes this element's node, two decoded strings and a qualified name (local name first,
-        // namespace second) to XmlHelper.edj. All four strings are decoded again on each call.
-        XmlHelper.edj(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742307), StringTable.DecodeString(521741102)));
+        // namespace second) to XmlHelper.SetQualifiedAttribute. All four strings are decoded again on each call.
+        XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742307), StringTable.DecodeString(521741102)));
     }
 
     /// <summary>
@@ -87,7 +87,7 @@ internal class ProcessModel2 : BaseModel {
             // Every read of Current builds a new ProcessModel2, and each one runs Initialize and
             // creates all eighteen collection objects. Read Current once per step and keep the
             // result rather than reading it repeatedly.
-            get { return new ProcessModel2((XmlNode)ivx()); }
+            get { return new ProcessModel2((XmlNode)GetCurrentNode()); }
         }
     }
 
@@ -101,7 +101,7 @@ internal class ProcessModel2 : BaseModel {
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), spec), spec);
         }
         public bool HasValue()
         {
@@ -109,7 +109,7 @@ internal class ProcessModel2 : BaseModel {
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), spec, value);
+            XmlHelper.SetValue(owner.GetNode(), spec, value);
         }
     }
 
@@ -123,7 +123,7 @@ internal class ProcessModel2 : BaseModel {
         }
         public string GetValue()
         {
-            return XmlHelper.oba(XmlHelper.obn(owner.GetNode(), spec), spec);
+            return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), spec), spec);
         }
         public bool HasValue()
         {
@@ -131,7 +131,7 @@ internal class ProcessModel2 : BaseModel {
         }
         public void SetValue(string value)
         {
-            XmlHelper.edj(owner.GetNode(), spec, value);
+            XmlHelper.SetValue(owner.GetNode(), spec, value);
         }
     }
 
@@ -152,7 +152,7 @@ internal class ProcessModel2 : BaseModel {
         }
 
         public IEnumerator GetEnumerator() {
-            return new Label2.ExtendedEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new Label2.ExtendedEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         public bool mva()
         {
@@ -182,7 +182,7 @@ internal class ProcessModel2 : BaseModel {
         }
 
         public IEnumerator GetEnumerator() {
-            return new Bounds.ContentEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new Bounds.ContentEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         public bool mvf()
         {
@@ -212,7 +212,7 @@ internal class ProcessModel2 : BaseModel {
         }
 
         public IEnumerator GetEnumerator() {
-            return new EventWithDefinitionModel.ConfigEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new EventWithDefinitionModel.ConfigEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         public bool mvk()
         {
@@ -242,7 +242,7 @@ internal class ProcessModel2 : BaseModel {
         }
 
         public IEnumerator GetEnumerator() {
-            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
         public bool mvp()
         {
@@ -326,11 +326,11 @@ internal class ProcessModel2 : BaseModel {
         }
 
         /// <summary>
-        /// Enumeration is the only member that goes through XmlHelper.oax. Every other member asks
+        /// Enumeration is the only member that goes through XmlHelper.GetChildElements. Every other member asks
         /// the owner directly.
         /// </summary>
         public IEnumerator GetEnumerator() {
-            return new DataStoreModel2.SpacerElementIterator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new DataStoreModel2.SpacerElementIterator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
 
         /// <summary>
@@ -393,7 +393,7 @@ internal class ProcessModel2 : BaseModel {
         }
 
         public IEnumerator GetEnumerator() {
-            return new MessageFlowModel.BorderElementIterator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new MessageFlowModel.BorderElementIterator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
 
         public ItemView GetKey() {
@@ -452,7 +452,7 @@ internal class ProcessModel2 : BaseModel {
         }
 
         public IEnumerator GetEnumerator() {
-            return new ResourceModel2.ShadingElementIterator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new ResourceModel2.ShadingElementIterator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
 
         public ItemView GetKey() {
@@ -510,7 +510,7 @@ internal class ProcessModel2 : BaseModel {
         }
 
         public IEnumerator GetEnumerator() {
-            return new Importing.ReportEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new Importing.ReportEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
 
         public ItemView GetKey() {
@@ -568,7 +568,7 @@ internal class ProcessModel2 : BaseModel {
         }
 
         public IEnumerator GetEnumerator() {
-            return new EventModel.ConfigBaseEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new EventModel.ConfigBaseEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
 
         public ItemView GetKey() {
@@ -627,7 +627,7 @@ internal class ProcessModel2 : BaseModel {
         }
 
         public IEnumerator GetEnumerator() {
-            return new DataObjectModel.TextEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new DataObjectModel.TextEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
 
         public ItemView GetKey() {
@@ -685,7 +685,7 @@ internal class ProcessModel2 : BaseModel {
         }
 
         public IEnumerator GetEnumerator() {
-            return new TaskModel.PropertyGroupEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new TaskModel.PropertyGroupEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
 
         public ItemView GetKey() {
@@ -744,7 +744,7 @@ internal class ProcessModel2 : BaseModel {
         }
 
         public IEnumerator GetEnumerator() {
-            return new ConditionModel.ResourceGroupEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new ConditionModel.ResourceGroupEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
 
         public ItemView GetKey() {
@@ -803,7 +803,7 @@ internal class ProcessModel2 : BaseModel {
         }
 
         public IEnumerator GetEnumerator() {
-            return new DataStoreModel.QueryEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new DataStoreModel.QueryEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
 
         public ItemView GetKey() {
@@ -861,7 +861,7 @@ internal class ProcessModel2 : BaseModel {
         }
 
         public IEnumerator GetEnumerator() {
-            return new LinkModel.MetaEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new LinkModel.MetaEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
 
         public ItemView GetKey() {
@@ -920,7 +920,7 @@ internal class ProcessModel2 : BaseModel {
         }
 
         public IEnumerator GetEnumerator() {
-            return new ExtensionElement.ActionEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new ExtensionElement.ActionEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
 
         public ItemView GetKey() {
@@ -978,7 +978,7 @@ internal class ProcessModel2 : BaseModel {
         }
 
         public IEnumerator GetEnumerator() {
-            return new LaneElement.ElementEnumerator(XmlHelper.oax(owner.GetNode(), spec).GetEnumerator());
+            return new LaneElement.ElementEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
 
         public ItemView GetKey() {
@@ -1001,7 +1001,7 @@ internal sealed class EmptyModel : XmlRecordBase {
     /// Returns a RecordValue built from a fixed spec entry, not an EmptyModel.
     /// </summary>
     public static RecordValue CreateDefaultRoot() {
-        return new RecordValue(EmptyMarker.ivs.avg()[EmptyMarker.fct]);
+        return new RecordValue(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fct]);
     }
 
     private void Initialize() {

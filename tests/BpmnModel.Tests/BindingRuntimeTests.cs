@@ -23,15 +23,15 @@ public class BindingRuntimeTests
     {
         XmlRecordBase process = new XmlRecordBase(NewProcess().DocumentElement);
         Assert.Equal("P", XmlHelper.GetValue(process.GetNode(), Id));
-        Assert.Equal(new[] { "A", "B" }, XmlHelper.oax(process.GetNode(), Task).Select(n => XmlHelper.GetValue(n, Id)).ToArray());
+        Assert.Equal(new[] { "A", "B" }, XmlHelper.GetChildElements(process.GetNode(), Task).Select(n => XmlHelper.GetValue(n, Id)).ToArray());
         Assert.Equal(2, process.CountMatches(Task));
         Assert.Equal("text", XmlHelper.GetValue(process.FindNodeAt(Task, 1), Text));
         Assert.Null(process.FindNodeAt(Task, 2));
 
         Assert.Equal("P", process.GetOrCreateValueNode(Id).Value);
-        XmlHelper.edj(process.GetNode(), Id, "P2");
+        XmlHelper.SetValue(process.GetNode(), Id, "P2");
         XmlNode added = process.AppendNewElement(Task);
-        XmlHelper.edj(added, Text, "new");
+        XmlHelper.SetValue(added, Text, "new");
         Assert.Equal("P2", XmlHelper.GetValue(process.GetNode(), Id));
         Assert.Equal("new", XmlHelper.GetValue(process.FindLastNode(Task), Text));
         process.RemoveAt(Task, 0);
@@ -44,8 +44,8 @@ public class BindingRuntimeTests
     public void QualifiedNameAttributeDeclaresItsPrefix()
     {
         XmlDocument doc = NewProcess();
-        XmlHelper.edj(doc.DocumentElement, "type", "urn:xsi", new XmlQualifiedName("tTask", Model));
-        XmlHelper.SetTypeAttribute(doc.DocumentElement.FirstChild, "type", "urn:xsi", new XmlQualifiedName("tOther", "urn:o2"));
+        XmlHelper.SetQualifiedAttribute(doc.DocumentElement, "type", "urn:xsi", new XmlQualifiedName("tTask", Model));
+        XmlHelper.SetQualifiedAttribute(doc.DocumentElement.FirstChild, "type", "urn:xsi", new XmlQualifiedName("tOther", "urn:o2"));
         Assert.Equal("tTask", doc.DocumentElement.GetAttribute("type", "urn:xsi"));
         XmlElement task = (XmlElement)doc.DocumentElement.FirstChild;
         string[] parts = task.GetAttribute("type", "urn:xsi").Split(':');
