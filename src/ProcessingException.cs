@@ -3,7 +3,7 @@ using System;
 /// <summary>
 /// Processing error carrying a message and optionally the exception that caused it.
 /// </summary>
-sealed class ProcessingException : gw
+sealed class ProcessingException : Exception
 {
     #region Public Methods
     public ProcessingException(string Message) : base(Message)

@@ -1,7 +1,7 @@
 /// <summary>
 /// Read error built from the name of the XML item involved.
 /// </summary>
-sealed class ReadFailure : b
+sealed class ReadFailure : System.Exception
 {
     public ReadFailure(string XmlName) : base(XmlName)
     {}

@@ -70,8 +70,8 @@ sealed class XmlDocumentHelper
 
     #region Private Properties
     /// <summary>
-    /// Kind 1 gives UTF-8 with the requested signature, kind 2 the ro encoding, and anything else a
-    /// lookup by name.
+    /// Kind 1 gives UTF-8 with the requested signature, kind 2 little-endian UTF-16 with the
+    /// requested byte-order mark, and anything else a lookup by name.
     /// </summary>
     private static Encoding GetEncoding(string Encoding, bool EncodingIncludeUnicodePreamble, bool EncodingIncludeUtf8Preamble)
     {
@@ -84,7 +84,7 @@ sealed class XmlDocumentHelper
 
         if (Encoder == 2)
         {
-            return new ro(EncodingIncludeUnicodePreamble, EncodingIncludeUtf8Preamble);
+            return new UnicodeEncoding(false, EncodingIncludeUnicodePreamble);
         }
 
         return System.Text.Encoding.GetEncoding(Encoding);
