@@ -16,15 +16,15 @@ internal sealed class TaskModel : Condition
 
     public static Definition CreateDescriptor()
     {
-        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskModelTypeIndex]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskModelType]);
     }
 
     private void InitializeMembers()
     {
-        Color = new TaskModel.TextSource130(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskModelColorIndex]);
-        Height = new TaskModel.TextSource131(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskModelHeightIndex]);
-        Width = new TaskModel.TextSource132(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskModelWidthIndex]);
-        Size = new TaskModel.TextSource133(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskModelSizeIndex]);
+        Color = new TaskModel.TextSource130(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskModelName]);
+        Height = new TaskModel.TextSource131(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskModelSourceRef]);
+        Width = new TaskModel.TextSource132(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskModelTargetRef]);
+        Size = new TaskModel.TextSource133(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskModelMessageRef]);
     }
 
     public void ExportSchema()
@@ -156,13 +156,13 @@ internal sealed class ConditionModel : Condition
 
     public static Definition CreateDescriptor()
     {
-        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionModelTypeIndex]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionModelType]);
     }
 
     private void InitializeMembers()
     {
-        Title = new ConditionModel.TextSource134(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionModelTitleIndex]);
-        Text = new ConditionModel.TextSource135(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionModelTextIndex]);
+        Title = new ConditionModel.TextSource134(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionModelInnerMessageFlowRef]);
+        Text = new ConditionModel.TextSource135(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionModelOuterMessageFlowRef]);
     }
 
     public void ExportSchema()
@@ -249,16 +249,16 @@ internal sealed class EventModel2 : Condition
 
     public static Definition CreateDescriptor()
     {
-        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2TypeIndex]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2Type]);
     }
 
     private void InitializeMembers()
     {
-        Align = new EventModel2.TextSource117(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2AlignIndex]);
-        Items = new EventModel2.ItemList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2ItemsIndex]);
-        Options = new EventModel2.OptionList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2OptionsIndex]);
-        Values = new EventModel2.ValueList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2ValuesIndex]);
-        Filters = new EventModel2.FilterList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2FiltersIndex]);
+        Align = new EventModel2.TextSource117(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2Name]);
+        Items = new EventModel2.ItemList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2DataInputRefs]);
+        Options = new EventModel2.OptionList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2OptionalInputRefs]);
+        Values = new EventModel2.ValueList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2WhileExecutingInputRefs]);
+        Filters = new EventModel2.FilterList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2OutputSetRefs]);
     }
 
     public void ExportSchema()
@@ -439,14 +439,14 @@ internal sealed class FlowModel : BaseModel
 
     public static Definition CreateDescriptor()
     {
-        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FlowModelTypeIndex]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FlowModelType]);
     }
 
     private void InitializeMembers()
     {
-        Name = new FlowModel.TextSource118(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FlowModelNameIndex]);
-        Id = new FlowModel.TextSource119(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FlowModelIdIndex]);
-        Entries = new FlowModel.EntryList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FlowModelEntriesIndex]);
+        Name = new FlowModel.TextSource118(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FlowModelName]);
+        Id = new FlowModel.TextSource119(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FlowModelImplementationRef]);
+        Entries = new FlowModel.EntryList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FlowModelOperation]);
     }
 
     public void ExportSchema()
@@ -557,7 +557,7 @@ internal sealed class AnnotationModel : Condition
 
     public static Definition CreateDescriptor()
     {
-        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.AnnotationModelTypeIndex]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.AnnotationModelType]);
     }
 
     private void InitializeMembers()
@@ -594,7 +594,7 @@ internal sealed class SubProcessModel : DocumentationBase
 
     public static Definition CreateDescriptor()
     {
-        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubProcessModelTypeIndex]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubProcessModelType]);
     }
 
     private void InitializeMembers()
@@ -643,22 +643,22 @@ internal sealed class ServiceTaskModel : NoteModel
 
     public static Definition CreateDescriptor()
     {
-        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelTypeIndex]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelType]);
     }
 
     private void InitializeMembers()
     {
-        Level = new ServiceTaskModel.TextSource136(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelLevelIndex]);
-        Depth = new ServiceTaskModel.TextSource137(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelDepthIndex]);
-        Style = new ServiceTaskModel.TextSource138(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelStyleIndex]);
-        Format = new ServiceTaskModel.TextSource139(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelFormatIndex]);
-        Rows = new ServiceTaskModel.RowList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelRowsIndex]);
-        Columns = new ServiceTaskModel.ColumnList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelColumnsIndex]);
-        Cells = new ServiceTaskModel.CellList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelCellsIndex]);
-        Sheets = new ServiceTaskModel.SheetList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelSheetsIndex]);
-        Pages = new ServiceTaskModel.PageList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelPagesIndex]);
-        Groups = new ServiceTaskModel.GroupList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelGroupsIndex]);
-        Lines = new ServiceTaskModel.LineList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelLinesIndex]);
+        Level = new ServiceTaskModel.TextSource136(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelIsSequential]);
+        Depth = new ServiceTaskModel.TextSource137(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelBehavior]);
+        Style = new ServiceTaskModel.TextSource138(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelOneBehaviorEventRef]);
+        Format = new ServiceTaskModel.TextSource139(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelNoneBehaviorEventRef]);
+        Rows = new ServiceTaskModel.RowList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelLoopCardinality]);
+        Columns = new ServiceTaskModel.ColumnList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelLoopDataInputRef]);
+        Cells = new ServiceTaskModel.CellList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelLoopDataOutputRef]);
+        Sheets = new ServiceTaskModel.SheetList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelInputDataItem]);
+        Pages = new ServiceTaskModel.PageList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelOutputDataItem]);
+        Groups = new ServiceTaskModel.GroupList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelComplexBehaviorDefinition]);
+        Lines = new ServiceTaskModel.LineList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelCompletionCondition]);
     }
 
     public void ExportSchema()
@@ -1187,7 +1187,7 @@ internal sealed class ProcessModel : Event
 
     public static Definition CreateDescriptor()
     {
-        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModelTypeIndex]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModelType]);
     }
 
     private void InitializeMembers()
@@ -1228,14 +1228,14 @@ internal sealed class DataModel : BaseModel
 
     public static Definition CreateDescriptor()
     {
-        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModelTypeIndex]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModelType]);
     }
 
     private void InitializeMembers()
     {
-        Toggle = new DataModel.TextSource120(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModelToggleIndex]);
-        Mode = new DataModel.TextSource121(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModelModeIndex]);
-        Scale = new DataModel.TextSource122(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModelScaleIndex]);
+        Toggle = new DataModel.TextSource120(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModelStructureRef]);
+        Mode = new DataModel.TextSource121(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModelIsCollection]);
+        Scale = new DataModel.TextSource122(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModelItemKind]);
     }
 
     public void ExportSchema()
@@ -1346,16 +1346,16 @@ internal sealed class CallModel : Condition
 
     public static Definition CreateDescriptor()
     {
-        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelTypeIndex]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelType]);
     }
 
     private void InitializeMembers()
     {
-        Mask = new CallModel.TextSource140(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelMaskIndex]);
-        Code = new CallModel.TextSource141(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelCodeIndex]);
-        Reasons = new CallModel.ReasonList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelReasonsIndex]);
-        Rules = new CallModel.RuleList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelRulesIndex]);
-        Checks = new CallModel.CheckList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelChecksIndex]);
+        Mask = new CallModel.TextSource140(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelName]);
+        Code = new CallModel.TextSource141(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelImplementationRef]);
+        Reasons = new CallModel.ReasonList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelInMessageRef]);
+        Rules = new CallModel.RuleList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelOutMessageRef]);
+        Checks = new CallModel.CheckList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelErrorRef]);
     }
 
     public void ExportSchema()
@@ -1532,16 +1532,16 @@ internal sealed class ResourceModel : Condition
 
     public static Definition CreateDescriptor()
     {
-        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelTypeIndex]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelType]);
     }
 
     private void InitializeMembers()
     {
-        Cost = new ResourceModel.TextSource142(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelCostIndex]);
-        Tags = new ResourceModel.TagList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelTagsIndex]);
-        Labels = new ResourceModel.LabelList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelLabelsIndex]);
-        Notes = new ResourceModel.NoteList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelNotesIndex]);
-        Badges = new ResourceModel.BadgeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelBadgesIndex]);
+        Cost = new ResourceModel.TextSource142(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelName]);
+        Tags = new ResourceModel.TagList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelDataOutputRefs]);
+        Labels = new ResourceModel.LabelList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelOptionalOutputRefs]);
+        Notes = new ResourceModel.NoteList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelWhileExecutingOutputRefs]);
+        Badges = new ResourceModel.BadgeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelInputSetRefs]);
     }
 
     public void ExportSchema()
@@ -1721,13 +1721,13 @@ internal sealed class DataModel2 : BaseModel
 
     public static Definition CreateDescriptor()
     {
-        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModel2TypeIndex]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModel2Type]);
     }
 
     private void InitializeMembers()
     {
-        Scope = new DataModel2.TextSource044(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModel2ScopeIndex]);
-        Policies = new DataModel2.DocumentationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModel2PoliciesIndex]);
+        Scope = new DataModel2.TextSource044(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModel2Name]);
+        Policies = new DataModel2.DocumentationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModel2CategoryValue]);
     }
 
     public void ExportSchema()

@@ -18,16 +18,16 @@ internal class ActivityModel2 : Activity2
 	}
 	public static Definition GetDefinition()
 	{
-		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityModel2Definition]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityModel2Type]);
 	}
 	private void Initialize()
 	{
-		ResourceBindingA = new ActivityModel2.TextSource038(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityModel2ResourceBindingA]);
-		ResourceBindingB = new ActivityModel2.TextSource039(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityModel2ResourceBindingB]);
+		ResourceBindingA = new ActivityModel2.TextSource038(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityModel2InitiatingParticipantRef]);
+		ResourceBindingB = new ActivityModel2.TextSource039(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityModel2LoopType]);
 		// ResourceCollectionFieldA and ResourceCollectionFieldB differ by spec key and iterator
 		// type. Each enumerates children of this wrapper's node.
-		ResourceCollectionFieldA = new ActivityModel2.ChoreographyNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityModel2ResourceCollectionA]);
-		ResourceCollectionFieldB = new ActivityModel2.ConversationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityModel2ResourceCollectionB]);
+		ResourceCollectionFieldA = new ActivityModel2.ChoreographyNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityModel2ParticipantRef]);
+		ResourceCollectionFieldB = new ActivityModel2.ConversationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityModel2CorrelationKey]);
 	}
 	public void WriteQualifiedName()
 	{
@@ -146,12 +146,12 @@ internal sealed class ActivityWithIoModel : ActivityModel2
 	}
 	public static Definition GetDefinition2()
 	{
-		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityWithIoModelDefinition]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityWithIoModelType]);
 	}
 	private void Initialize()
 	{
-		DerivedBinding = new ActivityWithIoModel.TextSource040(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityWithIoModelBinding]);
-		DerivedCollectionField = new ActivityWithIoModel.CallNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityWithIoModelCollection]);
+		DerivedBinding = new ActivityWithIoModel.TextSource040(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityWithIoModelCalledChoreographyRef]);
+		DerivedCollectionField = new ActivityWithIoModel.CallNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityWithIoModelParticipantAssociation]);
 	}
 	public void WriteQualifiedName2()
 	{

@@ -17,13 +17,13 @@ internal sealed class Diagram2 : Collaboration
 	}
 	public static Definition GetDefinition()
 	{
-		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Diagram2Definition]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Diagram2Type]);
 	}
 	private void Initialize()
 	{
-		FirstBinding = new Diagram2.TextSource027(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Diagram2FirstBinding]);
-		SecondBinding = new Diagram2.TextSource028(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Diagram2SecondBinding]);
-		ItemCollection = new Diagram2.EventNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Diagram2ItemCollection]);
+		FirstBinding = new Diagram2.TextSource027(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Diagram2CancelRemainingInstances]);
+		SecondBinding = new Diagram2.TextSource028(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Diagram2Ordering]);
+		ItemCollection = new Diagram2.EventNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Diagram2CompletionCondition]);
 	}
 	public void WriteQualifiedName()
 	{
@@ -122,13 +122,13 @@ internal class Association2 : XmlRecordBase
 	}
 	public static Definition GetDefinition()
 	{
-		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Association2Definition]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Association2Type]);
 	}
 	private void Initialize()
 	{
-		ValueBindingA = new Association2.TextSource032(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Association2BindingA]);
-		ValueCollectionFieldA = new Association2.SequenceFlowNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Association2CollectionA]);
-		ValueCollectionFieldB = new Association2.MessageFlowNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Association2CollectionB]);
+		ValueBindingA = new Association2.TextSource032(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Association2Id]);
+		ValueCollectionFieldA = new Association2.SequenceFlowNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Association2Documentation]);
+		ValueCollectionFieldB = new Association2.MessageFlowNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Association2ExtensionElements]);
 	}
 	/// <summary>
 	/// Reads through the same spec key that SetValue writes, so a value written by SetValue is the
@@ -136,12 +136,12 @@ internal class Association2 : XmlRecordBase
 	/// </summary>
 	public string GetValue()
 	{
-		NodeSpec spec = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Association2Value];
+		NodeSpec spec = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Association2Text];
 		return XmlHelper.GetValue(GetNode(), spec);
 	}
 	public void SetValue(string value)
 	{
-		NodeSpec spec = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Association2Value];
+		NodeSpec spec = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Association2Text];
 		// Writes through the owner's current node. Each call looks up the spec again from the
 		// shared table.
 		XmlHelper.SetValue(GetNode(), spec, value);

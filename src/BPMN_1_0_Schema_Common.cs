@@ -13,7 +13,7 @@ internal class Bounds : Condition
 	}
 	public static Definition GetDefinition()
 	{
-		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.BoundsDefinition]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.BoundsType]);
 	}
 	/// <summary>
 	/// Binds nothing. The constructor still calls it, and Label2's bindings come from Label2's own
@@ -58,15 +58,15 @@ internal sealed class Label2 : Bounds
 	}
 	public static Definition GetDefinition4()
 	{
-		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Label2Definition]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Label2Type]);
 	}
 	private void Initialize()
 	{
 		// The three bindings are independent and differ only by spec key. Their order here does
 		// not affect one another.
-		ExtendedBindingA = new Label2.TextSource029(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Label2BindingA]);
-		ExtendedBindingB = new Label2.TextSource030(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Label2BindingB]);
-		ExtendedBindingC = new Label2.TextSource031(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Label2BindingC]);
+		ExtendedBindingA = new Label2.TextSource029(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Label2SourceRef]);
+		ExtendedBindingB = new Label2.TextSource030(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Label2TargetRef]);
+		ExtendedBindingC = new Label2.TextSource031(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Label2AssociationDirection]);
 	}
 	public void WriteQualifiedName4()
 	{
@@ -151,12 +151,12 @@ internal sealed class Waypoint : Condition
 	}
 	public static Definition GetDefinition()
 	{
-		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.WaypointDefinition]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.WaypointType]);
 	}
 	private void Initialize()
 	{
-		ListItemsA = new Waypoint.GatewayNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.WaypointListItemsA]);
-		ListItemsB = new Waypoint.TaskNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.WaypointListItemsB]);
+		ListItemsA = new Waypoint.GatewayNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.WaypointFrom]);
+		ListItemsB = new Waypoint.TaskNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.WaypointTo]);
 	}
 	public void WriteQualifiedName()
 	{
@@ -237,7 +237,7 @@ internal sealed class Point2 : Condition
 	}
 	public static Definition GetDefinition()
 	{
-		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Point2Definition]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Point2Type]);
 	}
 	private void Initialize()
 	{
@@ -270,7 +270,7 @@ internal class ArtifactModel2 : BaseModel
 	}
 	public static Definition GetDefinition()
 	{
-		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ArtifactModel2Definition]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ArtifactModel2Type]);
 	}
 	private void Initialize()
 	{
@@ -304,7 +304,7 @@ internal sealed class ConnectorModel : ArtifactModel2
 	}
 	public static Definition GetDefinition5()
 	{
-		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConnectorModelDefinition]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConnectorModelType]);
 	}
 	private void Initialize()
 	{

@@ -18,16 +18,16 @@ internal class EventModel : Condition
 	}
 	public static Definition GetDefinition()
 	{
-		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelDefinition]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelType]);
 	}
 	private void Initialize()
 	{
-		ConfigFieldA = new EventModel.TextSource041(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelConfigA]);
+		ConfigFieldA = new EventModel.TextSource041(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelName]);
 		// ConfigFieldB, C and D are separate collections over the same node. They differ only by
 		// spec key, and B and C also share an iterator type.
-		ConfigFieldB = new EventModel.PoolNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelConfigB]);
-		ConfigFieldC = new EventModel.SignalNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelConfigC]);
-		ConfigFieldD = new EventModel.TimerNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelConfigD]);
+		ConfigFieldB = new EventModel.PoolNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelParticipantRef]);
+		ConfigFieldC = new EventModel.SignalNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelMessageFlowRef]);
+		ConfigFieldD = new EventModel.TimerNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelCorrelationKey]);
 	}
 	public void WriteQualifiedName()
 	{
@@ -155,12 +155,12 @@ internal sealed class EventWithDefinitionModel : EventModel
 	}
 	public static Definition GetDefinition3()
 	{
-		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventWithDefinitionModelDefinition]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventWithDefinitionModelType]);
 	}
 	private void Initialize()
 	{
-		ConfigBinding = new EventWithDefinitionModel.TextSource042(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventWithDefinitionModelBinding]);
-		ConfigCollectionField = new EventWithDefinitionModel.ErrorNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventWithDefinitionModelCollection]);
+		ConfigBinding = new EventWithDefinitionModel.TextSource042(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventWithDefinitionModelCalledCollaborationRef]);
+		ConfigCollectionField = new EventWithDefinitionModel.ErrorNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventWithDefinitionModelParticipantAssociation]);
 	}
 	public void WriteQualifiedName3()
 	{

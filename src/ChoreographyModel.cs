@@ -91,7 +91,7 @@ internal sealed class ChoreographyModel : LaneModel2
 	/// </summary>
 	public static Definition CreateDefinition2()
 	{
-		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fcy]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ChoreographyModelType]);
 	}
 
 	/// <summary>
@@ -100,8 +100,8 @@ internal sealed class ChoreographyModel : LaneModel2
 	/// </summary>
 	private void InitializeChoreographyMembers()
 	{
-		Cells = new CellAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gcw]);
-		Spans = new SpanCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gde]);
+		Cells = new CellAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ChoreographyModelDefault]);
+		Spans = new SpanCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ChoreographyModelActivationCondition]);
 	}
 
 	/// <summary>

@@ -56,11 +56,11 @@ internal class Collaboration : Subprocess {
         InitializeCollections();
     }
     /// <summary>
-    /// Static, so no instance is touched. It wraps the spec stored under CollaborationRoot in a new
+    /// Static, so no instance is touched. It wraps the spec stored under CollaborationType in a new
     /// Definition and builds neither a Collaboration nor any of its accessors.
     /// </summary>
     public static Definition CreateRoot() {
-        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationRoot]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationType]);
     }
     /// <summary>
     /// Every constructor called here only stores the owner and the spec. The order of these
@@ -68,48 +68,48 @@ internal class Collaboration : Subprocess {
     /// this class assigns these fields, so a field left out here stays null.
     /// </summary>
     private void InitializeCollections() {
-        PrimaryBinding = new Collaboration.TextSource026(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationPrimaryBinding]);
+        PrimaryBinding = new Collaboration.TextSource026(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationTriggeredByEvent]);
         // Field name, key and wrapper type often differ in wording: GroupCollection uses a
-        // DiagramShapeList keyed by CollaborationGroups that yields MessageModel. When adding or
+        // DiagramShapeList keyed by CollaborationLaneSet that yields MessageModel. When adding or
         // moving a line, match the key to the field, not the names. Pairing a field with another
         // key makes it read and write that key's children instead.
-        GroupCollection = new Collaboration.DiagramShapeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationGroups]);
-        PageCollection = new Collaboration.DiagramEdgeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationPages]);
-        ChildCollection = new Collaboration.DiagramLaneSet(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationChildren]);
-        ResourceCollection = new Collaboration.DiagramPoolSet(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationResources]);
-        TemplateCollection = new Collaboration.DiagramGroupSet(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationTemplates]);
-        NoteCollection = new Collaboration.DiagramMarkerList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationNotes]);
-        LinkCollection = new Collaboration.DiagramLabelList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationLinks]);
-        FieldCollection = new Collaboration.DiagramBoundsList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationFields]);
-        ActionCollection = new Collaboration.DiagramWaypointList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationActions]);
-        FilterCollection = new Collaboration.DiagramStyleList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationFilters]);
-        ColumnCollection = new Collaboration.DiagramPlaneList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationColumns]);
-        RowCollection = new Collaboration.DiagramLegendList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationRows]);
-        ValueCollection = new Collaboration.DiagramNoteList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationValues]);
-        HeaderCollection = new Collaboration.DiagramAnchorList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationHeaders]);
-        MenuCollection = new Collaboration.DiagramTokenList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationMenus]);
-        CalloutCollection = new Collaboration.DiagramCalloutList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationCallouts]);
-        ContentCollection = new Collaboration.DiagramOverlayList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationContents]);
-        RecordCollection = new Collaboration.DiagramFrameList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationRecords]);
-        TagCollection = new Collaboration.DiagramTooltipList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationTags]);
-        ImageCollection = new Collaboration.DiagramBadgeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationImages]);
-        RuleCollection = new Collaboration.DiagramHandleList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationRules]);
-        OptionCollection = new Collaboration.DiagramTagList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationOptions]);
-        ParameterCollection = new Collaboration.DiagramRouteList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationParameters]);
-        EventCollection = new Collaboration.DiagramPaletteList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationEvents]);
-        FooterCollection = new Collaboration.DiagramCanvasList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationFooters]);
-        PanelCollection = new Collaboration.DiagramViewList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationPanels]);
-        ToolCollection = new Collaboration.DiagramSymbolList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationTools]);
-        ButtonCollection = new Collaboration.DiagramCursorList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationButtons]);
-        StyleCollection = new Collaboration.DiagramStencilList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationStyles]);
-        SiteElementSet = new Collaboration.DiagramRulerList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationSiteElements]);
-        ModuleCollection = new Collaboration.DiagramGridList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationModules]);
-        BlockCollection = new Collaboration.DiagramThemeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationBlocks]);
-        ZoneCollection = new Collaboration.CollaborationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationZones]);
-        SectionCollection = new Collaboration.ParticipantNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationSections]);
-        SchemaCollection = new Collaboration.LaneNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationSchemas]);
-        ScriptCollection = new Collaboration.SubProcessNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationScripts]);
-        WidgetCollection = new Collaboration.ArtifactNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationWidgets]);
+        GroupCollection = new Collaboration.DiagramShapeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationLaneSet]);
+        PageCollection = new Collaboration.DiagramEdgeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationFlowElement]);
+        ChildCollection = new Collaboration.DiagramLaneSet(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationAdHocSubProcess]);
+        ResourceCollection = new Collaboration.DiagramPoolSet(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationBoundaryEvent]);
+        TemplateCollection = new Collaboration.DiagramGroupSet(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationBusinessRuleTask]);
+        NoteCollection = new Collaboration.DiagramMarkerList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationCallActivity]);
+        LinkCollection = new Collaboration.DiagramLabelList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationCallChoreography]);
+        FieldCollection = new Collaboration.DiagramBoundsList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationChoreographyTask]);
+        ActionCollection = new Collaboration.DiagramWaypointList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationComplexGateway]);
+        FilterCollection = new Collaboration.DiagramStyleList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationDataObject]);
+        ColumnCollection = new Collaboration.DiagramPlaneList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationDataObjectReference]);
+        RowCollection = new Collaboration.DiagramLegendList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationDataStoreReference]);
+        ValueCollection = new Collaboration.DiagramNoteList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationEndEvent]);
+        HeaderCollection = new Collaboration.DiagramAnchorList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationEvent]);
+        MenuCollection = new Collaboration.DiagramTokenList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationEventBasedGateway]);
+        CalloutCollection = new Collaboration.DiagramCalloutList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationExclusiveGateway]);
+        ContentCollection = new Collaboration.DiagramOverlayList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationImplicitThrowEvent]);
+        RecordCollection = new Collaboration.DiagramFrameList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationInclusiveGateway]);
+        TagCollection = new Collaboration.DiagramTooltipList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationIntermediateCatchEvent]);
+        ImageCollection = new Collaboration.DiagramBadgeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationIntermediateThrowEvent]);
+        RuleCollection = new Collaboration.DiagramHandleList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationManualTask]);
+        OptionCollection = new Collaboration.DiagramTagList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationParallelGateway]);
+        ParameterCollection = new Collaboration.DiagramRouteList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationReceiveTask]);
+        EventCollection = new Collaboration.DiagramPaletteList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationScriptTask]);
+        FooterCollection = new Collaboration.DiagramCanvasList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationSendTask]);
+        PanelCollection = new Collaboration.DiagramViewList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationSequenceFlow]);
+        ToolCollection = new Collaboration.DiagramSymbolList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationServiceTask]);
+        ButtonCollection = new Collaboration.DiagramCursorList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationStartEvent]);
+        StyleCollection = new Collaboration.DiagramStencilList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationSubChoreography]);
+        SiteElementSet = new Collaboration.DiagramRulerList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationSubProcess]);
+        ModuleCollection = new Collaboration.DiagramGridList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationTask]);
+        BlockCollection = new Collaboration.DiagramThemeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationTransaction]);
+        ZoneCollection = new Collaboration.CollaborationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationUserTask]);
+        SectionCollection = new Collaboration.ParticipantNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationArtifact]);
+        SchemaCollection = new Collaboration.LaneNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationAssociation]);
+        ScriptCollection = new Collaboration.SubProcessNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationGroup]);
+        WidgetCollection = new Collaboration.ArtifactNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationTextAnnotation]);
     }
     /// <summary>
     /// Sets the schema type on this element's own node only, not on its children. XmlQualifiedName
@@ -158,7 +158,7 @@ internal class Collaboration : Subprocess {
     }
     /// <summary>
     /// Enumeration-only accessor behind ChildCollection, over children matched by the
-    /// CollaborationChildren spec, with a count and an indexed read but no Append. Each
+    /// CollaborationAdHocSubProcess spec, with a count and an indexed read but no Append. Each
     /// GetEnumerator call starts a fresh pass through Diagram2.ComplexItemEnumerator.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
@@ -183,7 +183,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// Enumeration-only accessor behind SchemaCollection, keyed by CollaborationSchemas. Items come
+    /// Enumeration-only accessor behind SchemaCollection, keyed by CollaborationAssociation. Items come
     /// from Label2.ExtendedEnumerator, and there is no positional access.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
@@ -208,7 +208,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// Enumeration-only accessor behind SectionCollection, keyed by CollaborationSections. Items
+    /// Enumeration-only accessor behind SectionCollection, keyed by CollaborationArtifact. Items
     /// come from Bounds.ContentEnumerator.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
@@ -233,7 +233,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// Enumeration-only accessor behind ResourceCollection, keyed by CollaborationResources. Items
+    /// Enumeration-only accessor behind ResourceCollection, keyed by CollaborationBoundaryEvent. Items
     /// come from IntermediateEvent.AccountEnumerator.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
@@ -258,7 +258,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// Enumeration-only accessor behind TemplateCollection, keyed by CollaborationTemplates. Items
+    /// Enumeration-only accessor behind TemplateCollection, keyed by CollaborationBusinessRuleTask. Items
     /// come from LoopActivity.ButtonGroupEnumerator.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
@@ -283,7 +283,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// Typed list behind RecordCollection: the children matched by the CollaborationRecords spec,
+    /// Typed list behind RecordCollection: the children matched by the CollaborationInclusiveGateway spec,
     /// each wrapped as IncludeElement. Every list class below has the same members; only the spec,
     /// the wrapper type and the enumerator differ. DefaultMember names Item for late-bound callers
     /// that honour the attribute. C# indexer syntax does not apply because Item is a method, so C#
@@ -370,7 +370,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind NoteCollection, keyed by CollaborationNotes, yielding DataObject. Not to be
+    /// List behind NoteCollection, keyed by CollaborationCallActivity, yielding DataObject. Not to be
     /// confused with DiagramNoteList, which backs ValueCollection.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
@@ -416,7 +416,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind LinkCollection, keyed by CollaborationLinks, yielding ActivityWithIoModel.
+    /// List behind LinkCollection, keyed by CollaborationCallChoreography, yielding ActivityWithIoModel.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramLabelList : System.Collections.IEnumerable {
@@ -461,7 +461,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind TagCollection, keyed by CollaborationTags, yielding ProcessModel. DiagramTagList
+    /// List behind TagCollection, keyed by CollaborationIntermediateCatchEvent, yielding ProcessModel. DiagramTagList
     /// is a different class that backs OptionCollection.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
@@ -507,7 +507,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind ImageCollection, keyed by CollaborationImages, yielding SubProcessModel.
+    /// List behind ImageCollection, keyed by CollaborationIntermediateThrowEvent, yielding SubProcessModel.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramBadgeList : System.Collections.IEnumerable {
@@ -552,7 +552,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind FieldCollection, keyed by CollaborationFields, yielding Engine.
+    /// List behind FieldCollection, keyed by CollaborationChoreographyTask, yielding Engine.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramBoundsList : System.Collections.IEnumerable {
@@ -597,7 +597,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind RuleCollection, keyed by CollaborationRules, yielding ParticipantModel.
+    /// List behind RuleCollection, keyed by CollaborationManualTask, yielding ParticipantModel.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramHandleList : System.Collections.IEnumerable {
@@ -642,7 +642,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind FilterCollection, keyed by CollaborationFilters, yielding ExtensionModel2.
+    /// List behind FilterCollection, keyed by CollaborationDataObject, yielding ExtensionModel2.
     /// StyleCollection uses DiagramStencilList, not this class.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
@@ -688,7 +688,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind ActionCollection, keyed by CollaborationActions, yielding ChoreographyModel.
+    /// List behind ActionCollection, keyed by CollaborationComplexGateway, yielding ChoreographyModel.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramWaypointList : System.Collections.IEnumerable {
@@ -733,7 +733,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind GroupCollection, keyed by CollaborationGroups, yielding MessageModel.
+    /// List behind GroupCollection, keyed by CollaborationLaneSet, yielding MessageModel.
     /// TemplateCollection uses DiagramGroupSet, a separate enumeration-only class.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
@@ -779,7 +779,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind OptionCollection, keyed by CollaborationOptions, yielding TimerModel.
+    /// List behind OptionCollection, keyed by CollaborationParallelGateway, yielding TimerModel.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramTagList : System.Collections.IEnumerable {
@@ -824,7 +824,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind ColumnCollection, keyed by CollaborationColumns, yielding Caching.
+    /// List behind ColumnCollection, keyed by CollaborationDataObjectReference, yielding Caching.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramPlaneList : System.Collections.IEnumerable {
@@ -869,7 +869,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind ParameterCollection, keyed by CollaborationParameters, yielding
+    /// List behind ParameterCollection, keyed by CollaborationReceiveTask, yielding
     /// ProcessRootModel.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
@@ -915,7 +915,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind RowCollection, keyed by CollaborationRows, yielding SchemaModel.
+    /// List behind RowCollection, keyed by CollaborationDataStoreReference, yielding SchemaModel.
     /// SchemaCollection is LaneNodes, not this class.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
@@ -961,7 +961,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind ValueCollection, keyed by CollaborationValues, yielding ExecutableProcessModel.
+    /// List behind ValueCollection, keyed by CollaborationEndEvent, yielding ExecutableProcessModel.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramNoteList : System.Collections.IEnumerable {
@@ -1006,7 +1006,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind EventCollection, keyed by CollaborationEvents, yielding TaskElement.
+    /// List behind EventCollection, keyed by CollaborationScriptTask, yielding TaskElement.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramPaletteList : System.Collections.IEnumerable {
@@ -1051,7 +1051,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind HeaderCollection, keyed by CollaborationHeaders, yielding SequenceFlow.
+    /// List behind HeaderCollection, keyed by CollaborationEvent, yielding SequenceFlow.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramAnchorList : System.Collections.IEnumerable {
@@ -1096,7 +1096,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind FooterCollection, keyed by CollaborationFooters, yielding SubProcessElement.
+    /// List behind FooterCollection, keyed by CollaborationSendTask, yielding SubProcessElement.
     /// ScriptCollection's SubProcessNodes yields DataObjectModel instead.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
@@ -1142,7 +1142,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind MenuCollection, keyed by CollaborationMenus, yielding ReportImage.
+    /// List behind MenuCollection, keyed by CollaborationEventBasedGateway, yielding ReportImage.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramTokenList : System.Collections.IEnumerable {
@@ -1187,7 +1187,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind PanelCollection, keyed by CollaborationPanels, yielding EventDefinitionElement.
+    /// List behind PanelCollection, keyed by CollaborationSequenceFlow, yielding EventDefinitionElement.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramViewList : System.Collections.IEnumerable {
@@ -1232,7 +1232,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind ButtonCollection, keyed by CollaborationButtons, yielding ProcessElement.
+    /// List behind ButtonCollection, keyed by CollaborationStartEvent, yielding ProcessElement.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramCursorList : System.Collections.IEnumerable {
@@ -1277,7 +1277,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind PageCollection, keyed by CollaborationPages, yielding Gateway.
+    /// List behind PageCollection, keyed by CollaborationFlowElement, yielding Gateway.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramEdgeList : System.Collections.IEnumerable {
@@ -1322,7 +1322,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind CalloutCollection, keyed by CollaborationCallouts, yielding ReportLink.
+    /// List behind CalloutCollection, keyed by CollaborationExclusiveGateway, yielding ReportLink.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramCalloutList : System.Collections.IEnumerable {
@@ -1367,7 +1367,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind ToolCollection, keyed by CollaborationTools, yielding GatewayElement.
+    /// List behind ToolCollection, keyed by CollaborationServiceTask, yielding GatewayElement.
     /// PageCollection yields Gateway, a different wrapper.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
@@ -1413,7 +1413,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind StyleCollection, keyed by CollaborationStyles, yielding DefinitionsElement.
+    /// List behind StyleCollection, keyed by CollaborationSubChoreography, yielding DefinitionsElement.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramStencilList : System.Collections.IEnumerable {
@@ -1458,7 +1458,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind ScriptCollection, keyed by CollaborationScripts, yielding DataObjectModel.
+    /// List behind ScriptCollection, keyed by CollaborationGroup, yielding DataObjectModel.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class SubProcessNodes : System.Collections.IEnumerable {
@@ -1507,7 +1507,7 @@ internal class Collaboration : Subprocess {
     /// does not recurse: a Collaboration's constructor only builds accessor objects, and a nested
     /// Collaboration comes into being only when At, First, Last, Append or enumeration asks for it.
     /// The list backs SiteElementSet, the one field not named with a Collection suffix, and reads
-    /// the CollaborationSiteElements spec.
+    /// the CollaborationSubProcess spec.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramRulerList : System.Collections.IEnumerable {
@@ -1556,7 +1556,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind ContentCollection, keyed by CollaborationContents, yielding AdapterHost.
+    /// List behind ContentCollection, keyed by CollaborationImplicitThrowEvent, yielding AdapterHost.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramOverlayList : System.Collections.IEnumerable {
@@ -1601,7 +1601,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind ModuleCollection, keyed by CollaborationModules, yielding Pool.
+    /// List behind ModuleCollection, keyed by CollaborationTask, yielding Pool.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramGridList : System.Collections.IEnumerable {
@@ -1646,7 +1646,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind WidgetCollection, keyed by CollaborationWidgets, yielding ExtensionElement.
+    /// List behind WidgetCollection, keyed by CollaborationTextAnnotation, yielding ExtensionElement.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class ArtifactNodes : System.Collections.IEnumerable {
@@ -1691,7 +1691,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind BlockCollection, keyed by CollaborationBlocks, yielding ProcessModelElement.
+    /// List behind BlockCollection, keyed by CollaborationTransaction, yielding ProcessModelElement.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramThemeList : System.Collections.IEnumerable {
@@ -1736,7 +1736,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind ZoneCollection, keyed by CollaborationZones, yielding ReportSummary. The class
+    /// List behind ZoneCollection, keyed by CollaborationUserTask, yielding ReportSummary. The class
     /// name matches the outer type's name, but its items are not Collaboration objects.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]

@@ -14,11 +14,11 @@ internal sealed class DataObject : Subprocess
 	}
 	public static Definition GetDefinition()
 	{
-		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataObjectDefinition]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataObjectType]);
 	}
 	private void Initialize()
 	{
-		Binding = new DataObject.TextSource037(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataObjectBinding]);
+		Binding = new DataObject.TextSource037(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataObjectCalledElement]);
 	}
 	public void WriteQualifiedName()
 	{

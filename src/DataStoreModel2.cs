@@ -24,7 +24,7 @@ internal sealed class DataStoreModel2 : EventModel
 
 	public static Definition CreateDefinition()
 	{
-		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fda]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataStoreModel2Type]);
 	}
 
 	/// <summary>

@@ -66,9 +66,9 @@ internal sealed class DefinitionsElement : ActivityModel2
     public static Definition CreateRootNode()
     {
         // Static, and it uses no instance state, so it can run before any DefinitionsElement
-        // exists. It returns a Definition built from the DefinitionsRoot spec, not a
+        // exists. It returns a Definition built from the DefinitionsElementType spec, not a
         // DefinitionsElement.
-        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRoot]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementType]);
     }
 
     private void InitializeLists()
@@ -76,42 +76,42 @@ internal sealed class DefinitionsElement : ActivityModel2
         // The NodeSpec fetched by key is the only thing that decides which child elements a view
         // covers and what element its Selected appends. Field names and view class names select
         // nothing, so swapping two keys here silently swaps the contents of two views.
-        Settings = new PointSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsSettings]);
-        Elements = new SizeSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElements]);
-        Clients = new AnchorSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsClients]);
-        Services = new MarkerSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsServices]);
-        Endpoints = new ValueSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsEndpoints]);
-        Rules = new RuleList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRules]);
-        Protocols = new ProtocolList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsProtocols]);
-        Handlers = new HandlerList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsHandlers]);
-        Filters = new FilterList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsFilters]);
-        Validators = new ValidatorList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsValidators]);
-        Types = new TypeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsTypes]);
-        Parameters = new ParameterList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsParameters]);
-        Resolvers = new ResolverList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsResolvers]);
-        Serializers = new SerializerList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsSerializers]);
-        Loggers = new LoggerList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoggers]);
-        Values = new ValueList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsValues]);
-        Options = new OptionList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsOptions]);
-        Bindings = new BindingList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsBindings]);
-        Behaviors = new BehaviorList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsBehaviors]);
-        Channels = new ChannelList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsChannels]);
-        Providers = new ProviderList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsProviders]);
-        Extensions = new ExtensionList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsExtensions]);
-        Members = new MemberList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsMembers]);
-        Converters = new ConverterList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsConverters]);
-        Modules = new ModuleList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModules]);
-        Formatters = new FormatterList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsFormatters]);
-        Dispatchers = new DispatcherList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsDispatchers]);
-        Sections = new SectionList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsSections]);
-        Policies = new PolicyList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsPolicies]);
-        Contexts = new ContextList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsContexts]);
-        Requests = new RequestList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRequests]);
-        Responses = new ResponseList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsResponses]);
-        Attributes = new AttributeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsAttributes]);
-        Namespaces = new NamespaceList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsNamespaces]);
-        Mappers = new MapperList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsMappers]);
-        Templates = new TemplateList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsTemplates]);
+        Settings = new PointSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementFlowElement]);
+        Elements = new SizeSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementAdHocSubProcess]);
+        Clients = new AnchorSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementBoundaryEvent]);
+        Services = new MarkerSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementBusinessRuleTask]);
+        Endpoints = new ValueSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementCallActivity]);
+        Rules = new RuleList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementCallChoreography]);
+        Protocols = new ProtocolList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementChoreographyTask]);
+        Handlers = new HandlerList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementComplexGateway]);
+        Filters = new FilterList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementDataObject]);
+        Validators = new ValidatorList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementDataObjectReference]);
+        Types = new TypeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementDataStoreReference]);
+        Parameters = new ParameterList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementEndEvent]);
+        Resolvers = new ResolverList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementEvent]);
+        Serializers = new SerializerList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementEventBasedGateway]);
+        Loggers = new LoggerList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementExclusiveGateway]);
+        Values = new ValueList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementImplicitThrowEvent]);
+        Options = new OptionList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementInclusiveGateway]);
+        Bindings = new BindingList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementIntermediateCatchEvent]);
+        Behaviors = new BehaviorList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementIntermediateThrowEvent]);
+        Channels = new ChannelList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementManualTask]);
+        Providers = new ProviderList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementParallelGateway]);
+        Extensions = new ExtensionList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementReceiveTask]);
+        Members = new MemberList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementScriptTask]);
+        Converters = new ConverterList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementSendTask]);
+        Modules = new ModuleList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementSequenceFlow]);
+        Formatters = new FormatterList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementServiceTask]);
+        Dispatchers = new DispatcherList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementStartEvent]);
+        Sections = new SectionList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementSubChoreography]);
+        Policies = new PolicyList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementSubProcess]);
+        Contexts = new ContextList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementTask]);
+        Requests = new RequestList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementTransaction]);
+        Responses = new ResponseList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementUserTask]);
+        Attributes = new AttributeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementArtifact]);
+        Namespaces = new NamespaceList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementAssociation]);
+        Mappers = new MapperList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementGroup]);
+        Templates = new TemplateList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsElementTextAnnotation]);
     }
 
     /// <summary>
@@ -372,7 +372,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view over the children matched by the DefinitionsRules spec, each wrapped as
+    /// Full view over the children matched by the DefinitionsElementCallChoreography spec, each wrapped as
     /// ActivityWithIoModel. It keeps only owner and spec, and every member goes back to the owner,
     /// so results always follow the current document.
     /// </summary>
@@ -491,7 +491,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsBindings spec with items wrapped as ProcessModel. It has the
+    /// Full view for the DefinitionsElementIntermediateCatchEvent spec with items wrapped as ProcessModel. It has the
     /// same members and rules as RuleList, and Selected appends a new element.
     /// </summary>
     [DefaultMember("Item")]
@@ -563,7 +563,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsBehaviors spec with items wrapped as SubProcessModel. It
+    /// Full view for the DefinitionsElementIntermediateThrowEvent spec with items wrapped as SubProcessModel. It
     /// follows the same rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]
@@ -635,7 +635,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsProtocols spec with items wrapped as Engine. It follows the
+    /// Full view for the DefinitionsElementChoreographyTask spec with items wrapped as Engine. It follows the
     /// same rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]
@@ -707,7 +707,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsChannels spec with items wrapped as ParticipantModel. It
+    /// Full view for the DefinitionsElementManualTask spec with items wrapped as ParticipantModel. It
     /// follows the same rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]
@@ -779,7 +779,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsHandlers spec with items wrapped as ChoreographyModel. It
+    /// Full view for the DefinitionsElementComplexGateway spec with items wrapped as ChoreographyModel. It
     /// follows the same rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]
@@ -851,7 +851,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsExtensions spec with items wrapped as ProcessRootModel. It
+    /// Full view for the DefinitionsElementReceiveTask spec with items wrapped as ProcessRootModel. It
     /// follows the same rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]
@@ -923,7 +923,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsValidators spec with items wrapped as Caching. It follows the
+    /// Full view for the DefinitionsElementDataObjectReference spec with items wrapped as Caching. It follows the
     /// same rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]
@@ -995,7 +995,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsFilters spec with items wrapped as ExtensionModel2. It follows
+    /// Full view for the DefinitionsElementDataObject spec with items wrapped as ExtensionModel2. It follows
     /// the same rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]
@@ -1067,7 +1067,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsProviders spec with items wrapped as TimerModel. It follows the
+    /// Full view for the DefinitionsElementParallelGateway spec with items wrapped as TimerModel. It follows the
     /// same rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]
@@ -1139,7 +1139,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsTypes spec with items wrapped as SchemaModel. It follows the
+    /// Full view for the DefinitionsElementDataStoreReference spec with items wrapped as SchemaModel. It follows the
     /// same rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]
@@ -1211,7 +1211,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsMembers spec with items wrapped as TaskElement. It follows the
+    /// Full view for the DefinitionsElementScriptTask spec with items wrapped as TaskElement. It follows the
     /// same rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]
@@ -1283,7 +1283,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsParameters spec with items wrapped as ExecutableProcessModel.
+    /// Full view for the DefinitionsElementEndEvent spec with items wrapped as ExecutableProcessModel.
     /// It follows the same rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]
@@ -1355,7 +1355,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsConverters spec with items wrapped as SubProcessElement. It
+    /// Full view for the DefinitionsElementSendTask spec with items wrapped as SubProcessElement. It
     /// follows the same rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]
@@ -1427,7 +1427,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsResolvers spec with items wrapped as SequenceFlow. It follows
+    /// Full view for the DefinitionsElementEvent spec with items wrapped as SequenceFlow. It follows
     /// the same rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]
@@ -1499,7 +1499,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsModules spec with items wrapped as EventDefinitionElement. It
+    /// Full view for the DefinitionsElementSequenceFlow spec with items wrapped as EventDefinitionElement. It
     /// follows the same rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]
@@ -1571,7 +1571,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsFormatters spec with items wrapped as GatewayElement. It
+    /// Full view for the DefinitionsElementServiceTask spec with items wrapped as GatewayElement. It
     /// follows the same rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]
@@ -1643,7 +1643,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsSerializers spec with items wrapped as ReportImage. It follows
+    /// Full view for the DefinitionsElementEventBasedGateway spec with items wrapped as ReportImage. It follows
     /// the same rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]
@@ -1715,7 +1715,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsDispatchers spec with items wrapped as ProcessElement. It
+    /// Full view for the DefinitionsElementStartEvent spec with items wrapped as ProcessElement. It
     /// follows the same rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]
@@ -1787,7 +1787,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsLoggers spec with items wrapped as ReportLink. It follows the
+    /// Full view for the DefinitionsElementExclusiveGateway spec with items wrapped as ReportLink. It follows the
     /// same rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]
@@ -1859,7 +1859,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsMappers spec with items wrapped as DataObjectModel. It follows
+    /// Full view for the DefinitionsElementGroup spec with items wrapped as DataObjectModel. It follows
     /// the same rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]
@@ -1931,7 +1931,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsPolicies spec with items wrapped as Collaboration. It follows
+    /// Full view for the DefinitionsElementSubProcess spec with items wrapped as Collaboration. It follows
     /// the same rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]
@@ -2080,7 +2080,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsSettings spec with items wrapped as Gateway. It follows the
+    /// Full view for the DefinitionsElementFlowElement spec with items wrapped as Gateway. It follows the
     /// same rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]
@@ -2152,7 +2152,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsContexts spec with items wrapped as Pool. It follows the same
+    /// Full view for the DefinitionsElementTask spec with items wrapped as Pool. It follows the same
     /// rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]
@@ -2224,7 +2224,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsValues spec with items wrapped as AdapterHost. It follows the
+    /// Full view for the DefinitionsElementImplicitThrowEvent spec with items wrapped as AdapterHost. It follows the
     /// same rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]
@@ -2296,7 +2296,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsOptions spec with items wrapped as IncludeElement. It follows
+    /// Full view for the DefinitionsElementInclusiveGateway spec with items wrapped as IncludeElement. It follows
     /// the same rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]
@@ -2368,7 +2368,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsTemplates spec with items wrapped as ExtensionElement. It
+    /// Full view for the DefinitionsElementTextAnnotation spec with items wrapped as ExtensionElement. It
     /// follows the same rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]
@@ -2440,7 +2440,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsRequests spec with items wrapped as ProcessModelElement. It
+    /// Full view for the DefinitionsElementTransaction spec with items wrapped as ProcessModelElement. It
     /// follows the same rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]
@@ -2512,7 +2512,7 @@ internal sealed class DefinitionsElement : ActivityModel2
     }
 
     /// <summary>
-    /// Full view for the DefinitionsResponses spec with items wrapped as ReportSummary. It follows
+    /// Full view for the DefinitionsElementUserTask spec with items wrapped as ReportSummary. It follows
     /// the same rules as RuleList.
     /// </summary>
     [DefaultMember("Item")]

@@ -67,7 +67,7 @@ internal class DefinitionsModel2 : ProcessModel2
     
     /// <summary>
     /// Static factory that returns a top-level Definition built from the table entry at
-    /// EmptyMarker.fcr. It reads no instance state and does not attach the result to any existing
+    /// EmptyMarker.DefinitionsModel2Type. It reads no instance state and does not attach the result to any existing
     /// model.
     /// </summary>
     public static global::Definition CreateRoot2()
@@ -76,7 +76,7 @@ internal class DefinitionsModel2 : ProcessModel2
         // down. global:: is needed to reach the top-level Definition type. Without it the call
         // would bind to the nested constructor, which takes an owner and a spec, and this
         // single-argument call would not compile.
-        return new global::Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fcr]);
+        return new global::Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2Type]);
     }
     
     /// <summary>
@@ -87,38 +87,38 @@ internal class DefinitionsModel2 : ProcessModel2
     /// </summary>
     private void InitializeCollections()
     {
-        Zones = new MessageNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fyt]);
-        Addresses = new SignalDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fyu]);
-        Bindings2 = new TimerDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fyv]);
-        Errors = new ErrorDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fyw]);
-        Channels = new EscalationDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fyx]);
-        Events = new CancelDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fyy]);
-        Folders = new CompensateDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fyz]);
-        Grids = new ConditionalDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fza]);
-        Jobs = new LinkDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzb]);
-        Layers = new TerminateDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzc]);
-        Panels = new DataStoreNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzd]);
-        Markers = new ExclusiveNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fze]);
-        Queues = new ParallelNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzf]);
-        Tasks = new InclusiveNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzg]);
-        Windows = new Process2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzh]);
-        Filters = new Pool(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzi]);
-        Regions = new Lane(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzj]);
-        Fields = new Task2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzk]);
-        Sections = new Event(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzl]);
-        Tables = new Gateway(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzm]);
-        Holders = new Sequence2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzn]);
-        Icons = new Subprocess(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzo]);
-        Keys = new Participant(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzp]);
-        Options = new Message2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzq]);
-        Notes = new Signal2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzr]);
-        Rows = new Timer2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzs]);
-        Slots = new Condition(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzt]);
-        Views = new Script2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzu]);
-        Reports = new Assignment(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzv]);
-        Tabs = new Correlation(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzw]);
-        Links = new Definition(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzx]);
-        Extensions = new Extension(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fzy]);
+        Zones = new MessageNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2FlowElement]);
+        Addresses = new SignalDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2AdHocSubProcess]);
+        Bindings2 = new TimerDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2BoundaryEvent]);
+        Errors = new ErrorDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2BusinessRuleTask]);
+        Channels = new EscalationDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2CallActivity]);
+        Events = new CancelDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2CallChoreography]);
+        Folders = new CompensateDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ChoreographyTask]);
+        Grids = new ConditionalDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ComplexGateway]);
+        Jobs = new LinkDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2DataObject]);
+        Layers = new TerminateDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2DataObjectReference]);
+        Panels = new DataStoreNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2DataStoreReference]);
+        Markers = new ExclusiveNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2EndEvent]);
+        Queues = new ParallelNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2Event]);
+        Tasks = new InclusiveNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2EventBasedGateway]);
+        Windows = new Process2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ExclusiveGateway]);
+        Filters = new Pool(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ImplicitThrowEvent]);
+        Regions = new Lane(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2InclusiveGateway]);
+        Fields = new Task2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2IntermediateCatchEvent]);
+        Sections = new Event(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2IntermediateThrowEvent]);
+        Tables = new Gateway(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ManualTask]);
+        Holders = new Sequence2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ParallelGateway]);
+        Icons = new Subprocess(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ReceiveTask]);
+        Keys = new Participant(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ScriptTask]);
+        Options = new Message2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2SendTask]);
+        Notes = new Signal2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2SequenceFlow]);
+        Rows = new Timer2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ServiceTask]);
+        Slots = new Condition(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2StartEvent]);
+        Views = new Script2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2SubChoreography]);
+        Reports = new Assignment(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2SubProcess]);
+        Tabs = new Correlation(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2Task]);
+        Links = new Definition(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2Transaction]);
+        Extensions = new Extension(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2UserTask]);
     }
     
     /// <summary>

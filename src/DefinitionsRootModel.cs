@@ -119,11 +119,11 @@ internal sealed class DefinitionsRootModel : GatewayModel {
   }
 
   /// <summary>
-  /// The result is a Definition built over the spec stored at DefinitionIndex. It is not a
+  /// The result is a Definition built over the spec stored at DefinitionsRootModelType. It is not a
   /// DefinitionsRootModel, so none of the collection fields below exist on it.
   /// </summary>
   public static Definition CreateDefault() {
-    return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionIndex]);
+    return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelType]);
   }
 
   /// <summary>
@@ -136,56 +136,56 @@ internal sealed class DefinitionsRootModel : GatewayModel {
   /// </summary>
   private void InitializeCollections() {
     // The four text sources read and write their attribute through the owner and the spec.
-    this.Titles = new DefinitionsRootModel.TextSource149(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TitlesIndex]);
-    this.Footers = new DefinitionsRootModel.TextSource150(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FootersIndex]);
-    this.Subtitles = new DefinitionsRootModel.TextSource151(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubtitlesIndex]);
-    this.Headers = new DefinitionsRootModel.TextSource152(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.HeadersIndex]);
-    this.Parameters = new DefinitionsRootModel.PoolSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ParametersIndex]);
-    this.Keys = new DefinitionsRootModel.ParticipantSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.KeysIndex]);
-    this.States = new DefinitionsRootModel.DataObjectSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.StatesIndex]);
-    this.Maps = new DefinitionsRootModel.MessageSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MapsIndex]);
-    this.Sorts = new DefinitionsRootModel.FlowSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SortsIndex]);
-    this.Columns = new DefinitionsRootModel.ArtifactSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ColumnsIndex]);
-    this.Groups = new DefinitionsRootModel.CollaborationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GroupsIndex]);
-    this.Values = new DefinitionsRootModel.SubprocessSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ValuesIndex]);
-    this.Cells = new DefinitionsRootModel.ActivitySource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CellsIndex]);
-    this.Charts = new DefinitionsRootModel.AssignmentSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ChartsIndex]);
-    this.Menus = new DefinitionsRootModel.ConditionSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MenusIndex]);
-    this.Images = new DefinitionsRootModel.ScriptSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ImagesIndex]);
-    this.Formats = new DefinitionsRootModel.TimerSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FormatsIndex]);
-    this.Signals = new DefinitionsRootModel.SignalSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SignalsIndex]);
-    this.Scripts = new DefinitionsRootModel.ErrorSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ScriptsIndex]);
-    this.Rules = new DefinitionsRootModel.EscalationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.RulesIndex]);
-    this.Triggers = new DefinitionsRootModel.CompensationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TriggersIndex]);
-    this.Reports = new DefinitionsRootModel.LinkSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportsIndex]);
-    this.Filters = new DefinitionsRootModel.GroupSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FiltersIndex]);
-    this.Links = new DefinitionsRootModel.AnnotationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LinksIndex]);
-    this.Labels = new DefinitionsRootModel.AssociationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LabelsIndex]);
-    this.Buttons = new DefinitionsRootModel.DefinitionsSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ButtonsIndex]);
-    this.Panels = new DefinitionsRootModel.ImportSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.PanelsIndex]);
-    this.Tables = new DefinitionsRootModel.ExtensionSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TablesIndex]);
-    this.Queries = new DefinitionsRootModel.PropertySource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.QueriesIndex]);
-    this.Sources = new DefinitionsRootModel.InterfaceSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SourcesIndex]);
-    this.Texts = new DefinitionsRootModel.OperationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TextsIndex]);
-    this.Modules = new DefinitionsRootModel.PerformerSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ModulesIndex]);
-    this.Regions = new DefinitionsRootModel.ResourceSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.RegionsIndex]);
-    this.Steps = new DefinitionsRootModel.RenderingSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.StepsIndex]);
-    this.Markers = new DefinitionsRootModel.ShapeSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MarkersIndex]);
-    this.Scopes = new DefinitionsRootModel.EdgeSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ScopesIndex]);
-    this.Units = new DefinitionsRootModel.LabelSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.UnitsIndex]);
-    this.Nodes = new DefinitionsRootModel.BoundsSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesIndex]);
-    this.Sections = new DefinitionsRootModel.WaypointSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SectionsIndex]);
-    this.Zones = new DefinitionsRootModel.LayoutSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ZonesIndex]);
-    this.Rows = new DefinitionsRootModel.DiagramSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.RowsIndex]);
-    this.Fields = new DefinitionsRootModel.PlaneSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FieldsIndex]);
-    this.Actions = new DefinitionsRootModel.StyleSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActionsIndex]);
-    this.Slots = new DefinitionsRootModel.FontSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SlotsIndex]);
-    this.Widgets = new DefinitionsRootModel.RoleSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.WidgetsIndex]);
-    this.Styles = new DefinitionsRootModel.CategorySource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.StylesIndex]);
-    this.Tools = new DefinitionsRootModel.DocumentationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ToolsIndex]);
-    this.Views = new DefinitionsRootModel.MonitorSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ViewsIndex]);
-    this.Bindings = new DefinitionsRootModel.ListenerSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.BindingsIndex]);
-    this.Units2 = new DefinitionsRootModel.CalendarSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Units2Index]);
+    this.Titles = new DefinitionsRootModel.TextSource149(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelProcessType]);
+    this.Footers = new DefinitionsRootModel.TextSource150(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelIsClosed]);
+    this.Subtitles = new DefinitionsRootModel.TextSource151(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelIsExecutable]);
+    this.Headers = new DefinitionsRootModel.TextSource152(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelDefinitionalCollaborationRef]);
+    this.Parameters = new DefinitionsRootModel.PoolSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelAuditing]);
+    this.Keys = new DefinitionsRootModel.ParticipantSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelMonitoring]);
+    this.States = new DefinitionsRootModel.DataObjectSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelProperty]);
+    this.Maps = new DefinitionsRootModel.MessageSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelLaneSet]);
+    this.Sorts = new DefinitionsRootModel.FlowSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelFlowElement]);
+    this.Columns = new DefinitionsRootModel.ArtifactSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelAdHocSubProcess]);
+    this.Groups = new DefinitionsRootModel.CollaborationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelBoundaryEvent]);
+    this.Values = new DefinitionsRootModel.SubprocessSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelBusinessRuleTask]);
+    this.Cells = new DefinitionsRootModel.ActivitySource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelCallActivity]);
+    this.Charts = new DefinitionsRootModel.AssignmentSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelCallChoreography]);
+    this.Menus = new DefinitionsRootModel.ConditionSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelChoreographyTask]);
+    this.Images = new DefinitionsRootModel.ScriptSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelComplexGateway]);
+    this.Formats = new DefinitionsRootModel.TimerSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelDataObject]);
+    this.Signals = new DefinitionsRootModel.SignalSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelDataObjectReference]);
+    this.Scripts = new DefinitionsRootModel.ErrorSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelDataStoreReference]);
+    this.Rules = new DefinitionsRootModel.EscalationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelEndEvent]);
+    this.Triggers = new DefinitionsRootModel.CompensationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelEvent]);
+    this.Reports = new DefinitionsRootModel.LinkSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelEventBasedGateway]);
+    this.Filters = new DefinitionsRootModel.GroupSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelExclusiveGateway]);
+    this.Links = new DefinitionsRootModel.AnnotationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelImplicitThrowEvent]);
+    this.Labels = new DefinitionsRootModel.AssociationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelInclusiveGateway]);
+    this.Buttons = new DefinitionsRootModel.DefinitionsSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelIntermediateCatchEvent]);
+    this.Panels = new DefinitionsRootModel.ImportSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelIntermediateThrowEvent]);
+    this.Tables = new DefinitionsRootModel.ExtensionSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelManualTask]);
+    this.Queries = new DefinitionsRootModel.PropertySource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelParallelGateway]);
+    this.Sources = new DefinitionsRootModel.InterfaceSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelReceiveTask]);
+    this.Texts = new DefinitionsRootModel.OperationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelScriptTask]);
+    this.Modules = new DefinitionsRootModel.PerformerSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelSendTask]);
+    this.Regions = new DefinitionsRootModel.ResourceSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelSequenceFlow]);
+    this.Steps = new DefinitionsRootModel.RenderingSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelServiceTask]);
+    this.Markers = new DefinitionsRootModel.ShapeSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelStartEvent]);
+    this.Scopes = new DefinitionsRootModel.EdgeSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelSubChoreography]);
+    this.Units = new DefinitionsRootModel.LabelSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelSubProcess]);
+    this.Nodes = new DefinitionsRootModel.BoundsSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelTask]);
+    this.Sections = new DefinitionsRootModel.WaypointSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelTransaction]);
+    this.Zones = new DefinitionsRootModel.LayoutSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelUserTask]);
+    this.Rows = new DefinitionsRootModel.DiagramSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelArtifact]);
+    this.Fields = new DefinitionsRootModel.PlaneSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelAssociation]);
+    this.Actions = new DefinitionsRootModel.StyleSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelGroup]);
+    this.Slots = new DefinitionsRootModel.FontSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelTextAnnotation]);
+    this.Widgets = new DefinitionsRootModel.RoleSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelResourceRole]);
+    this.Styles = new DefinitionsRootModel.CategorySource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelHumanPerformer]);
+    this.Tools = new DefinitionsRootModel.DocumentationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelPerformer]);
+    this.Views = new DefinitionsRootModel.MonitorSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelPotentialOwner]);
+    this.Bindings = new DefinitionsRootModel.ListenerSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelCorrelationSubscription]);
+    this.Units2 = new DefinitionsRootModel.CalendarSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelSupports]);
   }
 
   /// <summary>

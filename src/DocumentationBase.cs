@@ -31,21 +31,21 @@ internal class DocumentationBase : SequenceFlow
 
     private void InitializeMembers()
     {
-        Part01 = new Part01List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart01]);
-        Part02 = new Part02List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart02]);
-        Part03 = new Part03List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart03]);
-        Part04 = new Part04List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart04]);
-        Part05 = new Part05List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart05]);
-        Part06 = new Part06List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart06]);
-        Part07 = new Part07List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart07]);
-        Part08 = new Part08List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart08]);
-        Part09 = new Part09List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart09]);
-        Part10 = new Part10List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart10]);
-        Part11 = new Part11List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart11]);
-        Part12 = new Part12List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart12]);
-        Part13 = new Part13List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart13]);
-        Part14 = new Part14List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart14]);
-        Part15 = new Part15List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBasePart15]);
+        Part01 = new Part01List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseDataInput]);
+        Part02 = new Part02List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseDataInputAssociation]);
+        Part03 = new Part03List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseInputSet]);
+        Part04 = new Part04List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseEventDefinition]);
+        Part05 = new Part05List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseCancelEventDefinition]);
+        Part06 = new Part06List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseCompensateEventDefinition]);
+        Part07 = new Part07List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseConditionalEventDefinition]);
+        Part08 = new Part08List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseErrorEventDefinition]);
+        Part09 = new Part09List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseEscalationEventDefinition]);
+        Part10 = new Part10List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseLinkEventDefinition]);
+        Part11 = new Part11List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseMessageEventDefinition]);
+        Part12 = new Part12List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseSignalEventDefinition]);
+        Part13 = new Part13List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseTerminateEventDefinition]);
+        Part14 = new Part14List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseTimerEventDefinition]);
+        Part15 = new Part15List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseEventDefinitionRef]);
     }
 
     internal sealed class DocumentationBaseIterator : IteratorBase

@@ -169,7 +169,7 @@ internal sealed partial class ElementConverter {
     /// even the shared trailer, so consumers must accept an element with empty collections.
     /// EmptyRootModel and StubModel behave the same way.
     /// </summary>
-    public static BPMN.Element ToElement(FfiSection model) {
+    public static BPMN.Element ToElement(ItemKindSection model) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = model.GetNode().LocalName;
         return element;
@@ -310,7 +310,7 @@ internal sealed partial class ElementConverter {
     /// Another converter that sets only the type name, with no attributes, no children and no
     /// shared trailer.
     /// </summary>
-    public static BPMN.Element ToElement(FftSection model) {
+    public static BPMN.Element ToElement(MultiInstanceFlowConditionSection model) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = model.GetNode().LocalName;
         return element;
@@ -602,7 +602,7 @@ internal sealed partial class ElementConverter {
         return element;
     }
     /// <summary>
-    /// This converter sets only the type name, the same as FfiSection, FftSection and
+    /// This converter sets only the type name, the same as ItemKindSection, MultiInstanceFlowConditionSection and
     /// EmptyRootModel.
     /// </summary>
     public static BPMN.Element ToElement(StubModel model) {

@@ -516,7 +516,7 @@ internal sealed partial class ElementConverter
 		element.TypeName = node.GetNode().LocalName;
 		return element;
 	}
-	public static BPMN.Element ToElement(FkdSection node)
+	public static BPMN.Element ToElement(ParticipantBandKindSection node)
 	{
 		BPMN.Element element = new BPMN.Element();
 		element.TypeName = node.GetNode().LocalName;

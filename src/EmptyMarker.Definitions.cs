@@ -2,53 +2,53 @@
 internal sealed partial class EmptyMarker
 {
     // tDefinitions (Nodes)
-    public static readonly int fdt = Type("tDefinitions", MODEL);
-    public static readonly int gjy = Attribute("id");
-    public static readonly int gjz = Attribute("name");
-    public static readonly int gka = Attribute("targetNamespace");
-    public static readonly int gkb = Attribute("expressionLanguage");
-    public static readonly int gkc = Attribute("typeLanguage");
-    public static readonly int gkd = Attribute("exporter");
-    public static readonly int gke = Attribute("exporterVersion");
-    public static readonly int gkf = List("import", MODEL);
-    public static readonly int gkg = List("extension", MODEL);
-    public static readonly int gkh = List("rootElement", MODEL);
-    public static readonly int gki = List("cancelEventDefinition", MODEL);
-    public static readonly int gkj = List("category", MODEL);
-    public static readonly int gkk = List("choreography", MODEL);
-    public static readonly int gkl = List("collaboration", MODEL);
-    public static readonly int gkm = List("compensateEventDefinition", MODEL);
-    public static readonly int gkn = List("conditionalEventDefinition", MODEL);
-    public static readonly int gko = List("correlationProperty", MODEL);
-    public static readonly int gkp = List("dataStore", MODEL);
-    public static readonly int gkq = List("endPoint", MODEL);
-    public static readonly int gkr = List("error", MODEL);
-    public static readonly int gks = List("errorEventDefinition", MODEL);
-    public static readonly int gkt = List("escalation", MODEL);
-    public static readonly int gku = List("escalationEventDefinition", MODEL);
-    public static readonly int gkv = List("eventDefinition", MODEL);
-    public static readonly int gkw = List("globalBusinessRuleTask", MODEL);
-    public static readonly int gkx = List("globalChoreographyTask", MODEL);
-    public static readonly int gky = List("globalConversation", MODEL);
-    public static readonly int gkz = List("globalManualTask", MODEL);
-    public static readonly int gla = List("globalScriptTask", MODEL);
-    public static readonly int glb = List("globalTask", MODEL);
-    public static readonly int glc = List("globalUserTask", MODEL);
-    public static readonly int gld = List("interface", MODEL);
-    public static readonly int gle = List("itemDefinition", MODEL);
-    public static readonly int glf = List("linkEventDefinition", MODEL);
-    public static readonly int glg = List("message", MODEL);
-    public static readonly int glh = List("messageEventDefinition", MODEL);
-    public static readonly int gli = List("partnerEntity", MODEL);
-    public static readonly int glj = List("partnerRole", MODEL);
-    public static readonly int glk = List("process", MODEL);
-    public static readonly int gll = List("resource", MODEL);
-    public static readonly int glm = List("signal", MODEL);
-    public static readonly int gln = List("signalEventDefinition", MODEL);
-    public static readonly int glo = List("terminateEventDefinition", MODEL);
-    public static readonly int glp = List("timerEventDefinition", MODEL);
-    public static readonly int glq = List("BPMNDiagram", BPMNDI);
-    public static readonly int glr = List("relationship", MODEL);
+    public static readonly int NodesType = Type("tDefinitions", MODEL);
+    public static readonly int NodesId = Attribute("id");
+    public static readonly int NodesName = Attribute("name");
+    public static readonly int NodesTargetNamespace = Attribute("targetNamespace");
+    public static readonly int NodesExpressionLanguage = Attribute("expressionLanguage");
+    public static readonly int NodesTypeLanguage = Attribute("typeLanguage");
+    public static readonly int NodesExporter = Attribute("exporter");
+    public static readonly int NodesExporterVersion = Attribute("exporterVersion");
+    public static readonly int NodesImport = List("import", MODEL);
+    public static readonly int NodesExtension = List("extension", MODEL);
+    public static readonly int NodesRootElement = List("rootElement", MODEL);
+    public static readonly int NodesCancelEventDefinition = List("cancelEventDefinition", MODEL);
+    public static readonly int NodesCategory = List("category", MODEL);
+    public static readonly int NodesChoreography = List("choreography", MODEL);
+    public static readonly int NodesCollaboration = List("collaboration", MODEL);
+    public static readonly int NodesCompensateEventDefinition = List("compensateEventDefinition", MODEL);
+    public static readonly int NodesConditionalEventDefinition = List("conditionalEventDefinition", MODEL);
+    public static readonly int NodesCorrelationProperty = List("correlationProperty", MODEL);
+    public static readonly int NodesDataStore = List("dataStore", MODEL);
+    public static readonly int NodesEndPoint = List("endPoint", MODEL);
+    public static readonly int NodesError = List("error", MODEL);
+    public static readonly int NodesErrorEventDefinition = List("errorEventDefinition", MODEL);
+    public static readonly int NodesEscalation = List("escalation", MODEL);
+    public static readonly int NodesEscalationEventDefinition = List("escalationEventDefinition", MODEL);
+    public static readonly int NodesEventDefinition = List("eventDefinition", MODEL);
+    public static readonly int NodesGlobalBusinessRuleTask = List("globalBusinessRuleTask", MODEL);
+    public static readonly int NodesGlobalChoreographyTask = List("globalChoreographyTask", MODEL);
+    public static readonly int NodesGlobalConversation = List("globalConversation", MODEL);
+    public static readonly int NodesGlobalManualTask = List("globalManualTask", MODEL);
+    public static readonly int NodesGlobalScriptTask = List("globalScriptTask", MODEL);
+    public static readonly int NodesGlobalTask = List("globalTask", MODEL);
+    public static readonly int NodesGlobalUserTask = List("globalUserTask", MODEL);
+    public static readonly int NodesInterface = List("interface", MODEL);
+    public static readonly int NodesItemDefinition = List("itemDefinition", MODEL);
+    public static readonly int NodesLinkEventDefinition = List("linkEventDefinition", MODEL);
+    public static readonly int NodesMessage = List("message", MODEL);
+    public static readonly int NodesMessageEventDefinition = List("messageEventDefinition", MODEL);
+    public static readonly int NodesPartnerEntity = List("partnerEntity", MODEL);
+    public static readonly int NodesPartnerRole = List("partnerRole", MODEL);
+    public static readonly int NodesProcess = List("process", MODEL);
+    public static readonly int NodesResource = List("resource", MODEL);
+    public static readonly int NodesSignal = List("signal", MODEL);
+    public static readonly int NodesSignalEventDefinition = List("signalEventDefinition", MODEL);
+    public static readonly int NodesTerminateEventDefinition = List("terminateEventDefinition", MODEL);
+    public static readonly int NodesTimerEventDefinition = List("timerEventDefinition", MODEL);
+    public static readonly int NodesBPMNDiagram = List("BPMNDiagram", BPMNDI);
+    public static readonly int NodesRelationship = List("relationship", MODEL);
 
     // dc:Bounds (BoundsSpec)
     public static readonly int BoundsSpecType = Type("Bounds", DC);
@@ -151,40 +151,40 @@ internal sealed partial class EmptyMarker
     public static readonly int ReportIndexFont = Element("Font", DC);
 
     // tArtifact (Bounds)
-    public static readonly int BoundsDefinition = Type("tArtifact", MODEL);
+    public static readonly int BoundsType = Type("tArtifact", MODEL);
 
     // tAssociation (Label2)
-    public static readonly int Label2Definition = Type("tAssociation", MODEL);
-    public static readonly int Label2BindingA = Attribute("sourceRef");
-    public static readonly int Label2BindingB = Attribute("targetRef");
-    public static readonly int Label2BindingC = Attribute("associationDirection");
+    public static readonly int Label2Type = Type("tAssociation", MODEL);
+    public static readonly int Label2SourceRef = Attribute("sourceRef");
+    public static readonly int Label2TargetRef = Attribute("targetRef");
+    public static readonly int Label2AssociationDirection = Attribute("associationDirection");
 
     // tAssignment (Waypoint)
-    public static readonly int WaypointDefinition = Type("tAssignment", MODEL);
-    public static readonly int WaypointListItemsA = Element("from", MODEL);
-    public static readonly int WaypointListItemsB = Element("to", MODEL);
+    public static readonly int WaypointType = Type("tAssignment", MODEL);
+    public static readonly int WaypointFrom = Element("from", MODEL);
+    public static readonly int WaypointTo = Element("to", MODEL);
 
     // tAuditing (Point2)
-    public static readonly int Point2Definition = Type("tAuditing", MODEL);
+    public static readonly int Point2Type = Type("tAuditing", MODEL);
 
     // tEventDefinition (ArtifactModel2)
-    public static readonly int ArtifactModel2Definition = Type("tEventDefinition", MODEL);
+    public static readonly int ArtifactModel2Type = Type("tEventDefinition", MODEL);
 
     // tCancelEventDefinition (ConnectorModel)
-    public static readonly int ConnectorModelDefinition = Type("tCancelEventDefinition", MODEL);
+    public static readonly int ConnectorModelType = Type("tCancelEventDefinition", MODEL);
 
     // tAdHocSubProcess (Diagram2)
-    public static readonly int Diagram2Definition = Type("tAdHocSubProcess", MODEL);
-    public static readonly int Diagram2FirstBinding = Attribute("cancelRemainingInstances");
-    public static readonly int Diagram2SecondBinding = Attribute("ordering");
-    public static readonly int Diagram2ItemCollection = Element("completionCondition", MODEL);
+    public static readonly int Diagram2Type = Type("tAdHocSubProcess", MODEL);
+    public static readonly int Diagram2CancelRemainingInstances = Attribute("cancelRemainingInstances");
+    public static readonly int Diagram2Ordering = Attribute("ordering");
+    public static readonly int Diagram2CompletionCondition = Element("completionCondition", MODEL);
 
     // tBaseElementWithMixedContent (Association2)
-    public static readonly int Association2Definition = Type("tBaseElementWithMixedContent", MODEL);
-    public static readonly int Association2BindingA = Attribute("id");
-    public static readonly int Association2CollectionA = List("documentation", MODEL);
-    public static readonly int Association2CollectionB = Element("extensionElements", MODEL);
-    public static readonly int Association2Value = Text();
+    public static readonly int Association2Type = Type("tBaseElementWithMixedContent", MODEL);
+    public static readonly int Association2Id = Attribute("id");
+    public static readonly int Association2Documentation = List("documentation", MODEL);
+    public static readonly int Association2ExtensionElements = Element("extensionElements", MODEL);
+    public static readonly int Association2Text = Text();
 
     // The document (DefinitionsLoader): its global elements
     public static readonly int DefinitionsLoaderBPMNDiagram = List("BPMNDiagram", BPMNDI);

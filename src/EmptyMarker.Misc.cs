@@ -9,21 +9,21 @@ internal sealed partial class EmptyMarker
 
     // tThrowEvent (DocumentationBase)
     public static readonly int DocumentationBaseType = Type("tThrowEvent", MODEL);
-    public static readonly int DocumentationBasePart01 = List("dataInput", MODEL);
-    public static readonly int DocumentationBasePart02 = List("dataInputAssociation", MODEL);
-    public static readonly int DocumentationBasePart03 = Element("inputSet", MODEL);
-    public static readonly int DocumentationBasePart04 = List("eventDefinition", MODEL);
-    public static readonly int DocumentationBasePart05 = List("cancelEventDefinition", MODEL);
-    public static readonly int DocumentationBasePart06 = List("compensateEventDefinition", MODEL);
-    public static readonly int DocumentationBasePart07 = List("conditionalEventDefinition", MODEL);
-    public static readonly int DocumentationBasePart08 = List("errorEventDefinition", MODEL);
-    public static readonly int DocumentationBasePart09 = List("escalationEventDefinition", MODEL);
-    public static readonly int DocumentationBasePart10 = List("linkEventDefinition", MODEL);
-    public static readonly int DocumentationBasePart11 = List("messageEventDefinition", MODEL);
-    public static readonly int DocumentationBasePart12 = List("signalEventDefinition", MODEL);
-    public static readonly int DocumentationBasePart13 = List("terminateEventDefinition", MODEL);
-    public static readonly int DocumentationBasePart14 = List("timerEventDefinition", MODEL);
-    public static readonly int DocumentationBasePart15 = List("eventDefinitionRef", MODEL);
+    public static readonly int DocumentationBaseDataInput = List("dataInput", MODEL);
+    public static readonly int DocumentationBaseDataInputAssociation = List("dataInputAssociation", MODEL);
+    public static readonly int DocumentationBaseInputSet = Element("inputSet", MODEL);
+    public static readonly int DocumentationBaseEventDefinition = List("eventDefinition", MODEL);
+    public static readonly int DocumentationBaseCancelEventDefinition = List("cancelEventDefinition", MODEL);
+    public static readonly int DocumentationBaseCompensateEventDefinition = List("compensateEventDefinition", MODEL);
+    public static readonly int DocumentationBaseConditionalEventDefinition = List("conditionalEventDefinition", MODEL);
+    public static readonly int DocumentationBaseErrorEventDefinition = List("errorEventDefinition", MODEL);
+    public static readonly int DocumentationBaseEscalationEventDefinition = List("escalationEventDefinition", MODEL);
+    public static readonly int DocumentationBaseLinkEventDefinition = List("linkEventDefinition", MODEL);
+    public static readonly int DocumentationBaseMessageEventDefinition = List("messageEventDefinition", MODEL);
+    public static readonly int DocumentationBaseSignalEventDefinition = List("signalEventDefinition", MODEL);
+    public static readonly int DocumentationBaseTerminateEventDefinition = List("terminateEventDefinition", MODEL);
+    public static readonly int DocumentationBaseTimerEventDefinition = List("timerEventDefinition", MODEL);
+    public static readonly int DocumentationBaseEventDefinitionRef = List("eventDefinitionRef", MODEL);
 
     // tRootElement (BaseModel)
     public static readonly int BaseModelType = Type("tRootElement", MODEL);
@@ -76,191 +76,191 @@ internal sealed partial class EmptyMarker
     public static readonly int SignalModelMaximum = Attribute("maximum");
 
     // tHumanPerformer (SchemaElement)
-    public static readonly int few = Type("tHumanPerformer", MODEL);
+    public static readonly int SchemaElementType = Type("tHumanPerformer", MODEL);
 
     // tLane (ArtifactModel)
-    public static readonly int ffj = Type("tLane", MODEL);
-    public static readonly int hee = Attribute("name");
-    public static readonly int hef = Attribute("partitionElementRef");
-    public static readonly int hei = Element("partitionElement", MODEL);
-    public static readonly int hej = List("flowNodeRef", MODEL);
-    public static readonly int hek = Element("childLaneSet", MODEL);
+    public static readonly int ArtifactModelType = Type("tLane", MODEL);
+    public static readonly int ArtifactModelName = Attribute("name");
+    public static readonly int ArtifactModelPartitionElementRef = Attribute("partitionElementRef");
+    public static readonly int ArtifactModelPartitionElement = Element("partitionElement", MODEL);
+    public static readonly int ArtifactModelFlowNodeRef = List("flowNodeRef", MODEL);
+    public static readonly int ArtifactModelChildLaneSet = Element("childLaneSet", MODEL);
 
     // tLaneSet (MessageModel)
-    public static readonly int ffk = Type("tLaneSet", MODEL);
-    public static readonly int heo = Attribute("name");
-    public static readonly int her = List("lane", MODEL);
+    public static readonly int MessageModelType = Type("tLaneSet", MODEL);
+    public static readonly int MessageModelName = Attribute("name");
+    public static readonly int MessageModelLane = List("lane", MODEL);
 
     // tLinkEventDefinition (LaneModel)
-    public static readonly int ffl = Type("tLinkEventDefinition", MODEL);
-    public static readonly int hev = Attribute("name");
-    public static readonly int hey = List("source", MODEL);
-    public static readonly int hez = Element("target", MODEL);
+    public static readonly int LaneModelType = Type("tLinkEventDefinition", MODEL);
+    public static readonly int LaneModelName = Attribute("name");
+    public static readonly int LaneModelSource = List("source", MODEL);
+    public static readonly int LaneModelTarget = Element("target", MODEL);
 
     // tManualTask (ParticipantModel)
-    public static readonly int ffn = Type("tManualTask", MODEL);
+    public static readonly int ParticipantModelType = Type("tManualTask", MODEL);
 
     // tImport (RestrictionElement)
-    public static readonly int fez = Type("tImport", MODEL);
-    public static readonly int gzp = Attribute("namespace");
-    public static readonly int gzq = Attribute("location");
-    public static readonly int gzr = Attribute("importType");
+    public static readonly int RestrictionElementType = Type("tImport", MODEL);
+    public static readonly int RestrictionElementNamespace = Attribute("namespace");
+    public static readonly int RestrictionElementLocation = Attribute("location");
+    public static readonly int RestrictionElementImportType = Attribute("importType");
 
     // tLoopCharacteristics (NoteModel)
-    public static readonly int ffm = Type("tLoopCharacteristics", MODEL);
+    public static readonly int NoteModelType = Type("tLoopCharacteristics", MODEL);
 
     // tImplicitThrowEvent (AdapterHost)
-    public static readonly int fey = Type("tImplicitThrowEvent", MODEL);
+    public static readonly int AdapterHostType = Type("tImplicitThrowEvent", MODEL);
 
     // tMessage (CollaborationModel)
-    public static readonly int ffo = Type("tMessage", MODEL);
-    public static readonly int hgi = Attribute("name");
-    public static readonly int hgj = Attribute("itemRef");
+    public static readonly int CollaborationModelType = Type("tMessage", MODEL);
+    public static readonly int CollaborationModelName = Attribute("name");
+    public static readonly int CollaborationModelItemRef = Attribute("itemRef");
 
     // tInclusiveGateway (IncludeElement)
-    public static readonly int ffa = Type("tInclusiveGateway", MODEL);
-    public static readonly int gzx = Attribute("default");
+    public static readonly int IncludeElementType = Type("tInclusiveGateway", MODEL);
+    public static readonly int IncludeElementDefault = Attribute("default");
 
     // tMessageEventDefinition (DefinitionsModel)
-    public static readonly int ffp = Type("tMessageEventDefinition", MODEL);
-    public static readonly int hgp = Attribute("messageRef");
-    public static readonly int hgs = Element("operationRef", MODEL);
+    public static readonly int DefinitionsModelType = Type("tMessageEventDefinition", MODEL);
+    public static readonly int DefinitionsModelMessageRef = Attribute("messageRef");
+    public static readonly int DefinitionsModelOperationRef = Element("operationRef", MODEL);
 
     // tInputOutputBinding (ActivityModel)
-    public static readonly int ffb = Type("tInputOutputBinding", MODEL);
-    public static readonly int hai = Attribute("operationRef");
-    public static readonly int haj = Attribute("inputDataRef");
-    public static readonly int hak = Attribute("outputDataRef");
+    public static readonly int ActivityModelType = Type("tInputOutputBinding", MODEL);
+    public static readonly int ActivityModelOperationRef = Attribute("operationRef");
+    public static readonly int ActivityModelInputDataRef = Attribute("inputDataRef");
+    public static readonly int ActivityModelOutputDataRef = Attribute("outputDataRef");
 
     // tMessageFlow (TaskModel)
-    public static readonly int TaskModelTypeIndex = Type("tMessageFlow", MODEL);
-    public static readonly int TaskModelColorIndex = Attribute("name");
-    public static readonly int TaskModelHeightIndex = Attribute("sourceRef");
-    public static readonly int TaskModelWidthIndex = Attribute("targetRef");
-    public static readonly int TaskModelSizeIndex = Attribute("messageRef");
+    public static readonly int TaskModelType = Type("tMessageFlow", MODEL);
+    public static readonly int TaskModelName = Attribute("name");
+    public static readonly int TaskModelSourceRef = Attribute("sourceRef");
+    public static readonly int TaskModelTargetRef = Attribute("targetRef");
+    public static readonly int TaskModelMessageRef = Attribute("messageRef");
 
     // tMessageFlowAssociation (ConditionModel)
-    public static readonly int ConditionModelTypeIndex = Type("tMessageFlowAssociation", MODEL);
-    public static readonly int ConditionModelTitleIndex = Attribute("innerMessageFlowRef");
-    public static readonly int ConditionModelTextIndex = Attribute("outerMessageFlowRef");
+    public static readonly int ConditionModelType = Type("tMessageFlowAssociation", MODEL);
+    public static readonly int ConditionModelInnerMessageFlowRef = Attribute("innerMessageFlowRef");
+    public static readonly int ConditionModelOuterMessageFlowRef = Attribute("outerMessageFlowRef");
 
     // tInputSet (EventModel2)
-    public static readonly int EventModel2TypeIndex = Type("tInputSet", MODEL);
-    public static readonly int EventModel2AlignIndex = Attribute("name");
-    public static readonly int EventModel2ItemsIndex = List("dataInputRefs", MODEL);
-    public static readonly int EventModel2OptionsIndex = List("optionalInputRefs", MODEL);
-    public static readonly int EventModel2ValuesIndex = List("whileExecutingInputRefs", MODEL);
-    public static readonly int EventModel2FiltersIndex = List("outputSetRefs", MODEL);
+    public static readonly int EventModel2Type = Type("tInputSet", MODEL);
+    public static readonly int EventModel2Name = Attribute("name");
+    public static readonly int EventModel2DataInputRefs = List("dataInputRefs", MODEL);
+    public static readonly int EventModel2OptionalInputRefs = List("optionalInputRefs", MODEL);
+    public static readonly int EventModel2WhileExecutingInputRefs = List("whileExecutingInputRefs", MODEL);
+    public static readonly int EventModel2OutputSetRefs = List("outputSetRefs", MODEL);
 
     // tInterface (FlowModel)
-    public static readonly int FlowModelTypeIndex = Type("tInterface", MODEL);
-    public static readonly int FlowModelNameIndex = Attribute("name");
-    public static readonly int FlowModelIdIndex = Attribute("implementationRef");
-    public static readonly int FlowModelEntriesIndex = List("operation", MODEL);
+    public static readonly int FlowModelType = Type("tInterface", MODEL);
+    public static readonly int FlowModelName = Attribute("name");
+    public static readonly int FlowModelImplementationRef = Attribute("implementationRef");
+    public static readonly int FlowModelOperation = List("operation", MODEL);
 
     // tMonitoring (AnnotationModel)
-    public static readonly int AnnotationModelTypeIndex = Type("tMonitoring", MODEL);
+    public static readonly int AnnotationModelType = Type("tMonitoring", MODEL);
 
     // tIntermediateThrowEvent (SubProcessModel)
-    public static readonly int SubProcessModelTypeIndex = Type("tIntermediateThrowEvent", MODEL);
+    public static readonly int SubProcessModelType = Type("tIntermediateThrowEvent", MODEL);
 
     // tMultiInstanceLoopCharacteristics (ServiceTaskModel)
-    public static readonly int ServiceTaskModelTypeIndex = Type("tMultiInstanceLoopCharacteristics", MODEL);
-    public static readonly int ServiceTaskModelLevelIndex = Attribute("isSequential");
-    public static readonly int ServiceTaskModelDepthIndex = Attribute("behavior");
-    public static readonly int ServiceTaskModelStyleIndex = Attribute("oneBehaviorEventRef");
-    public static readonly int ServiceTaskModelFormatIndex = Attribute("noneBehaviorEventRef");
-    public static readonly int ServiceTaskModelRowsIndex = Element("loopCardinality", MODEL);
-    public static readonly int ServiceTaskModelColumnsIndex = Element("loopDataInputRef", MODEL);
-    public static readonly int ServiceTaskModelCellsIndex = Element("loopDataOutputRef", MODEL);
-    public static readonly int ServiceTaskModelSheetsIndex = Element("inputDataItem", MODEL);
-    public static readonly int ServiceTaskModelPagesIndex = Element("outputDataItem", MODEL);
-    public static readonly int ServiceTaskModelGroupsIndex = List("complexBehaviorDefinition", MODEL);
-    public static readonly int ServiceTaskModelLinesIndex = Element("completionCondition", MODEL);
+    public static readonly int ServiceTaskModelType = Type("tMultiInstanceLoopCharacteristics", MODEL);
+    public static readonly int ServiceTaskModelIsSequential = Attribute("isSequential");
+    public static readonly int ServiceTaskModelBehavior = Attribute("behavior");
+    public static readonly int ServiceTaskModelOneBehaviorEventRef = Attribute("oneBehaviorEventRef");
+    public static readonly int ServiceTaskModelNoneBehaviorEventRef = Attribute("noneBehaviorEventRef");
+    public static readonly int ServiceTaskModelLoopCardinality = Element("loopCardinality", MODEL);
+    public static readonly int ServiceTaskModelLoopDataInputRef = Element("loopDataInputRef", MODEL);
+    public static readonly int ServiceTaskModelLoopDataOutputRef = Element("loopDataOutputRef", MODEL);
+    public static readonly int ServiceTaskModelInputDataItem = Element("inputDataItem", MODEL);
+    public static readonly int ServiceTaskModelOutputDataItem = Element("outputDataItem", MODEL);
+    public static readonly int ServiceTaskModelComplexBehaviorDefinition = List("complexBehaviorDefinition", MODEL);
+    public static readonly int ServiceTaskModelCompletionCondition = Element("completionCondition", MODEL);
 
     // tIntermediateCatchEvent (ProcessModel)
-    public static readonly int ProcessModelTypeIndex = Type("tIntermediateCatchEvent", MODEL);
+    public static readonly int ProcessModelType = Type("tIntermediateCatchEvent", MODEL);
 
     // tItemDefinition (DataModel)
-    public static readonly int DataModelTypeIndex = Type("tItemDefinition", MODEL);
-    public static readonly int DataModelToggleIndex = Attribute("structureRef");
-    public static readonly int DataModelModeIndex = Attribute("isCollection");
-    public static readonly int DataModelScaleIndex = Attribute("itemKind");
+    public static readonly int DataModelType = Type("tItemDefinition", MODEL);
+    public static readonly int DataModelStructureRef = Attribute("structureRef");
+    public static readonly int DataModelIsCollection = Attribute("isCollection");
+    public static readonly int DataModelItemKind = Attribute("itemKind");
 
     // tOperation (CallModel)
-    public static readonly int CallModelTypeIndex = Type("tOperation", MODEL);
-    public static readonly int CallModelMaskIndex = Attribute("name");
-    public static readonly int CallModelCodeIndex = Attribute("implementationRef");
-    public static readonly int CallModelReasonsIndex = Element("inMessageRef", MODEL);
-    public static readonly int CallModelRulesIndex = Element("outMessageRef", MODEL);
-    public static readonly int CallModelChecksIndex = List("errorRef", MODEL);
+    public static readonly int CallModelType = Type("tOperation", MODEL);
+    public static readonly int CallModelName = Attribute("name");
+    public static readonly int CallModelImplementationRef = Attribute("implementationRef");
+    public static readonly int CallModelInMessageRef = Element("inMessageRef", MODEL);
+    public static readonly int CallModelOutMessageRef = Element("outMessageRef", MODEL);
+    public static readonly int CallModelErrorRef = List("errorRef", MODEL);
 
     // tOutputSet (ResourceModel)
-    public static readonly int ResourceModelTypeIndex = Type("tOutputSet", MODEL);
-    public static readonly int ResourceModelCostIndex = Attribute("name");
-    public static readonly int ResourceModelTagsIndex = List("dataOutputRefs", MODEL);
-    public static readonly int ResourceModelLabelsIndex = List("optionalOutputRefs", MODEL);
-    public static readonly int ResourceModelNotesIndex = List("whileExecutingOutputRefs", MODEL);
-    public static readonly int ResourceModelBadgesIndex = List("inputSetRefs", MODEL);
+    public static readonly int ResourceModelType = Type("tOutputSet", MODEL);
+    public static readonly int ResourceModelName = Attribute("name");
+    public static readonly int ResourceModelDataOutputRefs = List("dataOutputRefs", MODEL);
+    public static readonly int ResourceModelOptionalOutputRefs = List("optionalOutputRefs", MODEL);
+    public static readonly int ResourceModelWhileExecutingOutputRefs = List("whileExecutingOutputRefs", MODEL);
+    public static readonly int ResourceModelInputSetRefs = List("inputSetRefs", MODEL);
 
     // tCategory (DataModel2)
-    public static readonly int DataModel2TypeIndex = Type("tCategory", MODEL);
-    public static readonly int DataModel2ScopeIndex = Attribute("name");
-    public static readonly int DataModel2PoliciesIndex = List("categoryValue", MODEL);
+    public static readonly int DataModel2Type = Type("tCategory", MODEL);
+    public static readonly int DataModel2Name = Attribute("name");
+    public static readonly int DataModel2CategoryValue = List("categoryValue", MODEL);
 
     // tCollaboration (ProcessModel2)
-    public static readonly int fcv = Type("tCollaboration", MODEL);
-    public static readonly int gbj = Attribute("name");
-    public static readonly int gbk = Attribute("isClosed");
-    public static readonly int gbn = List("participant", MODEL);
-    public static readonly int gbo = List("messageFlow", MODEL);
-    public static readonly int gbp = List("artifact", MODEL);
-    public static readonly int gbq = List("association", MODEL);
-    public static readonly int gbr = List("group", MODEL);
-    public static readonly int gbs = List("textAnnotation", MODEL);
-    public static readonly int gbt = List("conversationNode", MODEL);
-    public static readonly int gbu = List("callConversation", MODEL);
-    public static readonly int gbv = List("conversation", MODEL);
-    public static readonly int gbw = List("subConversation", MODEL);
-    public static readonly int gbx = List("conversationAssociation", MODEL);
-    public static readonly int gby = List("participantAssociation", MODEL);
-    public static readonly int gbz = List("messageFlowAssociation", MODEL);
-    public static readonly int gca = List("correlationKey", MODEL);
-    public static readonly int gcb = List("choreographyRef", MODEL);
-    public static readonly int gcc = List("conversationLink", MODEL);
+    public static readonly int ProcessModel2Type = Type("tCollaboration", MODEL);
+    public static readonly int ProcessModel2Name = Attribute("name");
+    public static readonly int ProcessModel2IsClosed = Attribute("isClosed");
+    public static readonly int ProcessModel2Participant = List("participant", MODEL);
+    public static readonly int ProcessModel2MessageFlow = List("messageFlow", MODEL);
+    public static readonly int ProcessModel2Artifact = List("artifact", MODEL);
+    public static readonly int ProcessModel2Association = List("association", MODEL);
+    public static readonly int ProcessModel2Group = List("group", MODEL);
+    public static readonly int ProcessModel2TextAnnotation = List("textAnnotation", MODEL);
+    public static readonly int ProcessModel2ConversationNode = List("conversationNode", MODEL);
+    public static readonly int ProcessModel2CallConversation = List("callConversation", MODEL);
+    public static readonly int ProcessModel2Conversation = List("conversation", MODEL);
+    public static readonly int ProcessModel2SubConversation = List("subConversation", MODEL);
+    public static readonly int ProcessModel2ConversationAssociation = List("conversationAssociation", MODEL);
+    public static readonly int ProcessModel2ParticipantAssociation = List("participantAssociation", MODEL);
+    public static readonly int ProcessModel2MessageFlowAssociation = List("messageFlowAssociation", MODEL);
+    public static readonly int ProcessModel2CorrelationKey = List("correlationKey", MODEL);
+    public static readonly int ProcessModel2ChoreographyRef = List("choreographyRef", MODEL);
+    public static readonly int ProcessModel2ConversationLink = List("conversationLink", MODEL);
 
     // tChoreographyLoopType (EmptyModel, a simple type)
-    public static readonly int fct = Type("tChoreographyLoopType", MODEL);
+    public static readonly int EmptyModelType = Type("tChoreographyLoopType", MODEL);
 
     // tConditionalEventDefinition (TextModel)
-    public static readonly int fcz = Type("tConditionalEventDefinition", MODEL);
-    public static readonly int gdk = Element("condition", MODEL);
+    public static readonly int TextModelType = Type("tConditionalEventDefinition", MODEL);
+    public static readonly int TextModelCondition = Element("condition", MODEL);
 
     // tConversationLink (ResourceModel2)
-    public static readonly int fdc = Type("tConversationLink", MODEL);
-    public static readonly int gee = Attribute("name");
-    public static readonly int gef = Attribute("sourceRef");
-    public static readonly int geg = Attribute("targetRef");
+    public static readonly int ResourceModel2Type = Type("tConversationLink", MODEL);
+    public static readonly int ResourceModel2Name = Attribute("name");
+    public static readonly int ResourceModel2SourceRef = Attribute("sourceRef");
+    public static readonly int ResourceModel2TargetRef = Attribute("targetRef");
 
     // tConversation (DataStoreModel2)
-    public static readonly int fda = Type("tConversation", MODEL);
+    public static readonly int DataStoreModel2Type = Type("tConversation", MODEL);
 
     // tComplexGateway (ChoreographyModel)
-    public static readonly int fcy = Type("tComplexGateway", MODEL);
-    public static readonly int gcw = Attribute("default");
-    public static readonly int gde = Element("activationCondition", MODEL);
+    public static readonly int ChoreographyModelType = Type("tComplexGateway", MODEL);
+    public static readonly int ChoreographyModelDefault = Attribute("default");
+    public static readonly int ChoreographyModelActivationCondition = Element("activationCondition", MODEL);
 
     // tConversationAssociation (MessageFlowModel)
-    public static readonly int fdb = Type("tConversationAssociation", MODEL);
-    public static readonly int gdx = Attribute("innerConversationNodeRef");
-    public static readonly int gdy = Attribute("outerConversationNodeRef");
+    public static readonly int MessageFlowModelType = Type("tConversationAssociation", MODEL);
+    public static readonly int MessageFlowModelInnerConversationNodeRef = Attribute("innerConversationNodeRef");
+    public static readonly int MessageFlowModelOuterConversationNodeRef = Attribute("outerConversationNodeRef");
 
     // tCategoryValue (MessageModel2)
-    public static readonly int fcq = Type("tCategoryValue", MODEL);
-    public static readonly int fxt = Attribute("value");
+    public static readonly int MessageModel2Type = Type("tCategoryValue", MODEL);
+    public static readonly int MessageModel2Value = Attribute("value");
 
     // tComplexBehaviorDefinition (ParticipantModel2)
-    public static readonly int fcx = Type("tComplexBehaviorDefinition", MODEL);
-    public static readonly int gcp = Element("condition", MODEL);
-    public static readonly int gcq = Element("event", MODEL);
+    public static readonly int ParticipantModel2Type = Type("tComplexBehaviorDefinition", MODEL);
+    public static readonly int ParticipantModel2Condition = Element("condition", MODEL);
+    public static readonly int ParticipantModel2Event = Element("event", MODEL);
 }

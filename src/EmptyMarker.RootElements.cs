@@ -65,7 +65,7 @@ internal sealed partial class EmptyMarker
     public static readonly int ReportGroupInitiatingParticipantRef = Attribute("initiatingParticipantRef");
     // tExtension (ReportLayout)
     public static readonly int ReportLayoutType = Type("tExtension", MODEL);
-    public static readonly int ReportLayoutDefinitionAttribute = Attribute("definition");
+    public static readonly int ReportLayoutDefinition = Attribute("definition");
     public static readonly int ReportLayoutMustUnderstand = Attribute("mustUnderstand");
     public static readonly int ReportLayoutDocumentation = List("documentation", MODEL);
     // tGlobalBusinessRuleTask (ReportSort)

@@ -49,15 +49,15 @@ internal sealed partial class EmptyMarker
 
     // Elements whose content is a reference: a QName (LoopCharacteristicsNode) or an IDREF
     // (StandardLoopNode), read as their text.
-    public static readonly int LoopCharacteristicsType = Type("QName", XSD);
-    public static readonly int TitleAttribute = Text();
-    public static readonly int StandardLoopType = Type("IDREF", XSD);
-    public static readonly int LabelAttribute = Text();
+    public static readonly int LoopCharacteristicsNodeType = Type("QName", XSD);
+    public static readonly int LoopCharacteristicsNodeText = Text();
+    public static readonly int StandardLoopNodeType = Type("IDREF", XSD);
+    public static readonly int StandardLoopNodeText = Text();
 
     // Simple types.
-    public static readonly int ffi = Type("tItemKind", MODEL);
-    public static readonly int fft = Type("tMultiInstanceFlowCondition", MODEL);
-    public static readonly int fkd = Type("ParticipantBandKind", BPMNDI);
+    public static readonly int ItemKindSectionType = Type("tItemKind", MODEL);
+    public static readonly int MultiInstanceFlowConditionSectionType = Type("tMultiInstanceFlowCondition", MODEL);
+    public static readonly int ParticipantBandKindSectionType = Type("ParticipantBandKind", BPMNDI);
 
     private static int Predefined(string name)
     {

@@ -54,7 +54,7 @@ internal class Event : SequenceFlow {
     /// attached to any existing element.
     /// </summary>
     public static Definition CreateRoot() {
-        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventRootSpec]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventType]);
     }
     
     /// <summary>
@@ -63,22 +63,22 @@ internal class Event : SequenceFlow {
     /// kind of child.
     /// </summary>
     private void InitializeCollections() {
-        this.Context = new Event.TextSource033(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventContextSpec]);
-        this.TextNodes = new Event.ActivityNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventTextNodesSpec]);
-        this.CommentNodes = new Event.BoundaryNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventCommentNodesSpec]);
-        this.ValueNodes = new Event.ConditionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventValueNodesSpec]);
-        this.ColumnNodes = new Event.AssociationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventColumnNodesSpec]);
-        this.ChildNodes = new Event.ResourceNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventChildNodesSpec]);
-        this.ElementNodes = new Event.LoopNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventElementNodesSpec]);
-        this.AttributeNodes = new Event.CompensationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventAttributeNodesSpec]);
-        this.SlotNodes = new Event.DefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventSlotNodesSpec]);
-        this.RowNodes = new Event.ImportNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventRowNodesSpec]);
-        this.FieldNodes = new Event.ExtensionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventFieldNodesSpec]);
-        this.TableNodes = new Event.CorrelationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventTableNodesSpec]);
-        this.LinkNodes = new Event.PropertyNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventLinkNodesSpec]);
-        this.RuleNodes = new Event.ParameterNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventRuleNodesSpec]);
-        this.MapNodes = new Event.ItemNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventMapNodesSpec]);
-        this.ParamNodes = new Event.AuditNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventParamNodesSpec]);
+        this.Context = new Event.TextSource033(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventParallelMultiple]);
+        this.TextNodes = new Event.ActivityNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventDataOutput]);
+        this.CommentNodes = new Event.BoundaryNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventDataOutputAssociation]);
+        this.ValueNodes = new Event.ConditionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventOutputSet]);
+        this.ColumnNodes = new Event.AssociationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventEventDefinition]);
+        this.ChildNodes = new Event.ResourceNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventCancelEventDefinition]);
+        this.ElementNodes = new Event.LoopNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventCompensateEventDefinition]);
+        this.AttributeNodes = new Event.CompensationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventConditionalEventDefinition]);
+        this.SlotNodes = new Event.DefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventErrorEventDefinition]);
+        this.RowNodes = new Event.ImportNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventEscalationEventDefinition]);
+        this.FieldNodes = new Event.ExtensionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventLinkEventDefinition]);
+        this.TableNodes = new Event.CorrelationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventMessageEventDefinition]);
+        this.LinkNodes = new Event.PropertyNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventSignalEventDefinition]);
+        this.RuleNodes = new Event.ParameterNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventTerminateEventDefinition]);
+        this.MapNodes = new Event.ItemNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventTimerEventDefinition]);
+        this.ParamNodes = new Event.AuditNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventEventDefinitionRef]);
     }
 
     /// <summary>

@@ -3,19 +3,19 @@ using System.Xml;
 /// <summary>
 /// Section record over an XML node; Initialize currently does nothing.
 /// </summary>
-sealed class FfiSection : XmlRecordBase
+sealed class ItemKindSection : XmlRecordBase
 {
-    public FfiSection(System.Xml.XmlNode XmlNode) : base(XmlNode)
+    public ItemKindSection(System.Xml.XmlNode XmlNode) : base(XmlNode)
     {
         Initialize();
     }
 
     /// <summary>
-    /// Builds a fresh record from the shared template entry selected by ffi.
+    /// Builds a fresh record from the shared template entry selected by ItemKindSectionType.
     /// </summary>
-    public static RecordValue CreateFfi()
+    public static RecordValue CreateItemKind()
     {
-        return new RecordValue(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ffi]);
+        return new RecordValue(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ItemKindSectionType]);
     }
 
     private void Initialize()

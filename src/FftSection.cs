@@ -3,19 +3,19 @@ using System.Xml;
 /// <summary>
 /// Section record wrapping an existing XML node; construction runs Initialize, which does nothing.
 /// </summary>
-sealed class FftSection : XmlRecordBase
+sealed class MultiInstanceFlowConditionSection : XmlRecordBase
 {
-    public FftSection(System.Xml.XmlNode XmlNode) : base(XmlNode)
+    public MultiInstanceFlowConditionSection(System.Xml.XmlNode XmlNode) : base(XmlNode)
     {
         Initialize();
     }
 
     /// <summary>
-    /// Builds a fresh record from the shared template entry selected by fft.
+    /// Builds a fresh record from the shared template entry selected by MultiInstanceFlowConditionSectionType.
     /// </summary>
-    public static RecordValue CreateFft()
+    public static RecordValue CreateMultiInstanceFlowCondition()
     {
-        return new RecordValue(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fft]);
+        return new RecordValue(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MultiInstanceFlowConditionSectionType]);
     }
 
     #region Private Methods

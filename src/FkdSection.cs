@@ -3,19 +3,19 @@ using System.Xml;
 /// <summary>
 /// Section record over an XML node with a no-op Initialize.
 /// </summary>
-sealed class FkdSection : XmlRecordBase
+sealed class ParticipantBandKindSection : XmlRecordBase
 {
-    public FkdSection(XmlNode XmlNode) : base(XmlNode)
+    public ParticipantBandKindSection(XmlNode XmlNode) : base(XmlNode)
     {
         Initialize();
     }
 
     /// <summary>
-    /// Builds a fresh record from the shared template entry selected by fkd.
+    /// Builds a fresh record from the shared template entry selected by ParticipantBandKindSectionType.
     /// </summary>
-    public static RecordValue CreateFkd()
+    public static RecordValue CreateParticipantBandKind()
     {
-        return new RecordValue(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fkd]);
+        return new RecordValue(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ParticipantBandKindSectionType]);
     }
 
     private void Initialize()

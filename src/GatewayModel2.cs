@@ -18,16 +18,16 @@ internal sealed class GatewayModel2 : Condition
 	}
 	public static Definition GetDefinition()
 	{
-		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModel2Definition]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModel2Type]);
 	}
 	private void Initialize()
 	{
 		// Field letters match collection class letters, though DataCollectionD is declared before
 		// DataCollectionC below.
-		DataFieldA = new GatewayModel2.DataCollectionA(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModel2DataA]);
-		DataFieldB = new GatewayModel2.DataCollectionB(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModel2DataB]);
-		DataFieldC = new GatewayModel2.DataCollectionC(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModel2DataC]);
-		DataFieldD = new GatewayModel2.DataCollectionD(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModel2DataD]);
+		DataFieldA = new GatewayModel2.DataCollectionA(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModel2DataInput]);
+		DataFieldB = new GatewayModel2.DataCollectionB(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModel2DataOutput]);
+		DataFieldC = new GatewayModel2.DataCollectionC(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModel2InputSet]);
+		DataFieldD = new GatewayModel2.DataCollectionD(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModel2OutputSet]);
 	}
 	public void WriteQualifiedName()
 	{

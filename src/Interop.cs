@@ -13,7 +13,7 @@ internal class SchemaElement : ElementBase
     /// </summary>
     public static Definition CreateRef ()
     {
-        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.few]);
+        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.SchemaElementType]);
     }
 
     private void Initialize ()
@@ -69,7 +69,7 @@ internal sealed class ArtifactModel : Condition
 
     public static Definition CreateRef ()
     {
-        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ffj]);
+        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ArtifactModelType]);
     }
 
     /// <summary>
@@ -81,11 +81,11 @@ internal sealed class ArtifactModel : Condition
         // Each binding keeps the owning wrapper, not its node, together with a NodeSpec from the
         // shared table. Lookups that go through the owner use whatever node the owner holds at
         // that moment.
-        this.AttributeBinding = new ArtifactModel.TextSource123 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hee]);
-        this.ParticleBinding = new ArtifactModel.TextSource124 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hef]);
-        this.GroupList = new ArtifactModel.GroupList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hei]);
-        this.AttributeList = new ArtifactModel.AttributeList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hej]);
-        this.ElementList = new ArtifactModel.ElementList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hek]);
+        this.AttributeBinding = new ArtifactModel.TextSource123 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ArtifactModelName]);
+        this.ParticleBinding = new ArtifactModel.TextSource124 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ArtifactModelPartitionElementRef]);
+        this.GroupList = new ArtifactModel.GroupList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ArtifactModelPartitionElement]);
+        this.AttributeList = new ArtifactModel.AttributeList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ArtifactModelFlowNodeRef]);
+        this.ElementList = new ArtifactModel.ElementList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ArtifactModelChildLaneSet]);
     }
 
     public void WriteReference ()
@@ -259,15 +259,15 @@ internal sealed class MessageModel : Condition
 
     public static Definition CreateRef ()
     {
-        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ffk]);
+        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.MessageModelType]);
     }
 
     private void Initialize ()
     {
-        this.FacetBinding = new MessageModel.TextSource125 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.heo]);
+        this.FacetBinding = new MessageModel.TextSource125 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.MessageModelName]);
         // FacetList2 yields ArtifactModel wrappers, not MessageModel ones, even though
         // MessageModel owns the list.
-        this.FacetList = new MessageModel.FacetList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.her]);
+        this.FacetList = new MessageModel.FacetList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.MessageModelLane]);
     }
 
     public void WriteReference ()
@@ -356,14 +356,14 @@ internal sealed class LaneModel : ArtifactModel2
 
     public static Definition CreateRef ()
     {
-        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ffl]);
+        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.LaneModelType]);
     }
 
     private void Initialize ()
     {
-        this.GroupBinding = new LaneModel.TextSource126 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hev]);
-        this.GroupItemList = new LaneModel.GroupItemList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hey]);
-        this.GroupAttributeList = new LaneModel.GroupAttributeList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hez]);
+        this.GroupBinding = new LaneModel.TextSource126 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.LaneModelName]);
+        this.GroupItemList = new LaneModel.GroupItemList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.LaneModelSource]);
+        this.GroupAttributeList = new LaneModel.GroupAttributeList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.LaneModelTarget]);
     }
 
     public void WriteReference ()
@@ -478,7 +478,7 @@ internal sealed class ParticipantModel : Pool
 
     public static Definition CreateRef ()
     {
-        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ffn]);
+        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ParticipantModelType]);
     }
 
     private void Initialize ()
@@ -518,14 +518,14 @@ internal sealed class RestrictionElement : XmlRecordBase
 
     public static Definition CreateRef ()
     {
-        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.fez]);
+        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.RestrictionElementType]);
     }
 
     private void Initialize ()
     {
-        this.LengthBinding = new RestrictionElement.TextSource110 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.gzp]);
-        this.PatternBinding = new RestrictionElement.TextSource111 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.gzq]);
-        this.EnumerationBinding = new RestrictionElement.TextSource112 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.gzr]);
+        this.LengthBinding = new RestrictionElement.TextSource110 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.RestrictionElementNamespace]);
+        this.PatternBinding = new RestrictionElement.TextSource111 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.RestrictionElementLocation]);
+        this.EnumerationBinding = new RestrictionElement.TextSource112 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.RestrictionElementImportType]);
     }
 
     public void WriteReference ()
@@ -626,7 +626,7 @@ internal class NoteModel : Condition
 
     public static Definition CreateRef ()
     {
-        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ffm]);
+        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.NoteModelType]);
     }
 
     private void Initialize ()
@@ -662,7 +662,7 @@ internal sealed class AdapterHost : DocumentationBase
 
     public static Definition CreateRef ()
     {
-        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.fey]);
+        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.AdapterHostType]);
     }
 
     private void Initialize ()
@@ -701,13 +701,13 @@ internal sealed class CollaborationModel : BaseModel
 
     public static Definition CreateRef ()
     {
-        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ffo]);
+        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.CollaborationModelType]);
     }
 
     private void Initialize ()
     {
-        this.SchemaLocationBinding = new CollaborationModel.TextSource127 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hgi]);
-        this.NamespaceBinding = new CollaborationModel.TextSource128 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hgj]);
+        this.SchemaLocationBinding = new CollaborationModel.TextSource127 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.CollaborationModelName]);
+        this.NamespaceBinding = new CollaborationModel.TextSource128 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.CollaborationModelItemRef]);
     }
 
     public void WriteReference ()
@@ -787,12 +787,12 @@ internal sealed class IncludeElement : LaneModel2
 
     public static Definition CreateRef ()
     {
-        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ffa]);
+        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.IncludeElementType]);
     }
 
     private void Initialize ()
     {
-        this.IncludeBinding = new IncludeElement.TextSource113 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.gzx]);
+        this.IncludeBinding = new IncludeElement.TextSource113 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.IncludeElementDefault]);
     }
 
     public void WriteReference ()
@@ -850,13 +850,13 @@ internal sealed class DefinitionsModel : ArtifactModel2
 
     public static Definition CreateRef ()
     {
-        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ffp]);
+        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.DefinitionsModelType]);
     }
 
     private void Initialize ()
     {
-        this.SequenceBinding = new DefinitionsModel.TextSource129 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hgp]);
-        this.SequenceItemList = new DefinitionsModel.SequenceItemList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hgs]);
+        this.SequenceBinding = new DefinitionsModel.TextSource129 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.DefinitionsModelMessageRef]);
+        this.SequenceItemList = new DefinitionsModel.SequenceItemList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.DefinitionsModelOperationRef]);
     }
 
     public void WriteReference ()
@@ -944,14 +944,14 @@ internal sealed class ActivityModel : Condition
 
     public static Definition CreateRef ()
     {
-        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ffb]);
+        return new Definition (EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ActivityModelType]);
     }
 
     private void Initialize ()
     {
-        this.MinOccursBinding = new ActivityModel.TextSource114 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hai]);
-        this.ChoiceBinding = new ActivityModel.TextSource115 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.haj]);
-        this.MaxOccursBinding = new ActivityModel.TextSource116 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.hak]);
+        this.MinOccursBinding = new ActivityModel.TextSource114 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ActivityModelOperationRef]);
+        this.ChoiceBinding = new ActivityModel.TextSource115 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ActivityModelInputDataRef]);
+        this.MaxOccursBinding = new ActivityModel.TextSource116 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ActivityModelOutputDataRef]);
     }
 
     public void WriteReference ()

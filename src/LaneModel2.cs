@@ -54,12 +54,12 @@ internal class LaneModel2 : Activity2
 	/// </summary>
 	public static Definition CreateDefinition()
 	{
-		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fem]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LaneModel2Type]);
 	}
 
 	private void InitializeMembers()
 	{
-		Rows = new RowAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.grs]);
+		Rows = new RowAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LaneModel2GatewayDirection]);
 	}
 
 	/// <summary>

@@ -9,16 +9,16 @@ internal sealed class LoopCharacteristicsNode : XmlRecordBase {
     }
     
     public static Definition CreateDescriptor() {
-        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LoopCharacteristicsType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LoopCharacteristicsNodeType]);
     }
     
     public string GetTitle() {
-        NodeSpec @__descriptor = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TitleAttribute];
+        NodeSpec @__descriptor = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LoopCharacteristicsNodeText];
         return XmlHelper.GetValue(this.GetNode(),@__descriptor);
     }   
      
     public void SetTitle(string newValue) {
-        NodeSpec @__descriptor = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TitleAttribute];
+        NodeSpec @__descriptor = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LoopCharacteristicsNodeText];
         XmlHelper.SetValue(this.GetNode(),@__descriptor,newValue);
     } 
     

@@ -81,7 +81,7 @@ internal sealed class MessageFlowModel : Condition
 
 	public static Definition CreateDefinition()
 	{
-		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fdb]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MessageFlowModelType]);
 	}
 
 	/// <summary>
@@ -89,8 +89,8 @@ internal sealed class MessageFlowModel : Condition
 	/// </summary>
 	private void InitializeMembers()
 	{
-		Borders = new BorderAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gdx]);
-		Lines = new LineAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gdy]);
+		Borders = new BorderAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MessageFlowModelInnerConversationNodeRef]);
+		Lines = new LineAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MessageFlowModelOuterConversationNodeRef]);
 	}
 
 	/// <summary>

@@ -9,9 +9,9 @@ internal sealed class MessageModel2 : Condition
     /// </summary>
     public MessageModel2(XmlNode node) : base(node) => InitMembers();
 
-    public static Definition CreateRoot() => new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fcq]);
+    public static Definition CreateRoot() => new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MessageModel2Type]);
     
-    private void InitMembers() => Binding = new TextSource045(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fxt]);
+    private void InitMembers() => Binding = new TextSource045(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MessageModel2Value]);
 
     public TextSource045 Binding;
     public void ValidateSchema() => XmlHelper.SetQualifiedAttribute(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742187), StringTable.DecodeString(521741102)));

@@ -78,9 +78,9 @@ internal sealed class Nodes : XmlRecordBase
     /// </summary>
     public static Definition CreateRoot()
     {
-        // The spec comes from the same table the slots use, through the fdt key, so it is looked
+        // The spec comes from the same table the slots use, through the NodesType key, so it is looked
         // up again on every call.
-        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fdt]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesType]);
     }
     /// <summary>
     /// Binds each accessor to its own NodeSpec. The key, not the field name or the type's numeric
@@ -92,55 +92,55 @@ internal sealed class Nodes : XmlRecordBase
     {
         // Each slot has its own key. Giving two slots the same key would make them read and write
         // the same elements.
-        Slot01 = new TextSource080(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gjy]);
-        Slot02 = new TextSource081(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gjz]);
-        Slot03 = new TextSource082(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gka]);
-        Slot04 = new TextSource083(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkb]);
-        Slot05 = new TextSource084(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkc]);
-        Slot06 = new TextSource085(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkd]);
-        Slot07 = new TextSource086(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gke]);
-        Slot08 = new Rule(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkf]);
-        Slot09 = new Operation(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkg]);
-        Slot10 = new Interface(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkh]);
-        Slot11 = new Import(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gki]);
-        Slot12 = new Export(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkj]);
-        Slot13 = new Boundary(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkk]);
-        Slot14 = new Compensation2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkl]);
-        Slot15 = new Catch(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkm]);
-        Slot16 = new Throw(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkn]);
-        Slot17 = new Start2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gko]);
-        Slot18 = new End2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkp]);
-        Slot19 = new Intermediate2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkq]);
-        Slot20 = new Multi(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkr]);
-        Slot21 = new Call(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gks]);
-        Slot22 = new Activity2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkt]);
-        Slot23 = new Loop2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gku]);
-        Slot24 = new Ad(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkv]);
-        Slot25 = new Transaction2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkw]);
-        Slot26 = new Escalation2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkx]);
-        Slot27 = new ErrorEvent(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gky]);
-        Slot28 = new Rendezvous(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gkz]);
-        Slot29 = new Cancel2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gla]);
-        Slot30 = new Link2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.glb]);
-        Slot31 = new Terminate2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.glc]);
-        Slot32 = new Pause(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gld]);
-        Slot33 = new Wait(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gle]);
-        Slot34 = new Resume(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.glf]);
-        Slot35 = new Retry(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.glg]);
-        Slot36 = new Throttle(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.glh]);
+        Slot01 = new TextSource080(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesId]);
+        Slot02 = new TextSource081(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesName]);
+        Slot03 = new TextSource082(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesTargetNamespace]);
+        Slot04 = new TextSource083(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesExpressionLanguage]);
+        Slot05 = new TextSource084(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesTypeLanguage]);
+        Slot06 = new TextSource085(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesExporter]);
+        Slot07 = new TextSource086(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesExporterVersion]);
+        Slot08 = new Rule(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesImport]);
+        Slot09 = new Operation(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesExtension]);
+        Slot10 = new Interface(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesRootElement]);
+        Slot11 = new Import(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesCancelEventDefinition]);
+        Slot12 = new Export(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesCategory]);
+        Slot13 = new Boundary(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesChoreography]);
+        Slot14 = new Compensation2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesCollaboration]);
+        Slot15 = new Catch(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesCompensateEventDefinition]);
+        Slot16 = new Throw(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesConditionalEventDefinition]);
+        Slot17 = new Start2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesCorrelationProperty]);
+        Slot18 = new End2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesDataStore]);
+        Slot19 = new Intermediate2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesEndPoint]);
+        Slot20 = new Multi(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesError]);
+        Slot21 = new Call(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesErrorEventDefinition]);
+        Slot22 = new Activity2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesEscalation]);
+        Slot23 = new Loop2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesEscalationEventDefinition]);
+        Slot24 = new Ad(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesEventDefinition]);
+        Slot25 = new Transaction2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesGlobalBusinessRuleTask]);
+        Slot26 = new Escalation2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesGlobalChoreographyTask]);
+        Slot27 = new ErrorEvent(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesGlobalConversation]);
+        Slot28 = new Rendezvous(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesGlobalManualTask]);
+        Slot29 = new Cancel2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesGlobalScriptTask]);
+        Slot30 = new Link2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesGlobalTask]);
+        Slot31 = new Terminate2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesGlobalUserTask]);
+        Slot32 = new Pause(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesInterface]);
+        Slot33 = new Wait(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesItemDefinition]);
+        Slot34 = new Resume(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesLinkEventDefinition]);
+        Slot35 = new Retry(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesMessage]);
+        Slot36 = new Throttle(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesMessageEventDefinition]);
         // The EntryList suffixes do not follow slot order. Slot38 holds EntryList32 and Slot39
         // holds EntryList31, and Slot44 and Slot43 are swapped the same way. Keep each type paired
         // with the key shown here when reordering.
-        Slot37 = new EntryList30(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gli]);
-        Slot38 = new EntryList32(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.glj]);
-        Slot39 = new EntryList31(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.glk]);
-        Slot40 = new EntryList34(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gll]);
-        Slot41 = new EntryList36(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.glm]);
-        Slot42 = new EntryList37(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gln]);
-        Slot43 = new EntryList39(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.glo]);
-        Slot44 = new EntryList38(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.glp]);
-        Slot45 = new EntryList03(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.glq]);
-        Slot46 = new EntryList33(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.glr]);
+        Slot37 = new EntryList30(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesPartnerEntity]);
+        Slot38 = new EntryList32(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesPartnerRole]);
+        Slot39 = new EntryList31(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesProcess]);
+        Slot40 = new EntryList34(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesResource]);
+        Slot41 = new EntryList36(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesSignal]);
+        Slot42 = new EntryList37(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesSignalEventDefinition]);
+        Slot43 = new EntryList39(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesTerminateEventDefinition]);
+        Slot44 = new EntryList38(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesTimerEventDefinition]);
+        Slot45 = new EntryList03(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesBPMNDiagram]);
+        Slot46 = new EntryList33(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesRelationship]);
     }
     /// <summary>
     /// Acts on this wrapper's own node through GetNode(), so it targets whichever element this

@@ -98,7 +98,7 @@ internal sealed class ParticipantModel2 : Condition
 
 	public static Definition CreateDefinition()
 	{
-		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fcx]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ParticipantModel2Type]);
 	}
 
 	/// <summary>
@@ -106,8 +106,8 @@ internal sealed class ParticipantModel2 : Condition
 	/// </summary>
 	private void InitializeMembers()
 	{
-		Items = new ReportElementCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gcp]);
-		Groups = new ReportElementSet(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gcq]);
+		Items = new ReportElementCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ParticipantModel2Condition]);
+		Groups = new ReportElementSet(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ParticipantModel2Event]);
 	}
 
 	/// <summary>

@@ -16,7 +16,7 @@ internal sealed class ReportLayout : XmlRecordBase
     }
     private void InitializeMembers()
     {
-        LayoutMargins = new ReportLayoutMargins(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportLayoutDefinitionAttribute]);
+        LayoutMargins = new ReportLayoutMargins(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportLayoutDefinition]);
         LayoutPadding = new ReportLayoutPadding(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportLayoutMustUnderstand]);
         LayoutColumns = new ReportLayoutColumns(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportLayoutDocumentation]);
     }

@@ -108,7 +108,7 @@ internal sealed class ResourceModel2 : Condition
 
 	public static Definition CreateDefinition()
 	{
-		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fdc]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModel2Type]);
 	}
 
 	/// <summary>
@@ -116,9 +116,9 @@ internal sealed class ResourceModel2 : Condition
 	/// </summary>
 	private void InitializeMembers()
 	{
-		Shadings = new ShadingAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gee]);
-		Fills = new FillAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gef]);
-		Patterns = new PatternAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.geg]);
+		Shadings = new ShadingAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModel2Name]);
+		Fills = new FillAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModel2SourceRef]);
+		Patterns = new PatternAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModel2TargetRef]);
 	}
 
 	/// <summary>

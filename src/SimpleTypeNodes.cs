@@ -300,6 +300,6 @@ internal sealed class ReportCaption : XmlRecordBase
 
     public string GetCaptionText()
     {
-        return XmlHelper.GetValue(GetNode(), EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TitleAttribute]);
+        return XmlHelper.GetValue(GetNode(), EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LoopCharacteristicsNodeText]);
     }
 }

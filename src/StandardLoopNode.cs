@@ -9,16 +9,16 @@ internal sealed class StandardLoopNode : XmlRecordBase {
     }
     
     public static Definition CreateDescriptor() {
-        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.StandardLoopType]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.StandardLoopNodeType]);
     }
     
     public string GetLabel() {
-        NodeSpec @__descriptor = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LabelAttribute];
+        NodeSpec @__descriptor = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.StandardLoopNodeText];
         return XmlHelper.GetValue(this.GetNode(),@__descriptor);
     }   
      
     public void SetLabel(string newValue) {
-        NodeSpec @__descriptor = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LabelAttribute];
+        NodeSpec @__descriptor = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.StandardLoopNodeText];
         XmlHelper.SetValue(this.GetNode(),@__descriptor,newValue);
     } 
     

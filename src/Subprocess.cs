@@ -58,21 +58,21 @@ internal class Subprocess : Activity2 {
     void Init() {
         // All accessors draw their spec from the same shared table. The key picks which child
         // elements an accessor matches, not the accessor class.
-        Header = new Subprocess.TextSource022(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.HeaderElement]);
-        Footer = new Subprocess.TextSource023(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FooterElement]);
-        Title = new Subprocess.TextSource024(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TitleElement]);
-        Summary = new Subprocess.TextSource025(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SummaryElement]);
-        Items = new Subprocess.DefinitionCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ItemsElement]);
-        Links = new Subprocess.DefinitionList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LinksElement]);
-        Notes = new Subprocess.DefinitionGroup(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NotesElement]);
-        Images = new Subprocess.DefinitionSet(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ImagesElement]);
-        Tables = new Subprocess.DefinitionReferences(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TablesElement]);
-        Rows = new Subprocess.DefinitionEntries(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.RowsElement]);
-        Columns = new Subprocess.DefinitionItems(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ColumnsElement]);
-        Sections = new Subprocess.DefinitionSlots(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SectionsElement]);
-        Lists = new Subprocess.DefinitionBlock(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ListsElement]);
-        Keywords = new Subprocess.DefinitionBag(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.KeywordsElement]);
-        References = new Subprocess.DefinitionExtras(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReferencesElement]);
+        Header = new Subprocess.TextSource022(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessIsForCompensation]);
+        Footer = new Subprocess.TextSource023(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessStartQuantity]);
+        Title = new Subprocess.TextSource024(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessCompletionQuantity]);
+        Summary = new Subprocess.TextSource025(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessDefault]);
+        Items = new Subprocess.DefinitionCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessIoSpecification]);
+        Links = new Subprocess.DefinitionList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessProperty]);
+        Notes = new Subprocess.DefinitionGroup(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessDataInputAssociation]);
+        Images = new Subprocess.DefinitionSet(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessDataOutputAssociation]);
+        Tables = new Subprocess.DefinitionReferences(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessResourceRole]);
+        Rows = new Subprocess.DefinitionEntries(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessHumanPerformer]);
+        Columns = new Subprocess.DefinitionItems(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessPerformer]);
+        Sections = new Subprocess.DefinitionSlots(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessPotentialOwner]);
+        Lists = new Subprocess.DefinitionBlock(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessLoopCharacteristics]);
+        Keywords = new Subprocess.DefinitionBag(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessMultiInstanceLoopCharacteristics]);
+        References = new Subprocess.DefinitionExtras(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessStandardLoopCharacteristics]);
     }
 
     public void WriteSchemaAttribute() {

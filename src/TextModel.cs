@@ -65,12 +65,12 @@ internal sealed class TextModel : ArtifactModel2
 
 	public static Definition CreateDefinition()
 	{
-		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fcz]);
+		return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TextModelType]);
 	}
 
 	private void InitializeMembers()
 	{
-		Images = new ImageCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gdk]);
+		Images = new ImageCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TextModelCondition]);
 	}
 
 	/// <summary>

@@ -37,7 +37,7 @@ internal class ProcessModel2 : BaseModel {
     /// Returns a Definition built from a fixed spec entry, not a ProcessModel2.
     /// </summary>
     public static Definition CreateRoot() {
-        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fcv]);
+        return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2Type]);
     }
 
     /// <summary>
@@ -47,24 +47,24 @@ internal class ProcessModel2 : BaseModel {
     /// element, so BaseModel has to derive from XmlRecordBase.
     /// </summary>
     private void Initialize() {
-        Descriptors = new TextSource046(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbj]);
-        Bindings = new TextSource047(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbk]);
-        QlItems = new AssignmentNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbn]);
-        KaItems = new ResultNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbo]);
-        StyleItems = new ScriptNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbp]);
-        TemplateItems = new ExpressionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbq]);
-        ArxItems = new ParticipantRefNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbr]);
-        AgfItems = new LinkNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbs]);
-        IaItems = new OutputNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbt]);
-        ThemeItems = new InputNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbu]);
-        RvItems = new MultiInstanceNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbv]);
-        AgbItems = new ReceiveNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbw]);
-        RxItems = new SendNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbx]);
-        QmItems = new ServiceNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gby]);
-        KbItems = new UserNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gbz]);
-        VvItems = new ManualNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gca]);
-        ModuleItems = new BusinessRuleNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gcb]);
-        ResourceItems = new EventDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.gcc]);
+        Descriptors = new TextSource046(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2Name]);
+        Bindings = new TextSource047(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2IsClosed]);
+        QlItems = new AssignmentNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2Participant]);
+        KaItems = new ResultNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2MessageFlow]);
+        StyleItems = new ScriptNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2Artifact]);
+        TemplateItems = new ExpressionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2Association]);
+        ArxItems = new ParticipantRefNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2Group]);
+        AgfItems = new LinkNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2TextAnnotation]);
+        IaItems = new OutputNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2ConversationNode]);
+        ThemeItems = new InputNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2CallConversation]);
+        RvItems = new MultiInstanceNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2Conversation]);
+        AgbItems = new ReceiveNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2SubConversation]);
+        RxItems = new SendNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2ConversationAssociation]);
+        QmItems = new ServiceNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2ParticipantAssociation]);
+        KbItems = new UserNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2MessageFlowAssociation]);
+        VvItems = new ManualNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2CorrelationKey]);
+        ModuleItems = new BusinessRuleNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2ChoreographyRef]);
+        ResourceItems = new EventDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2ConversationLink]);
     }
 
     public void AddSchemaReference() {
@@ -1001,7 +1001,7 @@ internal sealed class EmptyModel : XmlRecordBase {
     /// Returns a RecordValue built from a fixed spec entry, not an EmptyModel.
     /// </summary>
     public static RecordValue CreateDefaultRoot() {
-        return new RecordValue(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.fct]);
+        return new RecordValue(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EmptyModelType]);
     }
 
     private void Initialize() {
