@@ -6,11 +6,8 @@ using System.Xml;
 /// </summary>
 internal class Activity2 : Gateway
 {
-    public Activity2.DataObjectCollection azi;
-    public Activity2.DataObjectGroup azj;
-    // The converter reads these members under the names below as well.
-    public Activity2.DataObjectCollection Incoming { get { return azi; } }
-    public Activity2.DataObjectGroup Outgoing { get { return azj; } }
+    public Activity2.DataObjectCollection Incoming;
+    public Activity2.DataObjectGroup Outgoing;
 
     public Activity2(XmlNode node) : base(node)
     {
@@ -24,8 +21,8 @@ internal class Activity2 : Gateway
 
     private void InitializeMembers()
     {
-        azi = new Activity2.DataObjectCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Activity2Incoming]);
-        azj = new Activity2.DataObjectGroup(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Activity2Outgoing]);
+        Incoming = new Activity2.DataObjectCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Activity2Incoming]);
+        Outgoing = new Activity2.DataObjectGroup(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Activity2Outgoing]);
     }
 
     [System.Reflection.DefaultMember("Item")]

@@ -3,8 +3,8 @@ using System.Xml;
 /// <summary>Wraps tCompensateEventDefinition.</summary>
 internal sealed class AssociationModel : ArtifactModel2
 {
-    public TextSource048 AssociationSource;
-    public TextSource049 AssociationTarget;
+    public TextSource048 WaitForCompletion;
+    public TextSource049 ActivityRef;
     public AssociationModel(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -15,8 +15,8 @@ internal sealed class AssociationModel : ArtifactModel2
     }
     private void InitializeMembers()
     {
-        AssociationSource = new TextSource048(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.AssociationModelWaitForCompletion]);
-        AssociationTarget = new TextSource049(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.AssociationModelActivityRef]);
+        WaitForCompletion = new TextSource048(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.AssociationModelWaitForCompletion]);
+        ActivityRef = new TextSource049(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.AssociationModelActivityRef]);
     }
     internal sealed class oh : IteratorBase
     {

@@ -4,10 +4,10 @@ using System.Collections;
 
 internal sealed class TaskModel : Condition
 {
-    public TaskModel.TextSource130 Color;
-    public TaskModel.TextSource131 Height;
-    public TaskModel.TextSource132 Width;
-    public TaskModel.TextSource133 Size;
+    public TaskModel.TextSource130 Name;
+    public TaskModel.TextSource131 SourceRef;
+    public TaskModel.TextSource132 TargetRef;
+    public TaskModel.TextSource133 MessageRef;
 
     public TaskModel(XmlNode node) : base(node)
     {
@@ -21,10 +21,10 @@ internal sealed class TaskModel : Condition
 
     private void InitializeMembers()
     {
-        Color = new TaskModel.TextSource130(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskModelName]);
-        Height = new TaskModel.TextSource131(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskModelSourceRef]);
-        Width = new TaskModel.TextSource132(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskModelTargetRef]);
-        Size = new TaskModel.TextSource133(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskModelMessageRef]);
+        Name = new TaskModel.TextSource130(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskModelName]);
+        SourceRef = new TaskModel.TextSource131(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskModelSourceRef]);
+        TargetRef = new TaskModel.TextSource132(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskModelTargetRef]);
+        MessageRef = new TaskModel.TextSource133(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskModelMessageRef]);
     }
 
     public void ExportSchema()
@@ -146,8 +146,8 @@ internal sealed class TaskModel : Condition
 
 internal sealed class ConditionModel : Condition
 {
-    public ConditionModel.TextSource134 Title;
-    public ConditionModel.TextSource135 Text;
+    public ConditionModel.TextSource134 InnerMessageFlowRef;
+    public ConditionModel.TextSource135 OuterMessageFlowRef;
 
     public ConditionModel(XmlNode node) : base(node)
     {
@@ -161,8 +161,8 @@ internal sealed class ConditionModel : Condition
 
     private void InitializeMembers()
     {
-        Title = new ConditionModel.TextSource134(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionModelInnerMessageFlowRef]);
-        Text = new ConditionModel.TextSource135(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionModelOuterMessageFlowRef]);
+        InnerMessageFlowRef = new ConditionModel.TextSource134(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionModelInnerMessageFlowRef]);
+        OuterMessageFlowRef = new ConditionModel.TextSource135(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionModelOuterMessageFlowRef]);
     }
 
     public void ExportSchema()
@@ -236,11 +236,11 @@ internal sealed class ConditionModel : Condition
 
 internal sealed class EventModel2 : Condition
 {
-    public EventModel2.TextSource117 Align;
-    public EventModel2.ItemList Items;
-    public EventModel2.OptionList Options;
-    public EventModel2.ValueList Values;
-    public EventModel2.FilterList Filters;
+    public EventModel2.TextSource117 Name;
+    public EventModel2.ItemList DataInputRefs;
+    public EventModel2.OptionList OptionalInputRefs;
+    public EventModel2.ValueList WhileExecutingInputRefs;
+    public EventModel2.FilterList OutputSetRefs;
 
     public EventModel2(XmlNode node) : base(node)
     {
@@ -254,11 +254,11 @@ internal sealed class EventModel2 : Condition
 
     private void InitializeMembers()
     {
-        Align = new EventModel2.TextSource117(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2Name]);
-        Items = new EventModel2.ItemList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2DataInputRefs]);
-        Options = new EventModel2.OptionList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2OptionalInputRefs]);
-        Values = new EventModel2.ValueList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2WhileExecutingInputRefs]);
-        Filters = new EventModel2.FilterList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2OutputSetRefs]);
+        Name = new EventModel2.TextSource117(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2Name]);
+        DataInputRefs = new EventModel2.ItemList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2DataInputRefs]);
+        OptionalInputRefs = new EventModel2.OptionList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2OptionalInputRefs]);
+        WhileExecutingInputRefs = new EventModel2.ValueList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2WhileExecutingInputRefs]);
+        OutputSetRefs = new EventModel2.FilterList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModel2OutputSetRefs]);
     }
 
     public void ExportSchema()
@@ -429,8 +429,8 @@ internal sealed class EventModel2 : Condition
 internal sealed class FlowModel : BaseModel
 {
     public FlowModel.TextSource118 Name;
-    public FlowModel.TextSource119 Id;
-    public FlowModel.EntryList Entries;
+    public FlowModel.TextSource119 ImplementationRef;
+    public FlowModel.EntryList Operation;
 
     public FlowModel(XmlNode node) : base(node)
     {
@@ -445,8 +445,8 @@ internal sealed class FlowModel : BaseModel
     private void InitializeMembers()
     {
         Name = new FlowModel.TextSource118(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FlowModelName]);
-        Id = new FlowModel.TextSource119(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FlowModelImplementationRef]);
-        Entries = new FlowModel.EntryList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FlowModelOperation]);
+        ImplementationRef = new FlowModel.TextSource119(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FlowModelImplementationRef]);
+        Operation = new FlowModel.EntryList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FlowModelOperation]);
     }
 
     public void ExportSchema()
@@ -624,17 +624,17 @@ internal sealed class SubProcessModel : DocumentationBase
 
 internal sealed class ServiceTaskModel : NoteModel
 {
-    public ServiceTaskModel.TextSource136 Level;
-    public ServiceTaskModel.TextSource137 Depth;
-    public ServiceTaskModel.TextSource138 Style;
-    public ServiceTaskModel.TextSource139 Format;
-    public ServiceTaskModel.RowList Rows;
-    public ServiceTaskModel.ColumnList Columns;
-    public ServiceTaskModel.CellList Cells;
-    public ServiceTaskModel.SheetList Sheets;
-    public ServiceTaskModel.PageList Pages;
-    public ServiceTaskModel.GroupList Groups;
-    public ServiceTaskModel.LineList Lines;
+    public ServiceTaskModel.TextSource136 IsSequential;
+    public ServiceTaskModel.TextSource137 Behavior;
+    public ServiceTaskModel.TextSource138 OneBehaviorEventRef;
+    public ServiceTaskModel.TextSource139 NoneBehaviorEventRef;
+    public ServiceTaskModel.RowList LoopCardinality;
+    public ServiceTaskModel.ColumnList LoopDataInputRef;
+    public ServiceTaskModel.CellList LoopDataOutputRef;
+    public ServiceTaskModel.SheetList InputDataItem;
+    public ServiceTaskModel.PageList OutputDataItem;
+    public ServiceTaskModel.GroupList ComplexBehaviorDefinition;
+    public ServiceTaskModel.LineList CompletionCondition;
 
     public ServiceTaskModel(XmlNode node) : base(node)
     {
@@ -648,17 +648,17 @@ internal sealed class ServiceTaskModel : NoteModel
 
     private void InitializeMembers()
     {
-        Level = new ServiceTaskModel.TextSource136(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelIsSequential]);
-        Depth = new ServiceTaskModel.TextSource137(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelBehavior]);
-        Style = new ServiceTaskModel.TextSource138(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelOneBehaviorEventRef]);
-        Format = new ServiceTaskModel.TextSource139(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelNoneBehaviorEventRef]);
-        Rows = new ServiceTaskModel.RowList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelLoopCardinality]);
-        Columns = new ServiceTaskModel.ColumnList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelLoopDataInputRef]);
-        Cells = new ServiceTaskModel.CellList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelLoopDataOutputRef]);
-        Sheets = new ServiceTaskModel.SheetList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelInputDataItem]);
-        Pages = new ServiceTaskModel.PageList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelOutputDataItem]);
-        Groups = new ServiceTaskModel.GroupList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelComplexBehaviorDefinition]);
-        Lines = new ServiceTaskModel.LineList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelCompletionCondition]);
+        IsSequential = new ServiceTaskModel.TextSource136(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelIsSequential]);
+        Behavior = new ServiceTaskModel.TextSource137(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelBehavior]);
+        OneBehaviorEventRef = new ServiceTaskModel.TextSource138(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelOneBehaviorEventRef]);
+        NoneBehaviorEventRef = new ServiceTaskModel.TextSource139(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelNoneBehaviorEventRef]);
+        LoopCardinality = new ServiceTaskModel.RowList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelLoopCardinality]);
+        LoopDataInputRef = new ServiceTaskModel.ColumnList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelLoopDataInputRef]);
+        LoopDataOutputRef = new ServiceTaskModel.CellList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelLoopDataOutputRef]);
+        InputDataItem = new ServiceTaskModel.SheetList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelInputDataItem]);
+        OutputDataItem = new ServiceTaskModel.PageList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelOutputDataItem]);
+        ComplexBehaviorDefinition = new ServiceTaskModel.GroupList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelComplexBehaviorDefinition]);
+        CompletionCondition = new ServiceTaskModel.LineList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ServiceTaskModelCompletionCondition]);
     }
 
     public void ExportSchema()
@@ -1217,9 +1217,9 @@ internal sealed class ProcessModel : Event
 
 internal sealed class DataModel : BaseModel
 {
-    public DataModel.TextSource120 Toggle;
-    public DataModel.TextSource121 Mode;
-    public DataModel.TextSource122 Scale;
+    public DataModel.TextSource120 StructureRef;
+    public DataModel.TextSource121 IsCollection;
+    public DataModel.TextSource122 ItemKind;
 
     public DataModel(XmlNode node) : base(node)
     {
@@ -1233,9 +1233,9 @@ internal sealed class DataModel : BaseModel
 
     private void InitializeMembers()
     {
-        Toggle = new DataModel.TextSource120(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModelStructureRef]);
-        Mode = new DataModel.TextSource121(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModelIsCollection]);
-        Scale = new DataModel.TextSource122(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModelItemKind]);
+        StructureRef = new DataModel.TextSource120(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModelStructureRef]);
+        IsCollection = new DataModel.TextSource121(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModelIsCollection]);
+        ItemKind = new DataModel.TextSource122(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModelItemKind]);
     }
 
     public void ExportSchema()
@@ -1333,11 +1333,11 @@ internal sealed class DataModel : BaseModel
 
 internal sealed class CallModel : Condition
 {
-    public CallModel.TextSource140 Mask;
-    public CallModel.TextSource141 Code;
-    public CallModel.ReasonList Reasons;
-    public CallModel.RuleList Rules;
-    public CallModel.CheckList Checks;
+    public CallModel.TextSource140 Name;
+    public CallModel.TextSource141 ImplementationRef;
+    public CallModel.ReasonList InMessageRef;
+    public CallModel.RuleList OutMessageRef;
+    public CallModel.CheckList ErrorRef;
 
     public CallModel(XmlNode node) : base(node)
     {
@@ -1351,11 +1351,11 @@ internal sealed class CallModel : Condition
 
     private void InitializeMembers()
     {
-        Mask = new CallModel.TextSource140(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelName]);
-        Code = new CallModel.TextSource141(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelImplementationRef]);
-        Reasons = new CallModel.ReasonList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelInMessageRef]);
-        Rules = new CallModel.RuleList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelOutMessageRef]);
-        Checks = new CallModel.CheckList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelErrorRef]);
+        Name = new CallModel.TextSource140(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelName]);
+        ImplementationRef = new CallModel.TextSource141(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelImplementationRef]);
+        InMessageRef = new CallModel.ReasonList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelInMessageRef]);
+        OutMessageRef = new CallModel.RuleList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelOutMessageRef]);
+        ErrorRef = new CallModel.CheckList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CallModelErrorRef]);
     }
 
     public void ExportSchema()
@@ -1519,11 +1519,11 @@ internal sealed class CallModel : Condition
 
 internal sealed class ResourceModel : Condition
 {
-    public ResourceModel.TextSource142 Cost;
-    public ResourceModel.TagList Tags;
-    public ResourceModel.LabelList Labels;
-    public ResourceModel.NoteList Notes;
-    public ResourceModel.BadgeList Badges;
+    public ResourceModel.TextSource142 Name;
+    public ResourceModel.TagList DataOutputRefs;
+    public ResourceModel.LabelList OptionalOutputRefs;
+    public ResourceModel.NoteList WhileExecutingOutputRefs;
+    public ResourceModel.BadgeList InputSetRefs;
 
     public ResourceModel(XmlNode node) : base(node)
     {
@@ -1537,11 +1537,11 @@ internal sealed class ResourceModel : Condition
 
     private void InitializeMembers()
     {
-        Cost = new ResourceModel.TextSource142(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelName]);
-        Tags = new ResourceModel.TagList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelDataOutputRefs]);
-        Labels = new ResourceModel.LabelList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelOptionalOutputRefs]);
-        Notes = new ResourceModel.NoteList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelWhileExecutingOutputRefs]);
-        Badges = new ResourceModel.BadgeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelInputSetRefs]);
+        Name = new ResourceModel.TextSource142(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelName]);
+        DataOutputRefs = new ResourceModel.TagList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelDataOutputRefs]);
+        OptionalOutputRefs = new ResourceModel.LabelList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelOptionalOutputRefs]);
+        WhileExecutingOutputRefs = new ResourceModel.NoteList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelWhileExecutingOutputRefs]);
+        InputSetRefs = new ResourceModel.BadgeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModelInputSetRefs]);
     }
 
     public void ExportSchema()
@@ -1711,8 +1711,8 @@ internal sealed class ResourceModel : Condition
 
 internal sealed class DataModel2 : BaseModel
 {
-    public DataModel2.TextSource044 Scope;
-    public DataModel2.DocumentationNodes Policies;
+    public DataModel2.TextSource044 Name;
+    public DataModel2.DocumentationNodes CategoryValue;
 
     public DataModel2(XmlNode node) : base(node)
     {
@@ -1726,8 +1726,8 @@ internal sealed class DataModel2 : BaseModel
 
     private void InitializeMembers()
     {
-        Scope = new DataModel2.TextSource044(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModel2Name]);
-        Policies = new DataModel2.DocumentationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModel2CategoryValue]);
+        Name = new DataModel2.TextSource044(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModel2Name]);
+        CategoryValue = new DataModel2.DocumentationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataModel2CategoryValue]);
     }
 
     public void ExportSchema()

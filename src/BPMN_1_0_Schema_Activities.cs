@@ -8,10 +8,10 @@ using System.Xml;
 /// </summary>
 internal class ActivityModel2 : Activity2
 {
-	public ActivityModel2.TextSource038 ResourceBindingA;
-	public ActivityModel2.TextSource039 ResourceBindingB;
-	public ActivityModel2.ChoreographyNodes ResourceCollectionFieldA;
-	public ActivityModel2.ConversationNodes ResourceCollectionFieldB;
+	public ActivityModel2.TextSource038 InitiatingParticipantRef;
+	public ActivityModel2.TextSource039 LoopType;
+	public ActivityModel2.ChoreographyNodes ParticipantRef;
+	public ActivityModel2.ConversationNodes CorrelationKey;
 	public ActivityModel2(XmlNode node) : base(node)
 	{
 		Initialize();
@@ -22,12 +22,12 @@ internal class ActivityModel2 : Activity2
 	}
 	private void Initialize()
 	{
-		ResourceBindingA = new ActivityModel2.TextSource038(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityModel2InitiatingParticipantRef]);
-		ResourceBindingB = new ActivityModel2.TextSource039(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityModel2LoopType]);
+		InitiatingParticipantRef = new ActivityModel2.TextSource038(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityModel2InitiatingParticipantRef]);
+		LoopType = new ActivityModel2.TextSource039(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityModel2LoopType]);
 		// ResourceCollectionFieldA and ResourceCollectionFieldB differ by spec key and iterator
 		// type. Each enumerates children of this wrapper's node.
-		ResourceCollectionFieldA = new ActivityModel2.ChoreographyNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityModel2ParticipantRef]);
-		ResourceCollectionFieldB = new ActivityModel2.ConversationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityModel2CorrelationKey]);
+		ParticipantRef = new ActivityModel2.ChoreographyNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityModel2ParticipantRef]);
+		CorrelationKey = new ActivityModel2.ConversationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityModel2CorrelationKey]);
 	}
 	public void WriteQualifiedName()
 	{
@@ -136,8 +136,8 @@ internal class ActivityModel2 : Activity2
 /// </summary>
 internal sealed class ActivityWithIoModel : ActivityModel2
 {
-	public ActivityWithIoModel.TextSource040 DerivedBinding;
-	public ActivityWithIoModel.CallNodes DerivedCollectionField;
+	public ActivityWithIoModel.TextSource040 CalledChoreographyRef;
+	public ActivityWithIoModel.CallNodes ParticipantAssociation;
 	public ActivityWithIoModel(XmlNode node) : base(node)
 	{
 		// ActivityModel2's Initialize has already run inside the base constructor. This call binds
@@ -150,8 +150,8 @@ internal sealed class ActivityWithIoModel : ActivityModel2
 	}
 	private void Initialize()
 	{
-		DerivedBinding = new ActivityWithIoModel.TextSource040(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityWithIoModelCalledChoreographyRef]);
-		DerivedCollectionField = new ActivityWithIoModel.CallNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityWithIoModelParticipantAssociation]);
+		CalledChoreographyRef = new ActivityWithIoModel.TextSource040(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityWithIoModelCalledChoreographyRef]);
+		ParticipantAssociation = new ActivityWithIoModel.CallNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityWithIoModelParticipantAssociation]);
 	}
 	public void WriteQualifiedName2()
 	{

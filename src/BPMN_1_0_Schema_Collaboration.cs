@@ -8,9 +8,9 @@ using System.Xml;
 /// </summary>
 internal sealed class Diagram2 : Collaboration
 {
-	public Diagram2.TextSource027 FirstBinding;
-	public Diagram2.TextSource028 SecondBinding;
-	public Diagram2.EventNodes ItemCollection;
+	public Diagram2.TextSource027 CancelRemainingInstances;
+	public Diagram2.TextSource028 Ordering;
+	public Diagram2.EventNodes CompletionCondition;
 	public Diagram2(XmlNode node) : base(node)
 	{
 		Initialize();
@@ -21,9 +21,9 @@ internal sealed class Diagram2 : Collaboration
 	}
 	private void Initialize()
 	{
-		FirstBinding = new Diagram2.TextSource027(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Diagram2CancelRemainingInstances]);
-		SecondBinding = new Diagram2.TextSource028(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Diagram2Ordering]);
-		ItemCollection = new Diagram2.EventNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Diagram2CompletionCondition]);
+		CancelRemainingInstances = new Diagram2.TextSource027(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Diagram2CancelRemainingInstances]);
+		Ordering = new Diagram2.TextSource028(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Diagram2Ordering]);
+		CompletionCondition = new Diagram2.EventNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Diagram2CompletionCondition]);
 	}
 	public void WriteQualifiedName()
 	{
@@ -113,9 +113,9 @@ internal sealed class Diagram2 : Collaboration
 /// </summary>
 internal class Association2 : XmlRecordBase
 {
-	public Association2.TextSource032 ValueBindingA;
-	public Association2.SequenceFlowNodes ValueCollectionFieldA;
-	public Association2.MessageFlowNodes ValueCollectionFieldB;
+	public Association2.TextSource032 Id;
+	public Association2.SequenceFlowNodes Documentation;
+	public Association2.MessageFlowNodes ExtensionElements;
 	public Association2(XmlNode node) : base(node)
 	{
 		Initialize();
@@ -126,9 +126,9 @@ internal class Association2 : XmlRecordBase
 	}
 	private void Initialize()
 	{
-		ValueBindingA = new Association2.TextSource032(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Association2Id]);
-		ValueCollectionFieldA = new Association2.SequenceFlowNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Association2Documentation]);
-		ValueCollectionFieldB = new Association2.MessageFlowNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Association2ExtensionElements]);
+		Id = new Association2.TextSource032(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Association2Id]);
+		Documentation = new Association2.SequenceFlowNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Association2Documentation]);
+		ExtensionElements = new Association2.MessageFlowNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Association2ExtensionElements]);
 	}
 	/// <summary>
 	/// Reads through the same spec key that SetValue writes, so a value written by SetValue is the

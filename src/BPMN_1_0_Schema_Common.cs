@@ -49,9 +49,9 @@ internal class Bounds : Condition
 /// </summary>
 internal sealed class Label2 : Bounds
 {
-	public Label2.TextSource029 ExtendedBindingA;
-	public Label2.TextSource030 ExtendedBindingB;
-	public Label2.TextSource031 ExtendedBindingC;
+	public Label2.TextSource029 SourceRef;
+	public Label2.TextSource030 TargetRef;
+	public Label2.TextSource031 AssociationDirection;
 	public Label2(XmlNode node) : base(node)
 	{
 		Initialize();
@@ -64,9 +64,9 @@ internal sealed class Label2 : Bounds
 	{
 		// The three bindings are independent and differ only by spec key. Their order here does
 		// not affect one another.
-		ExtendedBindingA = new Label2.TextSource029(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Label2SourceRef]);
-		ExtendedBindingB = new Label2.TextSource030(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Label2TargetRef]);
-		ExtendedBindingC = new Label2.TextSource031(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Label2AssociationDirection]);
+		SourceRef = new Label2.TextSource029(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Label2SourceRef]);
+		TargetRef = new Label2.TextSource030(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Label2TargetRef]);
+		AssociationDirection = new Label2.TextSource031(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.Label2AssociationDirection]);
 	}
 	public void WriteQualifiedName4()
 	{
@@ -143,8 +143,8 @@ internal sealed class Label2 : Bounds
 /// </summary>
 internal sealed class Waypoint : Condition
 {
-	public Waypoint.GatewayNodes ListItemsA;
-	public Waypoint.TaskNodes ListItemsB;
+	public Waypoint.GatewayNodes From;
+	public Waypoint.TaskNodes To;
 	public Waypoint(XmlNode node) : base(node)
 	{
 		Initialize();
@@ -155,8 +155,8 @@ internal sealed class Waypoint : Condition
 	}
 	private void Initialize()
 	{
-		ListItemsA = new Waypoint.GatewayNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.WaypointFrom]);
-		ListItemsB = new Waypoint.TaskNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.WaypointTo]);
+		From = new Waypoint.GatewayNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.WaypointFrom]);
+		To = new Waypoint.TaskNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.WaypointTo]);
 	}
 	public void WriteQualifiedName()
 	{

@@ -8,10 +8,10 @@ using System.Xml;
 /// </summary>
 internal class EventModel : Condition
 {
-	public EventModel.TextSource041 ConfigFieldA;
-	public EventModel.PoolNodes ConfigFieldB;
-	public EventModel.SignalNodes ConfigFieldC;
-	public EventModel.TimerNodes ConfigFieldD;
+	public EventModel.TextSource041 Name;
+	public EventModel.PoolNodes ParticipantRef;
+	public EventModel.SignalNodes MessageFlowRef;
+	public EventModel.TimerNodes CorrelationKey;
 	public EventModel(XmlNode node) : base(node)
 	{
 		Initialize();
@@ -22,12 +22,12 @@ internal class EventModel : Condition
 	}
 	private void Initialize()
 	{
-		ConfigFieldA = new EventModel.TextSource041(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelName]);
+		Name = new EventModel.TextSource041(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelName]);
 		// ConfigFieldB, C and D are separate collections over the same node. They differ only by
 		// spec key, and B and C also share an iterator type.
-		ConfigFieldB = new EventModel.PoolNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelParticipantRef]);
-		ConfigFieldC = new EventModel.SignalNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelMessageFlowRef]);
-		ConfigFieldD = new EventModel.TimerNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelCorrelationKey]);
+		ParticipantRef = new EventModel.PoolNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelParticipantRef]);
+		MessageFlowRef = new EventModel.SignalNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelMessageFlowRef]);
+		CorrelationKey = new EventModel.TimerNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelCorrelationKey]);
 	}
 	public void WriteQualifiedName()
 	{
@@ -145,8 +145,8 @@ internal class EventModel : Condition
 /// </summary>
 internal sealed class EventWithDefinitionModel : EventModel
 {
-	public EventWithDefinitionModel.TextSource042 ConfigBinding;
-	public EventWithDefinitionModel.ErrorNodes ConfigCollectionField;
+	public EventWithDefinitionModel.TextSource042 CalledCollaborationRef;
+	public EventWithDefinitionModel.ErrorNodes ParticipantAssociation;
 	public EventWithDefinitionModel(XmlNode node) : base(node)
 	{
 		// Binds only ConfigBinding and ConfigCollectionField. EventModel's fields were bound by
@@ -159,8 +159,8 @@ internal sealed class EventWithDefinitionModel : EventModel
 	}
 	private void Initialize()
 	{
-		ConfigBinding = new EventWithDefinitionModel.TextSource042(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventWithDefinitionModelCalledCollaborationRef]);
-		ConfigCollectionField = new EventWithDefinitionModel.ErrorNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventWithDefinitionModelParticipantAssociation]);
+		CalledCollaborationRef = new EventWithDefinitionModel.TextSource042(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventWithDefinitionModelCalledCollaborationRef]);
+		ParticipantAssociation = new EventWithDefinitionModel.ErrorNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventWithDefinitionModelParticipantAssociation]);
 	}
 	public void WriteQualifiedName3()
 	{

@@ -3,8 +3,8 @@ using System.Xml;
 /// <summary>Wraps tGlobalScriptTask.</summary>
 internal sealed class BoundaryEventModel : ReportFilter
 {
-    public ase Trigger;
-    public asf Attachment;
+    public ase ScriptLanguage;
+    public asf Script;
     public BoundaryEventModel(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -15,8 +15,8 @@ internal sealed class BoundaryEventModel : ReportFilter
     }
     private void InitializeMembers()
     {
-        Trigger = new ase(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.BoundaryEventModelScriptLanguage]);
-        Attachment = new asf(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.BoundaryEventModelScript]);
+        ScriptLanguage = new ase(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.BoundaryEventModelScriptLanguage]);
+        Script = new asf(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.BoundaryEventModelScript]);
     }
     internal sealed class asd : IteratorBase
     {

@@ -4,8 +4,8 @@ using System.Xml;
 /// <summary>Wraps bpmndi:BPMNDiagram.</summary>
 internal sealed class ContainerNode : PlainNode
 {
-    public PoolCollection BpmnPlane;
-    public PoolList BpmnLabelStyle;
+    public PoolCollection BPMNPlane;
+    public PoolList BPMNLabelStyle;
     public ContainerNode(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -16,8 +16,8 @@ internal sealed class ContainerNode : PlainNode
     }
     private void InitializeMembers()
     {
-        BpmnPlane = new PoolCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ContainerNodeBPMNPlane]);
-        BpmnLabelStyle = new PoolList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ContainerNodeBPMNLabelStyle]);
+        BPMNPlane = new PoolCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ContainerNodeBPMNPlane]);
+        BPMNLabelStyle = new PoolList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ContainerNodeBPMNLabelStyle]);
     }
     internal sealed class aot : IteratorBase
     {
@@ -95,7 +95,7 @@ internal sealed class ContainerNode : PlainNode
 /// <summary>Wraps bpmndi:BPMNPlane.</summary>
 internal sealed class ReportGlossary : ReportAttachment
 {
-    public ReportGlossaryDefinitions GlossaryDefinitions;
+    public ReportGlossaryDefinitions BpmnElement;
     public ReportGlossary(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -106,7 +106,7 @@ internal sealed class ReportGlossary : ReportAttachment
     }
     private void InitializeMembers()
     {
-        GlossaryDefinitions = new ReportGlossaryDefinitions(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportGlossaryBpmnElement]);
+        BpmnElement = new ReportGlossaryDefinitions(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportGlossaryBpmnElement]);
     }
     internal sealed class ReportGlossaryIterator : IteratorBase
     {
@@ -145,11 +145,11 @@ internal sealed class ReportGlossary : ReportAttachment
 /// <summary>Wraps bpmndi:BPMNEdge.</summary>
 internal sealed class ReportSection : ReportHeader
 {
-    public ReportSectionHeaderBinding HeaderBinding;
-    public ReportSectionFooterBinding FooterBinding;
-    public ReportSectionTitleBinding TitleBinding;
-    public ReportSectionBodyBinding BodyBinding;
-    public ReportSectionItems SectionItems;
+    public ReportSectionHeaderBinding BpmnElement;
+    public ReportSectionFooterBinding SourceElement;
+    public ReportSectionTitleBinding TargetElement;
+    public ReportSectionBodyBinding MessageVisibleKind;
+    public ReportSectionItems BPMNLabel;
     public ReportSection(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -160,11 +160,11 @@ internal sealed class ReportSection : ReportHeader
     }
     private void InitializeMembers()
     {
-        HeaderBinding = new ReportSectionHeaderBinding(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSectionBpmnElement]);
-        FooterBinding = new ReportSectionFooterBinding(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSectionSourceElement]);
-        TitleBinding = new ReportSectionTitleBinding(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSectionTargetElement]);
-        BodyBinding = new ReportSectionBodyBinding(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSectionMessageVisibleKind]);
-        SectionItems = new ReportSectionItems(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSectionBPMNLabel]);
+        BpmnElement = new ReportSectionHeaderBinding(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSectionBpmnElement]);
+        SourceElement = new ReportSectionFooterBinding(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSectionSourceElement]);
+        TargetElement = new ReportSectionTitleBinding(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSectionTargetElement]);
+        MessageVisibleKind = new ReportSectionBodyBinding(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSectionMessageVisibleKind]);
+        BPMNLabel = new ReportSectionItems(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSectionBPMNLabel]);
     }
     internal sealed class ReportSectionIterator : IteratorBase
     {
@@ -533,7 +533,7 @@ internal sealed class ShapeSpec : ReportRevision
 /// <summary>Wraps bpmndi:BPMNLabel.</summary>
 internal sealed class ReportDetail : ReportTable
 {
-    public ReportDetailRecords DetailRecords;
+    public ReportDetailRecords LabelStyle;
     public ReportDetail(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -544,7 +544,7 @@ internal sealed class ReportDetail : ReportTable
     }
     private void InitializeMembers()
     {
-        DetailRecords = new ReportDetailRecords(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportDetailLabelStyle]);
+        LabelStyle = new ReportDetailRecords(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportDetailLabelStyle]);
     }
     internal sealed class ReportDetailIterator : IteratorBase
     {
@@ -583,7 +583,7 @@ internal sealed class ReportDetail : ReportTable
 /// <summary>Wraps bpmndi:BPMNLabelStyle.</summary>
 internal sealed class ReportIndex : ReportAppendix
 {
-    public ReportIndexTerms IndexTerms;
+    public ReportIndexTerms Font;
     public ReportIndex(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -594,7 +594,7 @@ internal sealed class ReportIndex : ReportAppendix
     }
     private void InitializeMembers()
     {
-        IndexTerms = new ReportIndexTerms(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportIndexFont]);
+        Font = new ReportIndexTerms(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportIndexFont]);
     }
     internal sealed class ReportIndexIterator : IteratorBase
     {

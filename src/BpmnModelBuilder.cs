@@ -20,7 +20,7 @@ internal sealed class BpmnModelBuilder
 
         // Only the first definitions item is read; a file with none yields null instead of an
         // empty model.
-        Nodes tde = d.Items.FirstOrDefault();
+        Nodes tde = d.Definitions.FirstOrDefault();
         if (tde == null) { return null; }
 
         Model m = new Model();
@@ -41,7 +41,7 @@ internal sealed class BpmnModelBuilder
             }
         }
 
-        foreach (ContainerNode diagram in tde.BpmnDiagram)
+        foreach (ContainerNode diagram in tde.BPMNDiagram)
         {
             // An unnamed diagram gets an empty name, never null.
             string diagramName = diagram.Name.HasValue() ? diagram.Name.GetValue() : string.Empty;
@@ -55,23 +55,23 @@ internal sealed class BpmnModelBuilder
 
             var allLabelStyles = new Dictionary<string, Font>();
 
-            if (diagram.BpmnLabelStyle.Any())
+            if (diagram.BPMNLabelStyle.Any())
             {
-                foreach (ReportIndex ls in diagram.BpmnLabelStyle)
+                foreach (ReportIndex ls in diagram.BPMNLabelStyle)
                 {
                     // A style is kept only if it has an id and a font with a positive size; a
                     // zero-size style is skipped, so labels pointing at it fall back to the
                     // default font.
-                    if (ls.AppendixEntries.HasValue() && ls.IndexTerms.HasValue() && ls.IndexTerms.GetValue().Size.GetValue() > 0)
+                    if (ls.Id.HasValue() && ls.Font.HasValue() && ls.Font.GetValue().Size.GetValue() > 0)
                     {
-                        FontSpec f = ls.IndexTerms.GetValue();
+                        FontSpec f = ls.Font.GetValue();
 
                         FontStyle style = FontStyle.Regular;
 
-                        if (f.Bold.HasValue() && f.Bold.GetValue()) { style = style | FontStyle.Bold; }
-                        if (f.Italic.HasValue() && f.Italic.GetValue()) { style = style | FontStyle.Italic; }
-                        if (f.Underline.HasValue() && f.Underline.GetValue()) { style = style | FontStyle.Underline; }
-                        if (f.Strikethrough.HasValue() && f.Strikethrough.GetValue()) { style = style | FontStyle.Strikeout; }
+                        if (f.IsBold.HasValue() && f.IsBold.GetValue()) { style = style | FontStyle.Bold; }
+                        if (f.IsItalic.HasValue() && f.IsItalic.GetValue()) { style = style | FontStyle.Italic; }
+                        if (f.IsUnderline.HasValue() && f.IsUnderline.GetValue()) { style = style | FontStyle.Underline; }
+                        if (f.IsStrikeThrough.HasValue() && f.IsStrikeThrough.GetValue()) { style = style | FontStyle.Strikeout; }
 
                         // Sizes are taken as pixels, not points, so a size of 12 renders 12 pixels
                         // high whatever the screen DPI.
@@ -84,7 +84,7 @@ internal sealed class BpmnModelBuilder
 
                         // Style ids must be unique within a diagram; Dictionary.Add throws
                         // ArgumentException on a repeated id and aborts the whole load.
-                        allLabelStyles.Add(ls.AppendixEntries.GetValue(), newFont);
+                        allLabelStyles.Add(ls.Id.GetValue(), newFont);
                     }
                 }
             }
@@ -96,11 +96,11 @@ internal sealed class BpmnModelBuilder
                 defaultFont = new Font(StringTable.GetName(521746922), 8f, FontStyle.Regular, GraphicsUnit.Pixel);
             }
 
-            foreach (ReportGlossary plane in diagram.BpmnPlane)
+            foreach (ReportGlossary plane in diagram.BPMNPlane)
             {
                 Plane p = new Plane();
 
-                foreach (ShapeSpec shape in plane.AttachmentLinks)
+                foreach (ShapeSpec shape in plane.BPMNShape)
                 {
                     Shape s = new Shape();
                     
@@ -168,18 +168,18 @@ internal sealed class BpmnModelBuilder
 
                             // A label whose style id is absent or unknown in this diagram gets the
                             // diagram default rather than null.
-                            if (label.DetailRecords.HasValue() && allLabelStyles.ContainsKey(label.DetailRecords.GetValue()))
+                            if (label.LabelStyle.HasValue() && allLabelStyles.ContainsKey(label.LabelStyle.GetValue()))
                             {
-                                l.Font = allLabelStyles[label.DetailRecords.GetValue()];
+                                l.Font = allLabelStyles[label.LabelStyle.GetValue()];
                             }
                             else
                             {
                                 l.Font = defaultFont;
                             }
 
-                            if (label.TableRows.Any())
+                            if (label.Bounds.Any())
                             {
-                                foreach (BoundsSpec item in label.TableRows)
+                                foreach (BoundsSpec item in label.Bounds)
                                 {
                                     int X = Convert.ToInt32(item.X.GetValue());
                                     int Y = Convert.ToInt32(item.Y.GetValue());
@@ -197,15 +197,15 @@ internal sealed class BpmnModelBuilder
                     p.Shapes.Add(s);
                 }
 
-                foreach (ReportSection edge in plane.AttachmentFiles)
+                foreach (ReportSection edge in plane.BPMNEdge)
                 {
                     Edge e = new Edge();
 
                     if (edge.Id.HasValue()) { e.ID = edge.Id.GetValue(); }
-                    if (edge.HeaderBinding.HasValue()) { e.ElementRef = edge.HeaderBinding.GetValue(); }
-                    if (edge.FooterBinding.HasValue()) { e.SourceElementRef = edge.FooterBinding.GetValue(); }
-                    if (edge.TitleBinding.HasValue()) { e.TargetElementRef = edge.TitleBinding.GetValue(); }
-                    if (edge.BodyBinding.HasValue()) { e.MessageVisibleKind = edge.BodyBinding.GetValue(); }
+                    if (edge.BpmnElement.HasValue()) { e.ElementRef = edge.BpmnElement.GetValue(); }
+                    if (edge.SourceElement.HasValue()) { e.SourceElementRef = edge.SourceElement.GetValue(); }
+                    if (edge.TargetElement.HasValue()) { e.TargetElementRef = edge.TargetElement.GetValue(); }
+                    if (edge.MessageVisibleKind.HasValue()) { e.MessageVisibleKind = edge.MessageVisibleKind.GetValue(); }
 
                     if (edge.Waypoint.Any())
                     {
@@ -220,24 +220,24 @@ internal sealed class BpmnModelBuilder
                         }
                     }
 
-                    if (edge.SectionItems.Any())
+                    if (edge.BPMNLabel.Any())
                     {
-                        foreach (ReportDetail label in edge.SectionItems)
+                        foreach (ReportDetail label in edge.BPMNLabel)
                         {
                             Label l = new Label();
 
-                            if (label.DetailRecords.HasValue() && allLabelStyles.ContainsKey(label.DetailRecords.GetValue()))
+                            if (label.LabelStyle.HasValue() && allLabelStyles.ContainsKey(label.LabelStyle.GetValue()))
                             {
-                                l.Font = allLabelStyles[label.DetailRecords.GetValue()];
+                                l.Font = allLabelStyles[label.LabelStyle.GetValue()];
                             }
                             else
                             {
                                 l.Font = defaultFont;
                             }
 
-                            if (label.TableRows.Any())
+                            if (label.Bounds.Any())
                             {
-                                foreach (BoundsSpec item in label.TableRows)
+                                foreach (BoundsSpec item in label.Bounds)
                                 {
                                     int X = Convert.ToInt32(item.X.GetValue());
                                     int Y = Convert.ToInt32(item.Y.GetValue());

@@ -3,9 +3,9 @@ using System.Xml;
 /// <summary>Wraps tDataObjectReference (dataObjectReference).</summary>
 internal sealed class Caching : Gateway
 {
-    public TextSource068 CacheLanguage;
-    public TextSource069 CacheMode;
-    public Color CacheBody;
+    public TextSource068 ItemSubjectRef;
+    public TextSource069 DataObjectRef;
+    public Color DataState;
     public Caching(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -16,9 +16,9 @@ internal sealed class Caching : Gateway
     }
     private void InitializeMembers()
     {
-        CacheLanguage = new TextSource068(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CachingItemSubjectRef]);
-        CacheMode = new TextSource069(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CachingDataObjectRef]);
-        CacheBody = new Color(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CachingDataState]);
+        ItemSubjectRef = new TextSource068(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CachingItemSubjectRef]);
+        DataObjectRef = new TextSource069(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CachingDataObjectRef]);
+        DataState = new Color(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CachingDataState]);
     }
     internal sealed class GroupEnumerator : IteratorBase
     {

@@ -76,9 +76,9 @@ internal sealed class ChoreographyModel : LaneModel2
 		}
 	}
 
-	public CellAccessor Cells;
+	public CellAccessor Default;
 
-	public SpanCollection Spans;
+	public SpanCollection ActivationCondition;
 
 	public ChoreographyModel(XmlNode node)
 		: base(node)
@@ -100,8 +100,8 @@ internal sealed class ChoreographyModel : LaneModel2
 	/// </summary>
 	private void InitializeChoreographyMembers()
 	{
-		Cells = new CellAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ChoreographyModelDefault]);
-		Spans = new SpanCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ChoreographyModelActivationCondition]);
+		Default = new CellAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ChoreographyModelDefault]);
+		ActivationCondition = new SpanCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ChoreographyModelActivationCondition]);
 	}
 
 	/// <summary>

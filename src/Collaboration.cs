@@ -7,44 +7,44 @@ using System.Reflection;
 /// every state change goes straight to the XML through the record.
 /// </summary>
 internal class Collaboration : Subprocess {
-    public Collaboration.TextSource026 PrimaryBinding;
-    public Collaboration.DiagramShapeList GroupCollection;
-    public Collaboration.DiagramEdgeList PageCollection;
-    public Collaboration.DiagramLaneSet ChildCollection;
-    public Collaboration.DiagramPoolSet ResourceCollection;
-    public Collaboration.DiagramGroupSet TemplateCollection;
-    public Collaboration.DiagramMarkerList NoteCollection;
-    public Collaboration.DiagramLabelList LinkCollection;
-    public Collaboration.DiagramBoundsList FieldCollection;
-    public Collaboration.DiagramWaypointList ActionCollection;
-    public Collaboration.DiagramStyleList FilterCollection;
-    public Collaboration.DiagramPlaneList ColumnCollection;
-    public Collaboration.DiagramLegendList RowCollection;
-    public Collaboration.DiagramNoteList ValueCollection;
-    public Collaboration.DiagramAnchorList HeaderCollection;
-    public Collaboration.DiagramTokenList MenuCollection;
-    public Collaboration.DiagramCalloutList CalloutCollection;
-    public Collaboration.DiagramOverlayList ContentCollection;
-    public Collaboration.DiagramFrameList RecordCollection;
-    public Collaboration.DiagramTooltipList TagCollection;
-    public Collaboration.DiagramBadgeList ImageCollection;
-    public Collaboration.DiagramHandleList RuleCollection;
-    public Collaboration.DiagramTagList OptionCollection;
-    public Collaboration.DiagramRouteList ParameterCollection;
-    public Collaboration.DiagramPaletteList EventCollection;
-    public Collaboration.DiagramCanvasList FooterCollection;
-    public Collaboration.DiagramViewList PanelCollection;
-    public Collaboration.DiagramSymbolList ToolCollection;
-    public Collaboration.DiagramCursorList ButtonCollection;
-    public Collaboration.DiagramStencilList StyleCollection;
-    public Collaboration.DiagramRulerList SiteElementSet;
-    public Collaboration.DiagramGridList ModuleCollection;
-    public Collaboration.DiagramThemeList BlockCollection;
-    public Collaboration.CollaborationNodes ZoneCollection;
-    public Collaboration.ParticipantNodes SectionCollection;
-    public Collaboration.LaneNodes SchemaCollection;
-    public Collaboration.SubProcessNodes ScriptCollection;
-    public Collaboration.ArtifactNodes WidgetCollection;
+    public Collaboration.TextSource026 TriggeredByEvent;
+    public Collaboration.DiagramShapeList LaneSet;
+    public Collaboration.DiagramEdgeList FlowElement;
+    public Collaboration.DiagramLaneSet AdHocSubProcess;
+    public Collaboration.DiagramPoolSet BoundaryEvent;
+    public Collaboration.DiagramGroupSet BusinessRuleTask;
+    public Collaboration.DiagramMarkerList CallActivity;
+    public Collaboration.DiagramLabelList CallChoreography;
+    public Collaboration.DiagramBoundsList ChoreographyTask;
+    public Collaboration.DiagramWaypointList ComplexGateway;
+    public Collaboration.DiagramStyleList DataObject;
+    public Collaboration.DiagramPlaneList DataObjectReference;
+    public Collaboration.DiagramLegendList DataStoreReference;
+    public Collaboration.DiagramNoteList EndEvent;
+    public Collaboration.DiagramAnchorList Event;
+    public Collaboration.DiagramTokenList EventBasedGateway;
+    public Collaboration.DiagramCalloutList ExclusiveGateway;
+    public Collaboration.DiagramOverlayList ImplicitThrowEvent;
+    public Collaboration.DiagramFrameList InclusiveGateway;
+    public Collaboration.DiagramTooltipList IntermediateCatchEvent;
+    public Collaboration.DiagramBadgeList IntermediateThrowEvent;
+    public Collaboration.DiagramHandleList ManualTask;
+    public Collaboration.DiagramTagList ParallelGateway;
+    public Collaboration.DiagramRouteList ReceiveTask;
+    public Collaboration.DiagramPaletteList ScriptTask;
+    public Collaboration.DiagramCanvasList SendTask;
+    public Collaboration.DiagramViewList SequenceFlow;
+    public Collaboration.DiagramSymbolList ServiceTask;
+    public Collaboration.DiagramCursorList StartEvent;
+    public Collaboration.DiagramStencilList SubChoreography;
+    public Collaboration.DiagramRulerList SubProcess;
+    public Collaboration.DiagramGridList Task;
+    public Collaboration.DiagramThemeList Transaction;
+    public Collaboration.CollaborationNodes UserTask;
+    public Collaboration.ParticipantNodes Artifact;
+    public Collaboration.LaneNodes Association;
+    public Collaboration.SubProcessNodes Group;
+    public Collaboration.ArtifactNodes TextAnnotation;
     /// <summary>
     /// The Subprocess constructor runs before InitializeCollections. Every accessor field is still
     /// null while base(node) executes, so nothing reached from there may read them.
@@ -68,48 +68,48 @@ internal class Collaboration : Subprocess {
     /// this class assigns these fields, so a field left out here stays null.
     /// </summary>
     private void InitializeCollections() {
-        PrimaryBinding = new Collaboration.TextSource026(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationTriggeredByEvent]);
+        TriggeredByEvent = new Collaboration.TextSource026(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationTriggeredByEvent]);
         // Field name, key and wrapper type often differ in wording: GroupCollection uses a
         // DiagramShapeList keyed by CollaborationLaneSet that yields MessageModel. When adding or
         // moving a line, match the key to the field, not the names. Pairing a field with another
         // key makes it read and write that key's children instead.
-        GroupCollection = new Collaboration.DiagramShapeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationLaneSet]);
-        PageCollection = new Collaboration.DiagramEdgeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationFlowElement]);
-        ChildCollection = new Collaboration.DiagramLaneSet(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationAdHocSubProcess]);
-        ResourceCollection = new Collaboration.DiagramPoolSet(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationBoundaryEvent]);
-        TemplateCollection = new Collaboration.DiagramGroupSet(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationBusinessRuleTask]);
-        NoteCollection = new Collaboration.DiagramMarkerList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationCallActivity]);
-        LinkCollection = new Collaboration.DiagramLabelList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationCallChoreography]);
-        FieldCollection = new Collaboration.DiagramBoundsList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationChoreographyTask]);
-        ActionCollection = new Collaboration.DiagramWaypointList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationComplexGateway]);
-        FilterCollection = new Collaboration.DiagramStyleList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationDataObject]);
-        ColumnCollection = new Collaboration.DiagramPlaneList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationDataObjectReference]);
-        RowCollection = new Collaboration.DiagramLegendList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationDataStoreReference]);
-        ValueCollection = new Collaboration.DiagramNoteList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationEndEvent]);
-        HeaderCollection = new Collaboration.DiagramAnchorList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationEvent]);
-        MenuCollection = new Collaboration.DiagramTokenList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationEventBasedGateway]);
-        CalloutCollection = new Collaboration.DiagramCalloutList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationExclusiveGateway]);
-        ContentCollection = new Collaboration.DiagramOverlayList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationImplicitThrowEvent]);
-        RecordCollection = new Collaboration.DiagramFrameList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationInclusiveGateway]);
-        TagCollection = new Collaboration.DiagramTooltipList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationIntermediateCatchEvent]);
-        ImageCollection = new Collaboration.DiagramBadgeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationIntermediateThrowEvent]);
-        RuleCollection = new Collaboration.DiagramHandleList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationManualTask]);
-        OptionCollection = new Collaboration.DiagramTagList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationParallelGateway]);
-        ParameterCollection = new Collaboration.DiagramRouteList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationReceiveTask]);
-        EventCollection = new Collaboration.DiagramPaletteList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationScriptTask]);
-        FooterCollection = new Collaboration.DiagramCanvasList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationSendTask]);
-        PanelCollection = new Collaboration.DiagramViewList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationSequenceFlow]);
-        ToolCollection = new Collaboration.DiagramSymbolList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationServiceTask]);
-        ButtonCollection = new Collaboration.DiagramCursorList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationStartEvent]);
-        StyleCollection = new Collaboration.DiagramStencilList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationSubChoreography]);
-        SiteElementSet = new Collaboration.DiagramRulerList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationSubProcess]);
-        ModuleCollection = new Collaboration.DiagramGridList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationTask]);
-        BlockCollection = new Collaboration.DiagramThemeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationTransaction]);
-        ZoneCollection = new Collaboration.CollaborationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationUserTask]);
-        SectionCollection = new Collaboration.ParticipantNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationArtifact]);
-        SchemaCollection = new Collaboration.LaneNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationAssociation]);
-        ScriptCollection = new Collaboration.SubProcessNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationGroup]);
-        WidgetCollection = new Collaboration.ArtifactNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationTextAnnotation]);
+        LaneSet = new Collaboration.DiagramShapeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationLaneSet]);
+        FlowElement = new Collaboration.DiagramEdgeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationFlowElement]);
+        AdHocSubProcess = new Collaboration.DiagramLaneSet(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationAdHocSubProcess]);
+        BoundaryEvent = new Collaboration.DiagramPoolSet(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationBoundaryEvent]);
+        BusinessRuleTask = new Collaboration.DiagramGroupSet(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationBusinessRuleTask]);
+        CallActivity = new Collaboration.DiagramMarkerList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationCallActivity]);
+        CallChoreography = new Collaboration.DiagramLabelList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationCallChoreography]);
+        ChoreographyTask = new Collaboration.DiagramBoundsList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationChoreographyTask]);
+        ComplexGateway = new Collaboration.DiagramWaypointList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationComplexGateway]);
+        DataObject = new Collaboration.DiagramStyleList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationDataObject]);
+        DataObjectReference = new Collaboration.DiagramPlaneList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationDataObjectReference]);
+        DataStoreReference = new Collaboration.DiagramLegendList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationDataStoreReference]);
+        EndEvent = new Collaboration.DiagramNoteList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationEndEvent]);
+        Event = new Collaboration.DiagramAnchorList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationEvent]);
+        EventBasedGateway = new Collaboration.DiagramTokenList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationEventBasedGateway]);
+        ExclusiveGateway = new Collaboration.DiagramCalloutList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationExclusiveGateway]);
+        ImplicitThrowEvent = new Collaboration.DiagramOverlayList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationImplicitThrowEvent]);
+        InclusiveGateway = new Collaboration.DiagramFrameList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationInclusiveGateway]);
+        IntermediateCatchEvent = new Collaboration.DiagramTooltipList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationIntermediateCatchEvent]);
+        IntermediateThrowEvent = new Collaboration.DiagramBadgeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationIntermediateThrowEvent]);
+        ManualTask = new Collaboration.DiagramHandleList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationManualTask]);
+        ParallelGateway = new Collaboration.DiagramTagList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationParallelGateway]);
+        ReceiveTask = new Collaboration.DiagramRouteList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationReceiveTask]);
+        ScriptTask = new Collaboration.DiagramPaletteList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationScriptTask]);
+        SendTask = new Collaboration.DiagramCanvasList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationSendTask]);
+        SequenceFlow = new Collaboration.DiagramViewList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationSequenceFlow]);
+        ServiceTask = new Collaboration.DiagramSymbolList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationServiceTask]);
+        StartEvent = new Collaboration.DiagramCursorList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationStartEvent]);
+        SubChoreography = new Collaboration.DiagramStencilList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationSubChoreography]);
+        SubProcess = new Collaboration.DiagramRulerList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationSubProcess]);
+        Task = new Collaboration.DiagramGridList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationTask]);
+        Transaction = new Collaboration.DiagramThemeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationTransaction]);
+        UserTask = new Collaboration.CollaborationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationUserTask]);
+        Artifact = new Collaboration.ParticipantNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationArtifact]);
+        Association = new Collaboration.LaneNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationAssociation]);
+        Group = new Collaboration.SubProcessNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationGroup]);
+        TextAnnotation = new Collaboration.ArtifactNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationTextAnnotation]);
     }
     /// <summary>
     /// Sets the schema type on this element's own node only, not on its children. XmlQualifiedName

@@ -3,9 +3,9 @@ using System.Xml;
 /// <summary>Wraps tTimerEventDefinition.</summary>
 internal sealed class CollaborationElement : ArtifactModel2
 {
-    public agq jly;
-    public agr jlz;
-    public ags jma;
+    public agq TimeDate;
+    public agr TimeDuration;
+    public ags TimeCycle;
     public CollaborationElement(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -16,9 +16,9 @@ internal sealed class CollaborationElement : ArtifactModel2
     }
     private void InitializeMembers()
     {
-        jly = new agq(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationElementTimeDate]);
-        jlz = new agr(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationElementTimeDuration]);
-        jma = new ags(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationElementTimeCycle]);
+        TimeDate = new agq(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationElementTimeDate]);
+        TimeDuration = new agr(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationElementTimeDuration]);
+        TimeCycle = new ags(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationElementTimeCycle]);
     }
     internal sealed class agp : IteratorBase
     {

@@ -3,8 +3,8 @@ using System.Xml;
 /// <summary>Wraps tDocumentation: id, textFormat and the text content.</summary>
 internal sealed class CollectionEnumeratorF : XmlRecordBase
 {
-    public TextSource087 Caption;
-    public TextSource088 Summary;
+    public TextSource087 Id;
+    public TextSource088 TextFormat;
 
     public CollectionEnumeratorF(XmlNode node) : base(node)
     {
@@ -18,8 +18,8 @@ internal sealed class CollectionEnumeratorF : XmlRecordBase
 
     private void InitializeMembers()
     {
-        Caption = new TextSource087(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollectionEnumeratorFId]);
-        Summary = new TextSource088(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollectionEnumeratorFTextFormat]);
+        Id = new TextSource087(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollectionEnumeratorFId]);
+        TextFormat = new TextSource088(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollectionEnumeratorFTextFormat]);
     }
 
     public string GetIdentifier()

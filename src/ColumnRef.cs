@@ -3,10 +3,10 @@ using System.Xml;
 /// <summary>Wraps tResourceRole (resourceRole; base of tPerformer).</summary>
 internal class ColumnRef : Condition
 {
-    public HeaderText Header;
-    public ParameterList Parameters;
-    public ValueList Values;
-    public DefaultList Defaults;
+    public HeaderText Name;
+    public ParameterList ResourceRef;
+    public ValueList ResourceParameterBinding;
+    public DefaultList ResourceAssignmentExpression;
     public ColumnRef(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -17,10 +17,10 @@ internal class ColumnRef : Condition
     }
     private void InitializeMembers()
     {
-        Header = new HeaderText(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ColumnRefName]);
-        Parameters = new ParameterList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ColumnRefResourceRef]);
-        Values = new ValueList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ColumnRefResourceParameterBinding]);
-        Defaults = new DefaultList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ColumnRefResourceAssignmentExpression]);
+        Name = new HeaderText(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ColumnRefName]);
+        ResourceRef = new ParameterList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ColumnRefResourceRef]);
+        ResourceParameterBinding = new ValueList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ColumnRefResourceParameterBinding]);
+        ResourceAssignmentExpression = new DefaultList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ColumnRefResourceAssignmentExpression]);
     }
     internal sealed class ColumnEnumerator : IteratorBase
     {

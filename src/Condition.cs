@@ -4,10 +4,8 @@ using System.Xml;
 internal class Condition : XmlRecordBase
 {
     public TextSource020 Id;
-    public ActivityCollection axs;
-    public ActivityGroup axt;
-    // The converter reads these members under the names below as well.
-    public TextSource020 axr { get { return Id; } }
+    public ActivityCollection Documentation;
+    public ActivityGroup ExtensionElements;
 
     public Condition(XmlNode node) : base(node)
     {
@@ -22,8 +20,8 @@ internal class Condition : XmlRecordBase
     private void InitializeMembers()
     {
         Id = new TextSource020(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionId]);
-        axs = new ActivityCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionDocumentation]);
-        axt = new ActivityGroup(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionExtensionElements]);
+        Documentation = new ActivityCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionDocumentation]);
+        ExtensionElements = new ActivityGroup(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionExtensionElements]);
     }
 
     internal sealed class ComplexIterator : IteratorBase

@@ -3,10 +3,10 @@ using System.Xml;
 /// <summary>Wraps tDataInput.</summary>
 internal sealed class ConditionModel2 : Condition
 {
-    public TextSource063 ConditionName;
-    public TextSource064 Language;
-    public TextSource065 EvaluatesToType;
-    public Style Body;
+    public TextSource063 Name;
+    public TextSource064 ItemSubjectRef;
+    public TextSource065 IsCollection;
+    public Style DataState;
 
     public ConditionModel2(XmlNode node) : base(node)
     {
@@ -20,10 +20,10 @@ internal sealed class ConditionModel2 : Condition
 
     private void InitializeMembers()
     {
-        ConditionName = new TextSource063(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionModel2Name]);
-        Language = new TextSource064(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionModel2ItemSubjectRef]);
-        EvaluatesToType = new TextSource065(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionModel2IsCollection]);
-        Body = new Style(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionModel2DataState]);
+        Name = new TextSource063(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionModel2Name]);
+        ItemSubjectRef = new TextSource064(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionModel2ItemSubjectRef]);
+        IsCollection = new TextSource065(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionModel2IsCollection]);
+        DataState = new Style(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ConditionModel2DataState]);
     }
 
     internal sealed class ConditionIterator : IteratorBase

@@ -3,8 +3,8 @@ using System.Xml;
 /// <summary>Wraps tSignal.</summary>
 internal sealed class DataElement : BaseModel
 {
-    public TextSource175 ejv;
-    public TextSource176 ejw;
+    public TextSource175 Name;
+    public TextSource176 StructureRef;
     public DataElement(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -15,8 +15,8 @@ internal sealed class DataElement : BaseModel
     }
     private void InitializeMembers()
     {
-        ejv = new TextSource175(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataElementName]);
-        ejw = new TextSource176(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataElementStructureRef]);
+        Name = new TextSource175(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataElementName]);
+        StructureRef = new TextSource176(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataElementStructureRef]);
     }
     internal sealed class aaf : IteratorBase
     {

@@ -7,7 +7,7 @@ using System.Xml;
 /// </summary>
 internal sealed class DataObject : Subprocess
 {
-	public DataObject.TextSource037 Binding;
+	public DataObject.TextSource037 CalledElement;
 	public DataObject(XmlNode node) : base(node)
 	{
 		Initialize();
@@ -18,7 +18,7 @@ internal sealed class DataObject : Subprocess
 	}
 	private void Initialize()
 	{
-		Binding = new DataObject.TextSource037(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataObjectCalledElement]);
+		CalledElement = new DataObject.TextSource037(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataObjectCalledElement]);
 	}
 	public void WriteQualifiedName()
 	{

@@ -3,7 +3,7 @@ using System.Xml;
 /// <summary>Wraps tGroup (the group artifact).</summary>
 internal sealed class DataObjectModel : Bounds
 {
-    public StateValue State;
+    public StateValue CategoryValueRef;
     public DataObjectModel(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -14,7 +14,7 @@ internal sealed class DataObjectModel : Bounds
     }
     private void InitializeMembers()
     {
-        State = new StateValue(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataObjectModelCategoryValueRef]);
+        CategoryValueRef = new StateValue(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataObjectModelCategoryValueRef]);
     }
     internal sealed class TextEnumerator : IteratorBase
     {

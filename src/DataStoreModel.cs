@@ -3,11 +3,11 @@ using System.Xml;
 /// <summary>Wraps tParticipant.</summary>
 internal sealed class DataStoreModel : Condition
 {
-    public TextSource143 dbo;
-    public TextSource144 dbp;
-    public qv dbq;
-    public qw dbr;
-    public ProcessSource dbs;
+    public TextSource143 Name;
+    public TextSource144 ProcessRef;
+    public qv InterfaceRef;
+    public qw EndPointRef;
+    public ProcessSource ParticipantMultiplicity;
 
     public DataStoreModel(XmlNode node) : base(node)
     {
@@ -21,11 +21,11 @@ internal sealed class DataStoreModel : Condition
 
     private void InitializeMembers()
     {
-        dbo = new TextSource143(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataStoreModelName]);
-        dbp = new TextSource144(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataStoreModelProcessRef]);
-        dbq = new qv(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataStoreModelInterfaceRef]);
-        dbr = new qw(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataStoreModelEndPointRef]);
-        dbs = new ProcessSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataStoreModelParticipantMultiplicity]);
+        Name = new TextSource143(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataStoreModelName]);
+        ProcessRef = new TextSource144(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataStoreModelProcessRef]);
+        InterfaceRef = new qv(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataStoreModelInterfaceRef]);
+        EndPointRef = new qw(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataStoreModelEndPointRef]);
+        ParticipantMultiplicity = new ProcessSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataStoreModelParticipantMultiplicity]);
     }
 
     internal sealed class QueryEnumerator : IteratorBase

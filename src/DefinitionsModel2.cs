@@ -10,50 +10,50 @@ internal class DefinitionsModel2 : ProcessModel2
     /// wrapper a field yields comes from its collection class, not from its name: for example,
     /// Tasks yields ReportImage and Zones yields the top-level Gateway.
     /// </summary>
-    public MessageNodes Zones;
-    public SignalDefinitionNodes Addresses;
-    public TimerDefinitionNodes Bindings2;
-    public ErrorDefinitionNodes Errors;
-    public EscalationDefinitionNodes Channels;
-    public CancelDefinitionNodes Events;
-    public CompensateDefinitionNodes Folders;
-    public ConditionalDefinitionNodes Grids;
-    public LinkDefinitionNodes Jobs;
-    public TerminateDefinitionNodes Layers;
-    public DataStoreNodes Panels;
-    public ExclusiveNodes Markers;
-    public ParallelNodes Queues;
-    public InclusiveNodes Tasks;
-    public Process2 Windows;
+    public MessageNodes FlowElement;
+    public SignalDefinitionNodes AdHocSubProcess;
+    public TimerDefinitionNodes BoundaryEvent;
+    public ErrorDefinitionNodes BusinessRuleTask;
+    public EscalationDefinitionNodes CallActivity;
+    public CancelDefinitionNodes CallChoreography;
+    public CompensateDefinitionNodes ChoreographyTask;
+    public ConditionalDefinitionNodes ComplexGateway;
+    public LinkDefinitionNodes DataObject;
+    public TerminateDefinitionNodes DataObjectReference;
+    public DataStoreNodes DataStoreReference;
+    public ExclusiveNodes EndEvent;
+    public ParallelNodes Events;
+    public InclusiveNodes EventBasedGateway;
+    public Process2 ExclusiveGateway;
     /// <summary>
     /// Filters is the nested Pool collection, whose items are AdapterHost wrappers. The top-level
     /// Pool is what Tabs yields.
     /// </summary>
-    public Pool Filters;
-    public Lane Regions;
-    public Task2 Fields;
-    public Event Sections;
+    public Pool ImplicitThrowEvent;
+    public Lane InclusiveGateway;
+    public Task2 IntermediateCatchEvent;
+    public Event IntermediateThrowEvent;
     /// <summary>
     /// Tables is the nested Gateway collection, whose items are ParticipantModel wrappers. It is
     /// not the top-level Gateway type that Zones yields.
     /// </summary>
-    public Gateway Tables;
-    public Sequence2 Holders;
-    public Subprocess Icons;
-    public Participant Keys;
-    public Message2 Options;
-    public Signal2 Notes;
-    public Timer2 Rows;
-    public Condition Slots;
-    public Script2 Views;
-    public Assignment Reports;
-    public Correlation Tabs;
+    public Gateway ManualTask;
+    public Sequence2 ParallelGateway;
+    public Subprocess ReceiveTask;
+    public Participant ScriptTask;
+    public Message2 SendTask;
+    public Signal2 SequenceFlow;
+    public Timer2 ServiceTask;
+    public Condition StartEvent;
+    public Script2 SubChoreography;
+    public Assignment SubProcess;
+    public Correlation Task;
     /// <summary>
     /// Links is the nested Definition collection, whose items are ProcessModelElement wrappers. It
     /// is distinct from the top-level Definition that CreateRoot2 returns.
     /// </summary>
-    public Definition Links;
-    public Extension Extensions;
+    public Definition Transaction;
+    public Extension UserTask;
     /// <summary>
     /// The base constructor receives the node before the body runs. The body then creates every
     /// collection, so none of the 32 fields is null once construction returns.
@@ -87,38 +87,38 @@ internal class DefinitionsModel2 : ProcessModel2
     /// </summary>
     private void InitializeCollections()
     {
-        Zones = new MessageNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2FlowElement]);
-        Addresses = new SignalDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2AdHocSubProcess]);
-        Bindings2 = new TimerDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2BoundaryEvent]);
-        Errors = new ErrorDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2BusinessRuleTask]);
-        Channels = new EscalationDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2CallActivity]);
-        Events = new CancelDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2CallChoreography]);
-        Folders = new CompensateDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ChoreographyTask]);
-        Grids = new ConditionalDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ComplexGateway]);
-        Jobs = new LinkDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2DataObject]);
-        Layers = new TerminateDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2DataObjectReference]);
-        Panels = new DataStoreNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2DataStoreReference]);
-        Markers = new ExclusiveNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2EndEvent]);
-        Queues = new ParallelNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2Event]);
-        Tasks = new InclusiveNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2EventBasedGateway]);
-        Windows = new Process2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ExclusiveGateway]);
-        Filters = new Pool(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ImplicitThrowEvent]);
-        Regions = new Lane(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2InclusiveGateway]);
-        Fields = new Task2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2IntermediateCatchEvent]);
-        Sections = new Event(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2IntermediateThrowEvent]);
-        Tables = new Gateway(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ManualTask]);
-        Holders = new Sequence2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ParallelGateway]);
-        Icons = new Subprocess(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ReceiveTask]);
-        Keys = new Participant(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ScriptTask]);
-        Options = new Message2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2SendTask]);
-        Notes = new Signal2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2SequenceFlow]);
-        Rows = new Timer2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ServiceTask]);
-        Slots = new Condition(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2StartEvent]);
-        Views = new Script2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2SubChoreography]);
-        Reports = new Assignment(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2SubProcess]);
-        Tabs = new Correlation(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2Task]);
-        Links = new Definition(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2Transaction]);
-        Extensions = new Extension(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2UserTask]);
+        FlowElement = new MessageNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2FlowElement]);
+        AdHocSubProcess = new SignalDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2AdHocSubProcess]);
+        BoundaryEvent = new TimerDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2BoundaryEvent]);
+        BusinessRuleTask = new ErrorDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2BusinessRuleTask]);
+        CallActivity = new EscalationDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2CallActivity]);
+        CallChoreography = new CancelDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2CallChoreography]);
+        ChoreographyTask = new CompensateDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ChoreographyTask]);
+        ComplexGateway = new ConditionalDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ComplexGateway]);
+        DataObject = new LinkDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2DataObject]);
+        DataObjectReference = new TerminateDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2DataObjectReference]);
+        DataStoreReference = new DataStoreNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2DataStoreReference]);
+        EndEvent = new ExclusiveNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2EndEvent]);
+        Events = new ParallelNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2Event]);
+        EventBasedGateway = new InclusiveNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2EventBasedGateway]);
+        ExclusiveGateway = new Process2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ExclusiveGateway]);
+        ImplicitThrowEvent = new Pool(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ImplicitThrowEvent]);
+        InclusiveGateway = new Lane(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2InclusiveGateway]);
+        IntermediateCatchEvent = new Task2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2IntermediateCatchEvent]);
+        IntermediateThrowEvent = new Event(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2IntermediateThrowEvent]);
+        ManualTask = new Gateway(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ManualTask]);
+        ParallelGateway = new Sequence2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ParallelGateway]);
+        ReceiveTask = new Subprocess(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ReceiveTask]);
+        ScriptTask = new Participant(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ScriptTask]);
+        SendTask = new Message2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2SendTask]);
+        SequenceFlow = new Signal2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2SequenceFlow]);
+        ServiceTask = new Timer2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2ServiceTask]);
+        StartEvent = new Condition(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2StartEvent]);
+        SubChoreography = new Script2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2SubChoreography]);
+        SubProcess = new Assignment(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2SubProcess]);
+        Task = new Correlation(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2Task]);
+        Transaction = new Definition(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2Transaction]);
+        UserTask = new Extension(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsModel2UserTask]);
     }
     
     /// <summary>

@@ -4,105 +4,105 @@ using System.Collections;
 
 internal sealed class DefinitionsRootModel : GatewayModel {
 
-  public DefinitionsRootModel.TextSource149 Titles;
+  public DefinitionsRootModel.TextSource149 ProcessType;
 
-  public DefinitionsRootModel.TextSource150 Footers;
+  public DefinitionsRootModel.TextSource150 IsClosed;
 
-  public DefinitionsRootModel.TextSource151 Subtitles;
+  public DefinitionsRootModel.TextSource151 IsExecutable;
 
-  public DefinitionsRootModel.TextSource152 Headers;
+  public DefinitionsRootModel.TextSource152 DefinitionalCollaborationRef;
 
-  public DefinitionsRootModel.PoolSource Parameters;
+  public DefinitionsRootModel.PoolSource Auditing;
 
-  public DefinitionsRootModel.ParticipantSource Keys;
+  public DefinitionsRootModel.ParticipantSource Monitoring;
 
-  public DefinitionsRootModel.DataObjectSource States;
+  public DefinitionsRootModel.DataObjectSource Property;
 
-  public DefinitionsRootModel.MessageSource Maps;
+  public DefinitionsRootModel.MessageSource LaneSet;
 
-  public DefinitionsRootModel.FlowSource Sorts;
+  public DefinitionsRootModel.FlowSource FlowElement;
 
-  public DefinitionsRootModel.ArtifactSource Columns;
+  public DefinitionsRootModel.ArtifactSource AdHocSubProcess;
 
-  public DefinitionsRootModel.CollaborationSource Groups;
+  public DefinitionsRootModel.CollaborationSource BoundaryEvent;
 
-  public DefinitionsRootModel.SubprocessSource Values;
+  public DefinitionsRootModel.SubprocessSource BusinessRuleTask;
 
-  public DefinitionsRootModel.ActivitySource Cells;
+  public DefinitionsRootModel.ActivitySource CallActivity;
 
-  public DefinitionsRootModel.AssignmentSource Charts;
+  public DefinitionsRootModel.AssignmentSource CallChoreography;
 
-  public DefinitionsRootModel.ConditionSource Menus;
+  public DefinitionsRootModel.ConditionSource ChoreographyTask;
 
-  public DefinitionsRootModel.ScriptSource Images;
+  public DefinitionsRootModel.ScriptSource ComplexGateway;
 
-  public DefinitionsRootModel.TimerSource Formats;
+  public DefinitionsRootModel.TimerSource DataObject;
 
-  public DefinitionsRootModel.SignalSource Signals;
+  public DefinitionsRootModel.SignalSource DataObjectReference;
 
-  public DefinitionsRootModel.ErrorSource Scripts;
+  public DefinitionsRootModel.ErrorSource DataStoreReference;
 
-  public DefinitionsRootModel.EscalationSource Rules;
+  public DefinitionsRootModel.EscalationSource EndEvent;
 
-  public DefinitionsRootModel.CompensationSource Triggers;
+  public DefinitionsRootModel.CompensationSource Event;
 
-  public DefinitionsRootModel.LinkSource Reports;
+  public DefinitionsRootModel.LinkSource EventBasedGateway;
 
-  public DefinitionsRootModel.GroupSource Filters;
+  public DefinitionsRootModel.GroupSource ExclusiveGateway;
 
-  public DefinitionsRootModel.AnnotationSource Links;
+  public DefinitionsRootModel.AnnotationSource ImplicitThrowEvent;
 
-  public DefinitionsRootModel.AssociationSource Labels;
+  public DefinitionsRootModel.AssociationSource InclusiveGateway;
 
-  public DefinitionsRootModel.DefinitionsSource Buttons;
+  public DefinitionsRootModel.DefinitionsSource IntermediateCatchEvent;
 
-  public DefinitionsRootModel.ImportSource Panels;
+  public DefinitionsRootModel.ImportSource IntermediateThrowEvent;
 
-  public DefinitionsRootModel.ExtensionSource Tables;
+  public DefinitionsRootModel.ExtensionSource ManualTask;
 
-  public DefinitionsRootModel.PropertySource Queries;
+  public DefinitionsRootModel.PropertySource ParallelGateway;
 
-  public DefinitionsRootModel.InterfaceSource Sources;
+  public DefinitionsRootModel.InterfaceSource ReceiveTask;
 
-  public DefinitionsRootModel.OperationSource Texts;
+  public DefinitionsRootModel.OperationSource ScriptTask;
 
-  public DefinitionsRootModel.PerformerSource Modules;
+  public DefinitionsRootModel.PerformerSource SendTask;
 
-  public DefinitionsRootModel.ResourceSource Regions;
+  public DefinitionsRootModel.ResourceSource SequenceFlow;
 
-  public DefinitionsRootModel.RenderingSource Steps;
+  public DefinitionsRootModel.RenderingSource ServiceTask;
 
-  public DefinitionsRootModel.ShapeSource Markers;
+  public DefinitionsRootModel.ShapeSource StartEvent;
 
-  public DefinitionsRootModel.EdgeSource Scopes;
+  public DefinitionsRootModel.EdgeSource SubChoreography;
 
-  public DefinitionsRootModel.LabelSource Units;
+  public DefinitionsRootModel.LabelSource SubProcess;
 
-  public DefinitionsRootModel.BoundsSource Nodes;
+  public DefinitionsRootModel.BoundsSource Task;
 
-  public DefinitionsRootModel.WaypointSource Sections;
+  public DefinitionsRootModel.WaypointSource Transaction;
 
-  public DefinitionsRootModel.LayoutSource Zones;
+  public DefinitionsRootModel.LayoutSource UserTask;
 
-  public DefinitionsRootModel.DiagramSource Rows;
+  public DefinitionsRootModel.DiagramSource Artifact;
 
-  public DefinitionsRootModel.PlaneSource Fields;
+  public DefinitionsRootModel.PlaneSource Association;
 
-  public DefinitionsRootModel.StyleSource Actions;
+  public DefinitionsRootModel.StyleSource Group;
 
-  public DefinitionsRootModel.FontSource Slots;
+  public DefinitionsRootModel.FontSource TextAnnotation;
 
-  public DefinitionsRootModel.RoleSource Widgets;
+  public DefinitionsRootModel.RoleSource ResourceRole;
 
-  public DefinitionsRootModel.CategorySource Styles;
+  public DefinitionsRootModel.CategorySource HumanPerformer;
 
-  public DefinitionsRootModel.DocumentationSource Tools;
+  public DefinitionsRootModel.DocumentationSource Performer;
 
-  public DefinitionsRootModel.MonitorSource Views;
+  public DefinitionsRootModel.MonitorSource PotentialOwner;
 
-  public DefinitionsRootModel.ListenerSource Bindings;
+  public DefinitionsRootModel.ListenerSource CorrelationSubscription;
 
-  public DefinitionsRootModel.CalendarSource Units2;
+  public DefinitionsRootModel.CalendarSource Supports;
 
   /// <summary>
   /// The base constructor stores the node before InitializeCollections runs. The views keep this
@@ -136,56 +136,56 @@ internal sealed class DefinitionsRootModel : GatewayModel {
   /// </summary>
   private void InitializeCollections() {
     // The four text sources read and write their attribute through the owner and the spec.
-    this.Titles = new DefinitionsRootModel.TextSource149(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelProcessType]);
-    this.Footers = new DefinitionsRootModel.TextSource150(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelIsClosed]);
-    this.Subtitles = new DefinitionsRootModel.TextSource151(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelIsExecutable]);
-    this.Headers = new DefinitionsRootModel.TextSource152(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelDefinitionalCollaborationRef]);
-    this.Parameters = new DefinitionsRootModel.PoolSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelAuditing]);
-    this.Keys = new DefinitionsRootModel.ParticipantSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelMonitoring]);
-    this.States = new DefinitionsRootModel.DataObjectSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelProperty]);
-    this.Maps = new DefinitionsRootModel.MessageSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelLaneSet]);
-    this.Sorts = new DefinitionsRootModel.FlowSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelFlowElement]);
-    this.Columns = new DefinitionsRootModel.ArtifactSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelAdHocSubProcess]);
-    this.Groups = new DefinitionsRootModel.CollaborationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelBoundaryEvent]);
-    this.Values = new DefinitionsRootModel.SubprocessSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelBusinessRuleTask]);
-    this.Cells = new DefinitionsRootModel.ActivitySource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelCallActivity]);
-    this.Charts = new DefinitionsRootModel.AssignmentSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelCallChoreography]);
-    this.Menus = new DefinitionsRootModel.ConditionSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelChoreographyTask]);
-    this.Images = new DefinitionsRootModel.ScriptSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelComplexGateway]);
-    this.Formats = new DefinitionsRootModel.TimerSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelDataObject]);
-    this.Signals = new DefinitionsRootModel.SignalSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelDataObjectReference]);
-    this.Scripts = new DefinitionsRootModel.ErrorSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelDataStoreReference]);
-    this.Rules = new DefinitionsRootModel.EscalationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelEndEvent]);
-    this.Triggers = new DefinitionsRootModel.CompensationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelEvent]);
-    this.Reports = new DefinitionsRootModel.LinkSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelEventBasedGateway]);
-    this.Filters = new DefinitionsRootModel.GroupSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelExclusiveGateway]);
-    this.Links = new DefinitionsRootModel.AnnotationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelImplicitThrowEvent]);
-    this.Labels = new DefinitionsRootModel.AssociationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelInclusiveGateway]);
-    this.Buttons = new DefinitionsRootModel.DefinitionsSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelIntermediateCatchEvent]);
-    this.Panels = new DefinitionsRootModel.ImportSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelIntermediateThrowEvent]);
-    this.Tables = new DefinitionsRootModel.ExtensionSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelManualTask]);
-    this.Queries = new DefinitionsRootModel.PropertySource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelParallelGateway]);
-    this.Sources = new DefinitionsRootModel.InterfaceSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelReceiveTask]);
-    this.Texts = new DefinitionsRootModel.OperationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelScriptTask]);
-    this.Modules = new DefinitionsRootModel.PerformerSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelSendTask]);
-    this.Regions = new DefinitionsRootModel.ResourceSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelSequenceFlow]);
-    this.Steps = new DefinitionsRootModel.RenderingSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelServiceTask]);
-    this.Markers = new DefinitionsRootModel.ShapeSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelStartEvent]);
-    this.Scopes = new DefinitionsRootModel.EdgeSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelSubChoreography]);
-    this.Units = new DefinitionsRootModel.LabelSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelSubProcess]);
-    this.Nodes = new DefinitionsRootModel.BoundsSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelTask]);
-    this.Sections = new DefinitionsRootModel.WaypointSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelTransaction]);
-    this.Zones = new DefinitionsRootModel.LayoutSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelUserTask]);
-    this.Rows = new DefinitionsRootModel.DiagramSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelArtifact]);
-    this.Fields = new DefinitionsRootModel.PlaneSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelAssociation]);
-    this.Actions = new DefinitionsRootModel.StyleSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelGroup]);
-    this.Slots = new DefinitionsRootModel.FontSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelTextAnnotation]);
-    this.Widgets = new DefinitionsRootModel.RoleSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelResourceRole]);
-    this.Styles = new DefinitionsRootModel.CategorySource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelHumanPerformer]);
-    this.Tools = new DefinitionsRootModel.DocumentationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelPerformer]);
-    this.Views = new DefinitionsRootModel.MonitorSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelPotentialOwner]);
-    this.Bindings = new DefinitionsRootModel.ListenerSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelCorrelationSubscription]);
-    this.Units2 = new DefinitionsRootModel.CalendarSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelSupports]);
+    this.ProcessType = new DefinitionsRootModel.TextSource149(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelProcessType]);
+    this.IsClosed = new DefinitionsRootModel.TextSource150(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelIsClosed]);
+    this.IsExecutable = new DefinitionsRootModel.TextSource151(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelIsExecutable]);
+    this.DefinitionalCollaborationRef = new DefinitionsRootModel.TextSource152(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelDefinitionalCollaborationRef]);
+    this.Auditing = new DefinitionsRootModel.PoolSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelAuditing]);
+    this.Monitoring = new DefinitionsRootModel.ParticipantSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelMonitoring]);
+    this.Property = new DefinitionsRootModel.DataObjectSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelProperty]);
+    this.LaneSet = new DefinitionsRootModel.MessageSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelLaneSet]);
+    this.FlowElement = new DefinitionsRootModel.FlowSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelFlowElement]);
+    this.AdHocSubProcess = new DefinitionsRootModel.ArtifactSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelAdHocSubProcess]);
+    this.BoundaryEvent = new DefinitionsRootModel.CollaborationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelBoundaryEvent]);
+    this.BusinessRuleTask = new DefinitionsRootModel.SubprocessSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelBusinessRuleTask]);
+    this.CallActivity = new DefinitionsRootModel.ActivitySource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelCallActivity]);
+    this.CallChoreography = new DefinitionsRootModel.AssignmentSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelCallChoreography]);
+    this.ChoreographyTask = new DefinitionsRootModel.ConditionSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelChoreographyTask]);
+    this.ComplexGateway = new DefinitionsRootModel.ScriptSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelComplexGateway]);
+    this.DataObject = new DefinitionsRootModel.TimerSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelDataObject]);
+    this.DataObjectReference = new DefinitionsRootModel.SignalSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelDataObjectReference]);
+    this.DataStoreReference = new DefinitionsRootModel.ErrorSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelDataStoreReference]);
+    this.EndEvent = new DefinitionsRootModel.EscalationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelEndEvent]);
+    this.Event = new DefinitionsRootModel.CompensationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelEvent]);
+    this.EventBasedGateway = new DefinitionsRootModel.LinkSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelEventBasedGateway]);
+    this.ExclusiveGateway = new DefinitionsRootModel.GroupSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelExclusiveGateway]);
+    this.ImplicitThrowEvent = new DefinitionsRootModel.AnnotationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelImplicitThrowEvent]);
+    this.InclusiveGateway = new DefinitionsRootModel.AssociationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelInclusiveGateway]);
+    this.IntermediateCatchEvent = new DefinitionsRootModel.DefinitionsSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelIntermediateCatchEvent]);
+    this.IntermediateThrowEvent = new DefinitionsRootModel.ImportSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelIntermediateThrowEvent]);
+    this.ManualTask = new DefinitionsRootModel.ExtensionSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelManualTask]);
+    this.ParallelGateway = new DefinitionsRootModel.PropertySource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelParallelGateway]);
+    this.ReceiveTask = new DefinitionsRootModel.InterfaceSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelReceiveTask]);
+    this.ScriptTask = new DefinitionsRootModel.OperationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelScriptTask]);
+    this.SendTask = new DefinitionsRootModel.PerformerSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelSendTask]);
+    this.SequenceFlow = new DefinitionsRootModel.ResourceSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelSequenceFlow]);
+    this.ServiceTask = new DefinitionsRootModel.RenderingSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelServiceTask]);
+    this.StartEvent = new DefinitionsRootModel.ShapeSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelStartEvent]);
+    this.SubChoreography = new DefinitionsRootModel.EdgeSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelSubChoreography]);
+    this.SubProcess = new DefinitionsRootModel.LabelSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelSubProcess]);
+    this.Task = new DefinitionsRootModel.BoundsSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelTask]);
+    this.Transaction = new DefinitionsRootModel.WaypointSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelTransaction]);
+    this.UserTask = new DefinitionsRootModel.LayoutSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelUserTask]);
+    this.Artifact = new DefinitionsRootModel.DiagramSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelArtifact]);
+    this.Association = new DefinitionsRootModel.PlaneSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelAssociation]);
+    this.Group = new DefinitionsRootModel.StyleSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelGroup]);
+    this.TextAnnotation = new DefinitionsRootModel.FontSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelTextAnnotation]);
+    this.ResourceRole = new DefinitionsRootModel.RoleSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelResourceRole]);
+    this.HumanPerformer = new DefinitionsRootModel.CategorySource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelHumanPerformer]);
+    this.Performer = new DefinitionsRootModel.DocumentationSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelPerformer]);
+    this.PotentialOwner = new DefinitionsRootModel.MonitorSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelPotentialOwner]);
+    this.CorrelationSubscription = new DefinitionsRootModel.ListenerSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelCorrelationSubscription]);
+    this.Supports = new DefinitionsRootModel.CalendarSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsRootModelSupports]);
   }
 
   /// <summary>

@@ -128,10 +128,10 @@ internal sealed class FontSpec : XmlRecordBase
 {
     public StartEventNode Name;
     public EndEventNode Size;
-    public TimerEventNode Bold;
-    public ErrorEventNode Italic;
-    public SignalEventNode Underline;
-    public MessageEventNode Strikethrough;
+    public TimerEventNode IsBold;
+    public ErrorEventNode IsItalic;
+    public SignalEventNode IsUnderline;
+    public MessageEventNode IsStrikeThrough;
     public FontSpec(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -144,10 +144,10 @@ internal sealed class FontSpec : XmlRecordBase
     {
         Name = new StartEventNode(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FontSpecName]);
         Size = new EndEventNode(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FontSpecSize]);
-        Bold = new TimerEventNode(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FontSpecIsBold]);
-        Italic = new ErrorEventNode(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FontSpecIsItalic]);
-        Underline = new SignalEventNode(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FontSpecIsUnderline]);
-        Strikethrough = new MessageEventNode(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FontSpecIsStrikeThrough]);
+        IsBold = new TimerEventNode(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FontSpecIsBold]);
+        IsItalic = new ErrorEventNode(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FontSpecIsItalic]);
+        IsUnderline = new SignalEventNode(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FontSpecIsUnderline]);
+        IsStrikeThrough = new MessageEventNode(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.FontSpecIsStrikeThrough]);
     }
     internal sealed class FontSpecIterator : IteratorBase
     {

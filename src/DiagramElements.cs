@@ -5,7 +5,7 @@ using System.Xml;
 internal class LinkNode : XmlRecordBase
 {
     public TextSource005 Id;
-    public LaneCollection Items;
+    public LaneCollection Extension;
     public LinkNode(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -17,7 +17,7 @@ internal class LinkNode : XmlRecordBase
     private void InitializeMembers()
     {
         Id = new TextSource005(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LinkNodeId]);
-        Items = new LaneCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LinkNodeExtension]);
+        Extension = new LaneCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LinkNodeExtension]);
     }
     internal sealed class LinkNodeIterator : IteratorBase
     {
@@ -84,9 +84,9 @@ internal class LinkNode : XmlRecordBase
 internal class PlainNode : XmlRecordBase
 {
     public TextSource001 Name;
-    public TextSource002 ivz;
-    public TextSource003 iwa;
-    public TextSource004 iwb;
+    public TextSource002 Documentation;
+    public TextSource003 Resolution;
+    public TextSource004 Id;
     public PlainNode(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -98,9 +98,9 @@ internal class PlainNode : XmlRecordBase
     private void InitializeMembers()
     {
         Name = new TextSource001(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.PlainNodeName]);
-        ivz = new TextSource002(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.PlainNodeDocumentation]);
-        iwa = new TextSource003(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.PlainNodeResolution]);
-        iwb = new TextSource004(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.PlainNodeId]);
+        Documentation = new TextSource002(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.PlainNodeDocumentation]);
+        Resolution = new TextSource003(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.PlainNodeResolution]);
+        Id = new TextSource004(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.PlainNodeId]);
     }
     internal sealed class PlainNodeIterator : IteratorBase
     {
@@ -407,7 +407,7 @@ internal class ReportRevision : ReportMetadata
 /// <summary>Wraps di:Label.</summary>
 internal class ReportTable : ReportFooter
 {
-    public ReportTableRows TableRows;
+    public ReportTableRows Bounds;
     public ReportTable(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -418,7 +418,7 @@ internal class ReportTable : ReportFooter
     }
     private void InitializeMembers()
     {
-        TableRows = new ReportTableRows(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportTableBounds]);
+        Bounds = new ReportTableRows(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportTableBounds]);
     }
     internal sealed class ReportTableIterator : IteratorBase
     {
@@ -469,9 +469,9 @@ internal class ReportTable : ReportFooter
 /// <summary>Wraps di:Plane.</summary>
 internal class ReportAttachment : ReportFooter
 {
-    public ReportAttachmentNames AttachmentNames;
-    public ReportAttachmentFiles AttachmentFiles;
-    public ReportAttachmentLinks AttachmentLinks;
+    public ReportAttachmentNames DiagramElement;
+    public ReportAttachmentFiles BPMNEdge;
+    public ReportAttachmentLinks BPMNShape;
     public ReportAttachment(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -482,9 +482,9 @@ internal class ReportAttachment : ReportFooter
     }
     private void InitializeMembers()
     {
-        AttachmentNames = new ReportAttachmentNames(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportAttachmentDiagramElement]);
-        AttachmentFiles = new ReportAttachmentFiles(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportAttachmentBPMNEdge]);
-        AttachmentLinks = new ReportAttachmentLinks(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportAttachmentBPMNShape]);
+        DiagramElement = new ReportAttachmentNames(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportAttachmentDiagramElement]);
+        BPMNEdge = new ReportAttachmentFiles(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportAttachmentBPMNEdge]);
+        BPMNShape = new ReportAttachmentLinks(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportAttachmentBPMNShape]);
     }
     internal sealed class ReportAttachmentIterator : IteratorBase
     {
@@ -582,7 +582,7 @@ internal class ReportAttachment : ReportFooter
 /// <summary>Wraps di:Style.</summary>
 internal class ReportAppendix : XmlRecordBase
 {
-    public ReportAppendixEntries AppendixEntries;
+    public ReportAppendixEntries Id;
     public ReportAppendix(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -593,7 +593,7 @@ internal class ReportAppendix : XmlRecordBase
     }
     private void InitializeMembers()
     {
-        AppendixEntries = new ReportAppendixEntries(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportAppendixId]);
+        Id = new ReportAppendixEntries(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportAppendixId]);
     }
     internal sealed class ReportAppendixIterator : IteratorBase
     {

@@ -3,11 +3,11 @@ using System.Xml;
 /// <summary>Wraps tDataStore.</summary>
 internal sealed class DocumentModel : BaseModel
 {
-    public TextSource074 DocumentName;
-    public TextSource075 TextFormat;
-    public TextSource076 Encoding;
-    public TextSource077 DocumentLanguage;
-    public Resource DocumentBody;
+    public TextSource074 Name;
+    public TextSource075 Capacity;
+    public TextSource076 IsUnlimited;
+    public TextSource077 ItemSubjectRef;
+    public Resource DataState;
     public DocumentModel(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -18,11 +18,11 @@ internal sealed class DocumentModel : BaseModel
     }
     private void InitializeMembers()
     {
-        DocumentName = new TextSource074(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentModelName]);
-        TextFormat = new TextSource075(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentModelCapacity]);
-        Encoding = new TextSource076(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentModelIsUnlimited]);
-        DocumentLanguage = new TextSource077(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentModelItemSubjectRef]);
-        DocumentBody = new Resource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentModelDataState]);
+        Name = new TextSource074(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentModelName]);
+        Capacity = new TextSource075(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentModelCapacity]);
+        IsUnlimited = new TextSource076(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentModelIsUnlimited]);
+        ItemSubjectRef = new TextSource077(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentModelItemSubjectRef]);
+        DataState = new Resource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentModelDataState]);
     }
     internal sealed class zk : IteratorBase
     {

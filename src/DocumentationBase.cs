@@ -3,21 +3,21 @@ using System.Xml;
 /// <summary>Wraps tThrowEvent: dataInput, dataInputAssociation, inputSet, the eventDefinition group, eventDefinitionRef.</summary>
 internal class DocumentationBase : SequenceFlow
 {
-    public Part01List Part01;
-    public Part02List Part02;
-    public Part03List Part03;
-    public Part04List Part04;
-    public Part05List Part05;
-    public Part06List Part06;
-    public Part07List Part07;
-    public Part08List Part08;
-    public Part09List Part09;
-    public Part10List Part10;
-    public Part11List Part11;
-    public Part12List Part12;
-    public Part13List Part13;
-    public Part14List Part14;
-    public Part15List Part15;
+    public Part01List DataInput;
+    public Part02List DataInputAssociation;
+    public Part03List InputSet;
+    public Part04List EventDefinition;
+    public Part05List CancelEventDefinition;
+    public Part06List CompensateEventDefinition;
+    public Part07List ConditionalEventDefinition;
+    public Part08List ErrorEventDefinition;
+    public Part09List EscalationEventDefinition;
+    public Part10List LinkEventDefinition;
+    public Part11List MessageEventDefinition;
+    public Part12List SignalEventDefinition;
+    public Part13List TerminateEventDefinition;
+    public Part14List TimerEventDefinition;
+    public Part15List EventDefinitionRef;
 
     public DocumentationBase(XmlNode node) : base(node)
     {
@@ -31,21 +31,21 @@ internal class DocumentationBase : SequenceFlow
 
     private void InitializeMembers()
     {
-        Part01 = new Part01List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseDataInput]);
-        Part02 = new Part02List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseDataInputAssociation]);
-        Part03 = new Part03List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseInputSet]);
-        Part04 = new Part04List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseEventDefinition]);
-        Part05 = new Part05List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseCancelEventDefinition]);
-        Part06 = new Part06List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseCompensateEventDefinition]);
-        Part07 = new Part07List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseConditionalEventDefinition]);
-        Part08 = new Part08List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseErrorEventDefinition]);
-        Part09 = new Part09List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseEscalationEventDefinition]);
-        Part10 = new Part10List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseLinkEventDefinition]);
-        Part11 = new Part11List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseMessageEventDefinition]);
-        Part12 = new Part12List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseSignalEventDefinition]);
-        Part13 = new Part13List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseTerminateEventDefinition]);
-        Part14 = new Part14List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseTimerEventDefinition]);
-        Part15 = new Part15List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseEventDefinitionRef]);
+        DataInput = new Part01List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseDataInput]);
+        DataInputAssociation = new Part02List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseDataInputAssociation]);
+        InputSet = new Part03List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseInputSet]);
+        EventDefinition = new Part04List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseEventDefinition]);
+        CancelEventDefinition = new Part05List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseCancelEventDefinition]);
+        CompensateEventDefinition = new Part06List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseCompensateEventDefinition]);
+        ConditionalEventDefinition = new Part07List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseConditionalEventDefinition]);
+        ErrorEventDefinition = new Part08List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseErrorEventDefinition]);
+        EscalationEventDefinition = new Part09List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseEscalationEventDefinition]);
+        LinkEventDefinition = new Part10List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseLinkEventDefinition]);
+        MessageEventDefinition = new Part11List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseMessageEventDefinition]);
+        SignalEventDefinition = new Part12List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseSignalEventDefinition]);
+        TerminateEventDefinition = new Part13List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseTerminateEventDefinition]);
+        TimerEventDefinition = new Part14List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseTimerEventDefinition]);
+        EventDefinitionRef = new Part15List(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationBaseEventDefinitionRef]);
     }
 
     internal sealed class DocumentationBaseIterator : IteratorBase

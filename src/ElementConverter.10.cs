@@ -16,25 +16,25 @@ internal sealed partial class ElementConverter
         result.TypeName = model.GetNode().LocalName;
         // Scalar values go through FormatDisplayText and become attributes. Nested or repeated
         // values go through ToElementList and become child element lists.
-        result.Attributes.Add(StringTable.GetName(521738338), FormatDisplayText(model.ResourceBindingA));
-        result.Attributes.Add(StringTable.GetName(521747731), FormatDisplayText(model.ResourceBindingB));
-        result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.ResourceCollectionFieldA));
-        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.ResourceCollectionFieldB));
-        result.Elements.Add(StringTable.GetName(521737627), ToElementList(model.azi));
-        result.Elements.Add(StringTable.GetName(521737322), ToElementList(model.azj));
+        result.Attributes.Add(StringTable.GetName(521738338), FormatDisplayText(model.InitiatingParticipantRef));
+        result.Attributes.Add(StringTable.GetName(521747731), FormatDisplayText(model.LoopType));
+        result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.ParticipantRef));
+        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.CorrelationKey));
+        result.Elements.Add(StringTable.GetName(521737627), ToElementList(model.Incoming));
+        result.Elements.Add(StringTable.GetName(521737322), ToElementList(model.Outgoing));
         // Name and Id are added in the middle and near the end of the sequence, not first. If
         // Attributes or Elements keep insertion order, reordering these calls changes the order
         // consumers see.
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
-        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.axy));
-        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.axz));
-        result.Elements.Add(StringTable.GetName(521747457), ToElementList(model.Categories));
+        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.Auditing));
+        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.Monitoring));
+        result.Elements.Add(StringTable.GetName(521747457), ToElementList(model.CategoryValueRef));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
         // Every overload except EmptyModel ends with Id, ExtensionElements and Documentation under
         // the same three keys. Keep that tail when adding a new overload so all elements share
         // those fields.
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -45,23 +45,23 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        result.Attributes.Add(StringTable.GetName(521738305), FormatDisplayText(model.DerivedBinding));
+        result.Attributes.Add(StringTable.GetName(521738305), FormatDisplayText(model.CalledChoreographyRef));
         // Resources uses the key id that the event overload uses for EventResources and the
         // process overloads use for ProcessResources. All three appear under one name.
-        result.Elements.Add(StringTable.GetName(521738247), ToElementList(model.DerivedCollectionField));
-        result.Attributes.Add(StringTable.GetName(521738338), FormatDisplayText(model.ResourceBindingA));
-        result.Attributes.Add(StringTable.GetName(521747731), FormatDisplayText(model.ResourceBindingB));
-        result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.ResourceCollectionFieldA));
-        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.ResourceCollectionFieldB));
-        result.Elements.Add(StringTable.GetName(521737627), ToElementList(model.azi));
-        result.Elements.Add(StringTable.GetName(521737322), ToElementList(model.azj));
+        result.Elements.Add(StringTable.GetName(521738247), ToElementList(model.ParticipantAssociation));
+        result.Attributes.Add(StringTable.GetName(521738338), FormatDisplayText(model.InitiatingParticipantRef));
+        result.Attributes.Add(StringTable.GetName(521747731), FormatDisplayText(model.LoopType));
+        result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.ParticipantRef));
+        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.CorrelationKey));
+        result.Elements.Add(StringTable.GetName(521737627), ToElementList(model.Incoming));
+        result.Elements.Add(StringTable.GetName(521737322), ToElementList(model.Outgoing));
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
-        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.axy));
-        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.axz));
-        result.Elements.Add(StringTable.GetName(521747457), ToElementList(model.Categories));
+        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.Auditing));
+        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.Monitoring));
+        result.Elements.Add(StringTable.GetName(521747457), ToElementList(model.CategoryValueRef));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -73,15 +73,15 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.ConfigFieldA));
-        result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.ConfigFieldB));
+        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
+        result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.ParticipantRef));
         // EventDefinitions uses the key id that the Engine overload uses for Definitions and that
         // DataStoreModel2 uses again.
-        result.Elements.Add(StringTable.GetName(521738433), ToElementList(model.ConfigFieldC));
-        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.ConfigFieldD));
+        result.Elements.Add(StringTable.GetName(521738433), ToElementList(model.MessageFlowRef));
+        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.CorrelationKey));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -92,15 +92,15 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        result.Attributes.Add(StringTable.GetName(521738468), FormatDisplayText(model.ConfigBinding));
-        result.Elements.Add(StringTable.GetName(521738247), ToElementList(model.ConfigCollectionField));
-        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.ConfigFieldA));
-        result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.ConfigFieldB));
-        result.Elements.Add(StringTable.GetName(521738433), ToElementList(model.ConfigFieldC));
-        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.ConfigFieldD));
+        result.Attributes.Add(StringTable.GetName(521738468), FormatDisplayText(model.CalledCollaborationRef));
+        result.Elements.Add(StringTable.GetName(521738247), ToElementList(model.ParticipantAssociation));
+        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
+        result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.ParticipantRef));
+        result.Elements.Add(StringTable.GetName(521738433), ToElementList(model.MessageFlowRef));
+        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.CorrelationKey));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -113,8 +113,8 @@ internal sealed partial class ElementConverter
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -126,13 +126,13 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Heading));
-        result.Elements.Add(StringTable.GetName(521738454), ToElementList(model.Entries));
-        result.Elements.Add(StringTable.GetName(521737337), ToElementList(model.Sources));
-        result.Elements.Add(StringTable.GetName(521738418), ToElementList(model.Targets));
+        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
+        result.Elements.Add(StringTable.GetName(521738454), ToElementList(model.SupportedInterfaceRef));
+        result.Elements.Add(StringTable.GetName(521737337), ToElementList(model.IoSpecification));
+        result.Elements.Add(StringTable.GetName(521738418), ToElementList(model.IoBinding));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -141,8 +141,8 @@ internal sealed partial class ElementConverter
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -151,8 +151,8 @@ internal sealed partial class ElementConverter
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -164,11 +164,11 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Scope));
-        result.Elements.Add(StringTable.GetName(521738370), ToElementList(model.Policies));
+        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
+        result.Elements.Add(StringTable.GetName(521738370), ToElementList(model.CategoryValue));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -178,10 +178,10 @@ internal sealed partial class ElementConverter
         result.TypeName = model.GetNode().LocalName;
         // MessageReference is written as display text, so a consumer sees the reference's text
         // form, not a nested element.
-        result.Attributes.Add(StringTable.GetName(521747688), FormatDisplayText(model.Binding));
+        result.Attributes.Add(StringTable.GetName(521747688), FormatDisplayText(model.Value));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -194,27 +194,27 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Descriptors));
-        result.Attributes.Add(StringTable.GetName(521740130), FormatDisplayText(model.Bindings));
-        result.Elements.Add(StringTable.GetName(521747624), ToElementList(model.QlItems));
-        result.Elements.Add(StringTable.GetName(521746836), ToElementList(model.KaItems));
-        result.Elements.Add(StringTable.GetName(521738567), ToElementList(model.StyleItems));
-        result.Elements.Add(StringTable.GetName(521746525), ToElementList(model.TemplateItems));
-        result.Elements.Add(StringTable.GetName(521747509), ToElementList(model.ArxItems));
-        result.Elements.Add(StringTable.GetName(521738582), ToElementList(model.AgfItems));
-        result.Elements.Add(StringTable.GetName(521740145), ToElementList(model.IaItems));
-        result.Elements.Add(StringTable.GetName(521740120), ToElementList(model.ThemeItems));
-        result.Elements.Add(StringTable.GetName(521740079), ToElementList(model.RvItems));
-        result.Elements.Add(StringTable.GetName(521740082), ToElementList(model.AgbItems));
-        result.Elements.Add(StringTable.GetName(521740056), ToElementList(model.RxItems));
-        result.Elements.Add(StringTable.GetName(521738247), ToElementList(model.QmItems));
-        result.Elements.Add(StringTable.GetName(521740262), ToElementList(model.KbItems));
-        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.VvItems));
-        result.Elements.Add(StringTable.GetName(521740227), ToElementList(model.ModuleItems));
-        result.Elements.Add(StringTable.GetName(521740201), ToElementList(model.ResourceItems));
+        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
+        result.Attributes.Add(StringTable.GetName(521740130), FormatDisplayText(model.IsClosed));
+        result.Elements.Add(StringTable.GetName(521747624), ToElementList(model.Participants));
+        result.Elements.Add(StringTable.GetName(521746836), ToElementList(model.MessageFlow));
+        result.Elements.Add(StringTable.GetName(521738567), ToElementList(model.Artifact));
+        result.Elements.Add(StringTable.GetName(521746525), ToElementList(model.Association));
+        result.Elements.Add(StringTable.GetName(521747509), ToElementList(model.Group));
+        result.Elements.Add(StringTable.GetName(521738582), ToElementList(model.TextAnnotation));
+        result.Elements.Add(StringTable.GetName(521740145), ToElementList(model.ConversationNode));
+        result.Elements.Add(StringTable.GetName(521740120), ToElementList(model.CallConversation));
+        result.Elements.Add(StringTable.GetName(521740079), ToElementList(model.Conversation));
+        result.Elements.Add(StringTable.GetName(521740082), ToElementList(model.SubConversation));
+        result.Elements.Add(StringTable.GetName(521740056), ToElementList(model.ConversationAssociation));
+        result.Elements.Add(StringTable.GetName(521738247), ToElementList(model.ParticipantAssociation));
+        result.Elements.Add(StringTable.GetName(521740262), ToElementList(model.MessageFlowAssociation));
+        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.CorrelationKey));
+        result.Elements.Add(StringTable.GetName(521740227), ToElementList(model.ChoreographyRef));
+        result.Elements.Add(StringTable.GetName(521740201), ToElementList(model.ConversationLink));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -227,62 +227,62 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        result.Elements.Add(StringTable.GetName(521737344), ToElementList(model.Zones));
-        result.Elements.Add(StringTable.GetName(521737362), ToElementList(model.Addresses));
-        result.Elements.Add(StringTable.GetName(521739128), ToElementList(model.Bindings2));
-        result.Elements.Add(StringTable.GetName(521739084), ToElementList(model.Errors));
-        result.Elements.Add(StringTable.GetName(521739091), ToElementList(model.Channels));
-        result.Elements.Add(StringTable.GetName(521739046), ToElementList(model.Events));
-        result.Elements.Add(StringTable.GetName(521739021), ToElementList(model.Folders));
-        result.Elements.Add(StringTable.GetName(521739028), ToElementList(model.Grids));
-        result.Elements.Add(StringTable.GetName(521739257), ToElementList(model.Jobs));
-        result.Elements.Add(StringTable.GetName(521739210), ToElementList(model.Layers));
-        result.Elements.Add(StringTable.GetName(521739220), ToElementList(model.Panels));
-        result.Elements.Add(StringTable.GetName(521739197), ToElementList(model.Markers));
+        result.Elements.Add(StringTable.GetName(521737344), ToElementList(model.FlowElement));
+        result.Elements.Add(StringTable.GetName(521737362), ToElementList(model.AdHocSubProcess));
+        result.Elements.Add(StringTable.GetName(521739128), ToElementList(model.BoundaryEvent));
+        result.Elements.Add(StringTable.GetName(521739084), ToElementList(model.BusinessRuleTask));
+        result.Elements.Add(StringTable.GetName(521739091), ToElementList(model.CallActivity));
+        result.Elements.Add(StringTable.GetName(521739046), ToElementList(model.CallChoreography));
+        result.Elements.Add(StringTable.GetName(521739021), ToElementList(model.ChoreographyTask));
+        result.Elements.Add(StringTable.GetName(521739028), ToElementList(model.ComplexGateway));
+        result.Elements.Add(StringTable.GetName(521739257), ToElementList(model.DataObject));
+        result.Elements.Add(StringTable.GetName(521739210), ToElementList(model.DataObjectReference));
+        result.Elements.Add(StringTable.GetName(521739220), ToElementList(model.DataStoreReference));
+        result.Elements.Add(StringTable.GetName(521739197), ToElementList(model.EndEvent));
         // Interfaces uses the key id that ParticipantModel2 uses for Groups.
-        result.Elements.Add(StringTable.GetName(521734512), ToElementList(model.Queues));
-        result.Elements.Add(StringTable.GetName(521739148), ToElementList(model.Tasks));
-        result.Elements.Add(StringTable.GetName(521739156), ToElementList(model.Windows));
-        result.Elements.Add(StringTable.GetName(521738875), ToElementList(model.Filters));
-        result.Elements.Add(StringTable.GetName(521738820), ToElementList(model.Regions));
-        result.Elements.Add(StringTable.GetName(521738795), ToElementList(model.Fields));
-        result.Elements.Add(StringTable.GetName(521738760), ToElementList(model.Sections));
-        result.Elements.Add(StringTable.GetName(521738773), ToElementList(model.Tables));
-        result.Elements.Add(StringTable.GetName(521738982), ToElementList(model.Holders));
-        result.Elements.Add(StringTable.GetName(521738956), ToElementList(model.Icons));
-        result.Elements.Add(StringTable.GetName(521738974), ToElementList(model.Keys));
-        result.Elements.Add(StringTable.GetName(521738927), ToElementList(model.Options));
-        result.Elements.Add(StringTable.GetName(521746890), ToElementList(model.Notes));
-        result.Elements.Add(StringTable.GetName(521738942), ToElementList(model.Rows));
-        result.Elements.Add(StringTable.GetName(521738880), ToElementList(model.Slots));
-        result.Elements.Add(StringTable.GetName(521738897), ToElementList(model.Views));
-        result.Elements.Add(StringTable.GetName(521738599), ToElementList(model.Reports));
-        result.Elements.Add(StringTable.GetName(521748163), ToElementList(model.Tabs));
-        result.Elements.Add(StringTable.GetName(521748155), ToElementList(model.Links));
-        result.Elements.Add(StringTable.GetName(521738568), ToElementList(model.Extensions));
+        result.Elements.Add(StringTable.GetName(521734512), ToElementList(model.Events));
+        result.Elements.Add(StringTable.GetName(521739148), ToElementList(model.EventBasedGateway));
+        result.Elements.Add(StringTable.GetName(521739156), ToElementList(model.ExclusiveGateway));
+        result.Elements.Add(StringTable.GetName(521738875), ToElementList(model.ImplicitThrowEvent));
+        result.Elements.Add(StringTable.GetName(521738820), ToElementList(model.InclusiveGateway));
+        result.Elements.Add(StringTable.GetName(521738795), ToElementList(model.IntermediateCatchEvent));
+        result.Elements.Add(StringTable.GetName(521738760), ToElementList(model.IntermediateThrowEvent));
+        result.Elements.Add(StringTable.GetName(521738773), ToElementList(model.ManualTask));
+        result.Elements.Add(StringTable.GetName(521738982), ToElementList(model.ParallelGateway));
+        result.Elements.Add(StringTable.GetName(521738956), ToElementList(model.ReceiveTask));
+        result.Elements.Add(StringTable.GetName(521738974), ToElementList(model.ScriptTask));
+        result.Elements.Add(StringTable.GetName(521738927), ToElementList(model.SendTask));
+        result.Elements.Add(StringTable.GetName(521746890), ToElementList(model.SequenceFlow));
+        result.Elements.Add(StringTable.GetName(521738942), ToElementList(model.ServiceTask));
+        result.Elements.Add(StringTable.GetName(521738880), ToElementList(model.StartEvent));
+        result.Elements.Add(StringTable.GetName(521738897), ToElementList(model.SubChoreography));
+        result.Elements.Add(StringTable.GetName(521738599), ToElementList(model.SubProcess));
+        result.Elements.Add(StringTable.GetName(521748163), ToElementList(model.Task));
+        result.Elements.Add(StringTable.GetName(521748155), ToElementList(model.Transaction));
+        result.Elements.Add(StringTable.GetName(521738568), ToElementList(model.UserTask));
         // The process section starts here and repeats the ProcessModel2 sequence call for call.
         // Keep both lists in step when changing either one.
-        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Descriptors));
-        result.Attributes.Add(StringTable.GetName(521740130), FormatDisplayText(model.Bindings));
-        result.Elements.Add(StringTable.GetName(521747624), ToElementList(model.QlItems));
-        result.Elements.Add(StringTable.GetName(521746836), ToElementList(model.KaItems));
-        result.Elements.Add(StringTable.GetName(521738567), ToElementList(model.StyleItems));
-        result.Elements.Add(StringTable.GetName(521746525), ToElementList(model.TemplateItems));
-        result.Elements.Add(StringTable.GetName(521747509), ToElementList(model.ArxItems));
-        result.Elements.Add(StringTable.GetName(521738582), ToElementList(model.AgfItems));
-        result.Elements.Add(StringTable.GetName(521740145), ToElementList(model.IaItems));
-        result.Elements.Add(StringTable.GetName(521740120), ToElementList(model.ThemeItems));
-        result.Elements.Add(StringTable.GetName(521740079), ToElementList(model.RvItems));
-        result.Elements.Add(StringTable.GetName(521740082), ToElementList(model.AgbItems));
-        result.Elements.Add(StringTable.GetName(521740056), ToElementList(model.RxItems));
-        result.Elements.Add(StringTable.GetName(521738247), ToElementList(model.QmItems));
-        result.Elements.Add(StringTable.GetName(521740262), ToElementList(model.KbItems));
-        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.VvItems));
-        result.Elements.Add(StringTable.GetName(521740227), ToElementList(model.ModuleItems));
-        result.Elements.Add(StringTable.GetName(521740201), ToElementList(model.ResourceItems));
+        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
+        result.Attributes.Add(StringTable.GetName(521740130), FormatDisplayText(model.IsClosed));
+        result.Elements.Add(StringTable.GetName(521747624), ToElementList(model.Participants));
+        result.Elements.Add(StringTable.GetName(521746836), ToElementList(model.MessageFlow));
+        result.Elements.Add(StringTable.GetName(521738567), ToElementList(model.Artifact));
+        result.Elements.Add(StringTable.GetName(521746525), ToElementList(model.Association));
+        result.Elements.Add(StringTable.GetName(521747509), ToElementList(model.Group));
+        result.Elements.Add(StringTable.GetName(521738582), ToElementList(model.TextAnnotation));
+        result.Elements.Add(StringTable.GetName(521740145), ToElementList(model.ConversationNode));
+        result.Elements.Add(StringTable.GetName(521740120), ToElementList(model.CallConversation));
+        result.Elements.Add(StringTable.GetName(521740079), ToElementList(model.Conversation));
+        result.Elements.Add(StringTable.GetName(521740082), ToElementList(model.SubConversation));
+        result.Elements.Add(StringTable.GetName(521740056), ToElementList(model.ConversationAssociation));
+        result.Elements.Add(StringTable.GetName(521738247), ToElementList(model.ParticipantAssociation));
+        result.Elements.Add(StringTable.GetName(521740262), ToElementList(model.MessageFlowAssociation));
+        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.CorrelationKey));
+        result.Elements.Add(StringTable.GetName(521740227), ToElementList(model.ChoreographyRef));
+        result.Elements.Add(StringTable.GetName(521740201), ToElementList(model.ConversationLink));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -305,20 +305,20 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        result.Elements.Add(StringTable.GetName(521738433), ToElementList(model.Definitions));
-        result.Attributes.Add(StringTable.GetName(521738338), FormatDisplayText(model.ResourceBindingA));
-        result.Attributes.Add(StringTable.GetName(521747731), FormatDisplayText(model.ResourceBindingB));
-        result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.ResourceCollectionFieldA));
-        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.ResourceCollectionFieldB));
-        result.Elements.Add(StringTable.GetName(521737627), ToElementList(model.azi));
-        result.Elements.Add(StringTable.GetName(521737322), ToElementList(model.azj));
+        result.Elements.Add(StringTable.GetName(521738433), ToElementList(model.MessageFlowRef));
+        result.Attributes.Add(StringTable.GetName(521738338), FormatDisplayText(model.InitiatingParticipantRef));
+        result.Attributes.Add(StringTable.GetName(521747731), FormatDisplayText(model.LoopType));
+        result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.ParticipantRef));
+        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.CorrelationKey));
+        result.Elements.Add(StringTable.GetName(521737627), ToElementList(model.Incoming));
+        result.Elements.Add(StringTable.GetName(521737322), ToElementList(model.Outgoing));
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
-        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.axy));
-        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.axz));
-        result.Elements.Add(StringTable.GetName(521747457), ToElementList(model.Categories));
+        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.Auditing));
+        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.Monitoring));
+        result.Elements.Add(StringTable.GetName(521747457), ToElementList(model.CategoryValueRef));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -330,11 +330,11 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        result.Attributes.Add(StringTable.GetName(521740208), FormatDisplayText(model.AssociationSource));
-        result.Attributes.Add(StringTable.GetName(521740184), FormatDisplayText(model.AssociationTarget));
+        result.Attributes.Add(StringTable.GetName(521740208), FormatDisplayText(model.WaitForCompletion));
+        result.Attributes.Add(StringTable.GetName(521740184), FormatDisplayText(model.ActivityRef));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -343,11 +343,11 @@ internal sealed partial class ElementConverter
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
         // Items uses the same key id as TextModel's Images.
-        result.Elements.Add(StringTable.GetName(521739882), ToElementList(model.Items));
-        result.Elements.Add(StringTable.GetName(521734512), ToElementList(model.Groups));
+        result.Elements.Add(StringTable.GetName(521739882), ToElementList(model.Condition));
+        result.Elements.Add(StringTable.GetName(521734512), ToElementList(model.Event));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -359,16 +359,16 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        result.Attributes.Add(StringTable.GetName(521739898), FormatDisplayText(model.Rows));
-        result.Elements.Add(StringTable.GetName(521737627), ToElementList(model.azi));
-        result.Elements.Add(StringTable.GetName(521737322), ToElementList(model.azj));
+        result.Attributes.Add(StringTable.GetName(521739898), FormatDisplayText(model.GatewayDirection));
+        result.Elements.Add(StringTable.GetName(521737627), ToElementList(model.Incoming));
+        result.Elements.Add(StringTable.GetName(521737322), ToElementList(model.Outgoing));
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
-        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.axy));
-        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.axz));
-        result.Elements.Add(StringTable.GetName(521747457), ToElementList(model.Categories));
+        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.Auditing));
+        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.Monitoring));
+        result.Elements.Add(StringTable.GetName(521747457), ToElementList(model.CategoryValueRef));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -379,18 +379,18 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        result.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(model.Cells));
-        result.Elements.Add(StringTable.GetName(521739841), ToElementList(model.Spans));
-        result.Attributes.Add(StringTable.GetName(521739898), FormatDisplayText(model.Rows));
-        result.Elements.Add(StringTable.GetName(521737627), ToElementList(model.azi));
-        result.Elements.Add(StringTable.GetName(521737322), ToElementList(model.azj));
+        result.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(model.Default));
+        result.Elements.Add(StringTable.GetName(521739841), ToElementList(model.ActivationCondition));
+        result.Attributes.Add(StringTable.GetName(521739898), FormatDisplayText(model.GatewayDirection));
+        result.Elements.Add(StringTable.GetName(521737627), ToElementList(model.Incoming));
+        result.Elements.Add(StringTable.GetName(521737322), ToElementList(model.Outgoing));
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
-        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.axy));
-        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.axz));
-        result.Elements.Add(StringTable.GetName(521747457), ToElementList(model.Categories));
+        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.Auditing));
+        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.Monitoring));
+        result.Elements.Add(StringTable.GetName(521747457), ToElementList(model.CategoryValueRef));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -398,10 +398,10 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        result.Elements.Add(StringTable.GetName(521739882), ToElementList(model.Images));
+        result.Elements.Add(StringTable.GetName(521739882), ToElementList(model.Condition));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -413,13 +413,13 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.ConfigFieldA));
-        result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.ConfigFieldB));
-        result.Elements.Add(StringTable.GetName(521738433), ToElementList(model.ConfigFieldC));
-        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.ConfigFieldD));
+        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
+        result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.ParticipantRef));
+        result.Elements.Add(StringTable.GetName(521738433), ToElementList(model.MessageFlowRef));
+        result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.CorrelationKey));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -430,11 +430,11 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        result.Attributes.Add(StringTable.GetName(521739819), FormatDisplayText(model.Borders));
-        result.Attributes.Add(StringTable.GetName(521739786), FormatDisplayText(model.Lines));
+        result.Attributes.Add(StringTable.GetName(521739819), FormatDisplayText(model.InnerConversationNodeRef));
+        result.Attributes.Add(StringTable.GetName(521739786), FormatDisplayText(model.OuterConversationNodeRef));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -446,12 +446,12 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Shadings));
-        result.Attributes.Add(StringTable.GetName(521746909), FormatDisplayText(model.Fills));
-        result.Attributes.Add(StringTable.GetName(521738729), FormatDisplayText(model.Patterns));
+        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
+        result.Attributes.Add(StringTable.GetName(521746909), FormatDisplayText(model.SourceRef));
+        result.Attributes.Add(StringTable.GetName(521738729), FormatDisplayText(model.TargetRef));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -459,13 +459,13 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.ImportName));
+        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
         // ImportLocation is a child list under the key id that ErrorModel2 uses for its ErrorCode
         // attribute.
-        result.Elements.Add(StringTable.GetName(521740009), ToElementList(model.ImportLocation));
+        result.Elements.Add(StringTable.GetName(521740009), ToElementList(model.CorrelationPropertyRef));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -473,13 +473,13 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.InterfaceName));
+        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
         // ImplementationRef is written as display text, not as a nested element.
-        result.Attributes.Add(StringTable.GetName(521734477), FormatDisplayText(model.ImplementationRef));
-        result.Elements.Add(StringTable.GetName(521739969), ToElementList(model.InterfaceOperations));
+        result.Attributes.Add(StringTable.GetName(521734477), FormatDisplayText(model.Type));
+        result.Elements.Add(StringTable.GetName(521739969), ToElementList(model.CorrelationPropertyRetrievalExpression));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -489,11 +489,11 @@ internal sealed partial class ElementConverter
         result.TypeName = model.GetNode().LocalName;
         // ErrorCode is an attribute while ErrorStructure is a child list. EscalationModel2 below
         // follows the same split.
-        result.Attributes.Add(StringTable.GetName(521740009), FormatDisplayText(model.ErrorCode));
-        result.Elements.Add(StringTable.GetName(521739966), ToElementList(model.ErrorStructure));
+        result.Attributes.Add(StringTable.GetName(521740009), FormatDisplayText(model.CorrelationPropertyRef));
+        result.Elements.Add(StringTable.GetName(521739966), ToElementList(model.DataPath));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -503,11 +503,11 @@ internal sealed partial class ElementConverter
         result.TypeName = model.GetNode().LocalName;
         // MappingSource is an attribute but MappingTarget is a child list, so the two ends of a
         // mapping are stored differently.
-        result.Attributes.Add(StringTable.GetName(521739917), FormatDisplayText(model.MappingSource));
-        result.Elements.Add(StringTable.GetName(521739934), ToElementList(model.MappingTarget));
+        result.Attributes.Add(StringTable.GetName(521739917), FormatDisplayText(model.MessageRef));
+        result.Elements.Add(StringTable.GetName(521739934), ToElementList(model.MessagePath));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -515,11 +515,11 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        result.Attributes.Add(StringTable.GetName(521739616), FormatDisplayText(model.EscalationCode));
-        result.Elements.Add(StringTable.GetName(521739592), ToElementList(model.EscalationStructure));
+        result.Attributes.Add(StringTable.GetName(521739616), FormatDisplayText(model.CorrelationKeyRef));
+        result.Elements.Add(StringTable.GetName(521739592), ToElementList(model.CorrelationPropertyBinding));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -533,11 +533,11 @@ internal sealed partial class ElementConverter
         result.TypeName = model.GetNode().LocalName;
         result.Elements.Add(StringTable.GetName(521746909), ToElementList(model.SourceRef));
         result.Elements.Add(StringTable.GetName(521738729), ToElementList(model.TargetRef));
-        result.Elements.Add(StringTable.GetName(521739561), ToElementList(model.ConditionExpression));
-        result.Elements.Add(StringTable.GetName(521739582), ToElementList(model.Waypoints));
+        result.Elements.Add(StringTable.GetName(521739561), ToElementList(model.Transformation));
+        result.Elements.Add(StringTable.GetName(521739582), ToElementList(model.Assignment));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -549,13 +549,13 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.ConditionName));
-        result.Attributes.Add(StringTable.GetName(521739535), FormatDisplayText(model.Language));
-        result.Attributes.Add(StringTable.GetName(521739540), FormatDisplayText(model.EvaluatesToType));
-        result.Elements.Add(StringTable.GetName(521739751), ToElementList(model.Body));
+        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
+        result.Attributes.Add(StringTable.GetName(521739535), FormatDisplayText(model.ItemSubjectRef));
+        result.Attributes.Add(StringTable.GetName(521739540), FormatDisplayText(model.IsCollection));
+        result.Elements.Add(StringTable.GetName(521739751), ToElementList(model.DataState));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -568,11 +568,11 @@ internal sealed partial class ElementConverter
         result.TypeName = model.GetNode().LocalName;
         result.Elements.Add(StringTable.GetName(521746909), ToElementList(model.SourceRef));
         result.Elements.Add(StringTable.GetName(521738729), ToElementList(model.TargetRef));
-        result.Elements.Add(StringTable.GetName(521739561), ToElementList(model.ConditionExpression));
-        result.Elements.Add(StringTable.GetName(521739582), ToElementList(model.Waypoints));
+        result.Elements.Add(StringTable.GetName(521739561), ToElementList(model.Transformation));
+        result.Elements.Add(StringTable.GetName(521739582), ToElementList(model.Assignment));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -584,16 +584,16 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        result.Attributes.Add(StringTable.GetName(521739535), FormatDisplayText(model.ExtensionLanguage));
-        result.Attributes.Add(StringTable.GetName(521739540), FormatDisplayText(model.ExtensionType));
-        result.Elements.Add(StringTable.GetName(521739751), ToElementList(model.ExtensionBody));
+        result.Attributes.Add(StringTable.GetName(521739535), FormatDisplayText(model.ItemSubjectRef));
+        result.Attributes.Add(StringTable.GetName(521739540), FormatDisplayText(model.IsCollection));
+        result.Elements.Add(StringTable.GetName(521739751), ToElementList(model.DataState));
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
-        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.axy));
-        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.axz));
-        result.Elements.Add(StringTable.GetName(521747457), ToElementList(model.Categories));
+        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.Auditing));
+        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.Monitoring));
+        result.Elements.Add(StringTable.GetName(521747457), ToElementList(model.CategoryValueRef));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -605,16 +605,16 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        result.Attributes.Add(StringTable.GetName(521739535), FormatDisplayText(model.CacheLanguage));
-        result.Attributes.Add(StringTable.GetName(521739767), FormatDisplayText(model.CacheMode));
-        result.Elements.Add(StringTable.GetName(521739751), ToElementList(model.CacheBody));
+        result.Attributes.Add(StringTable.GetName(521739535), FormatDisplayText(model.ItemSubjectRef));
+        result.Attributes.Add(StringTable.GetName(521739767), FormatDisplayText(model.DataObjectRef));
+        result.Elements.Add(StringTable.GetName(521739751), ToElementList(model.DataState));
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
-        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.axy));
-        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.axz));
-        result.Elements.Add(StringTable.GetName(521747457), ToElementList(model.Categories));
+        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.Auditing));
+        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.Monitoring));
+        result.Elements.Add(StringTable.GetName(521747457), ToElementList(model.CategoryValueRef));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -626,13 +626,13 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.IndexName));
-        result.Attributes.Add(StringTable.GetName(521739535), FormatDisplayText(model.IndexLanguage));
-        result.Attributes.Add(StringTable.GetName(521739540), FormatDisplayText(model.IndexType));
-        result.Elements.Add(StringTable.GetName(521739751), ToElementList(model.IndexBody));
+        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
+        result.Attributes.Add(StringTable.GetName(521739535), FormatDisplayText(model.ItemSubjectRef));
+        result.Attributes.Add(StringTable.GetName(521739540), FormatDisplayText(model.IsCollection));
+        result.Elements.Add(StringTable.GetName(521739751), ToElementList(model.DataState));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -645,11 +645,11 @@ internal sealed partial class ElementConverter
         result.TypeName = model.GetNode().LocalName;
         result.Elements.Add(StringTable.GetName(521746909), ToElementList(model.SourceRef));
         result.Elements.Add(StringTable.GetName(521738729), ToElementList(model.TargetRef));
-        result.Elements.Add(StringTable.GetName(521739561), ToElementList(model.ConditionExpression));
-        result.Elements.Add(StringTable.GetName(521739582), ToElementList(model.Waypoints));
+        result.Elements.Add(StringTable.GetName(521739561), ToElementList(model.Transformation));
+        result.Elements.Add(StringTable.GetName(521739582), ToElementList(model.Assignment));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -657,10 +657,10 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.ItemName));
+        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -671,14 +671,14 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.DocumentName));
-        result.Attributes.Add(StringTable.GetName(521739739), FormatDisplayText(model.TextFormat));
-        result.Attributes.Add(StringTable.GetName(521739690), FormatDisplayText(model.Encoding));
-        result.Attributes.Add(StringTable.GetName(521739535), FormatDisplayText(model.DocumentLanguage));
-        result.Elements.Add(StringTable.GetName(521739751), ToElementList(model.DocumentBody));
+        result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
+        result.Attributes.Add(StringTable.GetName(521739739), FormatDisplayText(model.Capacity));
+        result.Attributes.Add(StringTable.GetName(521739690), FormatDisplayText(model.IsUnlimited));
+        result.Attributes.Add(StringTable.GetName(521739535), FormatDisplayText(model.ItemSubjectRef));
+        result.Elements.Add(StringTable.GetName(521739751), ToElementList(model.DataState));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 
@@ -690,16 +690,16 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        result.Attributes.Add(StringTable.GetName(521739535), FormatDisplayText(model.SchemaLanguage));
-        result.Attributes.Add(StringTable.GetName(521739708), FormatDisplayText(model.SchemaLocation));
-        result.Elements.Add(StringTable.GetName(521739751), ToElementList(model.SchemaBody));
+        result.Attributes.Add(StringTable.GetName(521739535), FormatDisplayText(model.ItemSubjectRef));
+        result.Attributes.Add(StringTable.GetName(521739708), FormatDisplayText(model.DataStoreRef));
+        result.Elements.Add(StringTable.GetName(521739751), ToElementList(model.DataState));
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
-        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.axy));
-        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.axz));
-        result.Elements.Add(StringTable.GetName(521747457), ToElementList(model.Categories));
+        result.Elements.Add(StringTable.GetName(521737659), ToElementList(model.Auditing));
+        result.Elements.Add(StringTable.GetName(521737610), ToElementList(model.Monitoring));
+        result.Elements.Add(StringTable.GetName(521747457), ToElementList(model.CategoryValueRef));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
-        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.axs));
-        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.axt));
+        result.Elements.Add(StringTable.GetName(521737765), ToElementList(model.Documentation));
+        result.Elements.Add(StringTable.GetName(521737683), ToElementList(model.ExtensionElements));
         return result;
     }
 }

@@ -12,53 +12,53 @@ internal sealed partial class ElementConverter {
     // object must be bound to an XML node.
     elem.TypeName = valueObj.GetNode().LocalName;
     // Attributes
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Slot01));
-    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Slot02));
-    elem.Attributes.Add(StringTable.DecodeString(521739663), FormatDisplayText(valueObj.Slot03));
-    elem.Attributes.Add(StringTable.DecodeString(521739669), FormatDisplayText(valueObj.Slot04));
-    elem.Attributes.Add(StringTable.DecodeString(521739390), FormatDisplayText(valueObj.Slot05));
-    elem.Attributes.Add(StringTable.DecodeString(521739329), FormatDisplayText(valueObj.Slot06));
-    elem.Attributes.Add(StringTable.DecodeString(521739344), FormatDisplayText(valueObj.Slot07));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
+    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Name));
+    elem.Attributes.Add(StringTable.DecodeString(521739663), FormatDisplayText(valueObj.TargetNamespace));
+    elem.Attributes.Add(StringTable.DecodeString(521739669), FormatDisplayText(valueObj.ExpressionLanguage));
+    elem.Attributes.Add(StringTable.DecodeString(521739390), FormatDisplayText(valueObj.TypeLanguage));
+    elem.Attributes.Add(StringTable.DecodeString(521739329), FormatDisplayText(valueObj.Exporter));
+    elem.Attributes.Add(StringTable.DecodeString(521739344), FormatDisplayText(valueObj.ExporterVersion));
     // Elements
-    elem.Elements.Add(StringTable.DecodeString(521739302), ToElementList(valueObj.Slot08));
-    elem.Elements.Add(StringTable.DecodeString(521737901), ToElementList(valueObj.Slot09));
-    elem.Elements.Add(StringTable.DecodeString(521739315), ToElementList(valueObj.Slot10));
-    elem.Elements.Add(StringTable.DecodeString(521746606), ToElementList(valueObj.Slot11));
-    elem.Elements.Add(StringTable.DecodeString(521739269), ToElementList(valueObj.Slot12));
-    elem.Elements.Add(StringTable.DecodeString(521748109), ToElementList(valueObj.Slot13));
-    elem.Elements.Add(StringTable.DecodeString(521739284), ToElementList(valueObj.Slot14));
-    elem.Elements.Add(StringTable.DecodeString(521746570), ToElementList(valueObj.Slot15));
-    elem.Elements.Add(StringTable.DecodeString(521748330), ToElementList(valueObj.Slot16));
-    elem.Elements.Add(StringTable.DecodeString(521739512), ToElementList(valueObj.Slot17));
-    elem.Elements.Add(StringTable.DecodeString(521739458), ToElementList(valueObj.Slot18));
-    elem.Elements.Add(StringTable.DecodeString(521739474), ToElementList(valueObj.Slot19));
-    elem.Elements.Add(StringTable.DecodeString(521747372), ToElementList(valueObj.Slot20));
-    elem.Elements.Add(StringTable.DecodeString(521748299), ToElementList(valueObj.Slot21));
-    elem.Elements.Add(StringTable.DecodeString(521747382), ToElementList(valueObj.Slot22));
-    elem.Elements.Add(StringTable.DecodeString(521748310), ToElementList(valueObj.Slot23));
-    elem.Elements.Add(StringTable.DecodeString(521738670), ToElementList(valueObj.Slot24));
-    elem.Elements.Add(StringTable.DecodeString(521739425), ToElementList(valueObj.Slot25));
-    elem.Elements.Add(StringTable.DecodeString(521739406), ToElementList(valueObj.Slot26));
-    elem.Elements.Add(StringTable.DecodeString(521732971), ToElementList(valueObj.Slot27));
-    elem.Elements.Add(StringTable.DecodeString(521732980), ToElementList(valueObj.Slot28));
-    elem.Elements.Add(StringTable.DecodeString(521732955), ToElementList(valueObj.Slot29));
-    elem.Elements.Add(StringTable.DecodeString(521732898), ToElementList(valueObj.Slot30));
-    elem.Elements.Add(StringTable.DecodeString(521732915), ToElementList(valueObj.Slot31));
-    elem.Elements.Add(StringTable.DecodeString(521734489), ToElementList(valueObj.Slot32));
-    elem.Elements.Add(StringTable.DecodeString(521733096), ToElementList(valueObj.Slot33));
-    elem.Elements.Add(StringTable.DecodeString(521748278), ToElementList(valueObj.Slot34));
-    elem.Elements.Add(StringTable.DecodeString(521746996), ToElementList(valueObj.Slot35));
-    elem.Elements.Add(StringTable.DecodeString(521748240), ToElementList(valueObj.Slot36));
-    elem.Elements.Add(StringTable.DecodeString(521733117), ToElementList(valueObj.Slot37));
-    elem.Elements.Add(StringTable.DecodeString(521733057), ToElementList(valueObj.Slot38));
-    elem.Elements.Add(StringTable.DecodeString(521748190), ToElementList(valueObj.Slot39));
-    elem.Elements.Add(StringTable.DecodeString(521733075), ToElementList(valueObj.Slot40));
-    elem.Elements.Add(StringTable.DecodeString(521746777), ToElementList(valueObj.Slot41));
-    elem.Elements.Add(StringTable.DecodeString(521748477), ToElementList(valueObj.Slot42));
-    elem.Elements.Add(StringTable.DecodeString(521748441), ToElementList(valueObj.Slot43));
-    elem.Elements.Add(StringTable.DecodeString(521748408), ToElementList(valueObj.Slot44));
-    elem.Elements.Add(StringTable.DecodeString(521740924), ToElementList(valueObj.Slot45));
-    elem.Elements.Add(StringTable.DecodeString(521733026), ToElementList(valueObj.Slot46));
+    elem.Elements.Add(StringTable.DecodeString(521739302), ToElementList(valueObj.Imports));
+    elem.Elements.Add(StringTable.DecodeString(521737901), ToElementList(valueObj.Extension));
+    elem.Elements.Add(StringTable.DecodeString(521739315), ToElementList(valueObj.RootElement));
+    elem.Elements.Add(StringTable.DecodeString(521746606), ToElementList(valueObj.CancelEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521739269), ToElementList(valueObj.Category));
+    elem.Elements.Add(StringTable.DecodeString(521748109), ToElementList(valueObj.Choreography));
+    elem.Elements.Add(StringTable.DecodeString(521739284), ToElementList(valueObj.Collaboration));
+    elem.Elements.Add(StringTable.DecodeString(521746570), ToElementList(valueObj.CompensateEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748330), ToElementList(valueObj.ConditionalEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521739512), ToElementList(valueObj.CorrelationProperty));
+    elem.Elements.Add(StringTable.DecodeString(521739458), ToElementList(valueObj.DataStore));
+    elem.Elements.Add(StringTable.DecodeString(521739474), ToElementList(valueObj.EndPoint));
+    elem.Elements.Add(StringTable.DecodeString(521747372), ToElementList(valueObj.Error));
+    elem.Elements.Add(StringTable.DecodeString(521748299), ToElementList(valueObj.ErrorEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521747382), ToElementList(valueObj.Escalation));
+    elem.Elements.Add(StringTable.DecodeString(521748310), ToElementList(valueObj.EscalationEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521738670), ToElementList(valueObj.EventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521739425), ToElementList(valueObj.GlobalBusinessRuleTask));
+    elem.Elements.Add(StringTable.DecodeString(521739406), ToElementList(valueObj.GlobalChoreographyTask));
+    elem.Elements.Add(StringTable.DecodeString(521732971), ToElementList(valueObj.GlobalConversation));
+    elem.Elements.Add(StringTable.DecodeString(521732980), ToElementList(valueObj.GlobalManualTask));
+    elem.Elements.Add(StringTable.DecodeString(521732955), ToElementList(valueObj.GlobalScriptTask));
+    elem.Elements.Add(StringTable.DecodeString(521732898), ToElementList(valueObj.GlobalTask));
+    elem.Elements.Add(StringTable.DecodeString(521732915), ToElementList(valueObj.GlobalUserTask));
+    elem.Elements.Add(StringTable.DecodeString(521734489), ToElementList(valueObj.Interfaces));
+    elem.Elements.Add(StringTable.DecodeString(521733096), ToElementList(valueObj.ItemDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748278), ToElementList(valueObj.LinkEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521746996), ToElementList(valueObj.Message));
+    elem.Elements.Add(StringTable.DecodeString(521748240), ToElementList(valueObj.MessageEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521733117), ToElementList(valueObj.PartnerEntity));
+    elem.Elements.Add(StringTable.DecodeString(521733057), ToElementList(valueObj.PartnerRole));
+    elem.Elements.Add(StringTable.DecodeString(521748190), ToElementList(valueObj.Process));
+    elem.Elements.Add(StringTable.DecodeString(521733075), ToElementList(valueObj.Resource));
+    elem.Elements.Add(StringTable.DecodeString(521746777), ToElementList(valueObj.Signal));
+    elem.Elements.Add(StringTable.DecodeString(521748477), ToElementList(valueObj.SignalEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748441), ToElementList(valueObj.TerminateEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748408), ToElementList(valueObj.TimerEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521740924), ToElementList(valueObj.BPMNDiagram));
+    elem.Elements.Add(StringTable.DecodeString(521733026), ToElementList(valueObj.Relationship));
     return elem;
   }
 
@@ -69,8 +69,8 @@ internal sealed partial class ElementConverter {
     elem.Attributes.Add(StringTable.DecodeString(521747649), FormatDisplayText(valueObj.GetIdentifier()));
     // Caption is stored under the Documentation key used by the other converters, so it appears
     // where documentation text appears for other elements.
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Caption));
-    elem.Attributes.Add(StringTable.DecodeString(521733045), FormatDisplayText(valueObj.Summary));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
+    elem.Attributes.Add(StringTable.DecodeString(521733045), FormatDisplayText(valueObj.TextFormat));
     return elem;
   }
 
@@ -85,31 +85,31 @@ internal sealed partial class ElementConverter {
     // Attributes and child lists are added in the order the source members appear, so Title and
     // Documentation sit between child lists here. Attributes and Elements are separate
     // collections, so this order does not mix the two.
-    elem.Elements.Add(StringTable.DecodeString(521732998), ToElementList(valueObj.Part01));
-    elem.Elements.Add(StringTable.DecodeString(521737310), ToElementList(valueObj.Part02));
-    elem.Elements.Add(StringTable.DecodeString(521733014), ToElementList(valueObj.Part03));
-    elem.Elements.Add(StringTable.DecodeString(521738670), ToElementList(valueObj.Part04));
-    elem.Elements.Add(StringTable.DecodeString(521746606), ToElementList(valueObj.Part05));
-    elem.Elements.Add(StringTable.DecodeString(521746570), ToElementList(valueObj.Part06));
-    elem.Elements.Add(StringTable.DecodeString(521748330), ToElementList(valueObj.Part07));
-    elem.Elements.Add(StringTable.DecodeString(521748299), ToElementList(valueObj.Part08));
-    elem.Elements.Add(StringTable.DecodeString(521748310), ToElementList(valueObj.Part09));
-    elem.Elements.Add(StringTable.DecodeString(521748278), ToElementList(valueObj.Part10));
-    elem.Elements.Add(StringTable.DecodeString(521748240), ToElementList(valueObj.Part11));
-    elem.Elements.Add(StringTable.DecodeString(521748477), ToElementList(valueObj.Part12));
-    elem.Elements.Add(StringTable.DecodeString(521748441), ToElementList(valueObj.Part13));
-    elem.Elements.Add(StringTable.DecodeString(521748408), ToElementList(valueObj.Part14));
-    elem.Elements.Add(StringTable.DecodeString(521738676), ToElementList(valueObj.Part15));
-    elem.Elements.Add(StringTable.DecodeString(521737295), ToElementList(valueObj.Properties));
-    elem.Elements.Add(StringTable.DecodeString(521737627), ToElementList(valueObj.azi));
-    elem.Elements.Add(StringTable.DecodeString(521737322), ToElementList(valueObj.azj));
+    elem.Elements.Add(StringTable.DecodeString(521732998), ToElementList(valueObj.DataInput));
+    elem.Elements.Add(StringTable.DecodeString(521737310), ToElementList(valueObj.DataInputAssociation));
+    elem.Elements.Add(StringTable.DecodeString(521733014), ToElementList(valueObj.InputSet));
+    elem.Elements.Add(StringTable.DecodeString(521738670), ToElementList(valueObj.EventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521746606), ToElementList(valueObj.CancelEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521746570), ToElementList(valueObj.CompensateEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748330), ToElementList(valueObj.ConditionalEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748299), ToElementList(valueObj.ErrorEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748310), ToElementList(valueObj.EscalationEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748278), ToElementList(valueObj.LinkEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748240), ToElementList(valueObj.MessageEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748477), ToElementList(valueObj.SignalEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748441), ToElementList(valueObj.TerminateEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748408), ToElementList(valueObj.TimerEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521738676), ToElementList(valueObj.EventDefinitionRef));
+    elem.Elements.Add(StringTable.DecodeString(521737295), ToElementList(valueObj.Property));
+    elem.Elements.Add(StringTable.DecodeString(521737627), ToElementList(valueObj.Incoming));
+    elem.Elements.Add(StringTable.DecodeString(521737322), ToElementList(valueObj.Outgoing));
     elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Name));
-    elem.Elements.Add(StringTable.DecodeString(521737659), ToElementList(valueObj.axy));
-    elem.Elements.Add(StringTable.DecodeString(521737610), ToElementList(valueObj.axz));
-    elem.Elements.Add(StringTable.DecodeString(521747457), ToElementList(valueObj.Categories));
+    elem.Elements.Add(StringTable.DecodeString(521737659), ToElementList(valueObj.Auditing));
+    elem.Elements.Add(StringTable.DecodeString(521737610), ToElementList(valueObj.Monitoring));
+    elem.Elements.Add(StringTable.DecodeString(521747457), ToElementList(valueObj.CategoryValueRef));
     elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.Documentation));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ExtensionElements));
     return elem;
   }
 
@@ -119,31 +119,31 @@ internal sealed partial class ElementConverter {
   public static BPMN.Element ToElement(ExecutableProcessModel valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
-    elem.Elements.Add(StringTable.DecodeString(521732998), ToElementList(valueObj.Part01));
-    elem.Elements.Add(StringTable.DecodeString(521737310), ToElementList(valueObj.Part02));
-    elem.Elements.Add(StringTable.DecodeString(521733014), ToElementList(valueObj.Part03));
-    elem.Elements.Add(StringTable.DecodeString(521738670), ToElementList(valueObj.Part04));
-    elem.Elements.Add(StringTable.DecodeString(521746606), ToElementList(valueObj.Part05));
-    elem.Elements.Add(StringTable.DecodeString(521746570), ToElementList(valueObj.Part06));
-    elem.Elements.Add(StringTable.DecodeString(521748330), ToElementList(valueObj.Part07));
-    elem.Elements.Add(StringTable.DecodeString(521748299), ToElementList(valueObj.Part08));
-    elem.Elements.Add(StringTable.DecodeString(521748310), ToElementList(valueObj.Part09));
-    elem.Elements.Add(StringTable.DecodeString(521748278), ToElementList(valueObj.Part10));
-    elem.Elements.Add(StringTable.DecodeString(521748240), ToElementList(valueObj.Part11));
-    elem.Elements.Add(StringTable.DecodeString(521748477), ToElementList(valueObj.Part12));
-    elem.Elements.Add(StringTable.DecodeString(521748441), ToElementList(valueObj.Part13));
-    elem.Elements.Add(StringTable.DecodeString(521748408), ToElementList(valueObj.Part14));
-    elem.Elements.Add(StringTable.DecodeString(521738676), ToElementList(valueObj.Part15));
-    elem.Elements.Add(StringTable.DecodeString(521737295), ToElementList(valueObj.Properties));
-    elem.Elements.Add(StringTable.DecodeString(521737627), ToElementList(valueObj.azi));
-    elem.Elements.Add(StringTable.DecodeString(521737322), ToElementList(valueObj.azj));
+    elem.Elements.Add(StringTable.DecodeString(521732998), ToElementList(valueObj.DataInput));
+    elem.Elements.Add(StringTable.DecodeString(521737310), ToElementList(valueObj.DataInputAssociation));
+    elem.Elements.Add(StringTable.DecodeString(521733014), ToElementList(valueObj.InputSet));
+    elem.Elements.Add(StringTable.DecodeString(521738670), ToElementList(valueObj.EventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521746606), ToElementList(valueObj.CancelEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521746570), ToElementList(valueObj.CompensateEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748330), ToElementList(valueObj.ConditionalEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748299), ToElementList(valueObj.ErrorEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748310), ToElementList(valueObj.EscalationEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748278), ToElementList(valueObj.LinkEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748240), ToElementList(valueObj.MessageEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748477), ToElementList(valueObj.SignalEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748441), ToElementList(valueObj.TerminateEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748408), ToElementList(valueObj.TimerEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521738676), ToElementList(valueObj.EventDefinitionRef));
+    elem.Elements.Add(StringTable.DecodeString(521737295), ToElementList(valueObj.Property));
+    elem.Elements.Add(StringTable.DecodeString(521737627), ToElementList(valueObj.Incoming));
+    elem.Elements.Add(StringTable.DecodeString(521737322), ToElementList(valueObj.Outgoing));
     elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Name));
-    elem.Elements.Add(StringTable.DecodeString(521737659), ToElementList(valueObj.axy));
-    elem.Elements.Add(StringTable.DecodeString(521737610), ToElementList(valueObj.axz));
-    elem.Elements.Add(StringTable.DecodeString(521747457), ToElementList(valueObj.Categories));
+    elem.Elements.Add(StringTable.DecodeString(521737659), ToElementList(valueObj.Auditing));
+    elem.Elements.Add(StringTable.DecodeString(521737610), ToElementList(valueObj.Monitoring));
+    elem.Elements.Add(StringTable.DecodeString(521747457), ToElementList(valueObj.CategoryValueRef));
     elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.Documentation));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ExtensionElements));
     return elem;
   }
 
@@ -157,8 +157,8 @@ internal sealed partial class ElementConverter {
     // Attributes
     elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
     // Elements
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.Documentation));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ExtensionElements));
     return elem;
   }
 
@@ -166,15 +166,15 @@ internal sealed partial class ElementConverter {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // Attributes
-    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.SignalTitle));
+    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Name));
     // SignalItem shares its key with GridCells in ConvertErrorEvent, and SignalTitle shares its
     // key with GridColumns there.
-    elem.Attributes.Add(StringTable.DecodeString(521732709), FormatDisplayText(valueObj.SignalKey));
-    elem.Attributes.Add(StringTable.DecodeString(521732725), FormatDisplayText(valueObj.SignalItem));
+    elem.Attributes.Add(StringTable.DecodeString(521732709), FormatDisplayText(valueObj.ErrorCode));
+    elem.Attributes.Add(StringTable.DecodeString(521732725), FormatDisplayText(valueObj.StructureRef));
     elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
     // Elements
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.Documentation));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ExtensionElements));
     return elem;
   }
 
@@ -182,11 +182,11 @@ internal sealed partial class ElementConverter {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // Attributes
-    elem.Attributes.Add(StringTable.DecodeString(521732696), FormatDisplayText(valueObj.ChartSeries));
+    elem.Attributes.Add(StringTable.DecodeString(521732696), FormatDisplayText(valueObj.ErrorRef));
     elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
     // Elements
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.Documentation));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ExtensionElements));
     return elem;
   }
 
@@ -194,13 +194,13 @@ internal sealed partial class ElementConverter {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // Attributes
-    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.GridColumns));
-    elem.Attributes.Add(StringTable.DecodeString(521732695), FormatDisplayText(valueObj.GridRows));
-    elem.Attributes.Add(StringTable.DecodeString(521732725), FormatDisplayText(valueObj.GridCells));
+    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Name));
+    elem.Attributes.Add(StringTable.DecodeString(521732695), FormatDisplayText(valueObj.EscalationCode));
+    elem.Attributes.Add(StringTable.DecodeString(521732725), FormatDisplayText(valueObj.StructureRef));
     elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
     // Elements
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.Documentation));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ExtensionElements));
     return elem;
   }
 
@@ -208,11 +208,11 @@ internal sealed partial class ElementConverter {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // Attributes
-    elem.Attributes.Add(StringTable.DecodeString(521732668), FormatDisplayText(valueObj.LegendEntries));
+    elem.Attributes.Add(StringTable.DecodeString(521732668), FormatDisplayText(valueObj.EscalationRef));
     elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
     // Elements
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.Documentation));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ExtensionElements));
     return elem;
   }
 
@@ -223,18 +223,18 @@ internal sealed partial class ElementConverter {
   public static BPMN.Element ToElement(ReportImage valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
-    elem.Attributes.Add(StringTable.DecodeString(521732608), FormatDisplayText(valueObj.ImageSource));
-    elem.Attributes.Add(StringTable.DecodeString(521748205), FormatDisplayText(valueObj.ImageCaption));
-    elem.Attributes.Add(StringTable.DecodeString(521739898), FormatDisplayText(valueObj.Rows));
-    elem.Elements.Add(StringTable.DecodeString(521737627), ToElementList(valueObj.azi));
-    elem.Elements.Add(StringTable.DecodeString(521737322), ToElementList(valueObj.azj));
+    elem.Attributes.Add(StringTable.DecodeString(521732608), FormatDisplayText(valueObj.Instantiate));
+    elem.Attributes.Add(StringTable.DecodeString(521748205), FormatDisplayText(valueObj.EventGatewayType));
+    elem.Attributes.Add(StringTable.DecodeString(521739898), FormatDisplayText(valueObj.GatewayDirection));
+    elem.Elements.Add(StringTable.DecodeString(521737627), ToElementList(valueObj.Incoming));
+    elem.Elements.Add(StringTable.DecodeString(521737322), ToElementList(valueObj.Outgoing));
     elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Name));
-    elem.Elements.Add(StringTable.DecodeString(521737659), ToElementList(valueObj.axy));
-    elem.Elements.Add(StringTable.DecodeString(521737610), ToElementList(valueObj.axz));
-    elem.Elements.Add(StringTable.DecodeString(521747457), ToElementList(valueObj.Categories));
+    elem.Elements.Add(StringTable.DecodeString(521737659), ToElementList(valueObj.Auditing));
+    elem.Elements.Add(StringTable.DecodeString(521737610), ToElementList(valueObj.Monitoring));
+    elem.Elements.Add(StringTable.DecodeString(521747457), ToElementList(valueObj.CategoryValueRef));
     elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.Documentation));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ExtensionElements));
     return elem;
   }
 
@@ -252,17 +252,17 @@ internal sealed partial class ElementConverter {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // The LinkTarget key is the same one ConvertLane uses for IncludeBinding.
-    elem.Attributes.Add(StringTable.DecodeString(521746821), FormatDisplayText(valueObj.LinkTarget));
-    elem.Attributes.Add(StringTable.DecodeString(521739898), FormatDisplayText(valueObj.Rows));
-    elem.Elements.Add(StringTable.DecodeString(521737627), ToElementList(valueObj.azi));
-    elem.Elements.Add(StringTable.DecodeString(521737322), ToElementList(valueObj.azj));
+    elem.Attributes.Add(StringTable.DecodeString(521746821), FormatDisplayText(valueObj.Default));
+    elem.Attributes.Add(StringTable.DecodeString(521739898), FormatDisplayText(valueObj.GatewayDirection));
+    elem.Elements.Add(StringTable.DecodeString(521737627), ToElementList(valueObj.Incoming));
+    elem.Elements.Add(StringTable.DecodeString(521737322), ToElementList(valueObj.Outgoing));
     elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Name));
-    elem.Elements.Add(StringTable.DecodeString(521737659), ToElementList(valueObj.axy));
-    elem.Elements.Add(StringTable.DecodeString(521737610), ToElementList(valueObj.axz));
-    elem.Elements.Add(StringTable.DecodeString(521747457), ToElementList(valueObj.Categories));
+    elem.Elements.Add(StringTable.DecodeString(521737659), ToElementList(valueObj.Auditing));
+    elem.Elements.Add(StringTable.DecodeString(521737610), ToElementList(valueObj.Monitoring));
+    elem.Elements.Add(StringTable.DecodeString(521747457), ToElementList(valueObj.CategoryValueRef));
     elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.Documentation));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ExtensionElements));
     return elem;
   }
 
@@ -271,10 +271,10 @@ internal sealed partial class ElementConverter {
     elem.TypeName = valueObj.GetNode().LocalName;
     // Attributes
     elem.Attributes.Add(StringTable.DecodeString(521747649), FormatDisplayText(valueObj.GetValue()));
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.ValueBindingA));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
     // Elements
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.ValueCollectionFieldA));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ValueCollectionFieldB));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.Documentation));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ExtensionElements));
     return elem;
   }
 
@@ -282,10 +282,10 @@ internal sealed partial class ElementConverter {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // Attributes
-    elem.Attributes.Add(StringTable.DecodeString(521732626), FormatDisplayText(valueObj.LayoutMargins));
-    elem.Attributes.Add(StringTable.DecodeString(521732835), FormatDisplayText(valueObj.LayoutPadding));
+    elem.Attributes.Add(StringTable.DecodeString(521732626), FormatDisplayText(valueObj.Definition));
+    elem.Attributes.Add(StringTable.DecodeString(521732835), FormatDisplayText(valueObj.MustUnderstand));
     // Elements
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.LayoutColumns));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.Documentation));
     return elem;
   }
 
@@ -301,12 +301,12 @@ internal sealed partial class ElementConverter {
     elem.TypeName = valueObj.GetNode().LocalName;
     // Attributes
     elem.Attributes.Add(StringTable.DecodeString(521747649), FormatDisplayText(valueObj.GetValue()));
-    elem.Attributes.Add(StringTable.DecodeString(521736204), FormatDisplayText(valueObj.ContentsTitles));
-    elem.Attributes.Add(StringTable.DecodeString(521732808), FormatDisplayText(valueObj.ContentsPages));
-    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.ValueBindingA));
+    elem.Attributes.Add(StringTable.DecodeString(521736204), FormatDisplayText(valueObj.Language));
+    elem.Attributes.Add(StringTable.DecodeString(521732808), FormatDisplayText(valueObj.EvaluatesToTypeRef));
+    elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
     // Elements
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.ValueCollectionFieldA));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ValueCollectionFieldB));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.Documentation));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ExtensionElements));
     return elem;
   }
 
@@ -328,17 +328,17 @@ internal sealed partial class ElementConverter {
   public static BPMN.Element ToElement(ReportFilter valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
-    elem.Elements.Add(StringTable.DecodeString(521737221), ToElementList(valueObj.FilterFields));
-    elem.Elements.Add(StringTable.DecodeString(521737448), ToElementList(valueObj.FilterValues));
-    elem.Elements.Add(StringTable.DecodeString(521737469), ToElementList(valueObj.FilterRanges));
-    elem.Elements.Add(StringTable.DecodeString(521737421), ToElementList(valueObj.FilterOperators));
-    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Heading));
-    elem.Elements.Add(StringTable.DecodeString(521738454), ToElementList(valueObj.Entries));
-    elem.Elements.Add(StringTable.DecodeString(521737337), ToElementList(valueObj.Sources));
-    elem.Elements.Add(StringTable.DecodeString(521738418), ToElementList(valueObj.Targets));
+    elem.Elements.Add(StringTable.DecodeString(521737221), ToElementList(valueObj.ResourceRole));
+    elem.Elements.Add(StringTable.DecodeString(521737448), ToElementList(valueObj.HumanPerformer));
+    elem.Elements.Add(StringTable.DecodeString(521737469), ToElementList(valueObj.Performer));
+    elem.Elements.Add(StringTable.DecodeString(521737421), ToElementList(valueObj.PotentialOwner));
+    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Name));
+    elem.Elements.Add(StringTable.DecodeString(521738454), ToElementList(valueObj.SupportedInterfaceRef));
+    elem.Elements.Add(StringTable.DecodeString(521737337), ToElementList(valueObj.IoSpecification));
+    elem.Elements.Add(StringTable.DecodeString(521738418), ToElementList(valueObj.IoBinding));
     elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.Documentation));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ExtensionElements));
     return elem;
   }
 
@@ -346,18 +346,18 @@ internal sealed partial class ElementConverter {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // SortKeys uses the same attribute key as Marker in ConvertIntermediateEvent.
-    elem.Attributes.Add(StringTable.DecodeString(521738653), FormatDisplayText(valueObj.SortKeys));
-    elem.Elements.Add(StringTable.DecodeString(521737221), ToElementList(valueObj.FilterFields));
-    elem.Elements.Add(StringTable.DecodeString(521737448), ToElementList(valueObj.FilterValues));
-    elem.Elements.Add(StringTable.DecodeString(521737469), ToElementList(valueObj.FilterRanges));
-    elem.Elements.Add(StringTable.DecodeString(521737421), ToElementList(valueObj.FilterOperators));
-    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Heading));
-    elem.Elements.Add(StringTable.DecodeString(521738454), ToElementList(valueObj.Entries));
-    elem.Elements.Add(StringTable.DecodeString(521737337), ToElementList(valueObj.Sources));
-    elem.Elements.Add(StringTable.DecodeString(521738418), ToElementList(valueObj.Targets));
+    elem.Attributes.Add(StringTable.DecodeString(521738653), FormatDisplayText(valueObj.Implementation));
+    elem.Elements.Add(StringTable.DecodeString(521737221), ToElementList(valueObj.ResourceRole));
+    elem.Elements.Add(StringTable.DecodeString(521737448), ToElementList(valueObj.HumanPerformer));
+    elem.Elements.Add(StringTable.DecodeString(521737469), ToElementList(valueObj.Performer));
+    elem.Elements.Add(StringTable.DecodeString(521737421), ToElementList(valueObj.PotentialOwner));
+    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Name));
+    elem.Elements.Add(StringTable.DecodeString(521738454), ToElementList(valueObj.SupportedInterfaceRef));
+    elem.Elements.Add(StringTable.DecodeString(521737337), ToElementList(valueObj.IoSpecification));
+    elem.Elements.Add(StringTable.DecodeString(521738418), ToElementList(valueObj.IoBinding));
     elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.Documentation));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ExtensionElements));
     return elem;
   }
 
@@ -368,60 +368,60 @@ internal sealed partial class ElementConverter {
   public static BPMN.Element ToElement(ReportGroup valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
-    elem.Attributes.Add(StringTable.DecodeString(521738338), FormatDisplayText(valueObj.GroupKeys));
-    elem.Elements.Add(StringTable.DecodeString(521737344), ToElementList(valueObj.Zones));
-    elem.Elements.Add(StringTable.DecodeString(521737362), ToElementList(valueObj.Addresses));
-    elem.Elements.Add(StringTable.DecodeString(521739128), ToElementList(valueObj.Bindings2));
-    elem.Elements.Add(StringTable.DecodeString(521739084), ToElementList(valueObj.Errors));
-    elem.Elements.Add(StringTable.DecodeString(521739091), ToElementList(valueObj.Channels));
-    elem.Elements.Add(StringTable.DecodeString(521739046), ToElementList(valueObj.Events));
-    elem.Elements.Add(StringTable.DecodeString(521739021), ToElementList(valueObj.Folders));
-    elem.Elements.Add(StringTable.DecodeString(521739028), ToElementList(valueObj.Grids));
-    elem.Elements.Add(StringTable.DecodeString(521739257), ToElementList(valueObj.Jobs));
-    elem.Elements.Add(StringTable.DecodeString(521739210), ToElementList(valueObj.Layers));
-    elem.Elements.Add(StringTable.DecodeString(521739220), ToElementList(valueObj.Panels));
-    elem.Elements.Add(StringTable.DecodeString(521739197), ToElementList(valueObj.Markers));
-    elem.Elements.Add(StringTable.DecodeString(521734512), ToElementList(valueObj.Queues));
-    elem.Elements.Add(StringTable.DecodeString(521739148), ToElementList(valueObj.Tasks));
-    elem.Elements.Add(StringTable.DecodeString(521739156), ToElementList(valueObj.Windows));
-    elem.Elements.Add(StringTable.DecodeString(521738875), ToElementList(valueObj.Filters));
-    elem.Elements.Add(StringTable.DecodeString(521738820), ToElementList(valueObj.Regions));
-    elem.Elements.Add(StringTable.DecodeString(521738795), ToElementList(valueObj.Fields));
-    elem.Elements.Add(StringTable.DecodeString(521738760), ToElementList(valueObj.Sections));
-    elem.Elements.Add(StringTable.DecodeString(521738773), ToElementList(valueObj.Tables));
-    elem.Elements.Add(StringTable.DecodeString(521738982), ToElementList(valueObj.Holders));
-    elem.Elements.Add(StringTable.DecodeString(521738956), ToElementList(valueObj.Icons));
-    elem.Elements.Add(StringTable.DecodeString(521738974), ToElementList(valueObj.Keys));
-    elem.Elements.Add(StringTable.DecodeString(521738927), ToElementList(valueObj.Options));
-    elem.Elements.Add(StringTable.DecodeString(521746890), ToElementList(valueObj.Notes));
-    elem.Elements.Add(StringTable.DecodeString(521738942), ToElementList(valueObj.Rows));
-    elem.Elements.Add(StringTable.DecodeString(521738880), ToElementList(valueObj.Slots));
-    elem.Elements.Add(StringTable.DecodeString(521738897), ToElementList(valueObj.Views));
-    elem.Elements.Add(StringTable.DecodeString(521738599), ToElementList(valueObj.Reports));
-    elem.Elements.Add(StringTable.DecodeString(521748163), ToElementList(valueObj.Tabs));
-    elem.Elements.Add(StringTable.DecodeString(521748155), ToElementList(valueObj.Links));
-    elem.Elements.Add(StringTable.DecodeString(521738568), ToElementList(valueObj.Extensions));
-    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Descriptors));
-    elem.Attributes.Add(StringTable.DecodeString(521740130), FormatDisplayText(valueObj.Bindings));
-    elem.Elements.Add(StringTable.DecodeString(521747624), ToElementList(valueObj.QlItems));
-    elem.Elements.Add(StringTable.DecodeString(521746836), ToElementList(valueObj.KaItems));
-    elem.Elements.Add(StringTable.DecodeString(521738567), ToElementList(valueObj.StyleItems));
-    elem.Elements.Add(StringTable.DecodeString(521746525), ToElementList(valueObj.TemplateItems));
-    elem.Elements.Add(StringTable.DecodeString(521747509), ToElementList(valueObj.ArxItems));
-    elem.Elements.Add(StringTable.DecodeString(521738582), ToElementList(valueObj.AgfItems));
-    elem.Elements.Add(StringTable.DecodeString(521740145), ToElementList(valueObj.IaItems));
-    elem.Elements.Add(StringTable.DecodeString(521740120), ToElementList(valueObj.ThemeItems));
-    elem.Elements.Add(StringTable.DecodeString(521740079), ToElementList(valueObj.RvItems));
-    elem.Elements.Add(StringTable.DecodeString(521740082), ToElementList(valueObj.AgbItems));
-    elem.Elements.Add(StringTable.DecodeString(521740056), ToElementList(valueObj.RxItems));
-    elem.Elements.Add(StringTable.DecodeString(521738247), ToElementList(valueObj.QmItems));
-    elem.Elements.Add(StringTable.DecodeString(521740262), ToElementList(valueObj.KbItems));
-    elem.Elements.Add(StringTable.DecodeString(521738290), ToElementList(valueObj.VvItems));
-    elem.Elements.Add(StringTable.DecodeString(521740227), ToElementList(valueObj.ModuleItems));
-    elem.Elements.Add(StringTable.DecodeString(521740201), ToElementList(valueObj.ResourceItems));
+    elem.Attributes.Add(StringTable.DecodeString(521738338), FormatDisplayText(valueObj.InitiatingParticipantRef));
+    elem.Elements.Add(StringTable.DecodeString(521737344), ToElementList(valueObj.FlowElement));
+    elem.Elements.Add(StringTable.DecodeString(521737362), ToElementList(valueObj.AdHocSubProcess));
+    elem.Elements.Add(StringTable.DecodeString(521739128), ToElementList(valueObj.BoundaryEvent));
+    elem.Elements.Add(StringTable.DecodeString(521739084), ToElementList(valueObj.BusinessRuleTask));
+    elem.Elements.Add(StringTable.DecodeString(521739091), ToElementList(valueObj.CallActivity));
+    elem.Elements.Add(StringTable.DecodeString(521739046), ToElementList(valueObj.CallChoreography));
+    elem.Elements.Add(StringTable.DecodeString(521739021), ToElementList(valueObj.ChoreographyTask));
+    elem.Elements.Add(StringTable.DecodeString(521739028), ToElementList(valueObj.ComplexGateway));
+    elem.Elements.Add(StringTable.DecodeString(521739257), ToElementList(valueObj.DataObject));
+    elem.Elements.Add(StringTable.DecodeString(521739210), ToElementList(valueObj.DataObjectReference));
+    elem.Elements.Add(StringTable.DecodeString(521739220), ToElementList(valueObj.DataStoreReference));
+    elem.Elements.Add(StringTable.DecodeString(521739197), ToElementList(valueObj.EndEvent));
+    elem.Elements.Add(StringTable.DecodeString(521734512), ToElementList(valueObj.Events));
+    elem.Elements.Add(StringTable.DecodeString(521739148), ToElementList(valueObj.EventBasedGateway));
+    elem.Elements.Add(StringTable.DecodeString(521739156), ToElementList(valueObj.ExclusiveGateway));
+    elem.Elements.Add(StringTable.DecodeString(521738875), ToElementList(valueObj.ImplicitThrowEvent));
+    elem.Elements.Add(StringTable.DecodeString(521738820), ToElementList(valueObj.InclusiveGateway));
+    elem.Elements.Add(StringTable.DecodeString(521738795), ToElementList(valueObj.IntermediateCatchEvent));
+    elem.Elements.Add(StringTable.DecodeString(521738760), ToElementList(valueObj.IntermediateThrowEvent));
+    elem.Elements.Add(StringTable.DecodeString(521738773), ToElementList(valueObj.ManualTask));
+    elem.Elements.Add(StringTable.DecodeString(521738982), ToElementList(valueObj.ParallelGateway));
+    elem.Elements.Add(StringTable.DecodeString(521738956), ToElementList(valueObj.ReceiveTask));
+    elem.Elements.Add(StringTable.DecodeString(521738974), ToElementList(valueObj.ScriptTask));
+    elem.Elements.Add(StringTable.DecodeString(521738927), ToElementList(valueObj.SendTask));
+    elem.Elements.Add(StringTable.DecodeString(521746890), ToElementList(valueObj.SequenceFlow));
+    elem.Elements.Add(StringTable.DecodeString(521738942), ToElementList(valueObj.ServiceTask));
+    elem.Elements.Add(StringTable.DecodeString(521738880), ToElementList(valueObj.StartEvent));
+    elem.Elements.Add(StringTable.DecodeString(521738897), ToElementList(valueObj.SubChoreography));
+    elem.Elements.Add(StringTable.DecodeString(521738599), ToElementList(valueObj.SubProcess));
+    elem.Elements.Add(StringTable.DecodeString(521748163), ToElementList(valueObj.Task));
+    elem.Elements.Add(StringTable.DecodeString(521748155), ToElementList(valueObj.Transaction));
+    elem.Elements.Add(StringTable.DecodeString(521738568), ToElementList(valueObj.UserTask));
+    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Name));
+    elem.Attributes.Add(StringTable.DecodeString(521740130), FormatDisplayText(valueObj.IsClosed));
+    elem.Elements.Add(StringTable.DecodeString(521747624), ToElementList(valueObj.Participants));
+    elem.Elements.Add(StringTable.DecodeString(521746836), ToElementList(valueObj.MessageFlow));
+    elem.Elements.Add(StringTable.DecodeString(521738567), ToElementList(valueObj.Artifact));
+    elem.Elements.Add(StringTable.DecodeString(521746525), ToElementList(valueObj.Association));
+    elem.Elements.Add(StringTable.DecodeString(521747509), ToElementList(valueObj.Group));
+    elem.Elements.Add(StringTable.DecodeString(521738582), ToElementList(valueObj.TextAnnotation));
+    elem.Elements.Add(StringTable.DecodeString(521740145), ToElementList(valueObj.ConversationNode));
+    elem.Elements.Add(StringTable.DecodeString(521740120), ToElementList(valueObj.CallConversation));
+    elem.Elements.Add(StringTable.DecodeString(521740079), ToElementList(valueObj.Conversation));
+    elem.Elements.Add(StringTable.DecodeString(521740082), ToElementList(valueObj.SubConversation));
+    elem.Elements.Add(StringTable.DecodeString(521740056), ToElementList(valueObj.ConversationAssociation));
+    elem.Elements.Add(StringTable.DecodeString(521738247), ToElementList(valueObj.ParticipantAssociation));
+    elem.Elements.Add(StringTable.DecodeString(521740262), ToElementList(valueObj.MessageFlowAssociation));
+    elem.Elements.Add(StringTable.DecodeString(521738290), ToElementList(valueObj.CorrelationKey));
+    elem.Elements.Add(StringTable.DecodeString(521740227), ToElementList(valueObj.ChoreographyRef));
+    elem.Elements.Add(StringTable.DecodeString(521740201), ToElementList(valueObj.ConversationLink));
     elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.Documentation));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ExtensionElements));
     return elem;
   }
 
@@ -432,44 +432,44 @@ internal sealed partial class ElementConverter {
   public static BPMN.Element ToElement(StartEventModel valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
-    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Descriptors));
-    elem.Attributes.Add(StringTable.DecodeString(521740130), FormatDisplayText(valueObj.Bindings));
-    elem.Elements.Add(StringTable.DecodeString(521747624), ToElementList(valueObj.QlItems));
-    elem.Elements.Add(StringTable.DecodeString(521746836), ToElementList(valueObj.KaItems));
-    elem.Elements.Add(StringTable.DecodeString(521738567), ToElementList(valueObj.StyleItems));
-    elem.Elements.Add(StringTable.DecodeString(521746525), ToElementList(valueObj.TemplateItems));
-    elem.Elements.Add(StringTable.DecodeString(521747509), ToElementList(valueObj.ArxItems));
-    elem.Elements.Add(StringTable.DecodeString(521738582), ToElementList(valueObj.AgfItems));
-    elem.Elements.Add(StringTable.DecodeString(521740145), ToElementList(valueObj.IaItems));
-    elem.Elements.Add(StringTable.DecodeString(521740120), ToElementList(valueObj.ThemeItems));
-    elem.Elements.Add(StringTable.DecodeString(521740079), ToElementList(valueObj.RvItems));
-    elem.Elements.Add(StringTable.DecodeString(521740082), ToElementList(valueObj.AgbItems));
-    elem.Elements.Add(StringTable.DecodeString(521740056), ToElementList(valueObj.RxItems));
-    elem.Elements.Add(StringTable.DecodeString(521738247), ToElementList(valueObj.QmItems));
-    elem.Elements.Add(StringTable.DecodeString(521740262), ToElementList(valueObj.KbItems));
-    elem.Elements.Add(StringTable.DecodeString(521738290), ToElementList(valueObj.VvItems));
-    elem.Elements.Add(StringTable.DecodeString(521740227), ToElementList(valueObj.ModuleItems));
-    elem.Elements.Add(StringTable.DecodeString(521740201), ToElementList(valueObj.ResourceItems));
+    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Name));
+    elem.Attributes.Add(StringTable.DecodeString(521740130), FormatDisplayText(valueObj.IsClosed));
+    elem.Elements.Add(StringTable.DecodeString(521747624), ToElementList(valueObj.Participants));
+    elem.Elements.Add(StringTable.DecodeString(521746836), ToElementList(valueObj.MessageFlow));
+    elem.Elements.Add(StringTable.DecodeString(521738567), ToElementList(valueObj.Artifact));
+    elem.Elements.Add(StringTable.DecodeString(521746525), ToElementList(valueObj.Association));
+    elem.Elements.Add(StringTable.DecodeString(521747509), ToElementList(valueObj.Group));
+    elem.Elements.Add(StringTable.DecodeString(521738582), ToElementList(valueObj.TextAnnotation));
+    elem.Elements.Add(StringTable.DecodeString(521740145), ToElementList(valueObj.ConversationNode));
+    elem.Elements.Add(StringTable.DecodeString(521740120), ToElementList(valueObj.CallConversation));
+    elem.Elements.Add(StringTable.DecodeString(521740079), ToElementList(valueObj.Conversation));
+    elem.Elements.Add(StringTable.DecodeString(521740082), ToElementList(valueObj.SubConversation));
+    elem.Elements.Add(StringTable.DecodeString(521740056), ToElementList(valueObj.ConversationAssociation));
+    elem.Elements.Add(StringTable.DecodeString(521738247), ToElementList(valueObj.ParticipantAssociation));
+    elem.Elements.Add(StringTable.DecodeString(521740262), ToElementList(valueObj.MessageFlowAssociation));
+    elem.Elements.Add(StringTable.DecodeString(521738290), ToElementList(valueObj.CorrelationKey));
+    elem.Elements.Add(StringTable.DecodeString(521740227), ToElementList(valueObj.ChoreographyRef));
+    elem.Elements.Add(StringTable.DecodeString(521740201), ToElementList(valueObj.ConversationLink));
     elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.Documentation));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ExtensionElements));
     return elem;
   }
 
   public static BPMN.Element ToElement(TransactionModel2 valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
-    elem.Elements.Add(StringTable.DecodeString(521737221), ToElementList(valueObj.FilterFields));
-    elem.Elements.Add(StringTable.DecodeString(521737448), ToElementList(valueObj.FilterValues));
-    elem.Elements.Add(StringTable.DecodeString(521737469), ToElementList(valueObj.FilterRanges));
-    elem.Elements.Add(StringTable.DecodeString(521737421), ToElementList(valueObj.FilterOperators));
-    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Heading));
-    elem.Elements.Add(StringTable.DecodeString(521738454), ToElementList(valueObj.Entries));
-    elem.Elements.Add(StringTable.DecodeString(521737337), ToElementList(valueObj.Sources));
-    elem.Elements.Add(StringTable.DecodeString(521738418), ToElementList(valueObj.Targets));
+    elem.Elements.Add(StringTable.DecodeString(521737221), ToElementList(valueObj.ResourceRole));
+    elem.Elements.Add(StringTable.DecodeString(521737448), ToElementList(valueObj.HumanPerformer));
+    elem.Elements.Add(StringTable.DecodeString(521737469), ToElementList(valueObj.Performer));
+    elem.Elements.Add(StringTable.DecodeString(521737421), ToElementList(valueObj.PotentialOwner));
+    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Name));
+    elem.Elements.Add(StringTable.DecodeString(521738454), ToElementList(valueObj.SupportedInterfaceRef));
+    elem.Elements.Add(StringTable.DecodeString(521737337), ToElementList(valueObj.IoSpecification));
+    elem.Elements.Add(StringTable.DecodeString(521738418), ToElementList(valueObj.IoBinding));
     elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.Documentation));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ExtensionElements));
     return elem;
   }
 
@@ -477,40 +477,40 @@ internal sealed partial class ElementConverter {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // Trigger and Attachment are the only members added on top of the shared gateway key sequence.
-    elem.Attributes.Add(StringTable.DecodeString(521732817), FormatDisplayText(valueObj.Trigger));
-    elem.Elements.Add(StringTable.DecodeString(521747807), ToElementList(valueObj.Attachment));
-    elem.Elements.Add(StringTable.DecodeString(521737221), ToElementList(valueObj.FilterFields));
-    elem.Elements.Add(StringTable.DecodeString(521737448), ToElementList(valueObj.FilterValues));
-    elem.Elements.Add(StringTable.DecodeString(521737469), ToElementList(valueObj.FilterRanges));
-    elem.Elements.Add(StringTable.DecodeString(521737421), ToElementList(valueObj.FilterOperators));
-    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Heading));
-    elem.Elements.Add(StringTable.DecodeString(521738454), ToElementList(valueObj.Entries));
-    elem.Elements.Add(StringTable.DecodeString(521737337), ToElementList(valueObj.Sources));
-    elem.Elements.Add(StringTable.DecodeString(521738418), ToElementList(valueObj.Targets));
+    elem.Attributes.Add(StringTable.DecodeString(521732817), FormatDisplayText(valueObj.ScriptLanguage));
+    elem.Elements.Add(StringTable.DecodeString(521747807), ToElementList(valueObj.Script));
+    elem.Elements.Add(StringTable.DecodeString(521737221), ToElementList(valueObj.ResourceRole));
+    elem.Elements.Add(StringTable.DecodeString(521737448), ToElementList(valueObj.HumanPerformer));
+    elem.Elements.Add(StringTable.DecodeString(521737469), ToElementList(valueObj.Performer));
+    elem.Elements.Add(StringTable.DecodeString(521737421), ToElementList(valueObj.PotentialOwner));
+    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Name));
+    elem.Elements.Add(StringTable.DecodeString(521738454), ToElementList(valueObj.SupportedInterfaceRef));
+    elem.Elements.Add(StringTable.DecodeString(521737337), ToElementList(valueObj.IoSpecification));
+    elem.Elements.Add(StringTable.DecodeString(521738418), ToElementList(valueObj.IoBinding));
     elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.Documentation));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ExtensionElements));
     return elem;
   }
 
   public static BPMN.Element ToElement(IntermediateEventModel valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
-    elem.Attributes.Add(StringTable.DecodeString(521738653), FormatDisplayText(valueObj.Marker));
+    elem.Attributes.Add(StringTable.DecodeString(521738653), FormatDisplayText(valueObj.Implementation));
     // EventDefinitions and Marker are the only members added on top of the shared gateway key
     // sequence.
-    elem.Elements.Add(StringTable.DecodeString(521732774), ToElementList(valueObj.EventDefinitions));
-    elem.Elements.Add(StringTable.DecodeString(521737221), ToElementList(valueObj.FilterFields));
-    elem.Elements.Add(StringTable.DecodeString(521737448), ToElementList(valueObj.FilterValues));
-    elem.Elements.Add(StringTable.DecodeString(521737469), ToElementList(valueObj.FilterRanges));
-    elem.Elements.Add(StringTable.DecodeString(521737421), ToElementList(valueObj.FilterOperators));
-    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Heading));
-    elem.Elements.Add(StringTable.DecodeString(521738454), ToElementList(valueObj.Entries));
-    elem.Elements.Add(StringTable.DecodeString(521737337), ToElementList(valueObj.Sources));
-    elem.Elements.Add(StringTable.DecodeString(521738418), ToElementList(valueObj.Targets));
+    elem.Elements.Add(StringTable.DecodeString(521732774), ToElementList(valueObj.Rendering));
+    elem.Elements.Add(StringTable.DecodeString(521737221), ToElementList(valueObj.ResourceRole));
+    elem.Elements.Add(StringTable.DecodeString(521737448), ToElementList(valueObj.HumanPerformer));
+    elem.Elements.Add(StringTable.DecodeString(521737469), ToElementList(valueObj.Performer));
+    elem.Elements.Add(StringTable.DecodeString(521737421), ToElementList(valueObj.PotentialOwner));
+    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Name));
+    elem.Elements.Add(StringTable.DecodeString(521738454), ToElementList(valueObj.SupportedInterfaceRef));
+    elem.Elements.Add(StringTable.DecodeString(521737337), ToElementList(valueObj.IoSpecification));
+    elem.Elements.Add(StringTable.DecodeString(521738418), ToElementList(valueObj.IoBinding));
     elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.Documentation));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ExtensionElements));
     return elem;
   }
 
@@ -518,11 +518,11 @@ internal sealed partial class ElementConverter {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // Attributes
-    elem.Attributes.Add(StringTable.DecodeString(521747457), FormatDisplayText(valueObj.State));
+    elem.Attributes.Add(StringTable.DecodeString(521747457), FormatDisplayText(valueObj.CategoryValueRef));
     elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
     // Elements
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.Documentation));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ExtensionElements));
     return elem;
   }
 
@@ -534,39 +534,39 @@ internal sealed partial class ElementConverter {
   public static BPMN.Element ToElement(ColumnRef valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
-    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Header));
-    elem.Elements.Add(StringTable.DecodeString(521732790), ToElementList(valueObj.Parameters));
-    elem.Elements.Add(StringTable.DecodeString(521732760), ToElementList(valueObj.Values));
-    elem.Elements.Add(StringTable.DecodeString(521732455), ToElementList(valueObj.Defaults));
+    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Name));
+    elem.Elements.Add(StringTable.DecodeString(521732790), ToElementList(valueObj.ResourceRef));
+    elem.Elements.Add(StringTable.DecodeString(521732760), ToElementList(valueObj.ResourceParameterBinding));
+    elem.Elements.Add(StringTable.DecodeString(521732455), ToElementList(valueObj.ResourceAssignmentExpression));
     elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.Documentation));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ExtensionElements));
     return elem;
   }
 
   public static BPMN.Element ToElement(ElementBase valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
-    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Header));
-    elem.Elements.Add(StringTable.DecodeString(521732790), ToElementList(valueObj.Parameters));
-    elem.Elements.Add(StringTable.DecodeString(521732760), ToElementList(valueObj.Values));
-    elem.Elements.Add(StringTable.DecodeString(521732455), ToElementList(valueObj.Defaults));
+    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Name));
+    elem.Elements.Add(StringTable.DecodeString(521732790), ToElementList(valueObj.ResourceRef));
+    elem.Elements.Add(StringTable.DecodeString(521732760), ToElementList(valueObj.ResourceParameterBinding));
+    elem.Elements.Add(StringTable.DecodeString(521732455), ToElementList(valueObj.ResourceAssignmentExpression));
     elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.Documentation));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ExtensionElements));
     return elem;
   }
 
   public static BPMN.Element ToElement(SchemaElement valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
-    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Header));
-    elem.Elements.Add(StringTable.DecodeString(521732790), ToElementList(valueObj.Parameters));
-    elem.Elements.Add(StringTable.DecodeString(521732760), ToElementList(valueObj.Values));
-    elem.Elements.Add(StringTable.DecodeString(521732455), ToElementList(valueObj.Defaults));
+    elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Name));
+    elem.Elements.Add(StringTable.DecodeString(521732790), ToElementList(valueObj.ResourceRef));
+    elem.Elements.Add(StringTable.DecodeString(521732760), ToElementList(valueObj.ResourceParameterBinding));
+    elem.Elements.Add(StringTable.DecodeString(521732455), ToElementList(valueObj.ResourceAssignmentExpression));
     elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.Documentation));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ExtensionElements));
     return elem;
   }
 
@@ -586,31 +586,31 @@ internal sealed partial class ElementConverter {
   public static BPMN.Element ToElement(AdapterHost valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
-    elem.Elements.Add(StringTable.DecodeString(521732998), ToElementList(valueObj.Part01));
-    elem.Elements.Add(StringTable.DecodeString(521737310), ToElementList(valueObj.Part02));
-    elem.Elements.Add(StringTable.DecodeString(521733014), ToElementList(valueObj.Part03));
-    elem.Elements.Add(StringTable.DecodeString(521738670), ToElementList(valueObj.Part04));
-    elem.Elements.Add(StringTable.DecodeString(521746606), ToElementList(valueObj.Part05));
-    elem.Elements.Add(StringTable.DecodeString(521746570), ToElementList(valueObj.Part06));
-    elem.Elements.Add(StringTable.DecodeString(521748330), ToElementList(valueObj.Part07));
-    elem.Elements.Add(StringTable.DecodeString(521748299), ToElementList(valueObj.Part08));
-    elem.Elements.Add(StringTable.DecodeString(521748310), ToElementList(valueObj.Part09));
-    elem.Elements.Add(StringTable.DecodeString(521748278), ToElementList(valueObj.Part10));
-    elem.Elements.Add(StringTable.DecodeString(521748240), ToElementList(valueObj.Part11));
-    elem.Elements.Add(StringTable.DecodeString(521748477), ToElementList(valueObj.Part12));
-    elem.Elements.Add(StringTable.DecodeString(521748441), ToElementList(valueObj.Part13));
-    elem.Elements.Add(StringTable.DecodeString(521748408), ToElementList(valueObj.Part14));
-    elem.Elements.Add(StringTable.DecodeString(521738676), ToElementList(valueObj.Part15));
-    elem.Elements.Add(StringTable.DecodeString(521737295), ToElementList(valueObj.Properties));
-    elem.Elements.Add(StringTable.DecodeString(521737627), ToElementList(valueObj.azi));
-    elem.Elements.Add(StringTable.DecodeString(521737322), ToElementList(valueObj.azj));
+    elem.Elements.Add(StringTable.DecodeString(521732998), ToElementList(valueObj.DataInput));
+    elem.Elements.Add(StringTable.DecodeString(521737310), ToElementList(valueObj.DataInputAssociation));
+    elem.Elements.Add(StringTable.DecodeString(521733014), ToElementList(valueObj.InputSet));
+    elem.Elements.Add(StringTable.DecodeString(521738670), ToElementList(valueObj.EventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521746606), ToElementList(valueObj.CancelEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521746570), ToElementList(valueObj.CompensateEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748330), ToElementList(valueObj.ConditionalEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748299), ToElementList(valueObj.ErrorEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748310), ToElementList(valueObj.EscalationEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748278), ToElementList(valueObj.LinkEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748240), ToElementList(valueObj.MessageEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748477), ToElementList(valueObj.SignalEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748441), ToElementList(valueObj.TerminateEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521748408), ToElementList(valueObj.TimerEventDefinition));
+    elem.Elements.Add(StringTable.DecodeString(521738676), ToElementList(valueObj.EventDefinitionRef));
+    elem.Elements.Add(StringTable.DecodeString(521737295), ToElementList(valueObj.Property));
+    elem.Elements.Add(StringTable.DecodeString(521737627), ToElementList(valueObj.Incoming));
+    elem.Elements.Add(StringTable.DecodeString(521737322), ToElementList(valueObj.Outgoing));
     elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Name));
-    elem.Elements.Add(StringTable.DecodeString(521737659), ToElementList(valueObj.axy));
-    elem.Elements.Add(StringTable.DecodeString(521737610), ToElementList(valueObj.axz));
-    elem.Elements.Add(StringTable.DecodeString(521747457), ToElementList(valueObj.Categories));
+    elem.Elements.Add(StringTable.DecodeString(521737659), ToElementList(valueObj.Auditing));
+    elem.Elements.Add(StringTable.DecodeString(521737610), ToElementList(valueObj.Monitoring));
+    elem.Elements.Add(StringTable.DecodeString(521747457), ToElementList(valueObj.CategoryValueRef));
     elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.Documentation));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ExtensionElements));
     return elem;
   }
 
@@ -622,9 +622,9 @@ internal sealed partial class ElementConverter {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // Attributes
-    elem.Attributes.Add(StringTable.DecodeString(521734442), FormatDisplayText(valueObj.LengthBinding));
-    elem.Attributes.Add(StringTable.DecodeString(521732394), FormatDisplayText(valueObj.PatternBinding));
-    elem.Attributes.Add(StringTable.DecodeString(521732409), FormatDisplayText(valueObj.EnumerationBinding));
+    elem.Attributes.Add(StringTable.DecodeString(521734442), FormatDisplayText(valueObj.Namespace));
+    elem.Attributes.Add(StringTable.DecodeString(521732394), FormatDisplayText(valueObj.Location));
+    elem.Attributes.Add(StringTable.DecodeString(521732409), FormatDisplayText(valueObj.ImportType));
     return elem;
   }
 
@@ -633,17 +633,17 @@ internal sealed partial class ElementConverter {
     elem.TypeName = valueObj.GetNode().LocalName;
     // IncludeBinding shares the LinkTarget key from ConvertScriptTask. The rest of the method
     // follows the same shape as ConvertTask.
-    elem.Attributes.Add(StringTable.DecodeString(521746821), FormatDisplayText(valueObj.IncludeBinding));
-    elem.Attributes.Add(StringTable.DecodeString(521739898), FormatDisplayText(valueObj.Rows));
-    elem.Elements.Add(StringTable.DecodeString(521737627), ToElementList(valueObj.azi));
-    elem.Elements.Add(StringTable.DecodeString(521737322), ToElementList(valueObj.azj));
+    elem.Attributes.Add(StringTable.DecodeString(521746821), FormatDisplayText(valueObj.Default));
+    elem.Attributes.Add(StringTable.DecodeString(521739898), FormatDisplayText(valueObj.GatewayDirection));
+    elem.Elements.Add(StringTable.DecodeString(521737627), ToElementList(valueObj.Incoming));
+    elem.Elements.Add(StringTable.DecodeString(521737322), ToElementList(valueObj.Outgoing));
     elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Name));
-    elem.Elements.Add(StringTable.DecodeString(521737659), ToElementList(valueObj.axy));
-    elem.Elements.Add(StringTable.DecodeString(521737610), ToElementList(valueObj.axz));
-    elem.Elements.Add(StringTable.DecodeString(521747457), ToElementList(valueObj.Categories));
+    elem.Elements.Add(StringTable.DecodeString(521737659), ToElementList(valueObj.Auditing));
+    elem.Elements.Add(StringTable.DecodeString(521737610), ToElementList(valueObj.Monitoring));
+    elem.Elements.Add(StringTable.DecodeString(521747457), ToElementList(valueObj.CategoryValueRef));
     elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
-    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.axs));
-    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.axt));
+    elem.Elements.Add(StringTable.DecodeString(521737765), ToElementList(valueObj.Documentation));
+    elem.Elements.Add(StringTable.DecodeString(521737683), ToElementList(valueObj.ExtensionElements));
     return elem;
   }
 }

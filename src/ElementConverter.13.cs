@@ -11,31 +11,31 @@ internal sealed partial class ElementConverter
 	{
 		Element element = new Element();
 		element.TypeName = source.GetNode().LocalName;
-		// Key 521746943 labels eai here, but other overloads use the same key for axx or byh, so
+		// Key 521746943 labels Name here, but other overloads use the same key for axx or byh, so
 		// one attribute name can come from different members depending on the node type.
-		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.eai));
-		element.Attributes.Add(StringTable.GetName(521734477), FormatDisplayText(source.eaj));
-		element.Attributes.Add(StringTable.GetName(521733628), FormatDisplayText(source.eak));
-		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
-		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
+		element.Attributes.Add(StringTable.GetName(521734477), FormatDisplayText(source.Type));
+		element.Attributes.Add(StringTable.GetName(521733628), FormatDisplayText(source.IsRequired));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
 		return element;
 	}
 
 	/// <summary>
-	/// The eaq and ear lists sit between the eap attribute and the shared trailing group, so
+	/// The Expression and ear lists sit between the ParameterRef attribute and the shared trailing group, so
 	/// attributes and child lists are interleaved rather than grouped by kind.
 	/// </summary>
 	public static Element ToElement(TargetFlowElement source)
 	{
 		Element element = new Element();
 		element.TypeName = source.GetNode().LocalName;
-		element.Attributes.Add(StringTable.GetName(521733581), FormatDisplayText(source.eap));
-		element.Elements.Add(StringTable.GetName(521733380), ToElementList(source.eaq));
-		element.Elements.Add(StringTable.GetName(521733397), ToElementList(source.ear));
-		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
-		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		element.Attributes.Add(StringTable.GetName(521733581), FormatDisplayText(source.ParameterRef));
+		element.Elements.Add(StringTable.GetName(521733380), ToElementList(source.Expression));
+		element.Elements.Add(StringTable.GetName(521733397), ToElementList(source.FormalExpression));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
 		return element;
 	}
 
@@ -62,179 +62,179 @@ internal sealed partial class ElementConverter
 	{
 		Element element = new Element();
 		element.TypeName = source.GetNode().LocalName;
-		// eau and eav are the only Task-specific entries; everything after them is the shared
+		// ScriptFormat and Script are the only Task-specific entries; everything after them is the shared
 		// block.
-		element.Attributes.Add(StringTable.GetName(521733584), FormatDisplayText(source.eau));
-		element.Elements.Add(StringTable.GetName(521747807), ToElementList(source.eav));
-		element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.ayj));
-		element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.ayk));
-		element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.ayl));
-		element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.aym));
-		element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.ayn));
-		element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.ayo));
-		element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.ayp));
-		element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.ayq));
-		element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ayr));
-		element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.ays));
-		element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.ayt));
-		element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.ayu));
-		element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.ayv));
-		element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.ayw));
-		element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.ayx));
-		element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.azi));
-		element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.azj));
-		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.axx));
-		element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.axy));
-		element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.axz));
-		element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.aya));
-		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
-		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		element.Attributes.Add(StringTable.GetName(521733584), FormatDisplayText(source.ScriptFormat));
+		element.Elements.Add(StringTable.GetName(521747807), ToElementList(source.Script));
+		element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.IsForCompensation));
+		element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.StartQuantity));
+		element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.CompletionQuantity));
+		element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.Default));
+		element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.IoSpecification));
+		element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Property));
+		element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.DataInputAssociation));
+		element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.DataOutputAssociation));
+		element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ResourceRole));
+		element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.HumanPerformer));
+		element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.Performer));
+		element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.PotentialOwner));
+		element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.LoopCharacteristics));
+		element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.MultiInstanceLoopCharacteristics));
+		element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.StandardLoopCharacteristics));
+		element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.Incoming));
+		element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.Outgoing));
+		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
+		element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.Auditing));
+		element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
+		element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRef));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
 		return element;
 	}
 
 	/// <summary>
-	/// Sub-process nodes add eay, eaz and eba ahead of the same shared block that Task nodes use.
+	/// Sub-process nodes add Implementation, MessageRef and OperationRef ahead of the same shared block that Task nodes use.
 	/// </summary>
 	public static Element ToElement(SubProcessElement source)
 	{
 		Element element = new Element();
 		element.TypeName = source.GetNode().LocalName;
-		// Key 521738653 is reused for Gateway ejr and ReportSummary SummaryLabel, so these three
+		// Key 521738653 is reused for Gateway Implementation and ReportSummary SummaryLabel, so these three
 		// members appear under one attribute name.
-		element.Attributes.Add(StringTable.GetName(521738653), FormatDisplayText(source.eay));
-		element.Attributes.Add(StringTable.GetName(521739917), FormatDisplayText(source.eaz));
-		// Key 521732362 is shared with Gateway ejs.
-		element.Attributes.Add(StringTable.GetName(521732362), FormatDisplayText(source.eba));
-		element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.ayj));
-		element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.ayk));
-		element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.ayl));
-		element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.aym));
-		element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.ayn));
-		element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.ayo));
-		element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.ayp));
-		element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.ayq));
-		element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ayr));
-		element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.ays));
-		element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.ayt));
-		element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.ayu));
-		element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.ayv));
-		element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.ayw));
-		element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.ayx));
-		element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.azi));
-		element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.azj));
-		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.axx));
-		element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.axy));
-		element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.axz));
-		element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.aya));
-		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
-		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		element.Attributes.Add(StringTable.GetName(521738653), FormatDisplayText(source.Implementation));
+		element.Attributes.Add(StringTable.GetName(521739917), FormatDisplayText(source.MessageRef));
+		// Key 521732362 is shared with Gateway OperationRef.
+		element.Attributes.Add(StringTable.GetName(521732362), FormatDisplayText(source.OperationRef));
+		element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.IsForCompensation));
+		element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.StartQuantity));
+		element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.CompletionQuantity));
+		element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.Default));
+		element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.IoSpecification));
+		element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Property));
+		element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.DataInputAssociation));
+		element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.DataOutputAssociation));
+		element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ResourceRole));
+		element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.HumanPerformer));
+		element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.Performer));
+		element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.PotentialOwner));
+		element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.LoopCharacteristics));
+		element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.MultiInstanceLoopCharacteristics));
+		element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.StandardLoopCharacteristics));
+		element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.Incoming));
+		element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.Outgoing));
+		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
+		element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.Auditing));
+		element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
+		element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRef));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
 		return element;
 	}
 
 	/// <summary>
 	/// Event definition nodes take only the axx to aya part of the shared block, without the ayj to
-	/// azj run that Task nodes carry.
+	/// Outgoing run that Task nodes carry.
 	/// </summary>
 	public static Element ToElement(EventDefinitionElement source)
 	{
 		Element element = new Element();
 		element.TypeName = source.GetNode().LocalName;
-		element.Attributes.Add(StringTable.GetName(521746909), FormatDisplayText(source.ejl));
-		element.Attributes.Add(StringTable.GetName(521738729), FormatDisplayText(source.ejm));
-		element.Attributes.Add(StringTable.GetName(521733539), FormatDisplayText(source.ejn));
-		// ejo is the only child list specific to this type.
-		element.Elements.Add(StringTable.GetName(521746875), ToElementList(source.ejo));
-		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.axx));
-		element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.axy));
-		element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.axz));
-		element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.aya));
-		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
-		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		element.Attributes.Add(StringTable.GetName(521746909), FormatDisplayText(source.SourceRef));
+		element.Attributes.Add(StringTable.GetName(521738729), FormatDisplayText(source.TargetRef));
+		element.Attributes.Add(StringTable.GetName(521733539), FormatDisplayText(source.IsImmediate));
+		// ConditionExpression is the only child list specific to this type.
+		element.Elements.Add(StringTable.GetName(521746875), ToElementList(source.ConditionExpression));
+		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
+		element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.Auditing));
+		element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
+		element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRef));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
 		return element;
 	}
 
 	/// <summary>
-	/// Gateway nodes are built like sub-process nodes, except that ejr and ejs replace eay and eba
-	/// and there is no counterpart to eaz.
+	/// Gateway nodes are built like sub-process nodes, from their own Implementation and OperationRef,
+	/// and there is no counterpart to MessageRef.
 	/// </summary>
 	public static Element ToElement(GatewayElement source)
 	{
 		Element element = new Element();
 		element.TypeName = source.GetNode().LocalName;
-		element.Attributes.Add(StringTable.GetName(521738653), FormatDisplayText(source.ejr));
-		element.Attributes.Add(StringTable.GetName(521732362), FormatDisplayText(source.ejs));
-		element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.ayj));
-		element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.ayk));
-		element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.ayl));
-		element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.aym));
-		element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.ayn));
-		element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.ayo));
-		element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.ayp));
-		element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.ayq));
-		element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ayr));
-		element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.ays));
-		element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.ayt));
-		element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.ayu));
-		element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.ayv));
-		element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.ayw));
-		element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.ayx));
-		element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.azi));
-		element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.azj));
-		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.axx));
-		element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.axy));
-		element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.axz));
-		element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.aya));
-		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
-		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		element.Attributes.Add(StringTable.GetName(521738653), FormatDisplayText(source.Implementation));
+		element.Attributes.Add(StringTable.GetName(521732362), FormatDisplayText(source.OperationRef));
+		element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.IsForCompensation));
+		element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.StartQuantity));
+		element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.CompletionQuantity));
+		element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.Default));
+		element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.IoSpecification));
+		element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Property));
+		element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.DataInputAssociation));
+		element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.DataOutputAssociation));
+		element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ResourceRole));
+		element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.HumanPerformer));
+		element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.Performer));
+		element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.PotentialOwner));
+		element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.LoopCharacteristics));
+		element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.MultiInstanceLoopCharacteristics));
+		element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.StandardLoopCharacteristics));
+		element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.Incoming));
+		element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.Outgoing));
+		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
+		element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.Auditing));
+		element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
+		element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRef));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
 		return element;
 	}
 
 	/// <summary>
-	/// Data nodes use key 521746943 for ejv, the same key that other types fill from axx.
+	/// Data nodes use key 521746943 for Name, the same key that other types fill from axx.
 	/// </summary>
 	public static Element ToElement(DataElement source)
 	{
 		Element element = new Element();
 		element.TypeName = source.GetNode().LocalName;
-		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.ejv));
-		element.Attributes.Add(StringTable.GetName(521732725), FormatDisplayText(source.ejw));
-		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
-		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
+		element.Attributes.Add(StringTable.GetName(521732725), FormatDisplayText(source.StructureRef));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
 		return element;
 	}
 
 	/// <summary>
-	/// Message nodes add only eke before the trailing group.
+	/// Message nodes add only SignalRef before the trailing group.
 	/// </summary>
 	public static Element ToElement(MessageElement source)
 	{
 		Element element = new Element();
 		element.TypeName = source.GetNode().LocalName;
-		element.Attributes.Add(StringTable.GetName(521733557), FormatDisplayText(source.eke));
-		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
-		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		element.Attributes.Add(StringTable.GetName(521733557), FormatDisplayText(source.SignalRef));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
 		return element;
 	}
 
 	/// <summary>
-	/// ekb is the participant's only own child list.
+	/// LoopCondition is the participant's only own child list.
 	/// </summary>
 	public static Element ToElement(ParticipantElement source)
 	{
 		Element element = new Element();
 		element.TypeName = source.GetNode().LocalName;
-		element.Attributes.Add(StringTable.GetName(521733509), FormatDisplayText(source.ejz));
-		element.Attributes.Add(StringTable.GetName(521733526), FormatDisplayText(source.eka));
-		element.Elements.Add(StringTable.GetName(521733240), ToElementList(source.ekb));
-		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
-		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		element.Attributes.Add(StringTable.GetName(521733509), FormatDisplayText(source.TestBefore));
+		element.Attributes.Add(StringTable.GetName(521733526), FormatDisplayText(source.LoopMaximum));
+		element.Elements.Add(StringTable.GetName(521733240), ToElementList(source.LoopCondition));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
 		return element;
 	}
 
@@ -247,38 +247,38 @@ internal sealed partial class ElementConverter
 	{
 		Element element = new Element();
 		element.TypeName = source.GetNode().LocalName;
-		element.Attributes.Add(StringTable.GetName(521733196), FormatDisplayText(source.ekh));
+		element.Attributes.Add(StringTable.GetName(521733196), FormatDisplayText(source.IsInterrupting));
 		// awx is kept as an attribute, while the many lists that follow it go into Elements.
-		element.Attributes.Add(StringTable.GetName(521748044), FormatDisplayText(source.Context));
-		element.Elements.Add(StringTable.GetName(521738701), ToElementList(source.TextNodes));
-		element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.CommentNodes));
-		element.Elements.Add(StringTable.GetName(521738718), ToElementList(source.ValueNodes));
-		element.Elements.Add(StringTable.GetName(521738670), ToElementList(source.ColumnNodes));
-		element.Elements.Add(StringTable.GetName(521746606), ToElementList(source.ChildNodes));
-		element.Elements.Add(StringTable.GetName(521746570), ToElementList(source.ElementNodes));
-		element.Elements.Add(StringTable.GetName(521748330), ToElementList(source.AttributeNodes));
-		element.Elements.Add(StringTable.GetName(521748299), ToElementList(source.SlotNodes));
-		element.Elements.Add(StringTable.GetName(521748310), ToElementList(source.RowNodes));
-		element.Elements.Add(StringTable.GetName(521748278), ToElementList(source.FieldNodes));
-		element.Elements.Add(StringTable.GetName(521748240), ToElementList(source.TableNodes));
-		element.Elements.Add(StringTable.GetName(521748477), ToElementList(source.LinkNodes));
-		element.Elements.Add(StringTable.GetName(521748441), ToElementList(source.RuleNodes));
-		element.Elements.Add(StringTable.GetName(521748408), ToElementList(source.MapNodes));
-		element.Elements.Add(StringTable.GetName(521738676), ToElementList(source.ParamNodes));
+		element.Attributes.Add(StringTable.GetName(521748044), FormatDisplayText(source.ParallelMultiple));
+		element.Elements.Add(StringTable.GetName(521738701), ToElementList(source.DataOutput));
+		element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.DataOutputAssociation));
+		element.Elements.Add(StringTable.GetName(521738718), ToElementList(source.OutputSet));
+		element.Elements.Add(StringTable.GetName(521738670), ToElementList(source.EventDefinition));
+		element.Elements.Add(StringTable.GetName(521746606), ToElementList(source.CancelEventDefinition));
+		element.Elements.Add(StringTable.GetName(521746570), ToElementList(source.CompensateEventDefinition));
+		element.Elements.Add(StringTable.GetName(521748330), ToElementList(source.ConditionalEventDefinition));
+		element.Elements.Add(StringTable.GetName(521748299), ToElementList(source.ErrorEventDefinition));
+		element.Elements.Add(StringTable.GetName(521748310), ToElementList(source.EscalationEventDefinition));
+		element.Elements.Add(StringTable.GetName(521748278), ToElementList(source.LinkEventDefinition));
+		element.Elements.Add(StringTable.GetName(521748240), ToElementList(source.MessageEventDefinition));
+		element.Elements.Add(StringTable.GetName(521748477), ToElementList(source.SignalEventDefinition));
+		element.Elements.Add(StringTable.GetName(521748441), ToElementList(source.TerminateEventDefinition));
+		element.Elements.Add(StringTable.GetName(521748408), ToElementList(source.TimerEventDefinition));
+		element.Elements.Add(StringTable.GetName(521738676), ToElementList(source.EventDefinitionRef));
 		// awr is placed out of alphabetical order after axm. Its key matches ayo's, so this is one
 		// of the duplicated list names.
-		element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Properties));
-		// The azi and azj lists, together with the axx to aya and axr to axt groups, follow the
+		element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Property));
+		// The Incoming and Outgoing lists, together with the axx to aya and axr to ExtensionElements groups, follow the
 		// same key pattern as in the other converters.
-		element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.azi));
-		element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.azj));
-		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.axx));
-		element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.axy));
-		element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.axz));
-		element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.aya));
-		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
-		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.Incoming));
+		element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.Outgoing));
+		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
+		element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.Auditing));
+		element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
+		element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRef));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
 		return element;
 	}
 
@@ -291,57 +291,57 @@ internal sealed partial class ElementConverter
 	{
 		Element element = new Element();
 		element.TypeName = source.GetNode().LocalName;
-		element.Elements.Add(StringTable.GetName(521737344), ToElementList(source.Settings));
-		element.Elements.Add(StringTable.GetName(521737362), ToElementList(source.Elements));
-		element.Elements.Add(StringTable.GetName(521739128), ToElementList(source.Clients));
-		element.Elements.Add(StringTable.GetName(521739084), ToElementList(source.Services));
-		element.Elements.Add(StringTable.GetName(521739091), ToElementList(source.Endpoints));
-		element.Elements.Add(StringTable.GetName(521739046), ToElementList(source.Rules));
-		element.Elements.Add(StringTable.GetName(521739021), ToElementList(source.Protocols));
-		element.Elements.Add(StringTable.GetName(521739028), ToElementList(source.Handlers));
-		element.Elements.Add(StringTable.GetName(521739257), ToElementList(source.Filters));
-		element.Elements.Add(StringTable.GetName(521739210), ToElementList(source.Validators));
-		element.Elements.Add(StringTable.GetName(521739220), ToElementList(source.Types));
-		element.Elements.Add(StringTable.GetName(521739197), ToElementList(source.Parameters));
-		element.Elements.Add(StringTable.GetName(521734512), ToElementList(source.Resolvers));
-		element.Elements.Add(StringTable.GetName(521739148), ToElementList(source.Serializers));
-		element.Elements.Add(StringTable.GetName(521739156), ToElementList(source.Loggers));
-		element.Elements.Add(StringTable.GetName(521738875), ToElementList(source.Values));
-		element.Elements.Add(StringTable.GetName(521738820), ToElementList(source.Options));
-		element.Elements.Add(StringTable.GetName(521738795), ToElementList(source.Bindings));
-		element.Elements.Add(StringTable.GetName(521738760), ToElementList(source.Behaviors));
-		element.Elements.Add(StringTable.GetName(521738773), ToElementList(source.Channels));
-		element.Elements.Add(StringTable.GetName(521738982), ToElementList(source.Providers));
-		element.Elements.Add(StringTable.GetName(521738956), ToElementList(source.Extensions));
-		element.Elements.Add(StringTable.GetName(521738974), ToElementList(source.Members));
-		element.Elements.Add(StringTable.GetName(521738927), ToElementList(source.Converters));
-		element.Elements.Add(StringTable.GetName(521746890), ToElementList(source.Modules));
-		element.Elements.Add(StringTable.GetName(521738942), ToElementList(source.Formatters));
-		element.Elements.Add(StringTable.GetName(521738880), ToElementList(source.Dispatchers));
-		element.Elements.Add(StringTable.GetName(521738897), ToElementList(source.Sections));
-		element.Elements.Add(StringTable.GetName(521738599), ToElementList(source.Policies));
-		element.Elements.Add(StringTable.GetName(521748163), ToElementList(source.Contexts));
-		element.Elements.Add(StringTable.GetName(521748155), ToElementList(source.Requests));
-		element.Elements.Add(StringTable.GetName(521738568), ToElementList(source.Responses));
-		element.Elements.Add(StringTable.GetName(521738567), ToElementList(source.Attributes));
-		element.Elements.Add(StringTable.GetName(521746525), ToElementList(source.Namespaces));
-		element.Elements.Add(StringTable.GetName(521747509), ToElementList(source.Mappers));
-		element.Elements.Add(StringTable.GetName(521738582), ToElementList(source.Templates));
+		element.Elements.Add(StringTable.GetName(521737344), ToElementList(source.FlowElement));
+		element.Elements.Add(StringTable.GetName(521737362), ToElementList(source.AdHocSubProcess));
+		element.Elements.Add(StringTable.GetName(521739128), ToElementList(source.BoundaryEvent));
+		element.Elements.Add(StringTable.GetName(521739084), ToElementList(source.BusinessRuleTask));
+		element.Elements.Add(StringTable.GetName(521739091), ToElementList(source.CallActivity));
+		element.Elements.Add(StringTable.GetName(521739046), ToElementList(source.CallChoreography));
+		element.Elements.Add(StringTable.GetName(521739021), ToElementList(source.ChoreographyTask));
+		element.Elements.Add(StringTable.GetName(521739028), ToElementList(source.ComplexGateway));
+		element.Elements.Add(StringTable.GetName(521739257), ToElementList(source.DataObject));
+		element.Elements.Add(StringTable.GetName(521739210), ToElementList(source.DataObjectReference));
+		element.Elements.Add(StringTable.GetName(521739220), ToElementList(source.DataStoreReference));
+		element.Elements.Add(StringTable.GetName(521739197), ToElementList(source.EndEvent));
+		element.Elements.Add(StringTable.GetName(521734512), ToElementList(source.Event));
+		element.Elements.Add(StringTable.GetName(521739148), ToElementList(source.EventBasedGateway));
+		element.Elements.Add(StringTable.GetName(521739156), ToElementList(source.ExclusiveGateway));
+		element.Elements.Add(StringTable.GetName(521738875), ToElementList(source.ImplicitThrowEvent));
+		element.Elements.Add(StringTable.GetName(521738820), ToElementList(source.InclusiveGateway));
+		element.Elements.Add(StringTable.GetName(521738795), ToElementList(source.IntermediateCatchEvent));
+		element.Elements.Add(StringTable.GetName(521738760), ToElementList(source.IntermediateThrowEvent));
+		element.Elements.Add(StringTable.GetName(521738773), ToElementList(source.ManualTask));
+		element.Elements.Add(StringTable.GetName(521738982), ToElementList(source.ParallelGateway));
+		element.Elements.Add(StringTable.GetName(521738956), ToElementList(source.ReceiveTask));
+		element.Elements.Add(StringTable.GetName(521738974), ToElementList(source.ScriptTask));
+		element.Elements.Add(StringTable.GetName(521738927), ToElementList(source.SendTask));
+		element.Elements.Add(StringTable.GetName(521746890), ToElementList(source.SequenceFlow));
+		element.Elements.Add(StringTable.GetName(521738942), ToElementList(source.ServiceTask));
+		element.Elements.Add(StringTable.GetName(521738880), ToElementList(source.StartEvent));
+		element.Elements.Add(StringTable.GetName(521738897), ToElementList(source.SubChoreography));
+		element.Elements.Add(StringTable.GetName(521738599), ToElementList(source.SubProcess));
+		element.Elements.Add(StringTable.GetName(521748163), ToElementList(source.Task));
+		element.Elements.Add(StringTable.GetName(521748155), ToElementList(source.Transaction));
+		element.Elements.Add(StringTable.GetName(521738568), ToElementList(source.UserTask));
+		element.Elements.Add(StringTable.GetName(521738567), ToElementList(source.Artifact));
+		element.Elements.Add(StringTable.GetName(521746525), ToElementList(source.Association));
+		element.Elements.Add(StringTable.GetName(521747509), ToElementList(source.Group));
+		element.Elements.Add(StringTable.GetName(521738582), ToElementList(source.TextAnnotation));
 		// bxg and bxh are attributes placed between the list runs. bxi and bxj use the same keys
 		// as byi and byk in LaneElement.
-		element.Attributes.Add(StringTable.GetName(521738338), FormatDisplayText(source.ResourceBindingA));
-		element.Attributes.Add(StringTable.GetName(521747731), FormatDisplayText(source.ResourceBindingB));
-		element.Elements.Add(StringTable.GetName(521738285), ToElementList(source.ResourceCollectionFieldA));
-		element.Elements.Add(StringTable.GetName(521738290), ToElementList(source.ResourceCollectionFieldB));
-		element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.azi));
-		element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.azj));
-		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.axx));
-		element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.axy));
-		element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.axz));
-		element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.aya));
-		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
-		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		element.Attributes.Add(StringTable.GetName(521738338), FormatDisplayText(source.InitiatingParticipantRef));
+		element.Attributes.Add(StringTable.GetName(521747731), FormatDisplayText(source.LoopType));
+		element.Elements.Add(StringTable.GetName(521738285), ToElementList(source.ParticipantRef));
+		element.Elements.Add(StringTable.GetName(521738290), ToElementList(source.CorrelationKey));
+		element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.Incoming));
+		element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.Outgoing));
+		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
+		element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.Auditing));
+		element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
+		element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRef));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
 		return element;
 	}
 
@@ -353,19 +353,19 @@ internal sealed partial class ElementConverter
 	{
 		Element element = new Element();
 		element.TypeName = source.GetNode().LocalName;
-		element.Elements.Add(StringTable.GetName(521740145), ToElementList(source.jlo));
-		element.Elements.Add(StringTable.GetName(521740120), ToElementList(source.jlp));
-		element.Elements.Add(StringTable.GetName(521740079), ToElementList(source.jlq));
-		element.Elements.Add(StringTable.GetName(521740082), ToElementList(source.jlr));
-		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.ConfigFieldA));
+		element.Elements.Add(StringTable.GetName(521740145), ToElementList(source.ConversationNode));
+		element.Elements.Add(StringTable.GetName(521740120), ToElementList(source.CallConversation));
+		element.Elements.Add(StringTable.GetName(521740079), ToElementList(source.Conversation));
+		element.Elements.Add(StringTable.GetName(521740082), ToElementList(source.SubConversation));
+		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
 		// Key 521738285 matches Definitions bxi, and key 521738290 below matches bxj, so these
 		// lists share their names across both node types.
-		element.Elements.Add(StringTable.GetName(521738285), ToElementList(source.ConfigFieldB));
-		element.Elements.Add(StringTable.GetName(521738433), ToElementList(source.ConfigFieldC));
-		element.Elements.Add(StringTable.GetName(521738290), ToElementList(source.ConfigFieldD));
-		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
-		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		element.Elements.Add(StringTable.GetName(521738285), ToElementList(source.ParticipantRef));
+		element.Elements.Add(StringTable.GetName(521738433), ToElementList(source.MessageFlowRef));
+		element.Elements.Add(StringTable.GetName(521738290), ToElementList(source.CorrelationKey));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
 		return element;
 	}
 
@@ -377,9 +377,9 @@ internal sealed partial class ElementConverter
 	{
 		Element element = new Element();
 		element.TypeName = source.GetNode().LocalName;
-		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
-		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
 		return element;
 	}
 
@@ -398,38 +398,38 @@ internal sealed partial class ElementConverter
 	}
 
 	/// <summary>
-	/// jmd and jme are the only extension-specific entries.
+	/// TextFormat and Text are the only extension-specific entries.
 	/// </summary>
 	public static Element ToElement(ExtensionElement source)
 	{
 		Element element = new Element();
 		element.TypeName = source.GetNode().LocalName;
-		element.Attributes.Add(StringTable.GetName(521733045), FormatDisplayText(source.jmd));
-		element.Elements.Add(StringTable.GetName(521747702), ToElementList(source.jme));
-		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
-		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		element.Attributes.Add(StringTable.GetName(521733045), FormatDisplayText(source.TextFormat));
+		element.Elements.Add(StringTable.GetName(521747702), ToElementList(source.Text));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
 		return element;
 	}
 
 	/// <summary>
-	/// Collaboration nodes list jly, jlz and jma as children and have no own attributes.
+	/// Collaboration nodes list TimeDate, TimeDuration and TimeCycle as children and have no own attributes.
 	/// </summary>
 	public static Element ToElement(CollaborationElement source)
 	{
 		Element element = new Element();
 		element.TypeName = source.GetNode().LocalName;
-		element.Elements.Add(StringTable.GetName(521733201), ToElementList(source.jly));
-		element.Elements.Add(StringTable.GetName(521733152), ToElementList(source.jlz));
-		element.Elements.Add(StringTable.GetName(521733171), ToElementList(source.jma));
-		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
-		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		element.Elements.Add(StringTable.GetName(521733201), ToElementList(source.TimeDate));
+		element.Elements.Add(StringTable.GetName(521733152), ToElementList(source.TimeDuration));
+		element.Elements.Add(StringTable.GetName(521733171), ToElementList(source.TimeCycle));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
 		return element;
 	}
 
 	/// <summary>
-	/// Process model nodes combine the jmh and bab attributes, the bac list, the Definitions-style
+	/// Process model nodes combine the Method and bab attributes, the bac list, the Definitions-style
 	/// bad to bbm run and the full Task-style block. This gives the largest key set of any
 	/// converter.
 	/// </summary>
@@ -437,73 +437,73 @@ internal sealed partial class ElementConverter
 	{
 		Element element = new Element();
 		element.TypeName = source.GetNode().LocalName;
-		// jmh and bab are the only attributes placed before the list runs.
-		element.Attributes.Add(StringTable.GetName(521733123), FormatDisplayText(source.jmh));
-		element.Attributes.Add(StringTable.GetName(521747760), FormatDisplayText(source.PrimaryBinding));
-		element.Elements.Add(StringTable.GetName(521747595), ToElementList(source.GroupCollection));
+		// Method and bab are the only attributes placed before the list runs.
+		element.Attributes.Add(StringTable.GetName(521733123), FormatDisplayText(source.Method));
+		element.Attributes.Add(StringTable.GetName(521747760), FormatDisplayText(source.TriggeredByEvent));
+		element.Elements.Add(StringTable.GetName(521747595), ToElementList(source.LaneSet));
 		// Keys from here through bbm mirror the ekk to elt keys in the Definitions converter one
 		// for one.
-		element.Elements.Add(StringTable.GetName(521737344), ToElementList(source.PageCollection));
-		element.Elements.Add(StringTable.GetName(521737362), ToElementList(source.ChildCollection));
-		element.Elements.Add(StringTable.GetName(521739128), ToElementList(source.ResourceCollection));
-		element.Elements.Add(StringTable.GetName(521739084), ToElementList(source.TemplateCollection));
-		element.Elements.Add(StringTable.GetName(521739091), ToElementList(source.NoteCollection));
-		element.Elements.Add(StringTable.GetName(521739046), ToElementList(source.LinkCollection));
-		element.Elements.Add(StringTable.GetName(521739021), ToElementList(source.FieldCollection));
-		element.Elements.Add(StringTable.GetName(521739028), ToElementList(source.ActionCollection));
-		element.Elements.Add(StringTable.GetName(521739257), ToElementList(source.FilterCollection));
-		element.Elements.Add(StringTable.GetName(521739210), ToElementList(source.ColumnCollection));
-		element.Elements.Add(StringTable.GetName(521739220), ToElementList(source.RowCollection));
-		element.Elements.Add(StringTable.GetName(521739197), ToElementList(source.ValueCollection));
-		element.Elements.Add(StringTable.GetName(521734512), ToElementList(source.HeaderCollection));
-		element.Elements.Add(StringTable.GetName(521739148), ToElementList(source.MenuCollection));
-		element.Elements.Add(StringTable.GetName(521739156), ToElementList(source.CalloutCollection));
-		element.Elements.Add(StringTable.GetName(521738875), ToElementList(source.ContentCollection));
-		element.Elements.Add(StringTable.GetName(521738820), ToElementList(source.RecordCollection));
-		element.Elements.Add(StringTable.GetName(521738795), ToElementList(source.TagCollection));
-		element.Elements.Add(StringTable.GetName(521738760), ToElementList(source.ImageCollection));
-		element.Elements.Add(StringTable.GetName(521738773), ToElementList(source.RuleCollection));
-		element.Elements.Add(StringTable.GetName(521738982), ToElementList(source.OptionCollection));
-		element.Elements.Add(StringTable.GetName(521738956), ToElementList(source.ParameterCollection));
-		element.Elements.Add(StringTable.GetName(521738974), ToElementList(source.EventCollection));
-		element.Elements.Add(StringTable.GetName(521738927), ToElementList(source.FooterCollection));
-		element.Elements.Add(StringTable.GetName(521746890), ToElementList(source.PanelCollection));
-		element.Elements.Add(StringTable.GetName(521738942), ToElementList(source.ToolCollection));
-		element.Elements.Add(StringTable.GetName(521738880), ToElementList(source.ButtonCollection));
-		element.Elements.Add(StringTable.GetName(521738897), ToElementList(source.StyleCollection));
-		element.Elements.Add(StringTable.GetName(521738599), ToElementList(source.SiteElementSet));
-		element.Elements.Add(StringTable.GetName(521748163), ToElementList(source.ModuleCollection));
-		element.Elements.Add(StringTable.GetName(521748155), ToElementList(source.BlockCollection));
-		element.Elements.Add(StringTable.GetName(521738568), ToElementList(source.ZoneCollection));
-		element.Elements.Add(StringTable.GetName(521738567), ToElementList(source.SectionCollection));
-		element.Elements.Add(StringTable.GetName(521746525), ToElementList(source.SchemaCollection));
-		element.Elements.Add(StringTable.GetName(521747509), ToElementList(source.ScriptCollection));
-		element.Elements.Add(StringTable.GetName(521738582), ToElementList(source.WidgetCollection));
+		element.Elements.Add(StringTable.GetName(521737344), ToElementList(source.FlowElement));
+		element.Elements.Add(StringTable.GetName(521737362), ToElementList(source.AdHocSubProcess));
+		element.Elements.Add(StringTable.GetName(521739128), ToElementList(source.BoundaryEvent));
+		element.Elements.Add(StringTable.GetName(521739084), ToElementList(source.BusinessRuleTask));
+		element.Elements.Add(StringTable.GetName(521739091), ToElementList(source.CallActivity));
+		element.Elements.Add(StringTable.GetName(521739046), ToElementList(source.CallChoreography));
+		element.Elements.Add(StringTable.GetName(521739021), ToElementList(source.ChoreographyTask));
+		element.Elements.Add(StringTable.GetName(521739028), ToElementList(source.ComplexGateway));
+		element.Elements.Add(StringTable.GetName(521739257), ToElementList(source.DataObject));
+		element.Elements.Add(StringTable.GetName(521739210), ToElementList(source.DataObjectReference));
+		element.Elements.Add(StringTable.GetName(521739220), ToElementList(source.DataStoreReference));
+		element.Elements.Add(StringTable.GetName(521739197), ToElementList(source.EndEvent));
+		element.Elements.Add(StringTable.GetName(521734512), ToElementList(source.Event));
+		element.Elements.Add(StringTable.GetName(521739148), ToElementList(source.EventBasedGateway));
+		element.Elements.Add(StringTable.GetName(521739156), ToElementList(source.ExclusiveGateway));
+		element.Elements.Add(StringTable.GetName(521738875), ToElementList(source.ImplicitThrowEvent));
+		element.Elements.Add(StringTable.GetName(521738820), ToElementList(source.InclusiveGateway));
+		element.Elements.Add(StringTable.GetName(521738795), ToElementList(source.IntermediateCatchEvent));
+		element.Elements.Add(StringTable.GetName(521738760), ToElementList(source.IntermediateThrowEvent));
+		element.Elements.Add(StringTable.GetName(521738773), ToElementList(source.ManualTask));
+		element.Elements.Add(StringTable.GetName(521738982), ToElementList(source.ParallelGateway));
+		element.Elements.Add(StringTable.GetName(521738956), ToElementList(source.ReceiveTask));
+		element.Elements.Add(StringTable.GetName(521738974), ToElementList(source.ScriptTask));
+		element.Elements.Add(StringTable.GetName(521738927), ToElementList(source.SendTask));
+		element.Elements.Add(StringTable.GetName(521746890), ToElementList(source.SequenceFlow));
+		element.Elements.Add(StringTable.GetName(521738942), ToElementList(source.ServiceTask));
+		element.Elements.Add(StringTable.GetName(521738880), ToElementList(source.StartEvent));
+		element.Elements.Add(StringTable.GetName(521738897), ToElementList(source.SubChoreography));
+		element.Elements.Add(StringTable.GetName(521738599), ToElementList(source.SubProcess));
+		element.Elements.Add(StringTable.GetName(521748163), ToElementList(source.Task));
+		element.Elements.Add(StringTable.GetName(521748155), ToElementList(source.Transaction));
+		element.Elements.Add(StringTable.GetName(521738568), ToElementList(source.UserTask));
+		element.Elements.Add(StringTable.GetName(521738567), ToElementList(source.Artifact));
+		element.Elements.Add(StringTable.GetName(521746525), ToElementList(source.Association));
+		element.Elements.Add(StringTable.GetName(521747509), ToElementList(source.Group));
+		element.Elements.Add(StringTable.GetName(521738582), ToElementList(source.TextAnnotation));
 		// From here on, the mapping repeats the Task converter's shared block exactly.
-		element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.ayj));
-		element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.ayk));
-		element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.ayl));
-		element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.aym));
-		element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.ayn));
-		element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.ayo));
-		element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.ayp));
-		element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.ayq));
-		element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ayr));
-		element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.ays));
-		element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.ayt));
-		element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.ayu));
-		element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.ayv));
-		element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.ayw));
-		element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.ayx));
-		element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.azi));
-		element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.azj));
-		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.axx));
-		element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.axy));
-		element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.axz));
-		element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.aya));
-		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
-		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.IsForCompensation));
+		element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.StartQuantity));
+		element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.CompletionQuantity));
+		element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.Default));
+		element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.IoSpecification));
+		element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Property));
+		element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.DataInputAssociation));
+		element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.DataOutputAssociation));
+		element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ResourceRole));
+		element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.HumanPerformer));
+		element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.Performer));
+		element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.PotentialOwner));
+		element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.LoopCharacteristics));
+		element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.MultiInstanceLoopCharacteristics));
+		element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.StandardLoopCharacteristics));
+		element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.Incoming));
+		element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.Outgoing));
+		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
+		element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.Auditing));
+		element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
+		element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRef));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
 		return element;
 	}
 
@@ -525,36 +525,36 @@ internal sealed partial class ElementConverter
 	{
 		Element element = new Element();
 		element.TypeName = source.GetNode().LocalName;
-		// Key 521738653 puts the label under the same attribute name as sub-process eay and
-		// gateway ejr.
-		element.Attributes.Add(StringTable.GetName(521738653), FormatDisplayText(source.SummaryLabel));
+		// Key 521738653 puts the label under the same attribute name as sub-process Implementation and
+		// gateway Implementation.
+		element.Attributes.Add(StringTable.GetName(521738653), FormatDisplayText(source.Implementation));
 		// SummaryValues is converted like any other child list, so each value becomes a node
 		// through ToElementList.
-		element.Elements.Add(StringTable.GetName(521732774), ToElementList(source.SummaryValues));
-		element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.ayj));
-		element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.ayk));
-		element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.ayl));
-		element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.aym));
-		element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.ayn));
-		element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.ayo));
-		element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.ayp));
-		element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.ayq));
-		element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ayr));
-		element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.ays));
-		element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.ayt));
-		element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.ayu));
-		element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.ayv));
-		element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.ayw));
-		element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.ayx));
-		element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.azi));
-		element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.azj));
-		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.axx));
-		element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.axy));
-		element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.axz));
-		element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.aya));
-		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.axr));
-		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+		element.Elements.Add(StringTable.GetName(521732774), ToElementList(source.Rendering));
+		element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.IsForCompensation));
+		element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.StartQuantity));
+		element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.CompletionQuantity));
+		element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.Default));
+		element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.IoSpecification));
+		element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Property));
+		element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.DataInputAssociation));
+		element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.DataOutputAssociation));
+		element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ResourceRole));
+		element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.HumanPerformer));
+		element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.Performer));
+		element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.PotentialOwner));
+		element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.LoopCharacteristics));
+		element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.MultiInstanceLoopCharacteristics));
+		element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.StandardLoopCharacteristics));
+		element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.Incoming));
+		element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.Outgoing));
+		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
+		element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.Auditing));
+		element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
+		element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRef));
+		element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
+		element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+		element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
 		return element;
 	}
 }

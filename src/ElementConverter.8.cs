@@ -864,11 +864,11 @@ internal sealed partial class ElementConverter
         item.TypeName = value.GetNode().LocalName;
         // Each value goes through FormatDisplayText, so the attributes hold text rather than the
         // source values. The four key ids here are the same ones ToElement(ContainerNode) uses for
-        // ivy to iwb, so both node kinds expose these fields under the same attribute names.
+        // ivy to Id, so both node kinds expose these fields under the same attribute names.
         item.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(value.Name));
-        item.Attributes.Add(StringTable.GetName(521737765), FormatDisplayText(value.ivz));
-        item.Attributes.Add(StringTable.GetName(521737737), FormatDisplayText(value.iwa));
-        item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.iwb));
+        item.Attributes.Add(StringTable.GetName(521737765), FormatDisplayText(value.Documentation));
+        item.Attributes.Add(StringTable.GetName(521737737), FormatDisplayText(value.Resolution));
+        item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.Id));
         return item;
     }
 
@@ -883,18 +883,18 @@ internal sealed partial class ElementConverter
         // ksc and ksd each go through the ToElementList overload that matches their declared type.
         // The key is added even when that overload returns null, so a consumer has to handle a
         // null list under an existing key.
-        item.Elements.Add(StringTable.GetName(521734909), ToElementList(value.BpmnPlane));
-        item.Elements.Add(StringTable.GetName(521734862), ToElementList(value.BpmnLabelStyle));
+        item.Elements.Add(StringTable.GetName(521734909), ToElementList(value.BPMNPlane));
+        item.Elements.Add(StringTable.GetName(521734862), ToElementList(value.BPMNLabelStyle));
         item.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(value.Name));
-        item.Attributes.Add(StringTable.GetName(521737765), FormatDisplayText(value.ivz));
-        item.Attributes.Add(StringTable.GetName(521737737), FormatDisplayText(value.iwa));
-        item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.iwb));
+        item.Attributes.Add(StringTable.GetName(521737765), FormatDisplayText(value.Documentation));
+        item.Attributes.Add(StringTable.GetName(521737737), FormatDisplayText(value.Resolution));
+        item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.Id));
         return item;
     }
 
     /// <summary>
     /// Maps a node with one attribute and one child list. ksg is stored under the same key id that
-    /// PlainNode and ContainerNode use for iwb, so consumers read both under one attribute name.
+    /// PlainNode and ContainerNode use for Id, so consumers read both under one attribute name.
     /// </summary>
     public static Element ToElement(LinkNode value)
     {
@@ -903,7 +903,7 @@ internal sealed partial class ElementConverter
         item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.Id));
         // This key id for ksh is shared by every report mapping below, so their main child lists
         // are all found under one name.
-        item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.Items));
+        item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.Extension));
         return item;
     }
 
@@ -918,7 +918,7 @@ internal sealed partial class ElementConverter
         // This key id for ksk is also used by ReportHeader and ReportSection.
         item.Elements.Add(StringTable.GetName(521737917), ToElementList(value.Waypoint));
         item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.Id));
-        item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.Items));
+        item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.Extension));
         return item;
     }
 
@@ -932,7 +932,7 @@ internal sealed partial class ElementConverter
         item.TypeName = value.GetNode().LocalName;
         item.Elements.Add(StringTable.GetName(521737917), ToElementList(value.Waypoint));
         item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.Id));
-        item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.Items));
+        item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.Extension));
         return item;
     }
 
@@ -947,16 +947,16 @@ internal sealed partial class ElementConverter
         item.TypeName = value.GetNode().LocalName;
         // Each binding is stored as text via FormatDisplayText, under a key id of its own that no
         // other mapping here uses.
-        item.Attributes.Add(StringTable.GetName(521737754), FormatDisplayText(value.HeaderBinding));
-        item.Attributes.Add(StringTable.GetName(521737964), FormatDisplayText(value.FooterBinding));
-        item.Attributes.Add(StringTable.GetName(521737968), FormatDisplayText(value.TitleBinding));
-        item.Attributes.Add(StringTable.GetName(521734868), FormatDisplayText(value.BodyBinding));
+        item.Attributes.Add(StringTable.GetName(521737754), FormatDisplayText(value.BpmnElement));
+        item.Attributes.Add(StringTable.GetName(521737964), FormatDisplayText(value.SourceElement));
+        item.Attributes.Add(StringTable.GetName(521737968), FormatDisplayText(value.TargetElement));
+        item.Attributes.Add(StringTable.GetName(521734868), FormatDisplayText(value.MessageVisibleKind));
         // SectionItems follows the ToElementList rule, so this entry can hold null, an empty list
         // or the converted items.
-        item.Elements.Add(StringTable.GetName(521734846), ToElementList(value.SectionItems));
+        item.Elements.Add(StringTable.GetName(521734846), ToElementList(value.BPMNLabel));
         item.Elements.Add(StringTable.GetName(521737917), ToElementList(value.Waypoint));
         item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.Id));
-        item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.Items));
+        item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.Extension));
         return item;
     }
 
@@ -969,7 +969,7 @@ internal sealed partial class ElementConverter
         Element item = new Element();
         item.TypeName = value.GetNode().LocalName;
         item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.Id));
-        item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.Items));
+        item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.Extension));
         return item;
     }
 
@@ -983,9 +983,9 @@ internal sealed partial class ElementConverter
         item.TypeName = value.GetNode().LocalName;
         // TableRows follows the ToElementList rule, so a table whose rows list is absent gets null
         // here, not an empty list.
-        item.Elements.Add(StringTable.GetName(521737211), ToElementList(value.TableRows));
+        item.Elements.Add(StringTable.GetName(521737211), ToElementList(value.Bounds));
         item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.Id));
-        item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.Items));
+        item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.Extension));
         return item;
     }
 }

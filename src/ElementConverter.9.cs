@@ -15,10 +15,10 @@ internal sealed partial class ElementConverter {
         // Scalar values go into Attributes through FormatDisplayText, while collections go into
         // Elements through ToElementList. A field moved from one kind to the other must also
         // change which bag it lands in.
-        element.Attributes.Add(StringTable.GetName(521737868), FormatDisplayText(source.DetailRecords));
-        element.Elements.Add(StringTable.GetName(521737211), ToElementList(source.TableRows));
+        element.Attributes.Add(StringTable.GetName(521737868), FormatDisplayText(source.LabelStyle));
+        element.Elements.Add(StringTable.GetName(521737211), ToElementList(source.Bounds));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737901), ToElementList(source.Items));
+        element.Elements.Add(StringTable.GetName(521737901), ToElementList(source.Extension));
         return element;
     }
 
@@ -31,7 +31,7 @@ internal sealed partial class ElementConverter {
         element.TypeName = source.GetNode().LocalName;
         // The appendix entries are stored under key 521746918, the key the other converters use
         // for Id.
-        element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.AppendixEntries));
+        element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
         return element;
     }
 
@@ -42,9 +42,9 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(ReportIndex source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
-        element.Elements.Add(StringTable.GetName(521737160), ToElementList(source.IndexTerms));
+        element.Elements.Add(StringTable.GetName(521737160), ToElementList(source.Font));
         // As in the appendix converter, the appendix entries sit under key 521746918.
-        element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.AppendixEntries));
+        element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
         return element;
     }
 
@@ -55,11 +55,11 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(ReportAttachment source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
-        element.Elements.Add(StringTable.GetName(521734799), ToElementList(source.AttachmentNames));
-        element.Elements.Add(StringTable.GetName(521740878), ToElementList(source.AttachmentFiles));
-        element.Elements.Add(StringTable.GetName(521740802), ToElementList(source.AttachmentLinks));
+        element.Elements.Add(StringTable.GetName(521734799), ToElementList(source.DiagramElement));
+        element.Elements.Add(StringTable.GetName(521740878), ToElementList(source.BPMNEdge));
+        element.Elements.Add(StringTable.GetName(521740802), ToElementList(source.BPMNShape));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737901), ToElementList(source.Items));
+        element.Elements.Add(StringTable.GetName(521737901), ToElementList(source.Extension));
         return element;
     }
 
@@ -71,12 +71,12 @@ internal sealed partial class ElementConverter {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
         // The definitions use key 521737754, the same key ShapeSpec uses for Name.
-        element.Attributes.Add(StringTable.GetName(521737754), FormatDisplayText(source.GlossaryDefinitions));
-        element.Elements.Add(StringTable.GetName(521734799), ToElementList(source.AttachmentNames));
-        element.Elements.Add(StringTable.GetName(521740878), ToElementList(source.AttachmentFiles));
-        element.Elements.Add(StringTable.GetName(521740802), ToElementList(source.AttachmentLinks));
+        element.Attributes.Add(StringTable.GetName(521737754), FormatDisplayText(source.BpmnElement));
+        element.Elements.Add(StringTable.GetName(521734799), ToElementList(source.DiagramElement));
+        element.Elements.Add(StringTable.GetName(521740878), ToElementList(source.BPMNEdge));
+        element.Elements.Add(StringTable.GetName(521740802), ToElementList(source.BPMNShape));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737901), ToElementList(source.Items));
+        element.Elements.Add(StringTable.GetName(521737901), ToElementList(source.Extension));
         return element;
     }
 
@@ -89,7 +89,7 @@ internal sealed partial class ElementConverter {
         element.TypeName = source.GetNode().LocalName;
         element.Elements.Add(StringTable.GetName(521737211), ToElementList(source.Bounds));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737901), ToElementList(source.Items));
+        element.Elements.Add(StringTable.GetName(521737901), ToElementList(source.Extension));
         return element;
     }
 
@@ -102,7 +102,7 @@ internal sealed partial class ElementConverter {
         element.TypeName = source.GetNode().LocalName;
         element.Elements.Add(StringTable.GetName(521737211), ToElementList(source.Bounds));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737901), ToElementList(source.Items));
+        element.Elements.Add(StringTable.GetName(521737901), ToElementList(source.Extension));
         return element;
     }
 
@@ -125,7 +125,7 @@ internal sealed partial class ElementConverter {
         element.Elements.Add(StringTable.GetName(521734846), ToElementList(source.BPMNLabel));
         element.Elements.Add(StringTable.GetName(521737211), ToElementList(source.Bounds));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737901), ToElementList(source.Items));
+        element.Elements.Add(StringTable.GetName(521737901), ToElementList(source.Extension));
         return element;
     }
 
@@ -155,8 +155,8 @@ internal sealed partial class ElementConverter {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
         return element;
     }
 
@@ -172,10 +172,10 @@ internal sealed partial class ElementConverter {
         element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
         element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.Auditing));
         element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
-        element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRefs));
+        element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRef));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
         return element;
     }
 
@@ -191,10 +191,10 @@ internal sealed partial class ElementConverter {
         element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
         element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.Auditing));
         element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
-        element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRefs));
+        element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRef));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
         return element;
     }
 
@@ -206,36 +206,36 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(Subprocess source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.Header));
+        element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.IsForCompensation));
         // Start and completion quantities are written as display text. No range or type check is
         // made on them here.
-        element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.Footer));
-        element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.Title));
+        element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.StartQuantity));
+        element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.CompletionQuantity));
         // DefaultFlow goes in as an attribute rather than a child list, so only its formatted text
         // reaches the tree.
-        element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.Summary));
-        element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.Items));
-        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Links));
-        element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.Notes));
-        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.Images));
-        element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.Tables));
+        element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.Default));
+        element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.IoSpecification));
+        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Property));
+        element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.DataInputAssociation));
+        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.DataOutputAssociation));
+        element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ResourceRole));
         // Loop characteristics, standard loops and multi-instance loops are kept as three separate
         // lists under their own keys, never merged.
-        element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.Rows));
-        element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.Columns));
-        element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.Sections));
-        element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.Lists));
-        element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.Keywords));
-        element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.References));
+        element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.HumanPerformer));
+        element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.Performer));
+        element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.PotentialOwner));
+        element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.LoopCharacteristics));
+        element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.MultiInstanceLoopCharacteristics));
+        element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.StandardLoopCharacteristics));
         element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.Incoming));
         element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.Outgoing));
         element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
         element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.Auditing));
         element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
-        element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRefs));
+        element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRef));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
         return element;
     }
 
@@ -257,72 +257,72 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(Collaboration source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521747760), FormatDisplayText(source.PrimaryBinding));
-        element.Elements.Add(StringTable.GetName(521747595), ToElementList(source.GroupCollection));
-        element.Elements.Add(StringTable.GetName(521737344), ToElementList(source.PageCollection));
-        element.Elements.Add(StringTable.GetName(521737362), ToElementList(source.ChildCollection));
-        element.Elements.Add(StringTable.GetName(521739128), ToElementList(source.ResourceCollection));
-        element.Elements.Add(StringTable.GetName(521739084), ToElementList(source.TemplateCollection));
-        element.Elements.Add(StringTable.GetName(521739091), ToElementList(source.NoteCollection));
-        element.Elements.Add(StringTable.GetName(521739046), ToElementList(source.LinkCollection));
-        element.Elements.Add(StringTable.GetName(521739021), ToElementList(source.FieldCollection));
-        element.Elements.Add(StringTable.GetName(521739028), ToElementList(source.ActionCollection));
-        element.Elements.Add(StringTable.GetName(521739257), ToElementList(source.FilterCollection));
-        element.Elements.Add(StringTable.GetName(521739210), ToElementList(source.ColumnCollection));
-        element.Elements.Add(StringTable.GetName(521739220), ToElementList(source.RowCollection));
-        element.Elements.Add(StringTable.GetName(521739197), ToElementList(source.ValueCollection));
+        element.Attributes.Add(StringTable.GetName(521747760), FormatDisplayText(source.TriggeredByEvent));
+        element.Elements.Add(StringTable.GetName(521747595), ToElementList(source.LaneSet));
+        element.Elements.Add(StringTable.GetName(521737344), ToElementList(source.FlowElement));
+        element.Elements.Add(StringTable.GetName(521737362), ToElementList(source.AdHocSubProcess));
+        element.Elements.Add(StringTable.GetName(521739128), ToElementList(source.BoundaryEvent));
+        element.Elements.Add(StringTable.GetName(521739084), ToElementList(source.BusinessRuleTask));
+        element.Elements.Add(StringTable.GetName(521739091), ToElementList(source.CallActivity));
+        element.Elements.Add(StringTable.GetName(521739046), ToElementList(source.CallChoreography));
+        element.Elements.Add(StringTable.GetName(521739021), ToElementList(source.ChoreographyTask));
+        element.Elements.Add(StringTable.GetName(521739028), ToElementList(source.ComplexGateway));
+        element.Elements.Add(StringTable.GetName(521739257), ToElementList(source.DataObject));
+        element.Elements.Add(StringTable.GetName(521739210), ToElementList(source.DataObjectReference));
+        element.Elements.Add(StringTable.GetName(521739220), ToElementList(source.DataStoreReference));
+        element.Elements.Add(StringTable.GetName(521739197), ToElementList(source.EndEvent));
         // Sequence flows are copied as a separate list from flow nodes, under a different key.
-        element.Elements.Add(StringTable.GetName(521734512), ToElementList(source.HeaderCollection));
-        element.Elements.Add(StringTable.GetName(521739148), ToElementList(source.MenuCollection));
-        element.Elements.Add(StringTable.GetName(521739156), ToElementList(source.CalloutCollection));
-        element.Elements.Add(StringTable.GetName(521738875), ToElementList(source.ContentCollection));
-        element.Elements.Add(StringTable.GetName(521738820), ToElementList(source.RecordCollection));
-        element.Elements.Add(StringTable.GetName(521738795), ToElementList(source.TagCollection));
-        element.Elements.Add(StringTable.GetName(521738760), ToElementList(source.ImageCollection));
-        element.Elements.Add(StringTable.GetName(521738773), ToElementList(source.RuleCollection));
-        element.Elements.Add(StringTable.GetName(521738982), ToElementList(source.OptionCollection));
-        element.Elements.Add(StringTable.GetName(521738956), ToElementList(source.ParameterCollection));
-        element.Elements.Add(StringTable.GetName(521738974), ToElementList(source.EventCollection));
-        element.Elements.Add(StringTable.GetName(521738927), ToElementList(source.FooterCollection));
-        element.Elements.Add(StringTable.GetName(521746890), ToElementList(source.PanelCollection));
-        element.Elements.Add(StringTable.GetName(521738942), ToElementList(source.ToolCollection));
-        element.Elements.Add(StringTable.GetName(521738880), ToElementList(source.ButtonCollection));
-        element.Elements.Add(StringTable.GetName(521738897), ToElementList(source.StyleCollection));
-        element.Elements.Add(StringTable.GetName(521738599), ToElementList(source.SiteElementSet));
-        element.Elements.Add(StringTable.GetName(521748163), ToElementList(source.ModuleCollection));
-        element.Elements.Add(StringTable.GetName(521748155), ToElementList(source.BlockCollection));
-        element.Elements.Add(StringTable.GetName(521738568), ToElementList(source.ZoneCollection));
-        element.Elements.Add(StringTable.GetName(521738567), ToElementList(source.SectionCollection));
-        element.Elements.Add(StringTable.GetName(521746525), ToElementList(source.SchemaCollection));
-        element.Elements.Add(StringTable.GetName(521747509), ToElementList(source.ScriptCollection));
+        element.Elements.Add(StringTable.GetName(521734512), ToElementList(source.Event));
+        element.Elements.Add(StringTable.GetName(521739148), ToElementList(source.EventBasedGateway));
+        element.Elements.Add(StringTable.GetName(521739156), ToElementList(source.ExclusiveGateway));
+        element.Elements.Add(StringTable.GetName(521738875), ToElementList(source.ImplicitThrowEvent));
+        element.Elements.Add(StringTable.GetName(521738820), ToElementList(source.InclusiveGateway));
+        element.Elements.Add(StringTable.GetName(521738795), ToElementList(source.IntermediateCatchEvent));
+        element.Elements.Add(StringTable.GetName(521738760), ToElementList(source.IntermediateThrowEvent));
+        element.Elements.Add(StringTable.GetName(521738773), ToElementList(source.ManualTask));
+        element.Elements.Add(StringTable.GetName(521738982), ToElementList(source.ParallelGateway));
+        element.Elements.Add(StringTable.GetName(521738956), ToElementList(source.ReceiveTask));
+        element.Elements.Add(StringTable.GetName(521738974), ToElementList(source.ScriptTask));
+        element.Elements.Add(StringTable.GetName(521738927), ToElementList(source.SendTask));
+        element.Elements.Add(StringTable.GetName(521746890), ToElementList(source.SequenceFlow));
+        element.Elements.Add(StringTable.GetName(521738942), ToElementList(source.ServiceTask));
+        element.Elements.Add(StringTable.GetName(521738880), ToElementList(source.StartEvent));
+        element.Elements.Add(StringTable.GetName(521738897), ToElementList(source.SubChoreography));
+        element.Elements.Add(StringTable.GetName(521738599), ToElementList(source.SubProcess));
+        element.Elements.Add(StringTable.GetName(521748163), ToElementList(source.Task));
+        element.Elements.Add(StringTable.GetName(521748155), ToElementList(source.Transaction));
+        element.Elements.Add(StringTable.GetName(521738568), ToElementList(source.UserTask));
+        element.Elements.Add(StringTable.GetName(521738567), ToElementList(source.Artifact));
+        element.Elements.Add(StringTable.GetName(521746525), ToElementList(source.Association));
+        element.Elements.Add(StringTable.GetName(521747509), ToElementList(source.Group));
         // FlowNodes is copied in addition to the typed lists above, so a node found in both
         // appears twice in the tree.
-        element.Elements.Add(StringTable.GetName(521738582), ToElementList(source.WidgetCollection));
+        element.Elements.Add(StringTable.GetName(521738582), ToElementList(source.TextAnnotation));
         // From here on the lines match the subprocess converter field for field.
-        element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.Header));
-        element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.Footer));
-        element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.Title));
-        element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.Summary));
-        element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.Items));
-        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Links));
-        element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.Notes));
-        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.Images));
-        element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.Tables));
-        element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.Rows));
-        element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.Columns));
-        element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.Sections));
-        element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.Lists));
-        element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.Keywords));
-        element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.References));
+        element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.IsForCompensation));
+        element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.StartQuantity));
+        element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.CompletionQuantity));
+        element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.Default));
+        element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.IoSpecification));
+        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Property));
+        element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.DataInputAssociation));
+        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.DataOutputAssociation));
+        element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ResourceRole));
+        element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.HumanPerformer));
+        element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.Performer));
+        element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.PotentialOwner));
+        element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.LoopCharacteristics));
+        element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.MultiInstanceLoopCharacteristics));
+        element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.StandardLoopCharacteristics));
         element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.Incoming));
         element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.Outgoing));
         element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
         element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.Auditing));
         element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
-        element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRefs));
+        element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRef));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
         return element;
     }
 
@@ -334,72 +334,72 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(Diagram2 source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521737426), FormatDisplayText(source.FirstBinding));
+        element.Attributes.Add(StringTable.GetName(521737426), FormatDisplayText(source.CancelRemainingInstances));
         // IsClosed is written as display text, like the other flags here.
-        element.Attributes.Add(StringTable.GetName(521737393), FormatDisplayText(source.SecondBinding));
-        element.Elements.Add(StringTable.GetName(521738555), ToElementList(source.ItemCollection));
-        element.Attributes.Add(StringTable.GetName(521747760), FormatDisplayText(source.PrimaryBinding));
-        element.Elements.Add(StringTable.GetName(521747595), ToElementList(source.GroupCollection));
-        element.Elements.Add(StringTable.GetName(521737344), ToElementList(source.PageCollection));
-        element.Elements.Add(StringTable.GetName(521737362), ToElementList(source.ChildCollection));
-        element.Elements.Add(StringTable.GetName(521739128), ToElementList(source.ResourceCollection));
-        element.Elements.Add(StringTable.GetName(521739084), ToElementList(source.TemplateCollection));
-        element.Elements.Add(StringTable.GetName(521739091), ToElementList(source.NoteCollection));
-        element.Elements.Add(StringTable.GetName(521739046), ToElementList(source.LinkCollection));
-        element.Elements.Add(StringTable.GetName(521739021), ToElementList(source.FieldCollection));
-        element.Elements.Add(StringTable.GetName(521739028), ToElementList(source.ActionCollection));
-        element.Elements.Add(StringTable.GetName(521739257), ToElementList(source.FilterCollection));
-        element.Elements.Add(StringTable.GetName(521739210), ToElementList(source.ColumnCollection));
-        element.Elements.Add(StringTable.GetName(521739220), ToElementList(source.RowCollection));
-        element.Elements.Add(StringTable.GetName(521739197), ToElementList(source.ValueCollection));
-        element.Elements.Add(StringTable.GetName(521734512), ToElementList(source.HeaderCollection));
-        element.Elements.Add(StringTable.GetName(521739148), ToElementList(source.MenuCollection));
-        element.Elements.Add(StringTable.GetName(521739156), ToElementList(source.CalloutCollection));
-        element.Elements.Add(StringTable.GetName(521738875), ToElementList(source.ContentCollection));
-        element.Elements.Add(StringTable.GetName(521738820), ToElementList(source.RecordCollection));
-        element.Elements.Add(StringTable.GetName(521738795), ToElementList(source.TagCollection));
-        element.Elements.Add(StringTable.GetName(521738760), ToElementList(source.ImageCollection));
-        element.Elements.Add(StringTable.GetName(521738773), ToElementList(source.RuleCollection));
-        element.Elements.Add(StringTable.GetName(521738982), ToElementList(source.OptionCollection));
-        element.Elements.Add(StringTable.GetName(521738956), ToElementList(source.ParameterCollection));
-        element.Elements.Add(StringTable.GetName(521738974), ToElementList(source.EventCollection));
-        element.Elements.Add(StringTable.GetName(521738927), ToElementList(source.FooterCollection));
-        element.Elements.Add(StringTable.GetName(521746890), ToElementList(source.PanelCollection));
-        element.Elements.Add(StringTable.GetName(521738942), ToElementList(source.ToolCollection));
-        element.Elements.Add(StringTable.GetName(521738880), ToElementList(source.ButtonCollection));
-        element.Elements.Add(StringTable.GetName(521738897), ToElementList(source.StyleCollection));
-        element.Elements.Add(StringTable.GetName(521738599), ToElementList(source.SiteElementSet));
-        element.Elements.Add(StringTable.GetName(521748163), ToElementList(source.ModuleCollection));
-        element.Elements.Add(StringTable.GetName(521748155), ToElementList(source.BlockCollection));
-        element.Elements.Add(StringTable.GetName(521738568), ToElementList(source.ZoneCollection));
-        element.Elements.Add(StringTable.GetName(521738567), ToElementList(source.SectionCollection));
-        element.Elements.Add(StringTable.GetName(521746525), ToElementList(source.SchemaCollection));
-        element.Elements.Add(StringTable.GetName(521747509), ToElementList(source.ScriptCollection));
-        element.Elements.Add(StringTable.GetName(521738582), ToElementList(source.WidgetCollection));
-        element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.Header));
-        element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.Footer));
-        element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.Title));
-        element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.Summary));
-        element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.Items));
-        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Links));
-        element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.Notes));
-        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.Images));
-        element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.Tables));
-        element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.Rows));
-        element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.Columns));
-        element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.Sections));
-        element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.Lists));
-        element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.Keywords));
-        element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.References));
+        element.Attributes.Add(StringTable.GetName(521737393), FormatDisplayText(source.Ordering));
+        element.Elements.Add(StringTable.GetName(521738555), ToElementList(source.CompletionCondition));
+        element.Attributes.Add(StringTable.GetName(521747760), FormatDisplayText(source.TriggeredByEvent));
+        element.Elements.Add(StringTable.GetName(521747595), ToElementList(source.LaneSet));
+        element.Elements.Add(StringTable.GetName(521737344), ToElementList(source.FlowElement));
+        element.Elements.Add(StringTable.GetName(521737362), ToElementList(source.AdHocSubProcess));
+        element.Elements.Add(StringTable.GetName(521739128), ToElementList(source.BoundaryEvent));
+        element.Elements.Add(StringTable.GetName(521739084), ToElementList(source.BusinessRuleTask));
+        element.Elements.Add(StringTable.GetName(521739091), ToElementList(source.CallActivity));
+        element.Elements.Add(StringTable.GetName(521739046), ToElementList(source.CallChoreography));
+        element.Elements.Add(StringTable.GetName(521739021), ToElementList(source.ChoreographyTask));
+        element.Elements.Add(StringTable.GetName(521739028), ToElementList(source.ComplexGateway));
+        element.Elements.Add(StringTable.GetName(521739257), ToElementList(source.DataObject));
+        element.Elements.Add(StringTable.GetName(521739210), ToElementList(source.DataObjectReference));
+        element.Elements.Add(StringTable.GetName(521739220), ToElementList(source.DataStoreReference));
+        element.Elements.Add(StringTable.GetName(521739197), ToElementList(source.EndEvent));
+        element.Elements.Add(StringTable.GetName(521734512), ToElementList(source.Event));
+        element.Elements.Add(StringTable.GetName(521739148), ToElementList(source.EventBasedGateway));
+        element.Elements.Add(StringTable.GetName(521739156), ToElementList(source.ExclusiveGateway));
+        element.Elements.Add(StringTable.GetName(521738875), ToElementList(source.ImplicitThrowEvent));
+        element.Elements.Add(StringTable.GetName(521738820), ToElementList(source.InclusiveGateway));
+        element.Elements.Add(StringTable.GetName(521738795), ToElementList(source.IntermediateCatchEvent));
+        element.Elements.Add(StringTable.GetName(521738760), ToElementList(source.IntermediateThrowEvent));
+        element.Elements.Add(StringTable.GetName(521738773), ToElementList(source.ManualTask));
+        element.Elements.Add(StringTable.GetName(521738982), ToElementList(source.ParallelGateway));
+        element.Elements.Add(StringTable.GetName(521738956), ToElementList(source.ReceiveTask));
+        element.Elements.Add(StringTable.GetName(521738974), ToElementList(source.ScriptTask));
+        element.Elements.Add(StringTable.GetName(521738927), ToElementList(source.SendTask));
+        element.Elements.Add(StringTable.GetName(521746890), ToElementList(source.SequenceFlow));
+        element.Elements.Add(StringTable.GetName(521738942), ToElementList(source.ServiceTask));
+        element.Elements.Add(StringTable.GetName(521738880), ToElementList(source.StartEvent));
+        element.Elements.Add(StringTable.GetName(521738897), ToElementList(source.SubChoreography));
+        element.Elements.Add(StringTable.GetName(521738599), ToElementList(source.SubProcess));
+        element.Elements.Add(StringTable.GetName(521748163), ToElementList(source.Task));
+        element.Elements.Add(StringTable.GetName(521748155), ToElementList(source.Transaction));
+        element.Elements.Add(StringTable.GetName(521738568), ToElementList(source.UserTask));
+        element.Elements.Add(StringTable.GetName(521738567), ToElementList(source.Artifact));
+        element.Elements.Add(StringTable.GetName(521746525), ToElementList(source.Association));
+        element.Elements.Add(StringTable.GetName(521747509), ToElementList(source.Group));
+        element.Elements.Add(StringTable.GetName(521738582), ToElementList(source.TextAnnotation));
+        element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.IsForCompensation));
+        element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.StartQuantity));
+        element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.CompletionQuantity));
+        element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.Default));
+        element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.IoSpecification));
+        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Property));
+        element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.DataInputAssociation));
+        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.DataOutputAssociation));
+        element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ResourceRole));
+        element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.HumanPerformer));
+        element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.Performer));
+        element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.PotentialOwner));
+        element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.LoopCharacteristics));
+        element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.MultiInstanceLoopCharacteristics));
+        element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.StandardLoopCharacteristics));
         element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.Incoming));
         element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.Outgoing));
         element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
         element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.Auditing));
         element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
-        element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRefs));
+        element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRef));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
         return element;
     }
 
@@ -411,8 +411,8 @@ internal sealed partial class ElementConverter {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
         return element;
     }
 
@@ -423,11 +423,11 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(Waypoint source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
-        element.Elements.Add(StringTable.GetName(521738501), ToElementList(source.ListItemsA));
-        element.Elements.Add(StringTable.GetName(521738512), ToElementList(source.ListItemsB));
+        element.Elements.Add(StringTable.GetName(521738501), ToElementList(source.From));
+        element.Elements.Add(StringTable.GetName(521738512), ToElementList(source.To));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
         return element;
     }
 
@@ -438,12 +438,12 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(Label2 source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521746909), FormatDisplayText(source.ExtendedBindingA));
-        element.Attributes.Add(StringTable.GetName(521738729), FormatDisplayText(source.ExtendedBindingB));
-        element.Attributes.Add(StringTable.GetName(521746479), FormatDisplayText(source.ExtendedBindingC));
+        element.Attributes.Add(StringTable.GetName(521746909), FormatDisplayText(source.SourceRef));
+        element.Attributes.Add(StringTable.GetName(521738729), FormatDisplayText(source.TargetRef));
+        element.Attributes.Add(StringTable.GetName(521746479), FormatDisplayText(source.AssociationDirection));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
         return element;
     }
 
@@ -463,8 +463,8 @@ internal sealed partial class ElementConverter {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
         return element;
     }
 
@@ -476,9 +476,9 @@ internal sealed partial class ElementConverter {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
         element.Attributes.Add(StringTable.GetName(521747649), FormatDisplayText(source.GetValue()));
-        element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.ValueBindingA));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.ValueCollectionFieldA));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ValueCollectionFieldB));
+        element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
         return element;
     }
 
@@ -489,16 +489,16 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(SequenceFlow source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
-        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Properties));
+        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Property));
         element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.Incoming));
         element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.Outgoing));
         element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
         element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.Auditing));
         element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
-        element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRefs));
+        element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRef));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
         return element;
     }
 
@@ -510,34 +510,34 @@ internal sealed partial class ElementConverter {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
         // ParallelMultiple is the only attribute ahead of the event definition lists.
-        element.Attributes.Add(StringTable.GetName(521748044), FormatDisplayText(source.Context));
-        element.Elements.Add(StringTable.GetName(521738701), ToElementList(source.TextNodes));
-        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.CommentNodes));
-        element.Elements.Add(StringTable.GetName(521738718), ToElementList(source.ValueNodes));
-        element.Elements.Add(StringTable.GetName(521738670), ToElementList(source.ColumnNodes));
-        element.Elements.Add(StringTable.GetName(521746606), ToElementList(source.ChildNodes));
-        element.Elements.Add(StringTable.GetName(521746570), ToElementList(source.ElementNodes));
-        element.Elements.Add(StringTable.GetName(521748330), ToElementList(source.AttributeNodes));
-        element.Elements.Add(StringTable.GetName(521748299), ToElementList(source.SlotNodes));
-        element.Elements.Add(StringTable.GetName(521748310), ToElementList(source.RowNodes));
-        element.Elements.Add(StringTable.GetName(521748278), ToElementList(source.FieldNodes));
-        element.Elements.Add(StringTable.GetName(521748240), ToElementList(source.TableNodes));
-        element.Elements.Add(StringTable.GetName(521748477), ToElementList(source.LinkNodes));
-        element.Elements.Add(StringTable.GetName(521748441), ToElementList(source.RuleNodes));
-        element.Elements.Add(StringTable.GetName(521748408), ToElementList(source.MapNodes));
+        element.Attributes.Add(StringTable.GetName(521748044), FormatDisplayText(source.ParallelMultiple));
+        element.Elements.Add(StringTable.GetName(521738701), ToElementList(source.DataOutput));
+        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.DataOutputAssociation));
+        element.Elements.Add(StringTable.GetName(521738718), ToElementList(source.OutputSet));
+        element.Elements.Add(StringTable.GetName(521738670), ToElementList(source.EventDefinition));
+        element.Elements.Add(StringTable.GetName(521746606), ToElementList(source.CancelEventDefinition));
+        element.Elements.Add(StringTable.GetName(521746570), ToElementList(source.CompensateEventDefinition));
+        element.Elements.Add(StringTable.GetName(521748330), ToElementList(source.ConditionalEventDefinition));
+        element.Elements.Add(StringTable.GetName(521748299), ToElementList(source.ErrorEventDefinition));
+        element.Elements.Add(StringTable.GetName(521748310), ToElementList(source.EscalationEventDefinition));
+        element.Elements.Add(StringTable.GetName(521748278), ToElementList(source.LinkEventDefinition));
+        element.Elements.Add(StringTable.GetName(521748240), ToElementList(source.MessageEventDefinition));
+        element.Elements.Add(StringTable.GetName(521748477), ToElementList(source.SignalEventDefinition));
+        element.Elements.Add(StringTable.GetName(521748441), ToElementList(source.TerminateEventDefinition));
+        element.Elements.Add(StringTable.GetName(521748408), ToElementList(source.TimerEventDefinition));
         // Terminate definitions use key 521738676, which is close to the EventDefinitions key
         // 521738670 but not the same. Copying one line to another must keep them apart.
-        element.Elements.Add(StringTable.GetName(521738676), ToElementList(source.ParamNodes));
-        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Properties));
+        element.Elements.Add(StringTable.GetName(521738676), ToElementList(source.EventDefinitionRef));
+        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Property));
         element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.Incoming));
         element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.Outgoing));
         element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
         element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.Auditing));
         element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
-        element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRefs));
+        element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRef));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
         return element;
     }
 
@@ -551,32 +551,32 @@ internal sealed partial class ElementConverter {
         element.Attributes.Add(StringTable.GetName(521748075), FormatDisplayText(source.CancelActivity));
         // AttachedToRef is stored as formatted text, not as a link to the element it names.
         element.Attributes.Add(StringTable.GetName(521738745), FormatDisplayText(source.AttachedToRef));
-        element.Attributes.Add(StringTable.GetName(521748044), FormatDisplayText(source.Context));
-        element.Elements.Add(StringTable.GetName(521738701), ToElementList(source.TextNodes));
-        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.CommentNodes));
-        element.Elements.Add(StringTable.GetName(521738718), ToElementList(source.ValueNodes));
-        element.Elements.Add(StringTable.GetName(521738670), ToElementList(source.ColumnNodes));
-        element.Elements.Add(StringTable.GetName(521746606), ToElementList(source.ChildNodes));
-        element.Elements.Add(StringTable.GetName(521746570), ToElementList(source.ElementNodes));
-        element.Elements.Add(StringTable.GetName(521748330), ToElementList(source.AttributeNodes));
-        element.Elements.Add(StringTable.GetName(521748299), ToElementList(source.SlotNodes));
-        element.Elements.Add(StringTable.GetName(521748310), ToElementList(source.RowNodes));
-        element.Elements.Add(StringTable.GetName(521748278), ToElementList(source.FieldNodes));
-        element.Elements.Add(StringTable.GetName(521748240), ToElementList(source.TableNodes));
-        element.Elements.Add(StringTable.GetName(521748477), ToElementList(source.LinkNodes));
-        element.Elements.Add(StringTable.GetName(521748441), ToElementList(source.RuleNodes));
-        element.Elements.Add(StringTable.GetName(521748408), ToElementList(source.MapNodes));
-        element.Elements.Add(StringTable.GetName(521738676), ToElementList(source.ParamNodes));
-        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Properties));
+        element.Attributes.Add(StringTable.GetName(521748044), FormatDisplayText(source.ParallelMultiple));
+        element.Elements.Add(StringTable.GetName(521738701), ToElementList(source.DataOutput));
+        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.DataOutputAssociation));
+        element.Elements.Add(StringTable.GetName(521738718), ToElementList(source.OutputSet));
+        element.Elements.Add(StringTable.GetName(521738670), ToElementList(source.EventDefinition));
+        element.Elements.Add(StringTable.GetName(521746606), ToElementList(source.CancelEventDefinition));
+        element.Elements.Add(StringTable.GetName(521746570), ToElementList(source.CompensateEventDefinition));
+        element.Elements.Add(StringTable.GetName(521748330), ToElementList(source.ConditionalEventDefinition));
+        element.Elements.Add(StringTable.GetName(521748299), ToElementList(source.ErrorEventDefinition));
+        element.Elements.Add(StringTable.GetName(521748310), ToElementList(source.EscalationEventDefinition));
+        element.Elements.Add(StringTable.GetName(521748278), ToElementList(source.LinkEventDefinition));
+        element.Elements.Add(StringTable.GetName(521748240), ToElementList(source.MessageEventDefinition));
+        element.Elements.Add(StringTable.GetName(521748477), ToElementList(source.SignalEventDefinition));
+        element.Elements.Add(StringTable.GetName(521748441), ToElementList(source.TerminateEventDefinition));
+        element.Elements.Add(StringTable.GetName(521748408), ToElementList(source.TimerEventDefinition));
+        element.Elements.Add(StringTable.GetName(521738676), ToElementList(source.EventDefinitionRef));
+        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Property));
         element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.Incoming));
         element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.Outgoing));
         element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
         element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.Auditing));
         element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
-        element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRefs));
+        element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRef));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
         return element;
     }
 
@@ -586,30 +586,30 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(Pool source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.Header));
-        element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.Footer));
-        element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.Title));
-        element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.Summary));
-        element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.Items));
-        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Links));
-        element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.Notes));
-        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.Images));
-        element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.Tables));
-        element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.Rows));
-        element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.Columns));
-        element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.Sections));
-        element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.Lists));
-        element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.Keywords));
-        element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.References));
+        element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.IsForCompensation));
+        element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.StartQuantity));
+        element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.CompletionQuantity));
+        element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.Default));
+        element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.IoSpecification));
+        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Property));
+        element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.DataInputAssociation));
+        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.DataOutputAssociation));
+        element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ResourceRole));
+        element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.HumanPerformer));
+        element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.Performer));
+        element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.PotentialOwner));
+        element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.LoopCharacteristics));
+        element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.MultiInstanceLoopCharacteristics));
+        element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.StandardLoopCharacteristics));
         element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.Incoming));
         element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.Outgoing));
         element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
         element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.Auditing));
         element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
-        element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRefs));
+        element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRef));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
         return element;
     }
 
@@ -620,31 +620,31 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(LoopActivity source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521738653), FormatDisplayText(source.TestBefore));
-        element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.Header));
-        element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.Footer));
-        element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.Title));
-        element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.Summary));
-        element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.Items));
-        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Links));
-        element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.Notes));
-        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.Images));
-        element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.Tables));
-        element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.Rows));
-        element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.Columns));
-        element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.Sections));
-        element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.Lists));
-        element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.Keywords));
-        element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.References));
+        element.Attributes.Add(StringTable.GetName(521738653), FormatDisplayText(source.Implementation));
+        element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.IsForCompensation));
+        element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.StartQuantity));
+        element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.CompletionQuantity));
+        element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.Default));
+        element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.IoSpecification));
+        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Property));
+        element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.DataInputAssociation));
+        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.DataOutputAssociation));
+        element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ResourceRole));
+        element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.HumanPerformer));
+        element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.Performer));
+        element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.PotentialOwner));
+        element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.LoopCharacteristics));
+        element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.MultiInstanceLoopCharacteristics));
+        element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.StandardLoopCharacteristics));
         element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.Incoming));
         element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.Outgoing));
         element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
         element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.Auditing));
         element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
-        element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRefs));
+        element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRef));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
         return element;
     }
 
@@ -655,31 +655,31 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(DataObject source) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = source.GetNode().LocalName;
-        element.Attributes.Add(StringTable.GetName(521747756), FormatDisplayText(source.Binding));
-        element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.Header));
-        element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.Footer));
-        element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.Title));
-        element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.Summary));
-        element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.Items));
-        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Links));
-        element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.Notes));
-        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.Images));
-        element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.Tables));
-        element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.Rows));
-        element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.Columns));
-        element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.Sections));
-        element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.Lists));
-        element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.Keywords));
-        element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.References));
+        element.Attributes.Add(StringTable.GetName(521747756), FormatDisplayText(source.CalledElement));
+        element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.IsForCompensation));
+        element.Attributes.Add(StringTable.GetName(521737704), FormatDisplayText(source.StartQuantity));
+        element.Attributes.Add(StringTable.GetName(521737724), FormatDisplayText(source.CompletionQuantity));
+        element.Attributes.Add(StringTable.GetName(521746821), FormatDisplayText(source.Default));
+        element.Elements.Add(StringTable.GetName(521737337), ToElementList(source.IoSpecification));
+        element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Property));
+        element.Elements.Add(StringTable.GetName(521737310), ToElementList(source.DataInputAssociation));
+        element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.DataOutputAssociation));
+        element.Elements.Add(StringTable.GetName(521737221), ToElementList(source.ResourceRole));
+        element.Elements.Add(StringTable.GetName(521737448), ToElementList(source.HumanPerformer));
+        element.Elements.Add(StringTable.GetName(521737469), ToElementList(source.Performer));
+        element.Elements.Add(StringTable.GetName(521737421), ToElementList(source.PotentialOwner));
+        element.Elements.Add(StringTable.GetName(521747879), ToElementList(source.LoopCharacteristics));
+        element.Elements.Add(StringTable.GetName(521747555), ToElementList(source.MultiInstanceLoopCharacteristics));
+        element.Elements.Add(StringTable.GetName(521747841), ToElementList(source.StandardLoopCharacteristics));
         element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.Incoming));
         element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.Outgoing));
         element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
         element.Elements.Add(StringTable.GetName(521737659), ToElementList(source.Auditing));
         element.Elements.Add(StringTable.GetName(521737610), ToElementList(source.Monitoring));
-        element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRefs));
+        element.Elements.Add(StringTable.GetName(521747457), ToElementList(source.CategoryValueRef));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(source.Id));
-        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.axs));
-        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.axt));
+        element.Elements.Add(StringTable.GetName(521737765), ToElementList(source.Documentation));
+        element.Elements.Add(StringTable.GetName(521737683), ToElementList(source.ExtensionElements));
         return element;
     }
 

@@ -3,7 +3,7 @@ using System.Xml;
 /// <summary>Wraps tChoreographyTask (choreographyTask).</summary>
 internal sealed class Engine : ActivityModel2
 {
-    public Collaboration Definitions;
+    public Collaboration MessageFlowRef;
     public Engine(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -14,7 +14,7 @@ internal sealed class Engine : ActivityModel2
     }
     private void InitializeMembers()
     {
-        Definitions = new Collaboration(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EngineMessageFlowRef]);
+        MessageFlowRef = new Collaboration(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EngineMessageFlowRef]);
     }
     internal sealed class OptionGroupEnumerator : IteratorBase
     {

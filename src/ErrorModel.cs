@@ -3,8 +3,8 @@ using System.Xml;
 /// <summary>Wraps tPartnerEntity.</summary>
 internal sealed class ErrorModel : BaseModel
 {
-    public TextSource147 dbz;
-    public TaskSource dca;
+    public TextSource147 Name;
+    public TaskSource ParticipantRef;
     public ErrorModel(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -15,8 +15,8 @@ internal sealed class ErrorModel : BaseModel
     }
     private void InitializeMembers()
     {
-        dbz = new TextSource147(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ErrorModelName]);
-        dca = new TaskSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ErrorModelParticipantRef]);
+        Name = new TextSource147(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ErrorModelName]);
+        ParticipantRef = new TaskSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ErrorModelParticipantRef]);
     }
     internal sealed class rb : IteratorBase
     {

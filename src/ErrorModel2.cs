@@ -3,8 +3,8 @@ using System.Xml;
 /// <summary>Wraps tCorrelationPropertyBinding (correlationPropertyBinding).</summary>
 internal sealed class ErrorModel2 : Condition
 {
-    public TextSource060 ErrorCode;
-    public Diagram2 ErrorStructure;
+    public TextSource060 CorrelationPropertyRef;
+    public Diagram2 DataPath;
     public ErrorModel2(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -15,8 +15,8 @@ internal sealed class ErrorModel2 : Condition
     }
     private void InitializeMembers()
     {
-        ErrorCode = new TextSource060(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ErrorModel2CorrelationPropertyRef]);
-        ErrorStructure = new Diagram2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ErrorModel2DataPath]);
+        CorrelationPropertyRef = new TextSource060(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ErrorModel2CorrelationPropertyRef]);
+        DataPath = new Diagram2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ErrorModel2DataPath]);
     }
     public sealed class TextSource060
     {

@@ -3,8 +3,8 @@ using System.Xml;
 /// <summary>Wraps tPartnerRole.</summary>
 internal sealed class EscalationModel : BaseModel
 {
-    public TextSource148 dch;
-    public LaneSource dci;
+    public TextSource148 Name;
+    public LaneSource ParticipantRef;
     public EscalationModel(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -15,8 +15,8 @@ internal sealed class EscalationModel : BaseModel
     }
     private void InitializeMembers()
     {
-        dch = new TextSource148(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EscalationModelName]);
-        dci = new LaneSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EscalationModelParticipantRef]);
+        Name = new TextSource148(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EscalationModelName]);
+        ParticipantRef = new LaneSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EscalationModelParticipantRef]);
     }
     internal sealed class rh : IteratorBase
     {

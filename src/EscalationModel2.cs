@@ -3,8 +3,8 @@ using System.Xml;
 /// <summary>Wraps tCorrelationSubscription (correlationSubscription).</summary>
 internal sealed class EscalationModel2 : Condition
 {
-    public TextSource062 EscalationCode;
-    public Edge2 EscalationStructure;
+    public TextSource062 CorrelationKeyRef;
+    public Edge2 CorrelationPropertyBinding;
     public EscalationModel2(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -15,8 +15,8 @@ internal sealed class EscalationModel2 : Condition
     }
     private void InitializeMembers()
     {
-        EscalationCode = new TextSource062(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EscalationModel2CorrelationKeyRef]);
-        EscalationStructure = new Edge2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EscalationModel2CorrelationPropertyBinding]);
+        CorrelationKeyRef = new TextSource062(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EscalationModel2CorrelationKeyRef]);
+        CorrelationPropertyBinding = new Edge2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EscalationModel2CorrelationPropertyBinding]);
     }
     internal sealed class EscalationEnumerator : IteratorBase
     {

@@ -8,37 +8,37 @@ using System.Xml;
 /// </summary>
 internal class Event : SequenceFlow {
     
-    public Event.TextSource033 Context;
+    public Event.TextSource033 ParallelMultiple;
     
-    public Event.ActivityNodes TextNodes;
+    public Event.ActivityNodes DataOutput;
     
-    public Event.BoundaryNodes CommentNodes;
+    public Event.BoundaryNodes DataOutputAssociation;
     
-    public Event.ConditionNodes ValueNodes;
+    public Event.ConditionNodes OutputSet;
     
-    public Event.AssociationNodes ColumnNodes;
+    public Event.AssociationNodes EventDefinition;
     
-    public Event.ResourceNodes ChildNodes;
+    public Event.ResourceNodes CancelEventDefinition;
     
-    public Event.LoopNodes ElementNodes;
+    public Event.LoopNodes CompensateEventDefinition;
 
-    public Event.CompensationNodes AttributeNodes;
+    public Event.CompensationNodes ConditionalEventDefinition;
 
-    public Event.DefinitionNodes SlotNodes;
+    public Event.DefinitionNodes ErrorEventDefinition;
 
-    public Event.ImportNodes RowNodes;
+    public Event.ImportNodes EscalationEventDefinition;
 
-    public Event.ExtensionNodes FieldNodes;
+    public Event.ExtensionNodes LinkEventDefinition;
 
-    public Event.CorrelationNodes TableNodes;
+    public Event.CorrelationNodes MessageEventDefinition;
 
-    public Event.PropertyNodes LinkNodes;
+    public Event.PropertyNodes SignalEventDefinition;
 
-    public Event.ParameterNodes RuleNodes;
+    public Event.ParameterNodes TerminateEventDefinition;
 
-    public Event.ItemNodes MapNodes;
+    public Event.ItemNodes TimerEventDefinition;
 
-    public Event.AuditNodes ParamNodes;
+    public Event.AuditNodes EventDefinitionRef;
 
     /// <summary>
     /// base(node) runs first, so the node is attached before the collections take a reference to
@@ -63,22 +63,22 @@ internal class Event : SequenceFlow {
     /// kind of child.
     /// </summary>
     private void InitializeCollections() {
-        this.Context = new Event.TextSource033(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventParallelMultiple]);
-        this.TextNodes = new Event.ActivityNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventDataOutput]);
-        this.CommentNodes = new Event.BoundaryNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventDataOutputAssociation]);
-        this.ValueNodes = new Event.ConditionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventOutputSet]);
-        this.ColumnNodes = new Event.AssociationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventEventDefinition]);
-        this.ChildNodes = new Event.ResourceNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventCancelEventDefinition]);
-        this.ElementNodes = new Event.LoopNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventCompensateEventDefinition]);
-        this.AttributeNodes = new Event.CompensationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventConditionalEventDefinition]);
-        this.SlotNodes = new Event.DefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventErrorEventDefinition]);
-        this.RowNodes = new Event.ImportNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventEscalationEventDefinition]);
-        this.FieldNodes = new Event.ExtensionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventLinkEventDefinition]);
-        this.TableNodes = new Event.CorrelationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventMessageEventDefinition]);
-        this.LinkNodes = new Event.PropertyNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventSignalEventDefinition]);
-        this.RuleNodes = new Event.ParameterNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventTerminateEventDefinition]);
-        this.MapNodes = new Event.ItemNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventTimerEventDefinition]);
-        this.ParamNodes = new Event.AuditNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventEventDefinitionRef]);
+        this.ParallelMultiple = new Event.TextSource033(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventParallelMultiple]);
+        this.DataOutput = new Event.ActivityNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventDataOutput]);
+        this.DataOutputAssociation = new Event.BoundaryNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventDataOutputAssociation]);
+        this.OutputSet = new Event.ConditionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventOutputSet]);
+        this.EventDefinition = new Event.AssociationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventEventDefinition]);
+        this.CancelEventDefinition = new Event.ResourceNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventCancelEventDefinition]);
+        this.CompensateEventDefinition = new Event.LoopNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventCompensateEventDefinition]);
+        this.ConditionalEventDefinition = new Event.CompensationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventConditionalEventDefinition]);
+        this.ErrorEventDefinition = new Event.DefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventErrorEventDefinition]);
+        this.EscalationEventDefinition = new Event.ImportNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventEscalationEventDefinition]);
+        this.LinkEventDefinition = new Event.ExtensionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventLinkEventDefinition]);
+        this.MessageEventDefinition = new Event.CorrelationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventMessageEventDefinition]);
+        this.SignalEventDefinition = new Event.PropertyNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventSignalEventDefinition]);
+        this.TerminateEventDefinition = new Event.ParameterNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventTerminateEventDefinition]);
+        this.TimerEventDefinition = new Event.ItemNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventTimerEventDefinition]);
+        this.EventDefinitionRef = new Event.AuditNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventEventDefinitionRef]);
     }
 
     /// <summary>

@@ -3,10 +3,10 @@ using System.Xml;
 /// <summary>Wraps tSequenceFlow (sequenceFlow).</summary>
 internal sealed class EventDefinitionElement : Gateway
 {
-    public TextSource170 ejl;
-    public TextSource171 ejm;
-    public TextSource172 ejn;
-    public StackSource ejo;
+    public TextSource170 SourceRef;
+    public TextSource171 TargetRef;
+    public TextSource172 IsImmediate;
+    public StackSource ConditionExpression;
     public EventDefinitionElement(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -17,10 +17,10 @@ internal sealed class EventDefinitionElement : Gateway
     }
     private void InitializeMembers()
     {
-        ejl = new TextSource170(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventDefinitionElementSourceRef]);
-        ejm = new TextSource171(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventDefinitionElementTargetRef]);
-        ejn = new TextSource172(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventDefinitionElementIsImmediate]);
-        ejo = new StackSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventDefinitionElementConditionExpression]);
+        SourceRef = new TextSource170(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventDefinitionElementSourceRef]);
+        TargetRef = new TextSource171(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventDefinitionElementTargetRef]);
+        IsImmediate = new TextSource172(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventDefinitionElementIsImmediate]);
+        ConditionExpression = new StackSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventDefinitionElementConditionExpression]);
     }
     internal sealed class QueryEnumerator : IteratorBase
     {

@@ -3,8 +3,8 @@ using System.Xml;
 /// <summary>Wraps tTextAnnotation (the textAnnotation artifact).</summary>
 internal sealed class ExtensionElement : Bounds
 {
-    public TextSource181 jmd;
-    public agv jme;
+    public TextSource181 TextFormat;
+    public agv Text;
     public ExtensionElement(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -15,8 +15,8 @@ internal sealed class ExtensionElement : Bounds
     }
     private void InitializeMembers()
     {
-        jmd = new TextSource181(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionElementTextFormat]);
-        jme = new agv(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionElementText]);
+        TextFormat = new TextSource181(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionElementTextFormat]);
+        Text = new agv(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionElementText]);
     }
     internal sealed class ActionEnumerator : IteratorBase
     {

@@ -3,10 +3,10 @@ using System.Xml;
 /// <summary>Wraps tRelationship.</summary>
 internal sealed class ExtensionModel : Condition
 {
-    public TextSource159 dkg;
-    public TextSource160 dkh;
-    public VersionSource dki;
-    public TransformSource dkj;
+    public TextSource159 Type;
+    public TextSource160 Direction;
+    public VersionSource Source;
+    public TransformSource Target;
     public ExtensionModel(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -17,10 +17,10 @@ internal sealed class ExtensionModel : Condition
     }
     private void InitializeMembers()
     {
-        dkg = new TextSource159(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionModelTypeAttribute]);
-        dkh = new TextSource160(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionModelDirection]);
-        dki = new VersionSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionModelSource]);
-        dkj = new TransformSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionModelTarget]);
+        Type = new TextSource159(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionModelTypeAttribute]);
+        Direction = new TextSource160(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionModelDirection]);
+        Source = new VersionSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionModelSource]);
+        Target = new TransformSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionModelTarget]);
     }
     internal sealed class tk : IteratorBase
     {

@@ -3,9 +3,9 @@ using System.Xml;
 /// <summary>Wraps tDataObject (dataObject).</summary>
 internal sealed class ExtensionModel2 : Gateway
 {
-    public TextSource066 ExtensionLanguage;
-    public TextSource067 ExtensionType;
-    public Font2 ExtensionBody;
+    public TextSource066 ItemSubjectRef;
+    public TextSource067 IsCollection;
+    public Font2 DataState;
     public ExtensionModel2(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -16,9 +16,9 @@ internal sealed class ExtensionModel2 : Gateway
     }
     private void InitializeMembers()
     {
-        ExtensionLanguage = new TextSource066(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionModel2ItemSubjectRef]);
-        ExtensionType = new TextSource067(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionModel2IsCollection]);
-        ExtensionBody = new Font2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionModel2DataState]);
+        ItemSubjectRef = new TextSource066(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionModel2ItemSubjectRef]);
+        IsCollection = new TextSource067(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionModel2IsCollection]);
+        DataState = new Font2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionModel2DataState]);
     }
     internal sealed class OptionEnumerator : IteratorBase
     {

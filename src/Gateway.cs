@@ -4,15 +4,9 @@ using System.Xml;
 internal class Gateway : Condition
 {
     public TextSource021 Name;
-    public ConditionCollection axy;
-    public ConditionGroup axz;
-    public ConditionList Categories;
-    // The converter reads these members under the names below as well.
-    public TextSource021 axx { get { return Name; } }
-    public ConditionCollection Auditing { get { return axy; } }
-    public ConditionGroup Monitoring { get { return axz; } }
-    public ConditionList aya { get { return Categories; } }
-    public ConditionList CategoryValueRefs { get { return Categories; } }
+    public ConditionCollection Auditing;
+    public ConditionGroup Monitoring;
+    public ConditionList CategoryValueRef;
     public Gateway(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -24,9 +18,9 @@ internal class Gateway : Condition
     private void InitializeMembers()
     {
         Name = new TextSource021(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayName]);
-        axy = new ConditionCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayAuditing]);
-        axz = new ConditionGroup(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayMonitoring]);
-        Categories = new ConditionList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayCategoryValueRef]);
+        Auditing = new ConditionCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayAuditing]);
+        Monitoring = new ConditionGroup(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayMonitoring]);
+        CategoryValueRef = new ConditionList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayCategoryValueRef]);
     }
     internal sealed class ColumnEnumerator : IteratorBase
     {

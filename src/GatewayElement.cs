@@ -3,8 +3,8 @@ using System.Xml;
 /// <summary>Wraps tServiceTask (serviceTask).</summary>
 internal sealed class GatewayElement : Pool
 {
-    public TextSource173 ejr;
-    public TextSource174 ejs;
+    public TextSource173 Implementation;
+    public TextSource174 OperationRef;
     public GatewayElement(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -15,8 +15,8 @@ internal sealed class GatewayElement : Pool
     }
     private void InitializeMembers()
     {
-        ejr = new TextSource173(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayElementImplementation]);
-        ejs = new TextSource174(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayElementOperationRef]);
+        Implementation = new TextSource173(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayElementImplementation]);
+        OperationRef = new TextSource174(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayElementOperationRef]);
     }
     internal sealed class FilterEnumerator : IteratorBase
     {

@@ -3,10 +3,10 @@ using System.Xml;
 /// <summary>Wraps tCallableElement (name, supportedInterfaceRef, ioSpecification, ioBinding).</summary>
 internal class GatewayModel : BaseModel
 {
-    public TextSource043 Heading;
-    public TerminateNodes Entries;
-    public EscalationNodes Sources;
-    public CancelNodes Targets;
+    public TextSource043 Name;
+    public TerminateNodes SupportedInterfaceRef;
+    public EscalationNodes IoSpecification;
+    public CancelNodes IoBinding;
     public GatewayModel(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -17,10 +17,10 @@ internal class GatewayModel : BaseModel
     }
     private void InitializeMembers()
     {
-        Heading = new TextSource043(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModelName]);
-        Entries = new TerminateNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModelSupportedInterfaceRef]);
-        Sources = new EscalationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModelIoSpecification]);
-        Targets = new CancelNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModelIoBinding]);
+        Name = new TextSource043(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModelName]);
+        SupportedInterfaceRef = new TerminateNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModelSupportedInterfaceRef]);
+        IoSpecification = new EscalationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModelIoSpecification]);
+        IoBinding = new CancelNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModelIoBinding]);
     }
     public sealed class TextSource043
     {

@@ -8,10 +8,10 @@ using System.Xml;
 /// </summary>
 internal sealed class GatewayModel2 : Condition
 {
-	public GatewayModel2.DataCollectionA DataFieldA;
-	public GatewayModel2.DataCollectionB DataFieldB;
-	public GatewayModel2.DataCollectionC DataFieldC;
-	public GatewayModel2.DataCollectionD DataFieldD;
+	public GatewayModel2.DataCollectionA DataInput;
+	public GatewayModel2.DataCollectionB DataOutput;
+	public GatewayModel2.DataCollectionC InputSet;
+	public GatewayModel2.DataCollectionD OutputSet;
 	public GatewayModel2(XmlNode node) : base(node)
 	{
 		Initialize();
@@ -24,10 +24,10 @@ internal sealed class GatewayModel2 : Condition
 	{
 		// Field letters match collection class letters, though DataCollectionD is declared before
 		// DataCollectionC below.
-		DataFieldA = new GatewayModel2.DataCollectionA(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModel2DataInput]);
-		DataFieldB = new GatewayModel2.DataCollectionB(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModel2DataOutput]);
-		DataFieldC = new GatewayModel2.DataCollectionC(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModel2InputSet]);
-		DataFieldD = new GatewayModel2.DataCollectionD(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModel2OutputSet]);
+		DataInput = new GatewayModel2.DataCollectionA(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModel2DataInput]);
+		DataOutput = new GatewayModel2.DataCollectionB(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModel2DataOutput]);
+		InputSet = new GatewayModel2.DataCollectionC(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModel2InputSet]);
+		OutputSet = new GatewayModel2.DataCollectionD(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.GatewayModel2OutputSet]);
 	}
 	public void WriteQualifiedName()
 	{

@@ -3,9 +3,9 @@ using System.Xml;
 /// <summary>Wraps tProperty (property).</summary>
 internal sealed class ImportModel : Condition
 {
-    public TextSource153 dkb;
-    public TextSource154 dkc;
-    public ScheduleSource dkd;
+    public TextSource153 Name;
+    public TextSource154 ItemSubjectRef;
+    public ScheduleSource DataState;
     public ImportModel(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -16,9 +16,9 @@ internal sealed class ImportModel : Condition
     }
     private void InitializeMembers()
     {
-        dkb = new TextSource153(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ImportModelName]);
-        dkc = new TextSource154(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ImportModelItemSubjectRef]);
-        dkd = new ScheduleSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ImportModelDataState]);
+        Name = new TextSource153(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ImportModelName]);
+        ItemSubjectRef = new TextSource154(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ImportModelItemSubjectRef]);
+        DataState = new ScheduleSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ImportModelDataState]);
     }
     internal sealed class RowEnumerator : IteratorBase
     {

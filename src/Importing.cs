@@ -3,8 +3,8 @@ using System.Xml;
 /// <summary>Wraps tCorrelationKey.</summary>
 internal sealed class Importing : Condition
 {
-    public TextSource057 ImportName;
-    public Annotation ImportLocation;
+    public TextSource057 Name;
+    public Annotation CorrelationPropertyRef;
 
     public Importing(XmlNode node) : base(node)
     {
@@ -18,8 +18,8 @@ internal sealed class Importing : Condition
 
     private void InitializeMembers()
     {
-        ImportName = new TextSource057(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ImportingName]);
-        ImportLocation = new Annotation(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ImportingCorrelationPropertyRef]);
+        Name = new TextSource057(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ImportingName]);
+        CorrelationPropertyRef = new Annotation(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ImportingCorrelationPropertyRef]);
     }
 
     internal sealed class ReportEnumerator : IteratorBase

@@ -3,10 +3,10 @@ using System.Xml;
 /// <summary>Wraps tDataOutput.</summary>
 internal sealed class Indexing : Condition
 {
-    public TextSource070 IndexName;
-    public TextSource071 IndexLanguage;
-    public TextSource072 IndexType;
-    public Marker IndexBody;
+    public TextSource070 Name;
+    public TextSource071 ItemSubjectRef;
+    public TextSource072 IsCollection;
+    public Marker DataState;
 
     public Indexing(XmlNode node) : base(node)
     {
@@ -20,10 +20,10 @@ internal sealed class Indexing : Condition
 
     private void InitializeMembers()
     {
-        IndexName = new TextSource070(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.IndexingName]);
-        IndexLanguage = new TextSource071(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.IndexingItemSubjectRef]);
-        IndexType = new TextSource072(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.IndexingIsCollection]);
-        IndexBody = new Marker(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.IndexingDataState]);
+        Name = new TextSource070(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.IndexingName]);
+        ItemSubjectRef = new TextSource071(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.IndexingItemSubjectRef]);
+        IsCollection = new TextSource072(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.IndexingIsCollection]);
+        DataState = new Marker(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.IndexingDataState]);
     }
 
     internal sealed class Enumerator : IteratorBase

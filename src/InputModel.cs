@@ -3,8 +3,8 @@ using System.Xml;
 /// <summary>Wraps tResourceAssignmentExpression (resourceAssignmentExpression).</summary>
 internal sealed class InputModel : Condition
 {
-    public AttributeSource eae;
-    public BindingSource eaf;
+    public AttributeSource Expression;
+    public BindingSource FormalExpression;
     public InputModel(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -15,8 +15,8 @@ internal sealed class InputModel : Condition
     }
     private void InitializeMembers()
     {
-        eae = new AttributeSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.InputModelExpression]);
-        eaf = new BindingSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.InputModelFormalExpression]);
+        Expression = new AttributeSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.InputModelExpression]);
+        FormalExpression = new BindingSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.InputModelFormalExpression]);
     }
     public sealed class AttributeSource : System.Collections.IEnumerable
     {

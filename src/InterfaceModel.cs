@@ -3,9 +3,9 @@ using System.Xml;
 /// <summary>Wraps tCorrelationProperty.</summary>
 internal sealed class InterfaceModel : BaseModel
 {
-    public TextSource058 InterfaceName;
-    public TextSource059 ImplementationRef;
-    public Category InterfaceOperations;
+    public TextSource058 Name;
+    public TextSource059 Type;
+    public Category CorrelationPropertyRetrievalExpression;
     public InterfaceModel(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -16,9 +16,9 @@ internal sealed class InterfaceModel : BaseModel
     }
     private void InitializeMembers()
     {
-        InterfaceName = new TextSource058(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.InterfaceModelName]);
-        ImplementationRef = new TextSource059(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.InterfaceModelTypeAttribute]);
-        InterfaceOperations = new Category(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.InterfaceModelCorrelationPropertyRetrievalExpression]);
+        Name = new TextSource058(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.InterfaceModelName]);
+        Type = new TextSource059(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.InterfaceModelTypeAttribute]);
+        CorrelationPropertyRetrievalExpression = new Category(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.InterfaceModelCorrelationPropertyRetrievalExpression]);
     }
     internal sealed class wf : IteratorBase
     {

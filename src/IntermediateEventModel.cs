@@ -3,8 +3,8 @@ using System.Xml;
 /// <summary>Wraps tGlobalUserTask.</summary>
 internal sealed class IntermediateEventModel : ReportFilter
 {
-    public asj Marker;
-    public ask EventDefinitions;
+    public asj Implementation;
+    public ask Rendering;
     public IntermediateEventModel(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -15,8 +15,8 @@ internal sealed class IntermediateEventModel : ReportFilter
     }
     private void InitializeMembers()
     {
-        Marker = new asj(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.IntermediateEventModelImplementation]);
-        EventDefinitions = new ask(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.IntermediateEventModelRendering]);
+        Implementation = new asj(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.IntermediateEventModelImplementation]);
+        Rendering = new ask(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.IntermediateEventModelRendering]);
     }
     internal sealed class asi : IteratorBase
     {

@@ -52,11 +52,11 @@ internal class SchemaElement : ElementBase
 }
 internal sealed class ArtifactModel : Condition
 {
-    public ArtifactModel.TextSource123 AttributeBinding;
-    public ArtifactModel.TextSource124 ParticleBinding;
-    public ArtifactModel.GroupList2 GroupList;
-    public ArtifactModel.AttributeList2 AttributeList;
-    public ArtifactModel.ElementList2 ElementList;
+    public ArtifactModel.TextSource123 Name;
+    public ArtifactModel.TextSource124 PartitionElementRef;
+    public ArtifactModel.GroupList2 PartitionElement;
+    public ArtifactModel.AttributeList2 FlowNodeRef;
+    public ArtifactModel.ElementList2 ChildLaneSet;
 
     /// <summary>
     /// Initialize runs only after the base constructor returns. Code in the base constructor
@@ -81,11 +81,11 @@ internal sealed class ArtifactModel : Condition
         // Each binding keeps the owning wrapper, not its node, together with a NodeSpec from the
         // shared table. Lookups that go through the owner use whatever node the owner holds at
         // that moment.
-        this.AttributeBinding = new ArtifactModel.TextSource123 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ArtifactModelName]);
-        this.ParticleBinding = new ArtifactModel.TextSource124 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ArtifactModelPartitionElementRef]);
-        this.GroupList = new ArtifactModel.GroupList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ArtifactModelPartitionElement]);
-        this.AttributeList = new ArtifactModel.AttributeList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ArtifactModelFlowNodeRef]);
-        this.ElementList = new ArtifactModel.ElementList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ArtifactModelChildLaneSet]);
+        this.Name = new ArtifactModel.TextSource123 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ArtifactModelName]);
+        this.PartitionElementRef = new ArtifactModel.TextSource124 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ArtifactModelPartitionElementRef]);
+        this.PartitionElement = new ArtifactModel.GroupList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ArtifactModelPartitionElement]);
+        this.FlowNodeRef = new ArtifactModel.AttributeList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ArtifactModelFlowNodeRef]);
+        this.ChildLaneSet = new ArtifactModel.ElementList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ArtifactModelChildLaneSet]);
     }
 
     public void WriteReference ()
@@ -249,8 +249,8 @@ internal sealed class ArtifactModel : Condition
 }
 internal sealed class MessageModel : Condition
 {
-    public MessageModel.TextSource125 FacetBinding;
-    public MessageModel.FacetList2 FacetList;
+    public MessageModel.TextSource125 Name;
+    public MessageModel.FacetList2 Lane;
 
     public MessageModel (System.Xml.XmlNode node) : base (node)
     {
@@ -264,10 +264,10 @@ internal sealed class MessageModel : Condition
 
     private void Initialize ()
     {
-        this.FacetBinding = new MessageModel.TextSource125 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.MessageModelName]);
+        this.Name = new MessageModel.TextSource125 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.MessageModelName]);
         // FacetList2 yields ArtifactModel wrappers, not MessageModel ones, even though
         // MessageModel owns the list.
-        this.FacetList = new MessageModel.FacetList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.MessageModelLane]);
+        this.Lane = new MessageModel.FacetList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.MessageModelLane]);
     }
 
     public void WriteReference ()
@@ -345,9 +345,9 @@ internal sealed class MessageModel : Condition
 }
 internal sealed class LaneModel : ArtifactModel2
 {
-    public LaneModel.TextSource126 GroupBinding;
-    public LaneModel.GroupItemList2 GroupItemList;
-    public LaneModel.GroupAttributeList2 GroupAttributeList;
+    public LaneModel.TextSource126 Name;
+    public LaneModel.GroupItemList2 Source;
+    public LaneModel.GroupAttributeList2 Target;
 
     public LaneModel (System.Xml.XmlNode node) : base (node)
     {
@@ -361,9 +361,9 @@ internal sealed class LaneModel : ArtifactModel2
 
     private void Initialize ()
     {
-        this.GroupBinding = new LaneModel.TextSource126 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.LaneModelName]);
-        this.GroupItemList = new LaneModel.GroupItemList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.LaneModelSource]);
-        this.GroupAttributeList = new LaneModel.GroupAttributeList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.LaneModelTarget]);
+        this.Name = new LaneModel.TextSource126 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.LaneModelName]);
+        this.Source = new LaneModel.GroupItemList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.LaneModelSource]);
+        this.Target = new LaneModel.GroupAttributeList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.LaneModelTarget]);
     }
 
     public void WriteReference ()
@@ -507,9 +507,9 @@ internal sealed class ParticipantModel : Pool
 }
 internal sealed class RestrictionElement : XmlRecordBase
 {
-    public RestrictionElement.TextSource110 LengthBinding;
-    public RestrictionElement.TextSource111 PatternBinding;
-    public RestrictionElement.TextSource112 EnumerationBinding;
+    public RestrictionElement.TextSource110 Namespace;
+    public RestrictionElement.TextSource111 Location;
+    public RestrictionElement.TextSource112 ImportType;
 
     public RestrictionElement (System.Xml.XmlNode node) : base (node)
     {
@@ -523,9 +523,9 @@ internal sealed class RestrictionElement : XmlRecordBase
 
     private void Initialize ()
     {
-        this.LengthBinding = new RestrictionElement.TextSource110 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.RestrictionElementNamespace]);
-        this.PatternBinding = new RestrictionElement.TextSource111 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.RestrictionElementLocation]);
-        this.EnumerationBinding = new RestrictionElement.TextSource112 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.RestrictionElementImportType]);
+        this.Namespace = new RestrictionElement.TextSource110 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.RestrictionElementNamespace]);
+        this.Location = new RestrictionElement.TextSource111 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.RestrictionElementLocation]);
+        this.ImportType = new RestrictionElement.TextSource112 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.RestrictionElementImportType]);
     }
 
     public void WriteReference ()
@@ -691,8 +691,8 @@ internal sealed class AdapterHost : DocumentationBase
 }
 internal sealed class CollaborationModel : BaseModel
 {
-    public CollaborationModel.TextSource127 SchemaLocationBinding;
-    public CollaborationModel.TextSource128 NamespaceBinding;
+    public CollaborationModel.TextSource127 Name;
+    public CollaborationModel.TextSource128 ItemRef;
 
     public CollaborationModel (System.Xml.XmlNode node) : base (node)
     {
@@ -706,8 +706,8 @@ internal sealed class CollaborationModel : BaseModel
 
     private void Initialize ()
     {
-        this.SchemaLocationBinding = new CollaborationModel.TextSource127 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.CollaborationModelName]);
-        this.NamespaceBinding = new CollaborationModel.TextSource128 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.CollaborationModelItemRef]);
+        this.Name = new CollaborationModel.TextSource127 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.CollaborationModelName]);
+        this.ItemRef = new CollaborationModel.TextSource128 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.CollaborationModelItemRef]);
     }
 
     public void WriteReference ()
@@ -778,7 +778,7 @@ internal sealed class CollaborationModel : BaseModel
 }
 internal sealed class IncludeElement : LaneModel2
 {
-    public IncludeElement.TextSource113 IncludeBinding;
+    public IncludeElement.TextSource113 Default;
 
     public IncludeElement (System.Xml.XmlNode node) : base (node)
     {
@@ -792,7 +792,7 @@ internal sealed class IncludeElement : LaneModel2
 
     private void Initialize ()
     {
-        this.IncludeBinding = new IncludeElement.TextSource113 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.IncludeElementDefault]);
+        this.Default = new IncludeElement.TextSource113 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.IncludeElementDefault]);
     }
 
     public void WriteReference ()
@@ -840,8 +840,8 @@ internal sealed class IncludeElement : LaneModel2
 }
 internal sealed class DefinitionsModel : ArtifactModel2
 {
-    public DefinitionsModel.TextSource129 SequenceBinding;
-    public DefinitionsModel.SequenceItemList2 SequenceItemList;
+    public DefinitionsModel.TextSource129 MessageRef;
+    public DefinitionsModel.SequenceItemList2 OperationRef;
 
     public DefinitionsModel (System.Xml.XmlNode node) : base (node)
     {
@@ -855,8 +855,8 @@ internal sealed class DefinitionsModel : ArtifactModel2
 
     private void Initialize ()
     {
-        this.SequenceBinding = new DefinitionsModel.TextSource129 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.DefinitionsModelMessageRef]);
-        this.SequenceItemList = new DefinitionsModel.SequenceItemList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.DefinitionsModelOperationRef]);
+        this.MessageRef = new DefinitionsModel.TextSource129 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.DefinitionsModelMessageRef]);
+        this.OperationRef = new DefinitionsModel.SequenceItemList2 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.DefinitionsModelOperationRef]);
     }
 
     public void WriteReference ()
@@ -933,9 +933,9 @@ internal sealed class DefinitionsModel : ArtifactModel2
 }
 internal sealed class ActivityModel : Condition
 {
-    public ActivityModel.TextSource114 MinOccursBinding;
-    public ActivityModel.TextSource115 ChoiceBinding;
-    public ActivityModel.TextSource116 MaxOccursBinding;
+    public ActivityModel.TextSource114 OperationRef;
+    public ActivityModel.TextSource115 InputDataRef;
+    public ActivityModel.TextSource116 OutputDataRef;
 
     public ActivityModel (System.Xml.XmlNode node) : base (node)
     {
@@ -949,9 +949,9 @@ internal sealed class ActivityModel : Condition
 
     private void Initialize ()
     {
-        this.MinOccursBinding = new ActivityModel.TextSource114 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ActivityModelOperationRef]);
-        this.ChoiceBinding = new ActivityModel.TextSource115 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ActivityModelInputDataRef]);
-        this.MaxOccursBinding = new ActivityModel.TextSource116 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ActivityModelOutputDataRef]);
+        this.OperationRef = new ActivityModel.TextSource114 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ActivityModelOperationRef]);
+        this.InputDataRef = new ActivityModel.TextSource115 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ActivityModelInputDataRef]);
+        this.OutputDataRef = new ActivityModel.TextSource116 (this, EmptyMarker.Instance.GetNodeSpecs () [EmptyMarker.ActivityModelOutputDataRef]);
     }
 
     public void WriteReference ()

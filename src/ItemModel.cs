@@ -3,7 +3,7 @@ using System.Xml;
 /// <summary>Wraps tDataState (dataState).</summary>
 internal sealed class ItemModel : Condition
 {
-    public TextSource073 ItemName;
+    public TextSource073 Name;
     public ItemModel(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -14,7 +14,7 @@ internal sealed class ItemModel : Condition
     }
     private void InitializeMembers()
     {
-        ItemName = new TextSource073(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ItemModelName]);
+        Name = new TextSource073(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ItemModelName]);
     }
     internal sealed class ItemModelIterator : IteratorBase
     {

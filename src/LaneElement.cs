@@ -3,10 +3,10 @@ using System.Xml;
 /// <summary>Wraps tSubConversation.</summary>
 internal sealed class LaneElement : EventModel
 {
-    public agj jlo;
-    public agk jlp;
-    public agl jlq;
-    public agm jlr;
+    public agj ConversationNode;
+    public agk CallConversation;
+    public agl Conversation;
+    public agm SubConversation;
 
     public LaneElement(XmlNode node) : base(node)
     {
@@ -20,10 +20,10 @@ internal sealed class LaneElement : EventModel
 
     private void InitializeMembers()
     {
-        jlo = new agj(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LaneElementConversationNode]);
-        jlp = new agk(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LaneElementCallConversation]);
-        jlq = new agl(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LaneElementConversation]);
-        jlr = new agm(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LaneElementSubConversation]);
+        ConversationNode = new agj(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LaneElementConversationNode]);
+        CallConversation = new agk(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LaneElementCallConversation]);
+        Conversation = new agl(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LaneElementConversation]);
+        SubConversation = new agm(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LaneElementSubConversation]);
     }
 
     internal sealed class ElementEnumerator : IteratorBase

@@ -41,7 +41,7 @@ internal class LaneModel2 : Activity2
 		}
 	}
 
-	public RowAccessor Rows;
+	public RowAccessor GatewayDirection;
 
 	public LaneModel2(XmlNode node)
 		: base(node)
@@ -59,7 +59,7 @@ internal class LaneModel2 : Activity2
 
 	private void InitializeMembers()
 	{
-		Rows = new RowAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LaneModel2GatewayDirection]);
+		GatewayDirection = new RowAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LaneModel2GatewayDirection]);
 	}
 
 	/// <summary>

@@ -3,8 +3,8 @@ using System.Xml;
 /// <summary>Wraps tParticipantAssociation.</summary>
 internal sealed class LinkModel : Condition
 {
-    public EventSource dbv;
-    public GatewaySource dbw;
+    public EventSource InnerParticipantRef;
+    public GatewaySource OuterParticipantRef;
 
     public LinkModel(XmlNode node) : base(node)
     {
@@ -18,8 +18,8 @@ internal sealed class LinkModel : Condition
 
     private void InitializeMembers()
     {
-        dbv = new EventSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LinkModelInnerParticipantRef]);
-        dbw = new GatewaySource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LinkModelOuterParticipantRef]);
+        InnerParticipantRef = new EventSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LinkModelInnerParticipantRef]);
+        OuterParticipantRef = new GatewaySource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LinkModelOuterParticipantRef]);
     }
 
     internal sealed class MetaEnumerator : IteratorBase

@@ -3,7 +3,7 @@ using System.Xml;
 /// <summary>Wraps tBusinessRuleTask (businessRuleTask).</summary>
 internal sealed class LoopActivity : Pool
 {
-    public TextSource036 TestBefore;
+    public TextSource036 Implementation;
     public LoopActivity(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -14,7 +14,7 @@ internal sealed class LoopActivity : Pool
     }
     private void InitializeMembers()
     {
-        TestBefore = new TextSource036(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LoopActivityImplementation]);
+        Implementation = new TextSource036(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LoopActivityImplementation]);
     }
     internal sealed class ButtonGroupEnumerator : IteratorBase
     {

@@ -3,8 +3,8 @@ using System.Xml;
 /// <summary>Wraps tCorrelationPropertyRetrievalExpression.</summary>
 internal sealed class Mapping : Condition
 {
-    public TextSource061 MappingSource;
-    public Shape2 MappingTarget;
+    public TextSource061 MessageRef;
+    public Shape2 MessagePath;
     public Mapping(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -15,8 +15,8 @@ internal sealed class Mapping : Condition
     }
     private void InitializeMembers()
     {
-        MappingSource = new TextSource061(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MappingMessageRef]);
-        MappingTarget = new Shape2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MappingMessagePath]);
+        MessageRef = new TextSource061(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MappingMessageRef]);
+        MessagePath = new Shape2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MappingMessagePath]);
     }
     internal sealed class MappingIterator : IteratorBase
     {

@@ -3,7 +3,7 @@ using System.Xml;
 /// <summary>Wraps tSignalEventDefinition.</summary>
 internal sealed class MessageElement : ArtifactModel2
 {
-    public TextSource177 eke;
+    public TextSource177 SignalRef;
     public MessageElement(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -14,7 +14,7 @@ internal sealed class MessageElement : ArtifactModel2
     }
     private void InitializeMembers()
     {
-        eke = new TextSource177(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MessageElementSignalRef]);
+        SignalRef = new TextSource177(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MessageElementSignalRef]);
     }
     internal sealed class aam : IteratorBase
     {

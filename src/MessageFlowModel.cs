@@ -69,9 +69,9 @@ internal sealed class MessageFlowModel : Condition
 		}
 	}
 
-	public BorderAccessor Borders;
+	public BorderAccessor InnerConversationNodeRef;
 
-	public LineAccessor Lines;
+	public LineAccessor OuterConversationNodeRef;
 
 	public MessageFlowModel(XmlNode node)
 		: base(node)
@@ -89,8 +89,8 @@ internal sealed class MessageFlowModel : Condition
 	/// </summary>
 	private void InitializeMembers()
 	{
-		Borders = new BorderAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MessageFlowModelInnerConversationNodeRef]);
-		Lines = new LineAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MessageFlowModelOuterConversationNodeRef]);
+		InnerConversationNodeRef = new BorderAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MessageFlowModelInnerConversationNodeRef]);
+		OuterConversationNodeRef = new LineAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MessageFlowModelOuterConversationNodeRef]);
 	}
 
 	/// <summary>

@@ -11,9 +11,9 @@ internal sealed class MessageModel2 : Condition
 
     public static Definition CreateRoot() => new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MessageModel2Type]);
     
-    private void InitMembers() => Binding = new TextSource045(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MessageModel2Value]);
+    private void InitMembers() => Value = new TextSource045(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MessageModel2Value]);
 
-    public TextSource045 Binding;
+    public TextSource045 Value;
     public void ValidateSchema() => XmlHelper.SetQualifiedAttribute(GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521742187), StringTable.DecodeString(521741102)));
 
     internal sealed class NodeEnumerator : IteratorBase

@@ -3,8 +3,8 @@ using System.Xml;
 /// <summary>Wraps tResource.</summary>
 internal sealed class OutputModel : BaseModel
 {
-    public TextSource161 eaa;
-    public ProfileSource eab;
+    public TextSource161 Name;
+    public ProfileSource ResourceParameter;
     public OutputModel(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -15,8 +15,8 @@ internal sealed class OutputModel : BaseModel
     }
     private void InitializeMembers()
     {
-        eaa = new TextSource161(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.OutputModelName]);
-        eab = new ProfileSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.OutputModelResourceParameter]);
+        Name = new TextSource161(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.OutputModelName]);
+        ResourceParameter = new ProfileSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.OutputModelResourceParameter]);
     }
     internal sealed class xj : IteratorBase
     {

@@ -6,9 +6,9 @@ using System.Xml;
 /// </summary>
 internal sealed class ParticipantElement : NoteModel
 {
-    public ParticipantElement.TextSource178 ejz;
-    public ParticipantElement.TextSource179 eka;
-    public ParticipantElement.ColorSource ekb;
+    public ParticipantElement.TextSource178 TestBefore;
+    public ParticipantElement.TextSource179 LoopMaximum;
+    public ParticipantElement.ColorSource LoopCondition;
 
     public ParticipantElement(XmlNode node) : base(node)
     {
@@ -22,9 +22,9 @@ internal sealed class ParticipantElement : NoteModel
 
     private void InitializeMembers()
     {
-        ejz = new ParticipantElement.TextSource178(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ParticipantElementTestBefore]);
-        eka = new ParticipantElement.TextSource179(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ParticipantElementLoopMaximum]);
-        ekb = new ParticipantElement.ColorSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ParticipantElementLoopCondition]);
+        TestBefore = new ParticipantElement.TextSource178(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ParticipantElementTestBefore]);
+        LoopMaximum = new ParticipantElement.TextSource179(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ParticipantElementLoopMaximum]);
+        LoopCondition = new ParticipantElement.ColorSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ParticipantElementLoopCondition]);
     }
 
     internal sealed class ReferenceEnumerator : IteratorBase

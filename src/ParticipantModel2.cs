@@ -86,9 +86,9 @@ internal sealed class ParticipantModel2 : Condition
 		}
 	}
 
-	public ReportElementCollection Items;
+	public ReportElementCollection Condition;
 
-	public ReportElementSet Groups;
+	public ReportElementSet Event;
 
 	public ParticipantModel2(XmlNode node)
 		: base(node)
@@ -106,8 +106,8 @@ internal sealed class ParticipantModel2 : Condition
 	/// </summary>
 	private void InitializeMembers()
 	{
-		Items = new ReportElementCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ParticipantModel2Condition]);
-		Groups = new ReportElementSet(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ParticipantModel2Event]);
+		Condition = new ReportElementCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ParticipantModel2Condition]);
+		Event = new ReportElementSet(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ParticipantModel2Event]);
 	}
 
 	/// <summary>

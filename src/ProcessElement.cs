@@ -3,7 +3,7 @@ using System.Xml;
 /// <summary>Wraps tStartEvent (startEvent).</summary>
 internal sealed class ProcessElement : Event
 {
-    public TextSource180 ekh;
+    public TextSource180 IsInterrupting;
     public ProcessElement(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -14,7 +14,7 @@ internal sealed class ProcessElement : Event
     }
     private void InitializeMembers()
     {
-        ekh = new TextSource180(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessElementIsInterrupting]);
+        IsInterrupting = new TextSource180(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessElementIsInterrupting]);
     }
     internal sealed class ScriptEnumerator : IteratorBase
     {

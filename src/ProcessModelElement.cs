@@ -3,7 +3,7 @@ using System.Xml;
 /// <summary>Wraps tTransaction (transaction).</summary>
 internal sealed class ProcessModelElement : Collaboration
 {
-    public TextSource182 jmh;
+    public TextSource182 Method;
     public ProcessModelElement(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -14,7 +14,7 @@ internal sealed class ProcessModelElement : Collaboration
     }
     private void InitializeMembers()
     {
-        jmh = new TextSource182(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModelElementMethod]);
+        Method = new TextSource182(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModelElementMethod]);
     }
     internal sealed class ButtonEnumerator : IteratorBase
     {

@@ -3,10 +3,10 @@ using System.Xml;
 /// <summary>Wraps tReceiveTask (receiveTask).</summary>
 internal sealed class ProcessRootModel : Pool
 {
-    public TextSource155 dkm;
-    public TextSource156 dkn;
-    public TextSource157 dko;
-    public TextSource158 dkp;
+    public TextSource155 Implementation;
+    public TextSource156 Instantiate;
+    public TextSource157 MessageRef;
+    public TextSource158 OperationRef;
     public ProcessRootModel(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -17,10 +17,10 @@ internal sealed class ProcessRootModel : Pool
     }
     private void InitializeMembers()
     {
-        dkm = new TextSource155(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessRootModelImplementation]);
-        dkn = new TextSource156(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessRootModelInstantiate]);
-        dko = new TextSource157(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessRootModelMessageRef]);
-        dkp = new TextSource158(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessRootModelOperationRef]);
+        Implementation = new TextSource155(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessRootModelImplementation]);
+        Instantiate = new TextSource156(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessRootModelInstantiate]);
+        MessageRef = new TextSource157(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessRootModelMessageRef]);
+        OperationRef = new TextSource158(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessRootModelOperationRef]);
     }
     internal sealed class ValueEnumerator : IteratorBase
     {

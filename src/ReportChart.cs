@@ -3,7 +3,7 @@ using System.Xml;
 /// <summary>Wraps tErrorEventDefinition.</summary>
 internal sealed class ReportChart : ArtifactModel2
 {
-    public ReportChartSeries ChartSeries;
+    public ReportChartSeries ErrorRef;
     public ReportChart(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -14,7 +14,7 @@ internal sealed class ReportChart : ArtifactModel2
     }
     private void InitializeMembers()
     {
-        ChartSeries = new ReportChartSeries(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportChartErrorRef]);
+        ErrorRef = new ReportChartSeries(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportChartErrorRef]);
     }
     internal sealed class ReportChartIterator : IteratorBase
     {

@@ -3,8 +3,8 @@ using System.Xml;
 /// <summary>Wraps tFormalExpression: language and evaluatesToTypeRef.</summary>
 internal sealed class ReportContents : ReportBanner
 {
-    public ReportContentsTitles ContentsTitles;
-    public ReportContentsPages ContentsPages;
+    public ReportContentsTitles Language;
+    public ReportContentsPages EvaluatesToTypeRef;
 
     public ReportContents(XmlNode node) : base(node)
     {
@@ -18,8 +18,8 @@ internal sealed class ReportContents : ReportBanner
 
     private void InitializeMembers()
     {
-        ContentsTitles = new ReportContentsTitles(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportContentsLanguage]);
-        ContentsPages = new ReportContentsPages(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportContentsEvaluatesToTypeRef]);
+        Language = new ReportContentsTitles(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportContentsLanguage]);
+        EvaluatesToTypeRef = new ReportContentsPages(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportContentsEvaluatesToTypeRef]);
     }
 
     internal sealed class ReportContentsIterator : IteratorBase

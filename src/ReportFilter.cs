@@ -3,10 +3,10 @@ using System.Xml;
 /// <summary>Wraps tGlobalTask.</summary>
 internal class ReportFilter : GatewayModel
 {
-    public ReportFilterFields FilterFields;
-    public ReportFilterValues FilterValues;
-    public ReportFilterRanges FilterRanges;
-    public ReportFilterOperators FilterOperators;
+    public ReportFilterFields ResourceRole;
+    public ReportFilterValues HumanPerformer;
+    public ReportFilterRanges Performer;
+    public ReportFilterOperators PotentialOwner;
     public ReportFilter(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -17,10 +17,10 @@ internal class ReportFilter : GatewayModel
     }
     private void InitializeMembers()
     {
-        FilterFields = new ReportFilterFields(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportFilterResourceRole]);
-        FilterValues = new ReportFilterValues(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportFilterHumanPerformer]);
-        FilterRanges = new ReportFilterRanges(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportFilterPerformer]);
-        FilterOperators = new ReportFilterOperators(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportFilterPotentialOwner]);
+        ResourceRole = new ReportFilterFields(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportFilterResourceRole]);
+        HumanPerformer = new ReportFilterValues(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportFilterHumanPerformer]);
+        Performer = new ReportFilterRanges(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportFilterPerformer]);
+        PotentialOwner = new ReportFilterOperators(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportFilterPotentialOwner]);
     }
     internal sealed class ReportFilterIterator : IteratorBase
     {

@@ -3,9 +3,9 @@ using System.Xml;
 /// <summary>Wraps tEscalation.</summary>
 internal sealed class ReportGrid : BaseModel
 {
-    public ReportGridColumns GridColumns;
-    public ReportGridRows GridRows;
-    public ReportGridCells GridCells;
+    public ReportGridColumns Name;
+    public ReportGridRows EscalationCode;
+    public ReportGridCells StructureRef;
     public ReportGrid(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -16,9 +16,9 @@ internal sealed class ReportGrid : BaseModel
     }
     private void InitializeMembers()
     {
-        GridColumns = new ReportGridColumns(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportGridName]);
-        GridRows = new ReportGridRows(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportGridEscalationCode]);
-        GridCells = new ReportGridCells(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportGridStructureRef]);
+        Name = new ReportGridColumns(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportGridName]);
+        EscalationCode = new ReportGridRows(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportGridEscalationCode]);
+        StructureRef = new ReportGridCells(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportGridStructureRef]);
     }
     internal sealed class ReportGridIterator : IteratorBase
     {

@@ -3,7 +3,7 @@ using System.Xml;
 /// <summary>Wraps tGlobalChoreographyTask.</summary>
 internal sealed class ReportGroup : DefinitionsModel2
 {
-    public ReportGroupKeys GroupKeys;
+    public ReportGroupKeys InitiatingParticipantRef;
     public ReportGroup(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -14,7 +14,7 @@ internal sealed class ReportGroup : DefinitionsModel2
     }
     private void InitializeMembers()
     {
-        GroupKeys = new ReportGroupKeys(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportGroupInitiatingParticipantRef]);
+        InitiatingParticipantRef = new ReportGroupKeys(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportGroupInitiatingParticipantRef]);
     }
     internal sealed class ReportGroupIterator : IteratorBase
     {

@@ -3,8 +3,8 @@ using System.Xml;
 /// <summary>Wraps tEventBasedGateway (eventBasedGateway).</summary>
 internal sealed class ReportImage : LaneModel2
 {
-    public ReportImageSource ImageSource;
-    public ReportImageCaption ImageCaption;
+    public ReportImageSource Instantiate;
+    public ReportImageCaption EventGatewayType;
     public ReportImage(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -15,8 +15,8 @@ internal sealed class ReportImage : LaneModel2
     }
     private void InitializeMembers()
     {
-        ImageSource = new ReportImageSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportImageInstantiate]);
-        ImageCaption = new ReportImageCaption(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportImageEventGatewayType]);
+        Instantiate = new ReportImageSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportImageInstantiate]);
+        EventGatewayType = new ReportImageCaption(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportImageEventGatewayType]);
     }
     internal sealed class ReportImageIterator : IteratorBase
     {

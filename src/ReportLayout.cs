@@ -3,9 +3,9 @@ using System.Xml;
 /// <summary>Wraps tExtension.</summary>
 internal sealed class ReportLayout : XmlRecordBase
 {
-    public ReportLayoutMargins LayoutMargins;
-    public ReportLayoutPadding LayoutPadding;
-    public ReportLayoutColumns LayoutColumns;
+    public ReportLayoutMargins Definition;
+    public ReportLayoutPadding MustUnderstand;
+    public ReportLayoutColumns Documentation;
     public ReportLayout(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -16,9 +16,9 @@ internal sealed class ReportLayout : XmlRecordBase
     }
     private void InitializeMembers()
     {
-        LayoutMargins = new ReportLayoutMargins(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportLayoutDefinition]);
-        LayoutPadding = new ReportLayoutPadding(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportLayoutMustUnderstand]);
-        LayoutColumns = new ReportLayoutColumns(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportLayoutDocumentation]);
+        Definition = new ReportLayoutMargins(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportLayoutDefinition]);
+        MustUnderstand = new ReportLayoutPadding(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportLayoutMustUnderstand]);
+        Documentation = new ReportLayoutColumns(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportLayoutDocumentation]);
     }
     internal sealed class ReportLayoutIterator : IteratorBase
     {

@@ -3,7 +3,7 @@ using System.Xml;
 /// <summary>Wraps tEscalationEventDefinition.</summary>
 internal sealed class ReportLegend : ArtifactModel2
 {
-    public ReportLegendEntries LegendEntries;
+    public ReportLegendEntries EscalationRef;
     public ReportLegend(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -14,7 +14,7 @@ internal sealed class ReportLegend : ArtifactModel2
     }
     private void InitializeMembers()
     {
-        LegendEntries = new ReportLegendEntries(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportLegendEscalationRef]);
+        EscalationRef = new ReportLegendEntries(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportLegendEscalationRef]);
     }
     internal sealed class ReportLegendIterator : IteratorBase
     {

@@ -3,7 +3,7 @@ using System.Xml;
 /// <summary>Wraps tExclusiveGateway (exclusiveGateway).</summary>
 internal sealed class ReportLink : LaneModel2
 {
-    public ReportLinkTarget LinkTarget;
+    public ReportLinkTarget Default;
     public ReportLink(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -14,7 +14,7 @@ internal sealed class ReportLink : LaneModel2
     }
     private void InitializeMembers()
     {
-        LinkTarget = new ReportLinkTarget(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportLinkDefault]);
+        Default = new ReportLinkTarget(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportLinkDefault]);
     }
     internal sealed class ReportLinkIterator : IteratorBase
     {

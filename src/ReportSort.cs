@@ -3,7 +3,7 @@ using System.Xml;
 /// <summary>Wraps tGlobalBusinessRuleTask.</summary>
 internal sealed class ReportSort : ReportFilter
 {
-    public ReportSortKeys SortKeys;
+    public ReportSortKeys Implementation;
     public ReportSort(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -14,7 +14,7 @@ internal sealed class ReportSort : ReportFilter
     }
     private void InitializeMembers()
     {
-        SortKeys = new ReportSortKeys(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSortImplementation]);
+        Implementation = new ReportSortKeys(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSortImplementation]);
     }
     internal sealed class ReportSortIterator : IteratorBase
     {

@@ -3,8 +3,8 @@ using System.Xml;
 /// <summary>Wraps tUserTask (userTask).</summary>
 internal sealed class ReportSummary : Pool
 {
-    public ReportSummaryLabel SummaryLabel;
-    public ReportSummaryValues SummaryValues;
+    public ReportSummaryLabel Implementation;
+    public ReportSummaryValues Rendering;
     public ReportSummary(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -15,8 +15,8 @@ internal sealed class ReportSummary : Pool
     }
     private void InitializeMembers()
     {
-        SummaryLabel = new ReportSummaryLabel(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSummaryImplementation]);
-        SummaryValues = new ReportSummaryValues(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSummaryRendering]);
+        Implementation = new ReportSummaryLabel(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSummaryImplementation]);
+        Rendering = new ReportSummaryValues(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ReportSummaryRendering]);
     }
     internal sealed class ReportSummaryIterator : IteratorBase
     {

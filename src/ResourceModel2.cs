@@ -94,11 +94,11 @@ internal sealed class ResourceModel2 : Condition
 		}
 	}
 
-	public ShadingAccessor Shadings;
+	public ShadingAccessor Name;
 
-	public FillAccessor Fills;
+	public FillAccessor SourceRef;
 
-	public PatternAccessor Patterns;
+	public PatternAccessor TargetRef;
 
 	public ResourceModel2(XmlNode node)
 		: base(node)
@@ -116,9 +116,9 @@ internal sealed class ResourceModel2 : Condition
 	/// </summary>
 	private void InitializeMembers()
 	{
-		Shadings = new ShadingAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModel2Name]);
-		Fills = new FillAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModel2SourceRef]);
-		Patterns = new PatternAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModel2TargetRef]);
+		Name = new ShadingAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModel2Name]);
+		SourceRef = new FillAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModel2SourceRef]);
+		TargetRef = new PatternAccessor(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ResourceModel2TargetRef]);
 	}
 
 	/// <summary>

@@ -3,9 +3,9 @@ using System.Xml;
 /// <summary>Wraps tDataStoreReference (dataStoreReference).</summary>
 internal sealed class SchemaModel : Gateway
 {
-    public TextSource078 SchemaLanguage;
-    public TextSource079 SchemaLocation;
-    public Role SchemaBody;
+    public TextSource078 ItemSubjectRef;
+    public TextSource079 DataStoreRef;
+    public Role DataState;
     public SchemaModel(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -16,9 +16,9 @@ internal sealed class SchemaModel : Gateway
     }
     private void InitializeMembers()
     {
-        SchemaLanguage = new TextSource078(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SchemaModelItemSubjectRef]);
-        SchemaLocation = new TextSource079(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SchemaModelDataStoreRef]);
-        SchemaBody = new Role(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SchemaModelDataState]);
+        ItemSubjectRef = new TextSource078(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SchemaModelItemSubjectRef]);
+        DataStoreRef = new TextSource079(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SchemaModelDataStoreRef]);
+        DataState = new Role(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SchemaModelDataState]);
     }
     internal sealed class ActionEnumerator : IteratorBase
     {

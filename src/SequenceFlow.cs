@@ -3,7 +3,7 @@ using System.Xml;
 /// <summary>Wraps tEvent (the event element; base of the catch and throw events).</summary>
 internal class SequenceFlow : Activity2
 {
-    public DataNodes Properties;
+    public DataNodes Property;
     public SequenceFlow(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -14,7 +14,7 @@ internal class SequenceFlow : Activity2
     }
     private void InitializeMembers()
     {
-        Properties = new DataNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SequenceFlowProperty]);
+        Property = new DataNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SequenceFlowProperty]);
     }
     internal sealed class CommentEnumerator : IteratorBase
     {

@@ -5,8 +5,8 @@ internal class SequenceFlowModel : Condition
 {
     public Plane2 SourceRef;
     public Bounds TargetRef;
-    public Label2 ConditionExpression;
-    public Waypoint Waypoints;
+    public Label2 Transformation;
+    public Waypoint Assignment;
 
     public SequenceFlowModel(XmlNode node) : base(node)
     {
@@ -22,8 +22,8 @@ internal class SequenceFlowModel : Condition
     {
         SourceRef = new Plane2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SequenceFlowModelSourceRef]);
         TargetRef = new Bounds(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SequenceFlowModelTargetRef]);
-        ConditionExpression = new Label2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SequenceFlowModelTransformation]);
-        Waypoints = new Waypoint(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SequenceFlowModelAssignment]);
+        Transformation = new Label2(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SequenceFlowModelTransformation]);
+        Assignment = new Waypoint(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SequenceFlowModelAssignment]);
     }
 
     [System.Reflection.DefaultMember("Item")]

@@ -3,8 +3,8 @@ using System.Xml;
 /// <summary>Wraps tParticipantMultiplicity.</summary>
 internal sealed class SignalModel : Condition
 {
-    public TextSource145 dcd;
-    public TextSource146 dce;
+    public TextSource145 Minimum;
+    public TextSource146 Maximum;
 
     public SignalModel(XmlNode node) : base(node)
     {
@@ -18,8 +18,8 @@ internal sealed class SignalModel : Condition
 
     private void InitializeMembers()
     {
-        dcd = new TextSource145(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SignalModelMinimum]);
-        dce = new TextSource146(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SignalModelMaximum]);
+        Minimum = new TextSource145(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SignalModelMinimum]);
+        Maximum = new TextSource146(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SignalModelMaximum]);
     }
 
     internal sealed class SignalModelIterator : IteratorBase

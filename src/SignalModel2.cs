@@ -3,9 +3,9 @@ using System.Xml;
 /// <summary>Wraps tError.</summary>
 internal sealed class SignalModel2 : BaseModel
 {
-    public aeb SignalTitle;
-    public aec SignalKey;
-    public aed SignalItem;
+    public aeb Name;
+    public aec ErrorCode;
+    public aed StructureRef;
     public SignalModel2(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -16,9 +16,9 @@ internal sealed class SignalModel2 : BaseModel
     }
     private void InitializeMembers()
     {
-        SignalTitle = new aeb(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SignalModel2Name]);
-        SignalKey = new aec(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SignalModel2ErrorCode]);
-        SignalItem = new aed(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SignalModel2StructureRef]);
+        Name = new aeb(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SignalModel2Name]);
+        ErrorCode = new aec(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SignalModel2ErrorCode]);
+        StructureRef = new aed(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SignalModel2StructureRef]);
     }
     internal sealed class aea : IteratorBase
     {

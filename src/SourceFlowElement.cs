@@ -3,9 +3,9 @@ using System.Xml;
 /// <summary>Wraps tResourceParameter.</summary>
 internal sealed class SourceFlowElement : Condition
 {
-    public TextSource162 eai;
-    public TextSource163 eaj;
-    public TextSource164 eak;
+    public TextSource162 Name;
+    public TextSource163 Type;
+    public TextSource164 IsRequired;
     public SourceFlowElement(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -16,9 +16,9 @@ internal sealed class SourceFlowElement : Condition
     }
     private void InitializeMembers()
     {
-        eai = new TextSource162(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SourceFlowElementName]);
-        eaj = new TextSource163(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SourceFlowElementTypeAttribute]);
-        eak = new TextSource164(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SourceFlowElementIsRequired]);
+        Name = new TextSource162(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SourceFlowElementName]);
+        Type = new TextSource163(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SourceFlowElementTypeAttribute]);
+        IsRequired = new TextSource164(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SourceFlowElementIsRequired]);
     }
     internal sealed class SourceFlowElementIterator : IteratorBase
     {

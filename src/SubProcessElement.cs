@@ -3,9 +3,9 @@ using System.Xml;
 /// <summary>Wraps tSendTask (sendTask).</summary>
 internal sealed class SubProcessElement : Pool
 {
-    public TextSource167 eay;
-    public TextSource168 eaz;
-    public TextSource169 eba;
+    public TextSource167 Implementation;
+    public TextSource168 MessageRef;
+    public TextSource169 OperationRef;
     public SubProcessElement(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -16,9 +16,9 @@ internal sealed class SubProcessElement : Pool
     }
     private void InitializeMembers()
     {
-        eay = new TextSource167(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubProcessElementImplementation]);
-        eaz = new TextSource168(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubProcessElementMessageRef]);
-        eba = new TextSource169(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubProcessElementOperationRef]);
+        Implementation = new TextSource167(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubProcessElementImplementation]);
+        MessageRef = new TextSource168(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubProcessElementMessageRef]);
+        OperationRef = new TextSource169(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubProcessElementOperationRef]);
     }
     internal sealed class FieldEnumerator : IteratorBase
     {

@@ -9,37 +9,21 @@ internal class Subprocess : Activity2 {
     /// Every accessor is assigned only in Init. Each one is bound to this instance and to one spec
     /// from the shared table.
     /// </summary>
-    public Subprocess.TextSource022 Header;
-    public Subprocess.TextSource023 Footer;
-    public Subprocess.TextSource024 Title;
-    public Subprocess.TextSource025 Summary;
-    public Subprocess.DefinitionCollection Items;
-    public Subprocess.DefinitionList Links;
-    public Subprocess.DefinitionGroup Notes;
-    public Subprocess.DefinitionSet Images;
-    public Subprocess.DefinitionReferences Tables;
-    public Subprocess.DefinitionEntries Rows;
-    public Subprocess.DefinitionItems Columns;
-    public Subprocess.DefinitionSlots Sections;
-    public Subprocess.DefinitionBlock Lists;
-    public Subprocess.DefinitionBag Keywords;
-    public Subprocess.DefinitionExtras References;
-    // The converter reads these members under the names below as well.
-    public Subprocess.TextSource022 ayj { get { return Header; } }
-    public Subprocess.TextSource023 ayk { get { return Footer; } }
-    public Subprocess.TextSource024 ayl { get { return Title; } }
-    public Subprocess.TextSource025 aym { get { return Summary; } }
-    public Subprocess.DefinitionCollection ayn { get { return Items; } }
-    public Subprocess.DefinitionList ayo { get { return Links; } }
-    public Subprocess.DefinitionGroup ayp { get { return Notes; } }
-    public Subprocess.DefinitionSet ayq { get { return Images; } }
-    public Subprocess.DefinitionReferences ayr { get { return Tables; } }
-    public Subprocess.DefinitionEntries ays { get { return Rows; } }
-    public Subprocess.DefinitionItems ayt { get { return Columns; } }
-    public Subprocess.DefinitionSlots ayu { get { return Sections; } }
-    public Subprocess.DefinitionBlock ayv { get { return Lists; } }
-    public Subprocess.DefinitionBag ayw { get { return Keywords; } }
-    public Subprocess.DefinitionExtras ayx { get { return References; } }
+    public Subprocess.TextSource022 IsForCompensation;
+    public Subprocess.TextSource023 StartQuantity;
+    public Subprocess.TextSource024 CompletionQuantity;
+    public Subprocess.TextSource025 Default;
+    public Subprocess.DefinitionCollection IoSpecification;
+    public Subprocess.DefinitionList Property;
+    public Subprocess.DefinitionGroup DataInputAssociation;
+    public Subprocess.DefinitionSet DataOutputAssociation;
+    public Subprocess.DefinitionReferences ResourceRole;
+    public Subprocess.DefinitionEntries HumanPerformer;
+    public Subprocess.DefinitionItems Performer;
+    public Subprocess.DefinitionSlots PotentialOwner;
+    public Subprocess.DefinitionBlock LoopCharacteristics;
+    public Subprocess.DefinitionBag MultiInstanceLoopCharacteristics;
+    public Subprocess.DefinitionExtras StandardLoopCharacteristics;
 
     public Subprocess(System.Xml.XmlNode node) : 
             base(node) {
@@ -58,21 +42,21 @@ internal class Subprocess : Activity2 {
     void Init() {
         // All accessors draw their spec from the same shared table. The key picks which child
         // elements an accessor matches, not the accessor class.
-        Header = new Subprocess.TextSource022(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessIsForCompensation]);
-        Footer = new Subprocess.TextSource023(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessStartQuantity]);
-        Title = new Subprocess.TextSource024(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessCompletionQuantity]);
-        Summary = new Subprocess.TextSource025(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessDefault]);
-        Items = new Subprocess.DefinitionCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessIoSpecification]);
-        Links = new Subprocess.DefinitionList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessProperty]);
-        Notes = new Subprocess.DefinitionGroup(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessDataInputAssociation]);
-        Images = new Subprocess.DefinitionSet(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessDataOutputAssociation]);
-        Tables = new Subprocess.DefinitionReferences(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessResourceRole]);
-        Rows = new Subprocess.DefinitionEntries(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessHumanPerformer]);
-        Columns = new Subprocess.DefinitionItems(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessPerformer]);
-        Sections = new Subprocess.DefinitionSlots(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessPotentialOwner]);
-        Lists = new Subprocess.DefinitionBlock(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessLoopCharacteristics]);
-        Keywords = new Subprocess.DefinitionBag(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessMultiInstanceLoopCharacteristics]);
-        References = new Subprocess.DefinitionExtras(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessStandardLoopCharacteristics]);
+        IsForCompensation = new Subprocess.TextSource022(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessIsForCompensation]);
+        StartQuantity = new Subprocess.TextSource023(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessStartQuantity]);
+        CompletionQuantity = new Subprocess.TextSource024(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessCompletionQuantity]);
+        Default = new Subprocess.TextSource025(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessDefault]);
+        IoSpecification = new Subprocess.DefinitionCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessIoSpecification]);
+        Property = new Subprocess.DefinitionList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessProperty]);
+        DataInputAssociation = new Subprocess.DefinitionGroup(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessDataInputAssociation]);
+        DataOutputAssociation = new Subprocess.DefinitionSet(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessDataOutputAssociation]);
+        ResourceRole = new Subprocess.DefinitionReferences(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessResourceRole]);
+        HumanPerformer = new Subprocess.DefinitionEntries(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessHumanPerformer]);
+        Performer = new Subprocess.DefinitionItems(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessPerformer]);
+        PotentialOwner = new Subprocess.DefinitionSlots(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessPotentialOwner]);
+        LoopCharacteristics = new Subprocess.DefinitionBlock(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessLoopCharacteristics]);
+        MultiInstanceLoopCharacteristics = new Subprocess.DefinitionBag(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessMultiInstanceLoopCharacteristics]);
+        StandardLoopCharacteristics = new Subprocess.DefinitionExtras(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SubprocessStandardLoopCharacteristics]);
     }
 
     public void WriteSchemaAttribute() {

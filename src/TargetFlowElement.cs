@@ -3,9 +3,9 @@ using System.Xml;
 /// <summary>Wraps tResourceParameterBinding (resourceParameterBinding).</summary>
 internal sealed class TargetFlowElement : Condition
 {
-    public TextSource165 eap;
-    public MappingSource eaq;
-    public PatternSource ear;
+    public TextSource165 ParameterRef;
+    public MappingSource Expression;
+    public PatternSource FormalExpression;
     public TargetFlowElement(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -16,9 +16,9 @@ internal sealed class TargetFlowElement : Condition
     }
     private void InitializeMembers()
     {
-        eap = new TextSource165(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TargetFlowElementParameterRef]);
-        eaq = new MappingSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TargetFlowElementExpression]);
-        ear = new PatternSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TargetFlowElementFormalExpression]);
+        ParameterRef = new TextSource165(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TargetFlowElementParameterRef]);
+        Expression = new MappingSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TargetFlowElementExpression]);
+        FormalExpression = new PatternSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TargetFlowElementFormalExpression]);
     }
     public sealed class TextSource165
     {

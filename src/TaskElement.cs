@@ -3,8 +3,8 @@ using System.Xml;
 /// <summary>Wraps tScriptTask (scriptTask).</summary>
 internal sealed class TaskElement : Pool
 {
-    public TextSource166 eau;
-    public QueueSource eav;
+    public TextSource166 ScriptFormat;
+    public QueueSource Script;
     public TaskElement(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -15,8 +15,8 @@ internal sealed class TaskElement : Pool
     }
     private void InitializeMembers()
     {
-        eau = new TextSource166(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskElementScriptFormat]);
-        eav = new QueueSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskElementScript]);
+        ScriptFormat = new TextSource166(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskElementScriptFormat]);
+        Script = new QueueSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TaskElementScript]);
     }
     internal sealed class ListEnumerator : IteratorBase
     {

@@ -55,7 +55,7 @@ internal sealed class TextModel : ArtifactModel2
 		}
 	}
 
-	public ImageCollection Images;
+	public ImageCollection Condition;
 
 	public TextModel(XmlNode node)
 		: base(node)
@@ -70,7 +70,7 @@ internal sealed class TextModel : ArtifactModel2
 
 	private void InitializeMembers()
 	{
-		Images = new ImageCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TextModelCondition]);
+		Condition = new ImageCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TextModelCondition]);
 	}
 
 	/// <summary>

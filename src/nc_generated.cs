@@ -6,24 +6,24 @@ using System.Xml;
 /// fields, which are filled in Initialize.
 /// </summary>
 internal class ProcessModel2 : BaseModel {
-    public TextSource046 Descriptors;
-    public TextSource047 Bindings;
-    public AssignmentNodes QlItems;
-    public ResultNodes KaItems;
-    public ScriptNodes StyleItems;
-    public ExpressionNodes TemplateItems;
-    public ParticipantRefNodes ArxItems;
-    public LinkNodes AgfItems;
-    public OutputNodes IaItems;
-    public InputNodes ThemeItems;
-    public MultiInstanceNodes RvItems;
-    public ReceiveNodes AgbItems;
-    public SendNodes RxItems;
-    public ServiceNodes QmItems;
-    public UserNodes KbItems;
-    public ManualNodes VvItems;
-    public BusinessRuleNodes ModuleItems;
-    public EventDefinitionNodes ResourceItems;
+    public TextSource046 Name;
+    public TextSource047 IsClosed;
+    public AssignmentNodes Participants;
+    public ResultNodes MessageFlow;
+    public ScriptNodes Artifact;
+    public ExpressionNodes Association;
+    public ParticipantRefNodes Group;
+    public LinkNodes TextAnnotation;
+    public OutputNodes ConversationNode;
+    public InputNodes CallConversation;
+    public MultiInstanceNodes Conversation;
+    public ReceiveNodes SubConversation;
+    public SendNodes ConversationAssociation;
+    public ServiceNodes ParticipantAssociation;
+    public UserNodes MessageFlowAssociation;
+    public ManualNodes CorrelationKey;
+    public BusinessRuleNodes ChoreographyRef;
+    public EventDefinitionNodes ConversationLink;
 
     public ProcessModel2(XmlNode node)
         : base(node) {
@@ -47,24 +47,24 @@ internal class ProcessModel2 : BaseModel {
     /// element, so BaseModel has to derive from XmlRecordBase.
     /// </summary>
     private void Initialize() {
-        Descriptors = new TextSource046(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2Name]);
-        Bindings = new TextSource047(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2IsClosed]);
-        QlItems = new AssignmentNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2Participant]);
-        KaItems = new ResultNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2MessageFlow]);
-        StyleItems = new ScriptNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2Artifact]);
-        TemplateItems = new ExpressionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2Association]);
-        ArxItems = new ParticipantRefNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2Group]);
-        AgfItems = new LinkNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2TextAnnotation]);
-        IaItems = new OutputNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2ConversationNode]);
-        ThemeItems = new InputNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2CallConversation]);
-        RvItems = new MultiInstanceNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2Conversation]);
-        AgbItems = new ReceiveNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2SubConversation]);
-        RxItems = new SendNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2ConversationAssociation]);
-        QmItems = new ServiceNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2ParticipantAssociation]);
-        KbItems = new UserNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2MessageFlowAssociation]);
-        VvItems = new ManualNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2CorrelationKey]);
-        ModuleItems = new BusinessRuleNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2ChoreographyRef]);
-        ResourceItems = new EventDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2ConversationLink]);
+        Name = new TextSource046(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2Name]);
+        IsClosed = new TextSource047(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2IsClosed]);
+        Participants = new AssignmentNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2Participant]);
+        MessageFlow = new ResultNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2MessageFlow]);
+        Artifact = new ScriptNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2Artifact]);
+        Association = new ExpressionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2Association]);
+        Group = new ParticipantRefNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2Group]);
+        TextAnnotation = new LinkNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2TextAnnotation]);
+        ConversationNode = new OutputNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2ConversationNode]);
+        CallConversation = new InputNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2CallConversation]);
+        Conversation = new MultiInstanceNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2Conversation]);
+        SubConversation = new ReceiveNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2SubConversation]);
+        ConversationAssociation = new SendNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2ConversationAssociation]);
+        ParticipantAssociation = new ServiceNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2ParticipantAssociation]);
+        MessageFlowAssociation = new UserNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2MessageFlowAssociation]);
+        CorrelationKey = new ManualNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2CorrelationKey]);
+        ChoreographyRef = new BusinessRuleNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2ChoreographyRef]);
+        ConversationLink = new EventDefinitionNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ProcessModel2ConversationLink]);
     }
 
     public void AddSchemaReference() {

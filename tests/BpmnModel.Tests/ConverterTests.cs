@@ -15,7 +15,7 @@ public class ConverterTests
 
     internal static Element Convert()
     {
-        return ElementConverter.ToElement(DefinitionsLoader.LoadDefinitions(DocumentTests.Sample).Items.First());
+        return ElementConverter.ToElement(DefinitionsLoader.LoadDefinitions(DocumentTests.Sample).Definitions.First());
     }
 
     static Element ById(List<Element> list, string id)

@@ -7,7 +7,7 @@ public class SemanticClassesTests
 {
     static DefinitionsRootModel LoadProcess(string path)
     {
-        return DefinitionsLoader.LoadDefinitions(path).Items.Single().Slot39.Cast<DefinitionsRootModel>().Single();
+        return DefinitionsLoader.LoadDefinitions(path).Definitions.Single().Process.Cast<DefinitionsRootModel>().Single();
     }
 
     [Fact]
@@ -15,75 +15,75 @@ public class SemanticClassesTests
     {
         DefinitionsRootModel process = LoadProcess(DocumentTests.Sample);
         Assert.Equal("Process_Order", process.Id.GetValue());
-        Assert.Equal("Handle order", process.Heading.GetValue());
+        Assert.Equal("Handle order", process.Name.GetValue());
 
-        Pool[] tasks = process.Nodes.Cast<Pool>().ToArray();
-        Assert.Equal(3, process.Nodes.ItemCount());
+        Pool[] tasks = process.Task.Cast<Pool>().ToArray();
+        Assert.Equal(3, process.Task.ItemCount());
         Assert.Equal(new[] { "Task_Check", "Task_Confirm", "Task_Reject" }, tasks.Select(t => t.Id.GetValue()).ToArray());
         Assert.Equal(new[] { "Check stock", "Confirm order", "Reject order" }, tasks.Select(t => t.Name.GetValue()).ToArray());
         Assert.Equal("Flow_1", tasks[0].Incoming.Cast<LoopCharacteristicsNode>().Single().GetTitle());
         Assert.Equal("Flow_2", tasks[0].Outgoing.Cast<LoopCharacteristicsNode>().Single().GetTitle());
 
-        ProcessElement start = process.Markers.Cast<ProcessElement>().Single();
+        ProcessElement start = process.StartEvent.Cast<ProcessElement>().Single();
         Assert.Equal("Start_1", start.Id.GetValue());
         Assert.Equal("Order received", start.Name.GetValue());
         Assert.Equal(1, start.Outgoing.lsg());
-        Assert.Equal("MessageEventDefinition_1", start.TableNodes.Cast<DefinitionsModel>().Single().Id.GetValue());
-        Assert.Equal(1, start.TableNodes.TableCount());
-        Assert.False(start.MapNodes.Cast<object>().Any());
+        Assert.Equal("MessageEventDefinition_1", start.MessageEventDefinition.Cast<DefinitionsModel>().Single().Id.GetValue());
+        Assert.Equal(1, start.MessageEventDefinition.TableCount());
+        Assert.False(start.TimerEventDefinition.Cast<object>().Any());
 
-        ReportLink gateway = process.Filters.Cast<ReportLink>().Single();
+        ReportLink gateway = process.ExclusiveGateway.Cast<ReportLink>().Single();
         Assert.Equal("Gateway_Stock", gateway.Id.GetValue());
         Assert.Equal("In stock?", gateway.Name.GetValue());
-        Assert.Equal("Flow_No", gateway.LinkTarget.GetValue());
+        Assert.Equal("Flow_No", gateway.Default.GetValue());
         Assert.Equal(new[] { "Flow_Yes", "Flow_No" }, gateway.Outgoing.Cast<LoopCharacteristicsNode>().Select(n => n.GetTitle()).ToArray());
-        Assert.False(gateway.Rows.HasValue());
+        Assert.False(gateway.GatewayDirection.HasValue());
 
-        ExtensionModel2 data = process.Formats.Cast<ExtensionModel2>().Single();
+        ExtensionModel2 data = process.DataObject.Cast<ExtensionModel2>().Single();
         Assert.Equal("DataObject_Order", data.Id.GetValue());
         Assert.Equal("Order", data.Name.GetValue());
-        Assert.False(data.ExtensionType.HasValue());
+        Assert.False(data.IsCollection.HasValue());
     }
 
     [Fact]
     public void FlowsLanesAndCollaborationAreReadThroughTheTypedClasses()
     {
-        Nodes definitions = DefinitionsLoader.LoadDefinitions(DocumentTests.Sample).Items.Single();
-        DefinitionsRootModel process = definitions.Slot39.GetFirst();
+        Nodes definitions = DefinitionsLoader.LoadDefinitions(DocumentTests.Sample).Definitions.Single();
+        DefinitionsRootModel process = definitions.Process.GetFirst();
 
-        EventDefinitionElement[] flows = process.Regions.Cast<EventDefinitionElement>().ToArray();
+        EventDefinitionElement[] flows = process.SequenceFlow.Cast<EventDefinitionElement>().ToArray();
         Assert.Equal(6, flows.Length);
         EventDefinitionElement yes = flows.Single(f => f.Id.GetValue() == "Flow_Yes");
         Assert.Equal("yes", yes.Name.GetValue());
-        Assert.Equal("Gateway_Stock", yes.ejl.GetValue());
-        Assert.Equal("Task_Confirm", yes.ejm.GetValue());
-        Assert.False(yes.ejn.HasValue());
-        Assert.Equal("${inStock}", yes.ejo.Cast<ReportBanner>().Single().GetValue());
-        Assert.Equal(0, flows[0].ejo.oeq());
+        Assert.Equal("Gateway_Stock", yes.SourceRef.GetValue());
+        Assert.Equal("Task_Confirm", yes.TargetRef.GetValue());
+        Assert.False(yes.IsImmediate.HasValue());
+        Assert.Equal("${inStock}", yes.ConditionExpression.Cast<ReportBanner>().Single().GetValue());
+        Assert.Equal(0, flows[0].ConditionExpression.oeq());
 
-        MessageModel laneSet = process.Maps.Cast<MessageModel>().Single();
+        MessageModel laneSet = process.LaneSet.Cast<MessageModel>().Single();
         Assert.Equal("LaneSet_1", laneSet.Id.GetValue());
-        ArtifactModel lane = laneSet.FacetList.Cast<ArtifactModel>().Single();
+        ArtifactModel lane = laneSet.Lane.Cast<ArtifactModel>().Single();
         Assert.Equal("Lane_Sales", lane.Id.GetValue());
-        Assert.Equal("Sales", lane.AttributeBinding.GetValue());
-        Assert.Equal(6, lane.AttributeList.met());
+        Assert.Equal("Sales", lane.Name.GetValue());
+        Assert.Equal(6, lane.FlowNodeRef.met());
         Assert.Equal(new[] { "Start_1", "Task_Check", "Gateway_Stock", "Task_Confirm", "Task_Reject", "End_1" },
-            lane.AttributeList.Cast<StandardLoopNode>().Select(n => n.GetLabel()).ToArray());
-        Assert.False(lane.ElementList.mex());
+            lane.FlowNodeRef.Cast<StandardLoopNode>().Select(n => n.GetLabel()).ToArray());
+        Assert.False(lane.ChildLaneSet.mex());
 
-        ProcessModel2 collaboration = definitions.Slot14.Cast<ProcessModel2>().Single();
+        ProcessModel2 collaboration = definitions.Collaboration.Cast<ProcessModel2>().Single();
         Assert.Equal("Collaboration_1", collaboration.Id.GetValue());
-        DataStoreModel[] participants = collaboration.QlItems.Cast<DataStoreModel>().ToArray();
+        DataStoreModel[] participants = collaboration.Participants.Cast<DataStoreModel>().ToArray();
         Assert.Equal(new[] { "Participant_Shop", "Participant_Customer" }, participants.Select(p => p.Id.GetValue()).ToArray());
-        Assert.Equal(new[] { "Shop", "Customer" }, participants.Select(p => p.dbo.GetValue()).ToArray());
-        Assert.Equal("Process_Order", participants[0].dbp.GetValue());
-        Assert.False(participants[1].dbp.HasValue());
-        TaskModel message = collaboration.KaItems.Cast<TaskModel>().Single();
+        Assert.Equal(new[] { "Shop", "Customer" }, participants.Select(p => p.Name.GetValue()).ToArray());
+        Assert.Equal("Process_Order", participants[0].ProcessRef.GetValue());
+        Assert.False(participants[1].ProcessRef.HasValue());
+        TaskModel message = collaboration.MessageFlow.Cast<TaskModel>().Single();
         Assert.Equal("MessageFlow_1", message.Id.GetValue());
-        Assert.Equal("Confirmation", message.Color.GetValue());
-        Assert.Equal("Task_Confirm", message.Height.GetValue());
-        Assert.Equal("Participant_Customer", message.Width.GetValue());
-        Assert.False(message.Size.HasValue());
+        Assert.Equal("Confirmation", message.Name.GetValue());
+        Assert.Equal("Task_Confirm", message.SourceRef.GetValue());
+        Assert.Equal("Participant_Customer", message.TargetRef.GetValue());
+        Assert.False(message.MessageRef.HasValue());
     }
 
     [Fact]
@@ -93,11 +93,11 @@ public class SemanticClassesTests
         try
         {
             DefinitionsLoader loader = DefinitionsLoader.LoadDefinitions(DocumentTests.Sample);
-            DefinitionsRootModel process = loader.Items.Single().Slot39.GetFirst();
-            process.Nodes.ItemAt(1).Name.SetValue("Confirm & ship");
+            DefinitionsRootModel process = loader.Definitions.Single().Process.GetFirst();
+            process.Task.ItemAt(1).Name.SetValue("Confirm & ship");
             XmlDocumentHelper.SaveToFileWithEncoding(loader, path, "utf-8");
 
-            Pool[] tasks = LoadProcess(path).Nodes.Cast<Pool>().ToArray();
+            Pool[] tasks = LoadProcess(path).Task.Cast<Pool>().ToArray();
             Assert.Equal(new[] { "Check stock", "Confirm & ship", "Reject order" }, tasks.Select(t => t.Name.GetValue()).ToArray());
             Assert.Equal("Task_Confirm", tasks[1].Id.GetValue());
         }
