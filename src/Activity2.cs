@@ -37,17 +37,17 @@ internal class Activity2 : Gateway
             this.spec = spec;
         }
 
-        public LoopCharacteristicsNode bfl(int index)
+        public LoopCharacteristicsNode GetAt(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(spec, index));
         }
 
-        public bool lsa()
+        public bool HasItems()
         {
-            return lsb() > 0;
+            return GetCount() > 0;
         }
 
-        public int lsb()
+        public int GetCount()
         {
             return owner.CountMatches(spec);
         }
@@ -70,17 +70,17 @@ internal class Activity2 : Gateway
             this.spec = spec;
         }
 
-        public LoopCharacteristicsNode bfq(int index)
+        public LoopCharacteristicsNode GetAt(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(spec, index));
         }
 
-        public bool lsf()
+        public bool HasItems()
         {
-            return lsg() > 0;
+            return GetCount() > 0;
         }
 
-        public int lsg()
+        public int GetCount()
         {
             return owner.CountMatches(spec);
         }

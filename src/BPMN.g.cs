@@ -321,15 +321,15 @@ internal sealed class EventModel2 : Condition
         {
             return new StandardLoopNode.LabelIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool mot()
+        public bool HasItems()
         {
-            return mou() > 0;
+            return GetCount() > 0;
         }
-        public int mou()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public StandardLoopNode chh(int index)
+        public StandardLoopNode GetAt(int index)
         {
             return new StandardLoopNode(owner.FindNodeAt(info, index));
         }
@@ -351,15 +351,15 @@ internal sealed class EventModel2 : Condition
         {
             return new StandardLoopNode.LabelIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool moy()
+        public bool HasItems()
         {
-            return moz() > 0;
+            return GetCount() > 0;
         }
-        public int moz()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public StandardLoopNode chm(int index)
+        public StandardLoopNode GetAt(int index)
         {
             return new StandardLoopNode(owner.FindNodeAt(info, index));
         }
@@ -381,15 +381,15 @@ internal sealed class EventModel2 : Condition
         {
             return new StandardLoopNode.LabelIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool mpd()
+        public bool HasItems()
         {
-            return mpe() > 0;
+            return GetCount() > 0;
         }
-        public int mpe()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public StandardLoopNode chr(int index)
+        public StandardLoopNode GetAt(int index)
         {
             return new StandardLoopNode(owner.FindNodeAt(info, index));
         }
@@ -411,15 +411,15 @@ internal sealed class EventModel2 : Condition
         {
             return new StandardLoopNode.LabelIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool mpi()
+        public bool HasItems()
         {
-            return mpj() > 0;
+            return GetCount() > 0;
         }
-        public int mpj()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public StandardLoopNode chw(int index)
+        public StandardLoopNode GetAt(int index)
         {
             return new StandardLoopNode(owner.FindNodeAt(info, index));
         }
@@ -533,15 +533,15 @@ internal sealed class FlowModel : BaseModel
         {
             return new CallModel.ValidationGroupEnumerator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool mpt()
+        public bool HasItems()
         {
-            return mpu() > 0;
+            return GetCount() > 0;
         }
-        public int mpu()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public CallModel cih(int index)
+        public CallModel GetAt(int index)
         {
             return new CallModel(owner.FindNodeAt(info, index));
         }
@@ -793,15 +793,15 @@ internal sealed class ServiceTaskModel : NoteModel
         {
             return new ReportBanner.ReportBannerIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool mqk()
+        public bool HasItems()
         {
-            return mql() > 0;
+            return GetCount() > 0;
         }
-        public int mql()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportBanner ciz(int index)
+        public ReportBanner GetAt(int index)
         {
             return new ReportBanner(owner.FindNodeAt(info, index));
         }
@@ -823,15 +823,15 @@ internal sealed class ServiceTaskModel : NoteModel
         {
             return new ParticipantModel2.ReportElementIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool mqp()
+        public bool HasItems()
         {
-            return mqq() > 0;
+            return GetCount() > 0;
         }
-        public int mqq()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ParticipantModel2 cje(int index)
+        public ParticipantModel2 GetAt(int index)
         {
             return new ParticipantModel2(owner.FindNodeAt(info, index));
         }
@@ -1442,15 +1442,15 @@ internal sealed class CallModel : Condition
         {
             return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool mrg()
+        public bool HasItems()
         {
-            return mrh() > 0;
+            return GetCount() > 0;
         }
-        public int mrh()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public LoopCharacteristicsNode cjw(int index)
+        public LoopCharacteristicsNode GetAt(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
@@ -1472,15 +1472,15 @@ internal sealed class CallModel : Condition
         {
             return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool mro()
+        public bool HasItems()
         {
-            return mrp() > 0;
+            return GetCount() > 0;
         }
-        public int mrp()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public LoopCharacteristicsNode cke(int index)
+        public LoopCharacteristicsNode GetAt(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
@@ -1502,15 +1502,15 @@ internal sealed class CallModel : Condition
         {
             return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool mrt()
+        public bool HasItems()
         {
-            return mru() > 0;
+            return GetCount() > 0;
         }
-        public int mru()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public LoopCharacteristicsNode ckj(int index)
+        public LoopCharacteristicsNode GetAt(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
@@ -1604,15 +1604,15 @@ internal sealed class ResourceModel : Condition
         {
             return new StandardLoopNode.LabelIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool msb()
+        public bool HasItems()
         {
-            return msc() > 0;
+            return GetCount() > 0;
         }
-        public int msc()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public StandardLoopNode ckr(int index)
+        public StandardLoopNode GetAt(int index)
         {
             return new StandardLoopNode(owner.FindNodeAt(info, index));
         }
@@ -1634,15 +1634,15 @@ internal sealed class ResourceModel : Condition
         {
             return new StandardLoopNode.LabelIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool msg()
+        public bool HasItems()
         {
-            return msh() > 0;
+            return GetCount() > 0;
         }
-        public int msh()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public StandardLoopNode ckw(int index)
+        public StandardLoopNode GetAt(int index)
         {
             return new StandardLoopNode(owner.FindNodeAt(info, index));
         }
@@ -1664,15 +1664,15 @@ internal sealed class ResourceModel : Condition
         {
             return new StandardLoopNode.LabelIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool msl()
+        public bool HasItems()
         {
-            return msm() > 0;
+            return GetCount() > 0;
         }
-        public int msm()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public StandardLoopNode clb(int index)
+        public StandardLoopNode GetAt(int index)
         {
             return new StandardLoopNode(owner.FindNodeAt(info, index));
         }
@@ -1694,15 +1694,15 @@ internal sealed class ResourceModel : Condition
         {
             return new StandardLoopNode.LabelIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool msq()
+        public bool HasItems()
         {
-            return msr() > 0;
+            return GetCount() > 0;
         }
-        public int msr()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public StandardLoopNode clg(int index)
+        public StandardLoopNode GetAt(int index)
         {
             return new StandardLoopNode(owner.FindNodeAt(info, index));
         }
@@ -1790,15 +1790,15 @@ internal sealed class DataModel2 : BaseModel
         {
             return new MessageModel2.NodeEnumerator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
-        public bool mun()
+        public bool HasItems()
         {
-            return muo() > 0;
+            return GetCount() > 0;
         }
-        public int muo()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public MessageModel2 cqm(int index)
+        public MessageModel2 GetAt(int index)
         {
             return new MessageModel2(owner.FindNodeAt(info, index));
         }

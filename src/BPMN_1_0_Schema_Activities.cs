@@ -85,15 +85,15 @@ internal class ActivityModel2 : Activity2
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public ChoreographyNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public LoopCharacteristicsNode cae(int index)
+		public LoopCharacteristicsNode GetAt(int index)
 		{
 			return new LoopCharacteristicsNode(owner.FindNodeAt(spec, index));
 		}
-		public bool mjr()
+		public bool HasItems()
 		{
-			return mjs() > 0;
+			return GetCount() > 0;
 		}
-		public int mjs()
+		public int GetCount()
 		{
 			return owner.CountMatches(spec);
 		}
@@ -110,15 +110,15 @@ internal class ActivityModel2 : Activity2
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public ConversationNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public Importing caj(int index)
+		public Importing GetAt(int index)
 		{
 			return new Importing(owner.FindNodeAt(spec, index));
 		}
-		public bool mjw()
+		public bool HasItems()
 		{
-			return mjx() > 0;
+			return GetCount() > 0;
 		}
-		public int mjx()
+		public int GetCount()
 		{
 			return owner.CountMatches(spec);
 		}
@@ -195,15 +195,15 @@ internal sealed class ActivityWithIoModel : ActivityModel2
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public CallNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public LinkModel caw(int index)
+		public LinkModel GetAt(int index)
 		{
 			return new LinkModel(owner.FindNodeAt(spec, index));
 		}
-		public bool mkj()
+		public bool HasItems()
 		{
-			return mkk() > 0;
+			return GetCount() > 0;
 		}
-		public int mkk()
+		public int GetCount()
 		{
 			return owner.CountMatches(spec);
 		}

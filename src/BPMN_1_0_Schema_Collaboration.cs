@@ -88,15 +88,15 @@ internal sealed class Diagram2 : Collaboration
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public EventNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public bool mjf()
+		public bool HasItems()
 		{
-			return mjg() > 0;
+			return GetCount() > 0;
 		}
-		public int mjg()
+		public int GetCount()
 		{
 			return owner.CountMatches(spec);
 		}
-		public ReportBanner bzt(int index)
+		public ReportBanner GetAt(int index)
 		{
 			return new ReportBanner(owner.FindNodeAt(spec, index));
 		}
@@ -194,15 +194,15 @@ internal class Association2 : XmlRecordBase
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public SequenceFlowNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public bool mmg()
+		public bool HasItems()
 		{
-			return mmh() > 0;
+			return GetCount() > 0;
 		}
-		public int mmh()
+		public int GetCount()
 		{
 			return owner.CountMatches(spec);
 		}
-		public CollectionEnumeratorF ccs(int index)
+		public CollectionEnumeratorF GetAt(int index)
 		{
 			return new CollectionEnumeratorF(owner.FindNodeAt(spec, index));
 		}
@@ -217,15 +217,15 @@ internal class Association2 : XmlRecordBase
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public MessageFlowNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public bool mml()
+		public bool HasItems()
 		{
-			return mmm() > 0;
+			return GetCount() > 0;
 		}
-		public int mmm()
+		public int GetCount()
 		{
 			return owner.CountMatches(spec);
 		}
-		public ReportPreface ccx(int index)
+		public ReportPreface GetAt(int index)
 		{
 			return new ReportPreface(owner.FindNodeAt(spec, index));
 		}

@@ -183,15 +183,15 @@ internal sealed class Waypoint : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public GatewayNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public bool mke()
+		public bool HasItems()
 		{
-			return mkf() > 0;
+			return GetCount() > 0;
 		}
-		public int mkf()
+		public int GetCount()
 		{
 			return owner.CountMatches(spec);
 		}
-		public ReportBanner car(int index)
+		public ReportBanner GetAt(int index)
 		{
 			return new ReportBanner(owner.FindNodeAt(spec, index));
 		}
@@ -206,15 +206,15 @@ internal sealed class Waypoint : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public TaskNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public bool mko()
+		public bool HasItems()
 		{
-			return mkp() > 0;
+			return GetCount() > 0;
 		}
-		public int mkp()
+		public int GetCount()
 		{
 			return owner.CountMatches(spec);
 		}
-		public ReportBanner cbb(int index)
+		public ReportBanner GetAt(int index)
 		{
 			return new ReportBanner(owner.FindNodeAt(spec, index));
 		}

@@ -68,15 +68,15 @@ internal class EventModel : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public TimerNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public Importing cbu(int index)
+		public Importing GetAt(int index)
 		{
 			return new Importing(owner.FindNodeAt(spec, index));
 		}
-		public bool mli()
+		public bool HasItems()
 		{
-			return mlj() > 0;
+			return GetCount() > 0;
 		}
-		public int mlj()
+		public int GetCount()
 		{
 			return owner.CountMatches(spec);
 		}
@@ -97,15 +97,15 @@ internal class EventModel : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public PoolNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public LoopCharacteristicsNode ccc(int index)
+		public LoopCharacteristicsNode GetAt(int index)
 		{
 			return new LoopCharacteristicsNode(owner.FindNodeAt(spec, index));
 		}
-		public bool mlq()
+		public bool HasItems()
 		{
-			return mlr() > 0;
+			return GetCount() > 0;
 		}
-		public int mlr()
+		public int GetCount()
 		{
 			return owner.CountMatches(spec);
 		}
@@ -120,15 +120,15 @@ internal class EventModel : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public SignalNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public LoopCharacteristicsNode cch(int index)
+		public LoopCharacteristicsNode GetAt(int index)
 		{
 			return new LoopCharacteristicsNode(owner.FindNodeAt(spec, index));
 		}
-		public bool mlv()
+		public bool HasItems()
 		{
-			return mlw() > 0;
+			return GetCount() > 0;
 		}
-		public int mlw()
+		public int GetCount()
 		{
 			return owner.CountMatches(spec);
 		}
@@ -201,15 +201,15 @@ internal sealed class EventWithDefinitionModel : EventModel
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public ErrorNodes(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public LinkModel cbj(int index)
+		public LinkModel GetAt(int index)
 		{
 			return new LinkModel(owner.FindNodeAt(spec, index));
 		}
-		public bool mkw()
+		public bool HasItems()
 		{
-			return mkx() > 0;
+			return GetCount() > 0;
 		}
-		public int mkx()
+		public int GetCount()
 		{
 			return owner.CountMatches(spec);
 		}

@@ -60,15 +60,15 @@ internal sealed class BoundaryEventModel : ReportFilter
             owner = parent;
             info = spec;
         }
-        public TextElement lep(int index)
+        public TextElement GetAt(int index)
         {
             return new TextElement(owner.FindNodeAt(info, index));
         }
-        public bool qob()
+        public bool HasItems()
         {
-            return qoc() > 0;
+            return GetCount() > 0;
         }
-        public int qoc()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }

@@ -39,15 +39,15 @@ internal sealed class ContainerNode : PlainNode
             owner = parent;
             info = spec;
         }
-        public bool qib()
+        public bool HasItems()
         {
-            return qic() > 0;
+            return GetCount() > 0;
         }
-        public int qic()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportGlossary kvv(int index)
+        public ReportGlossary GetAt(int index)
         {
             return new ReportGlossary(owner.FindNodeAt(info, index));
         }
@@ -66,15 +66,15 @@ internal sealed class ContainerNode : PlainNode
             owner = parent;
             info = spec;
         }
-        public bool qhw()
+        public bool HasItems()
         {
-            return qhx() > 0;
+            return GetCount() > 0;
         }
-        public int qhx()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportIndex kvq(int index)
+        public ReportIndex GetAt(int index)
         {
             return new ReportIndex(owner.FindNodeAt(info, index));
         }
@@ -274,15 +274,15 @@ internal sealed class ReportSection : ReportHeader
             owner = parent;
             info = spec;
         }
-        public bool qjg()
+        public bool HasItems()
         {
-            return qjh() > 0;
+            return GetCount() > 0;
         }
-        public int qjh()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportDetail kwz(int index)
+        public ReportDetail GetAt(int index)
         {
             return new ReportDetail(owner.FindNodeAt(info, index));
         }
@@ -504,15 +504,15 @@ internal sealed class ShapeSpec : ReportRevision
             owner = parent;
             info = spec;
         }
-        public bool qrp()
+        public bool HasItems()
         {
-            return qrq() > 0;
+            return GetCount() > 0;
         }
-        public int qrq()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportDetail lis(int index)
+        public ReportDetail GetAt(int index)
         {
             return new ReportDetail(owner.FindNodeAt(info, index));
         }
@@ -624,15 +624,15 @@ internal sealed class ReportIndex : ReportAppendix
         {
             return new FontSpec(owner.FindNode(info));
         }
-        public bool qmi()
+        public bool HasItems()
         {
-            return qmj() > 0;
+            return GetCount() > 0;
         }
-        public int qmj()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public FontSpec lbi(int index)
+        public FontSpec GetAt(int index)
         {
             return new FontSpec(owner.FindNodeAt(info, index));
         }

@@ -86,15 +86,15 @@ internal sealed class Caching : Gateway
             owner = parent;
             info = spec;
         }
-        public ItemModel ehy(int index)
+        public ItemModel GetAt(int index)
         {
             return new ItemModel(owner.FindNodeAt(info, index));
         }
-        public bool ocs()
+        public bool HasItems()
         {
-            return oct() > 0;
+            return GetCount() > 0;
         }
-        public int oct()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }

@@ -62,15 +62,15 @@ internal sealed class ChoreographyModel : LaneModel2
 		{
 			return new ReportBanner.ReportBannerIterator(XmlHelper.GetChildElements(record.GetNode(), spec).GetEnumerator());
 		}
-		public bool nje()
+		public bool HasItems()
 		{
-			return njf() > 0;
+			return GetCount() > 0;
 		}
-		public int njf()
+		public int GetCount()
 		{
 			return record.CountMatches(spec);
 		}
-		public ReportBanner dhd(int index)
+		public ReportBanner GetAt(int index)
 		{
 			return new ReportBanner(record.FindNodeAt(spec, index));
 		}

@@ -169,13 +169,13 @@ internal class Collaboration : Subprocess {
             record = owner;
             spec = nodeSpec;
         }
-        public Diagram2 bgh(int index) {
+        public Diagram2 GetAt(int index) {
             return new Diagram2(record.FindNodeAt(spec, index));
         }
-        public bool lsu() {
-            return lsv() > 0;
+        public bool HasItems() {
+            return GetCount() > 0;
         }
-        public int lsv() {
+        public int GetCount() {
             return record.CountMatches(spec);
         }
         public System.Collections.IEnumerator GetEnumerator() {
@@ -194,13 +194,13 @@ internal class Collaboration : Subprocess {
             record = owner;
             spec = nodeSpec;
         }
-        public Label2 bgm(int index) {
+        public Label2 GetAt(int index) {
             return new Label2(record.FindNodeAt(spec, index));
         }
-        public bool lsz() {
-            return lta() > 0;
+        public bool HasItems() {
+            return GetCount() > 0;
         }
-        public int lta() {
+        public int GetCount() {
             return record.CountMatches(spec);
         }
         public System.Collections.IEnumerator GetEnumerator() {
@@ -219,13 +219,13 @@ internal class Collaboration : Subprocess {
             record = owner;
             spec = nodeSpec;
         }
-        public Bounds bhb(int index) {
+        public Bounds GetAt(int index) {
             return new Bounds(record.FindNodeAt(spec, index));
         }
-        public bool lto() {
-            return ltp() > 0;
+        public bool HasItems() {
+            return GetCount() > 0;
         }
-        public int ltp() {
+        public int GetCount() {
             return record.CountMatches(spec);
         }
         public System.Collections.IEnumerator GetEnumerator() {
@@ -244,13 +244,13 @@ internal class Collaboration : Subprocess {
             record = owner;
             spec = nodeSpec;
         }
-        public IntermediateEvent bhg(int index) {
+        public IntermediateEvent GetAt(int index) {
             return new IntermediateEvent(record.FindNodeAt(spec, index));
         }
-        public bool ltt() {
-            return ltu() > 0;
+        public bool HasItems() {
+            return GetCount() > 0;
         }
-        public int ltu() {
+        public int GetCount() {
             return record.CountMatches(spec);
         }
         public System.Collections.IEnumerator GetEnumerator() {
@@ -269,13 +269,13 @@ internal class Collaboration : Subprocess {
             record = owner;
             spec = nodeSpec;
         }
-        public LoopActivity bhl(int index) {
+        public LoopActivity GetAt(int index) {
             return new LoopActivity(record.FindNodeAt(spec, index));
         }
-        public bool lty() {
-            return ltz() > 0;
+        public bool HasItems() {
+            return GetCount() > 0;
         }
-        public int ltz() {
+        public int GetCount() {
             return record.CountMatches(spec);
         }
         public System.Collections.IEnumerator GetEnumerator() {

@@ -63,15 +63,15 @@ internal class ColumnRef : Condition
             owner = parent;
             info = spec;
         }
-        public bool qov()
+        public bool HasItems()
         {
-            return qow() > 0;
+            return GetCount() > 0;
         }
-        public int qow()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public LoopCharacteristicsNode lfj(int index)
+        public LoopCharacteristicsNode GetAt(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
@@ -89,15 +89,15 @@ internal class ColumnRef : Condition
             owner = parent;
             info = spec;
         }
-        public bool qpa()
+        public bool HasItems()
         {
-            return qpb() > 0;
+            return GetCount() > 0;
         }
-        public int qpb()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public TargetFlowElement lfo(int index)
+        public TargetFlowElement GetAt(int index)
         {
             return new TargetFlowElement(owner.FindNodeAt(info, index));
         }
@@ -111,15 +111,15 @@ internal class ColumnRef : Condition
             owner = parent;
             info = spec;
         }
-        public bool qpf()
+        public bool HasItems()
         {
-            return qpg() > 0;
+            return GetCount() > 0;
         }
-        public int qpg()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public InputModel lft(int index)
+        public InputModel GetAt(int index)
         {
             return new InputModel(owner.FindNodeAt(info, index));
         }

@@ -68,15 +68,15 @@ internal class Condition : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool lpa()
+        public bool HasItems()
         {
-            return lpb() > 0;
+            return GetCount() > 0;
         }
-        public int lpb()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public CollectionEnumeratorF bci(int index)
+        public CollectionEnumeratorF GetAt(int index)
         {
             return new CollectionEnumeratorF(owner.FindNodeAt(info, index));
         }
@@ -96,15 +96,15 @@ internal class Condition : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool lpp()
+        public bool HasItems()
         {
-            return lpq() > 0;
+            return GetCount() > 0;
         }
-        public int lpq()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportPreface bcx(int index)
+        public ReportPreface GetAt(int index)
         {
             return new ReportPreface(owner.FindNodeAt(info, index));
         }

@@ -116,15 +116,15 @@ internal sealed class ConditionModel2 : Condition
             owner = parent;
             info = spec;
         }
-        public bool nyd()
+        public bool HasItems()
         {
-            return nye() > 0;
+            return GetCount() > 0;
         }
-        public int nye()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ItemModel dzu(int index)
+        public ItemModel GetAt(int index)
         {
             return new ItemModel(owner.FindNodeAt(info, index));
         }

@@ -95,15 +95,15 @@ internal sealed class DataStoreModel : Condition
             owner = parent;
             info = spec;
         }
-        public bool nfj()
+        public bool HasItems()
         {
-            return nfk() > 0;
+            return GetCount() > 0;
         }
-        public int nfk()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public LoopCharacteristicsNode dcv(int index)
+        public LoopCharacteristicsNode GetAt(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
@@ -123,15 +123,15 @@ internal sealed class DataStoreModel : Condition
             owner = parent;
             info = spec;
         }
-        public bool nfo()
+        public bool HasItems()
         {
-            return nfp() > 0;
+            return GetCount() > 0;
         }
-        public int nfp()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public LoopCharacteristicsNode dda(int index)
+        public LoopCharacteristicsNode GetAt(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
@@ -151,15 +151,15 @@ internal sealed class DataStoreModel : Condition
             owner = parent;
             info = spec;
         }
-        public bool nft()
+        public bool HasItems()
         {
-            return nfu() > 0;
+            return GetCount() > 0;
         }
-        public int nfu()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public SignalModel ddf(int index)
+        public SignalModel GetAt(int index)
         {
             return new SignalModel(owner.FindNodeAt(info, index));
         }

@@ -165,17 +165,17 @@ internal sealed class DefinitionsElement : ActivityModel2
             this.spec = spec;
         }
 
-        public Diagram2 ens(int index)
+        public Diagram2 GetAt(int index)
         {
             return new Diagram2(owner.FindNodeAt(spec, index));
         }
 
-        public bool ofz()
+        public bool HasItems()
         {
-            return oga() > 0;
+            return GetCount() > 0;
         }
 
-        public int oga()
+        public int GetCount()
         {
             return owner.CountMatches(spec);
         }
@@ -239,17 +239,17 @@ internal sealed class DefinitionsElement : ActivityModel2
             this.spec = spec;
         }
 
-        public IntermediateEvent eoc(int index)
+        public IntermediateEvent GetAt(int index)
         {
             return new IntermediateEvent(owner.FindNodeAt(spec, index));
         }
 
-        public bool ogj()
+        public bool HasItems()
         {
-            return ogk() > 0;
+            return GetCount() > 0;
         }
 
-        public int ogk()
+        public int GetCount()
         {
             return owner.CountMatches(spec);
         }
@@ -313,17 +313,17 @@ internal sealed class DefinitionsElement : ActivityModel2
             this.spec = spec;
         }
 
-        public LoopActivity eom(int index)
+        public LoopActivity GetAt(int index)
         {
             return new LoopActivity(owner.FindNodeAt(spec, index));
         }
 
-        public bool ogt()
+        public bool HasItems()
         {
-            return ogu() > 0;
+            return GetCount() > 0;
         }
 
-        public int ogu()
+        public int GetCount()
         {
             return owner.CountMatches(spec);
         }
@@ -350,17 +350,17 @@ internal sealed class DefinitionsElement : ActivityModel2
             this.spec = spec;
         }
 
-        public DataObject eor(int index)
+        public DataObject GetAt(int index)
         {
             return new DataObject(owner.FindNodeAt(spec, index));
         }
 
-        public bool ogy()
+        public bool HasItems()
         {
-            return ogz() > 0;
+            return GetCount() > 0;
         }
 
-        public int ogz()
+        public int GetCount()
         {
             return owner.CountMatches(spec);
         }

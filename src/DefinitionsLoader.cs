@@ -1221,15 +1221,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pjg()
+        public bool HasItems()
         {
-            return pjh() > 0;
+            return GetCount() > 0;
         }
-        public int pjh()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ProcessModel2 jvr(int index)
+        public ProcessModel2 GetAt(int index)
         {
             return new ProcessModel2(owner.FindNodeAt(info, index));
         }
@@ -1254,15 +1254,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pjv()
+        public bool HasItems()
         {
-            return pjw() > 0;
+            return GetCount() > 0;
         }
-        public int pjw()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public AssociationModel jwg(int index)
+        public AssociationModel GetAt(int index)
         {
             return new AssociationModel(owner.FindNodeAt(info, index));
         }
@@ -1287,15 +1287,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pkk()
+        public bool HasItems()
         {
-            return pkl() > 0;
+            return GetCount() > 0;
         }
-        public int pkl()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ParticipantModel2 jwv(int index)
+        public ParticipantModel2 GetAt(int index)
         {
             return new ParticipantModel2(owner.FindNodeAt(info, index));
         }
@@ -1320,15 +1320,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pkf()
+        public bool HasItems()
         {
-            return pkg() > 0;
+            return GetCount() > 0;
         }
-        public int pkg()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ChoreographyModel jwq(int index)
+        public ChoreographyModel GetAt(int index)
         {
             return new ChoreographyModel(owner.FindNodeAt(info, index));
         }
@@ -1353,15 +1353,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pku()
+        public bool HasItems()
         {
-            return pkv() > 0;
+            return GetCount() > 0;
         }
-        public int pkv()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public TextModel jxf(int index)
+        public TextModel GetAt(int index)
         {
             return new TextModel(owner.FindNodeAt(info, index));
         }
@@ -1386,15 +1386,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool ple()
+        public bool HasItems()
         {
-            return plf() > 0;
+            return GetCount() > 0;
         }
-        public int plf()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public DataStoreModel2 jxp(int index)
+        public DataStoreModel2 GetAt(int index)
         {
             return new DataStoreModel2(owner.FindNodeAt(info, index));
         }
@@ -1419,15 +1419,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pog()
+        public bool HasItems()
         {
-            return poh() > 0;
+            return GetCount() > 0;
         }
-        public int poh()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public MessageFlowModel kar(int index)
+        public MessageFlowModel GetAt(int index)
         {
             return new MessageFlowModel(owner.FindNodeAt(info, index));
         }
@@ -1452,15 +1452,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pol()
+        public bool HasItems()
         {
-            return pom() > 0;
+            return GetCount() > 0;
         }
-        public int pom()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ResourceModel2 kaw(int index)
+        public ResourceModel2 GetAt(int index)
         {
             return new ResourceModel2(owner.FindNodeAt(info, index));
         }
@@ -1485,15 +1485,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool poq()
+        public bool HasItems()
         {
-            return por() > 0;
+            return GetCount() > 0;
         }
-        public int por()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public EventModel kbb(int index)
+        public EventModel GetAt(int index)
         {
             return new EventModel(owner.FindNodeAt(info, index));
         }
@@ -1518,15 +1518,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool ppa()
+        public bool HasItems()
         {
-            return ppb() > 0;
+            return GetCount() > 0;
         }
-        public int ppb()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public Importing kbl(int index)
+        public Importing GetAt(int index)
         {
             return new Importing(owner.FindNodeAt(info, index));
         }
@@ -1551,15 +1551,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pov()
+        public bool HasItems()
         {
-            return pow() > 0;
+            return GetCount() > 0;
         }
-        public int pow()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public InterfaceModel kbg(int index)
+        public InterfaceModel GetAt(int index)
         {
             return new InterfaceModel(owner.FindNodeAt(info, index));
         }
@@ -1584,15 +1584,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool ppf()
+        public bool HasItems()
         {
-            return ppg() > 0;
+            return GetCount() > 0;
         }
-        public int ppg()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ErrorModel2 kbq(int index)
+        public ErrorModel2 GetAt(int index)
         {
             return new ErrorModel2(owner.FindNodeAt(info, index));
         }
@@ -1617,15 +1617,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool ppk()
+        public bool HasItems()
         {
-            return ppl() > 0;
+            return GetCount() > 0;
         }
-        public int ppl()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public Mapping kbv(int index)
+        public Mapping GetAt(int index)
         {
             return new Mapping(owner.FindNodeAt(info, index));
         }
@@ -1650,15 +1650,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pqy()
+        public bool HasItems()
         {
-            return pqz() > 0;
+            return GetCount() > 0;
         }
-        public int pqz()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public EscalationModel2 kdj(int index)
+        public EscalationModel2 GetAt(int index)
         {
             return new EscalationModel2(owner.FindNodeAt(info, index));
         }
@@ -1683,15 +1683,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool prd()
+        public bool HasItems()
         {
-            return pre() > 0;
+            return GetCount() > 0;
         }
-        public int pre()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public SequenceFlowModel kdo(int index)
+        public SequenceFlowModel GetAt(int index)
         {
             return new SequenceFlowModel(owner.FindNodeAt(info, index));
         }
@@ -1716,15 +1716,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pri()
+        public bool HasItems()
         {
-            return prj() > 0;
+            return GetCount() > 0;
         }
-        public int prj()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ConditionModel2 kdt(int index)
+        public ConditionModel2 GetAt(int index)
         {
             return new ConditionModel2(owner.FindNodeAt(info, index));
         }
@@ -1749,15 +1749,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool prs()
+        public bool HasItems()
         {
-            return prt() > 0;
+            return GetCount() > 0;
         }
-        public int prt()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public TransactionModel ked(int index)
+        public TransactionModel GetAt(int index)
         {
             return new TransactionModel(owner.FindNodeAt(info, index));
         }
@@ -1782,15 +1782,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool prn()
+        public bool HasItems()
         {
-            return pro() > 0;
+            return GetCount() > 0;
         }
-        public int pro()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ExtensionModel2 kdy(int index)
+        public ExtensionModel2 GetAt(int index)
         {
             return new ExtensionModel2(owner.FindNodeAt(info, index));
         }
@@ -1815,15 +1815,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool prx()
+        public bool HasItems()
         {
-            return pry() > 0;
+            return GetCount() > 0;
         }
-        public int pry()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public Caching kei(int index)
+        public Caching GetAt(int index)
         {
             return new Caching(owner.FindNodeAt(info, index));
         }
@@ -1848,15 +1848,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool psc()
+        public bool HasItems()
         {
-            return psd() > 0;
+            return GetCount() > 0;
         }
-        public int psd()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public Indexing ken(int index)
+        public Indexing GetAt(int index)
         {
             return new Indexing(owner.FindNodeAt(info, index));
         }
@@ -1881,15 +1881,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool ptq()
+        public bool HasItems()
         {
-            return ptr() > 0;
+            return GetCount() > 0;
         }
-        public int ptr()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public CatchModel kgb(int index)
+        public CatchModel GetAt(int index)
         {
             return new CatchModel(owner.FindNodeAt(info, index));
         }
@@ -1914,15 +1914,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool ptv()
+        public bool HasItems()
         {
-            return ptw() > 0;
+            return GetCount() > 0;
         }
-        public int ptw()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ItemModel kgg(int index)
+        public ItemModel GetAt(int index)
         {
             return new ItemModel(owner.FindNodeAt(info, index));
         }
@@ -1947,15 +1947,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pua()
+        public bool HasItems()
         {
-            return pub() > 0;
+            return GetCount() > 0;
         }
-        public int pub()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public DocumentModel kgl(int index)
+        public DocumentModel GetAt(int index)
         {
             return new DocumentModel(owner.FindNodeAt(info, index));
         }
@@ -1980,15 +1980,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool puk()
+        public bool HasItems()
         {
-            return pul() > 0;
+            return GetCount() > 0;
         }
-        public int pul()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public SchemaModel kgv(int index)
+        public SchemaModel GetAt(int index)
         {
             return new SchemaModel(owner.FindNodeAt(info, index));
         }
@@ -2013,15 +2013,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool puf()
+        public bool HasItems()
         {
-            return pug() > 0;
+            return GetCount() > 0;
         }
-        public int pug()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public Nodes kgq(int index)
+        public Nodes GetAt(int index)
         {
             return new Nodes(owner.FindNodeAt(info, index));
         }
@@ -2046,15 +2046,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pwi()
+        public bool HasItems()
         {
-            return pwj() > 0;
+            return GetCount() > 0;
         }
-        public int pwj()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public CollectionEnumeratorF kit(int index)
+        public CollectionEnumeratorF GetAt(int index)
         {
             return new CollectionEnumeratorF(owner.FindNodeAt(info, index));
         }
@@ -2079,15 +2079,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pws()
+        public bool HasItems()
         {
-            return pwt() > 0;
+            return GetCount() > 0;
         }
-        public int pwt()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ExecutableProcessModel kjd(int index)
+        public ExecutableProcessModel GetAt(int index)
         {
             return new ExecutableProcessModel(owner.FindNodeAt(info, index));
         }
@@ -2112,15 +2112,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pxc()
+        public bool HasItems()
         {
-            return pxd() > 0;
+            return GetCount() > 0;
         }
-        public int pxd()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public AssociationModel2 kjn(int index)
+        public AssociationModel2 GetAt(int index)
         {
             return new AssociationModel2(owner.FindNodeAt(info, index));
         }
@@ -2145,15 +2145,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pwx()
+        public bool HasItems()
         {
-            return pwy() > 0;
+            return GetCount() > 0;
         }
-        public int pwy()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public SignalModel2 kji(int index)
+        public SignalModel2 GetAt(int index)
         {
             return new SignalModel2(owner.FindNodeAt(info, index));
         }
@@ -2178,15 +2178,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pxh()
+        public bool HasItems()
         {
-            return pxi() > 0;
+            return GetCount() > 0;
         }
-        public int pxi()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportChart kjs(int index)
+        public ReportChart GetAt(int index)
         {
             return new ReportChart(owner.FindNodeAt(info, index));
         }
@@ -2211,15 +2211,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pxm()
+        public bool HasItems()
         {
-            return pxn() > 0;
+            return GetCount() > 0;
         }
-        public int pxn()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportGrid kjx(int index)
+        public ReportGrid GetAt(int index)
         {
             return new ReportGrid(owner.FindNodeAt(info, index));
         }
@@ -2244,15 +2244,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pza()
+        public bool HasItems()
         {
-            return pzb() > 0;
+            return GetCount() > 0;
         }
-        public int pzb()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportLegend kll(int index)
+        public ReportLegend GetAt(int index)
         {
             return new ReportLegend(owner.FindNodeAt(info, index));
         }
@@ -2277,15 +2277,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pzf()
+        public bool HasItems()
         {
-            return pzg() > 0;
+            return GetCount() > 0;
         }
-        public int pzg()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public SequenceFlow klq(int index)
+        public SequenceFlow GetAt(int index)
         {
             return new SequenceFlow(owner.FindNodeAt(info, index));
         }
@@ -2310,15 +2310,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pzk()
+        public bool HasItems()
         {
-            return pzl() > 0;
+            return GetCount() > 0;
         }
-        public int pzl()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportImage klv(int index)
+        public ReportImage GetAt(int index)
         {
             return new ReportImage(owner.FindNodeAt(info, index));
         }
@@ -2343,15 +2343,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pzu()
+        public bool HasItems()
         {
-            return pzv() > 0;
+            return GetCount() > 0;
         }
-        public int pzv()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ArtifactModel2 kmf(int index)
+        public ArtifactModel2 GetAt(int index)
         {
             return new ArtifactModel2(owner.FindNodeAt(info, index));
         }
@@ -2376,15 +2376,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pzp()
+        public bool HasItems()
         {
-            return pzq() > 0;
+            return GetCount() > 0;
         }
-        public int pzq()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportLink kma(int index)
+        public ReportLink GetAt(int index)
         {
             return new ReportLink(owner.FindNodeAt(info, index));
         }
@@ -2409,15 +2409,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pzz()
+        public bool HasItems()
         {
-            return qaa() > 0;
+            return GetCount() > 0;
         }
-        public int qaa()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportBanner kmk(int index)
+        public ReportBanner GetAt(int index)
         {
             return new ReportBanner(owner.FindNodeAt(info, index));
         }
@@ -2442,15 +2442,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qae()
+        public bool HasItems()
         {
-            return qaf() > 0;
+            return GetCount() > 0;
         }
-        public int qaf()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportLayout kmp(int index)
+        public ReportLayout GetAt(int index)
         {
             return new ReportLayout(owner.FindNodeAt(info, index));
         }
@@ -2475,15 +2475,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qbs()
+        public bool HasItems()
         {
-            return qbt() > 0;
+            return GetCount() > 0;
         }
-        public int qbt()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportPreface kod(int index)
+        public ReportPreface GetAt(int index)
         {
             return new ReportPreface(owner.FindNodeAt(info, index));
         }
@@ -2508,15 +2508,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qbx()
+        public bool HasItems()
         {
-            return qby() > 0;
+            return GetCount() > 0;
         }
-        public int qby()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public Gateway koi(int index)
+        public Gateway GetAt(int index)
         {
             return new Gateway(owner.FindNodeAt(info, index));
         }
@@ -2541,15 +2541,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qcc()
+        public bool HasItems()
         {
-            return qcd() > 0;
+            return GetCount() > 0;
         }
-        public int qcd()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public Activity2 kon(int index)
+        public Activity2 GetAt(int index)
         {
             return new Activity2(owner.FindNodeAt(info, index));
         }
@@ -2574,15 +2574,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qch()
+        public bool HasItems()
         {
-            return qci() > 0;
+            return GetCount() > 0;
         }
-        public int qci()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportContents kos(int index)
+        public ReportContents GetAt(int index)
         {
             return new ReportContents(owner.FindNodeAt(info, index));
         }
@@ -2607,15 +2607,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qcr()
+        public bool HasItems()
         {
-            return qcs() > 0;
+            return GetCount() > 0;
         }
-        public int qcs()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportSort kpc(int index)
+        public ReportSort GetAt(int index)
         {
             return new ReportSort(owner.FindNodeAt(info, index));
         }
@@ -2640,15 +2640,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qcw()
+        public bool HasItems()
         {
-            return qcx() > 0;
+            return GetCount() > 0;
         }
-        public int qcx()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportGroup kph(int index)
+        public ReportGroup GetAt(int index)
         {
             return new ReportGroup(owner.FindNodeAt(info, index));
         }
@@ -2673,15 +2673,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qdb()
+        public bool HasItems()
         {
-            return qdc() > 0;
+            return GetCount() > 0;
         }
-        public int qdc()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public StartEventModel kpm(int index)
+        public StartEventModel GetAt(int index)
         {
             return new StartEventModel(owner.FindNodeAt(info, index));
         }
@@ -2706,15 +2706,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qdg()
+        public bool HasItems()
         {
-            return qdh() > 0;
+            return GetCount() > 0;
         }
-        public int qdh()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public TransactionModel2 kpr(int index)
+        public TransactionModel2 GetAt(int index)
         {
             return new TransactionModel2(owner.FindNodeAt(info, index));
         }
@@ -2739,15 +2739,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qdl()
+        public bool HasItems()
         {
-            return qdm() > 0;
+            return GetCount() > 0;
         }
-        public int qdm()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public BoundaryEventModel kpw(int index)
+        public BoundaryEventModel GetAt(int index)
         {
             return new BoundaryEventModel(owner.FindNodeAt(info, index));
         }
@@ -2772,15 +2772,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qdv()
+        public bool HasItems()
         {
-            return qdw() > 0;
+            return GetCount() > 0;
         }
-        public int qdw()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportFilter kqg(int index)
+        public ReportFilter GetAt(int index)
         {
             return new ReportFilter(owner.FindNodeAt(info, index));
         }
@@ -2805,15 +2805,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qdq()
+        public bool HasItems()
         {
-            return qdr() > 0;
+            return GetCount() > 0;
         }
-        public int qdr()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public IntermediateEventModel kqb(int index)
+        public IntermediateEventModel GetAt(int index)
         {
             return new IntermediateEventModel(owner.FindNodeAt(info, index));
         }
@@ -2838,15 +2838,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qea()
+        public bool HasItems()
         {
-            return qeb() > 0;
+            return GetCount() > 0;
         }
-        public int qeb()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public DataObjectModel kql(int index)
+        public DataObjectModel GetAt(int index)
         {
             return new DataObjectModel(owner.FindNodeAt(info, index));
         }
@@ -2871,15 +2871,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qef()
+        public bool HasItems()
         {
-            return qeg() > 0;
+            return GetCount() > 0;
         }
-        public int qeg()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public SchemaElement kqq(int index)
+        public SchemaElement GetAt(int index)
         {
             return new SchemaElement(owner.FindNodeAt(info, index));
         }
@@ -2904,15 +2904,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qek()
+        public bool HasItems()
         {
-            return qel() > 0;
+            return GetCount() > 0;
         }
-        public int qel()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public AdapterHost kqv(int index)
+        public AdapterHost GetAt(int index)
         {
             return new AdapterHost(owner.FindNodeAt(info, index));
         }
@@ -2937,15 +2937,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qep()
+        public bool HasItems()
         {
-            return qeq() > 0;
+            return GetCount() > 0;
         }
-        public int qeq()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public RestrictionElement kra(int index)
+        public RestrictionElement GetAt(int index)
         {
             return new RestrictionElement(owner.FindNodeAt(info, index));
         }
@@ -2970,15 +2970,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qeu()
+        public bool HasItems()
         {
-            return qev() > 0;
+            return GetCount() > 0;
         }
-        public int qev()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public IncludeElement krf(int index)
+        public IncludeElement GetAt(int index)
         {
             return new IncludeElement(owner.FindNodeAt(info, index));
         }
@@ -3003,15 +3003,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qfe()
+        public bool HasItems()
         {
-            return qff() > 0;
+            return GetCount() > 0;
         }
-        public int qff()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public EventModel2 krp(int index)
+        public EventModel2 GetAt(int index)
         {
             return new EventModel2(owner.FindNodeAt(info, index));
         }
@@ -3036,15 +3036,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qez()
+        public bool HasItems()
         {
-            return qfa() > 0;
+            return GetCount() > 0;
         }
-        public int qfa()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public FlowModel krk(int index)
+        public FlowModel GetAt(int index)
         {
             return new FlowModel(owner.FindNodeAt(info, index));
         }
@@ -3069,15 +3069,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qfj()
+        public bool HasItems()
         {
-            return qfk() > 0;
+            return GetCount() > 0;
         }
-        public int qfk()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ProcessModel kru(int index)
+        public ProcessModel GetAt(int index)
         {
             return new ProcessModel(owner.FindNodeAt(info, index));
         }
@@ -3102,15 +3102,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qfo()
+        public bool HasItems()
         {
-            return qfp() > 0;
+            return GetCount() > 0;
         }
-        public int qfp()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public SubProcessModel krz(int index)
+        public SubProcessModel GetAt(int index)
         {
             return new SubProcessModel(owner.FindNodeAt(info, index));
         }
@@ -3135,15 +3135,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pgj()
+        public bool HasItems()
         {
-            return pgk() > 0;
+            return GetCount() > 0;
         }
-        public int pgk()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ActivityModel jsu(int index)
+        public ActivityModel GetAt(int index)
         {
             return new ActivityModel(owner.FindNodeAt(info, index));
         }
@@ -3168,15 +3168,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pgo()
+        public bool HasItems()
         {
-            return pgp() > 0;
+            return GetCount() > 0;
         }
-        public int pgp()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public GatewayModel2 jsz(int index)
+        public GatewayModel2 GetAt(int index)
         {
             return new GatewayModel2(owner.FindNodeAt(info, index));
         }
@@ -3201,15 +3201,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool phd()
+        public bool HasItems()
         {
-            return phe() > 0;
+            return GetCount() > 0;
         }
-        public int phe()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public DataModel jto(int index)
+        public DataModel GetAt(int index)
         {
             return new DataModel(owner.FindNodeAt(info, index));
         }
@@ -3234,15 +3234,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pim()
+        public bool HasItems()
         {
-            return pin() > 0;
+            return GetCount() > 0;
         }
-        public int pin()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ArtifactModel jux(int index)
+        public ArtifactModel GetAt(int index)
         {
             return new ArtifactModel(owner.FindNodeAt(info, index));
         }
@@ -3267,15 +3267,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool plo()
+        public bool HasItems()
         {
-            return plp() > 0;
+            return GetCount() > 0;
         }
-        public int plp()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public MessageModel jxz(int index)
+        public MessageModel GetAt(int index)
         {
             return new MessageModel(owner.FindNodeAt(info, index));
         }
@@ -3300,15 +3300,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pmd()
+        public bool HasItems()
         {
-            return pme() > 0;
+            return GetCount() > 0;
         }
-        public int pme()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public LaneModel jyo(int index)
+        public LaneModel GetAt(int index)
         {
             return new LaneModel(owner.FindNodeAt(info, index));
         }
@@ -3333,15 +3333,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pmi()
+        public bool HasItems()
         {
-            return pmj() > 0;
+            return GetCount() > 0;
         }
-        public int pmj()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public NoteModel jyt(int index)
+        public NoteModel GetAt(int index)
         {
             return new NoteModel(owner.FindNodeAt(info, index));
         }
@@ -3366,15 +3366,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pnh()
+        public bool HasItems()
         {
-            return pni() > 0;
+            return GetCount() > 0;
         }
-        public int pni()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ParticipantModel jzs(int index)
+        public ParticipantModel GetAt(int index)
         {
             return new ParticipantModel(owner.FindNodeAt(info, index));
         }
@@ -3399,15 +3399,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pmx()
+        public bool HasItems()
         {
-            return pmy() > 0;
+            return GetCount() > 0;
         }
-        public int pmy()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public CollaborationModel jzi(int index)
+        public CollaborationModel GetAt(int index)
         {
             return new CollaborationModel(owner.FindNodeAt(info, index));
         }
@@ -3432,15 +3432,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pnm()
+        public bool HasItems()
         {
-            return pnn() > 0;
+            return GetCount() > 0;
         }
-        public int pnn()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public DefinitionsModel jzx(int index)
+        public DefinitionsModel GetAt(int index)
         {
             return new DefinitionsModel(owner.FindNodeAt(info, index));
         }
@@ -3465,15 +3465,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pnw()
+        public bool HasItems()
         {
-            return pnx() > 0;
+            return GetCount() > 0;
         }
-        public int pnx()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public TaskModel kah(int index)
+        public TaskModel GetAt(int index)
         {
             return new TaskModel(owner.FindNodeAt(info, index));
         }
@@ -3498,15 +3498,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pge()
+        public bool HasItems()
         {
-            return pgf() > 0;
+            return GetCount() > 0;
         }
-        public int pgf()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ConditionModel jsp(int index)
+        public ConditionModel GetAt(int index)
         {
             return new ConditionModel(owner.FindNodeAt(info, index));
         }
@@ -3531,15 +3531,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pgt()
+        public bool HasItems()
         {
-            return pgu() > 0;
+            return GetCount() > 0;
         }
-        public int pgu()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public AnnotationModel jte(int index)
+        public AnnotationModel GetAt(int index)
         {
             return new AnnotationModel(owner.FindNodeAt(info, index));
         }
@@ -3564,15 +3564,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pgy()
+        public bool HasItems()
         {
-            return pgz() > 0;
+            return GetCount() > 0;
         }
-        public int pgz()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ServiceTaskModel jtj(int index)
+        public ServiceTaskModel GetAt(int index)
         {
             return new ServiceTaskModel(owner.FindNodeAt(info, index));
         }
@@ -3597,15 +3597,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool phn()
+        public bool HasItems()
         {
-            return pho() > 0;
+            return GetCount() > 0;
         }
-        public int pho()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public CallModel jty(int index)
+        public CallModel GetAt(int index)
         {
             return new CallModel(owner.FindNodeAt(info, index));
         }
@@ -3630,15 +3630,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pic()
+        public bool HasItems()
         {
-            return pid() > 0;
+            return GetCount() > 0;
         }
-        public int pid()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ResourceModel jun(int index)
+        public ResourceModel GetAt(int index)
         {
             return new ResourceModel(owner.FindNodeAt(info, index));
         }
@@ -3663,15 +3663,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pir()
+        public bool HasItems()
         {
-            return pis() > 0;
+            return GetCount() > 0;
         }
-        public int pis()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public TimerModel jvc(int index)
+        public TimerModel GetAt(int index)
         {
             return new TimerModel(owner.FindNodeAt(info, index));
         }
@@ -3696,15 +3696,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool plt()
+        public bool HasItems()
         {
-            return plu() > 0;
+            return GetCount() > 0;
         }
-        public int plu()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public DataStoreModel jye(int index)
+        public DataStoreModel GetAt(int index)
         {
             return new DataStoreModel(owner.FindNodeAt(info, index));
         }
@@ -3729,15 +3729,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool ply()
+        public bool HasItems()
         {
-            return plz() > 0;
+            return GetCount() > 0;
         }
-        public int plz()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public LinkModel jyj(int index)
+        public LinkModel GetAt(int index)
         {
             return new LinkModel(owner.FindNodeAt(info, index));
         }
@@ -3762,15 +3762,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pmn()
+        public bool HasItems()
         {
-            return pmo() > 0;
+            return GetCount() > 0;
         }
-        public int pmo()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public SignalModel jyy(int index)
+        public SignalModel GetAt(int index)
         {
             return new SignalModel(owner.FindNodeAt(info, index));
         }
@@ -3795,15 +3795,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pnc()
+        public bool HasItems()
         {
-            return pnd() > 0;
+            return GetCount() > 0;
         }
-        public int pnd()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ErrorModel jzn(int index)
+        public ErrorModel GetAt(int index)
         {
             return new ErrorModel(owner.FindNodeAt(info, index));
         }
@@ -3828,15 +3828,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pms()
+        public bool HasItems()
         {
-            return pmt() > 0;
+            return GetCount() > 0;
         }
-        public int pmt()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public EscalationModel jzd(int index)
+        public EscalationModel GetAt(int index)
         {
             return new EscalationModel(owner.FindNodeAt(info, index));
         }
@@ -3861,15 +3861,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pnr()
+        public bool HasItems()
         {
-            return pns() > 0;
+            return GetCount() > 0;
         }
-        public int pns()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ElementBase kac(int index)
+        public ElementBase GetAt(int index)
         {
             return new ElementBase(owner.FindNodeAt(info, index));
         }
@@ -3894,15 +3894,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool ppu()
+        public bool HasItems()
         {
-            return ppv() > 0;
+            return GetCount() > 0;
         }
-        public int ppv()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public CompensationModel kcf(int index)
+        public CompensationModel GetAt(int index)
         {
             return new CompensationModel(owner.FindNodeAt(info, index));
         }
@@ -3927,15 +3927,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool ppz()
+        public bool HasItems()
         {
-            return pqa() > 0;
+            return GetCount() > 0;
         }
-        public int pqa()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public DefinitionsRootModel kck(int index)
+        public DefinitionsRootModel GetAt(int index)
         {
             return new DefinitionsRootModel(owner.FindNodeAt(info, index));
         }
@@ -3960,15 +3960,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pqj()
+        public bool HasItems()
         {
-            return pqk() > 0;
+            return GetCount() > 0;
         }
-        public int pqk()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ImportModel kcu(int index)
+        public ImportModel GetAt(int index)
         {
             return new ImportModel(owner.FindNodeAt(info, index));
         }
@@ -3993,15 +3993,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pqe()
+        public bool HasItems()
         {
-            return pqf() > 0;
+            return GetCount() > 0;
         }
-        public int pqf()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ProcessRootModel kcp(int index)
+        public ProcessRootModel GetAt(int index)
         {
             return new ProcessRootModel(owner.FindNodeAt(info, index));
         }
@@ -4026,15 +4026,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pqo()
+        public bool HasItems()
         {
-            return pqp() > 0;
+            return GetCount() > 0;
         }
-        public int pqp()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ExtensionModel kcz(int index)
+        public ExtensionModel GetAt(int index)
         {
             return new ExtensionModel(owner.FindNodeAt(info, index));
         }
@@ -4059,15 +4059,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pqt()
+        public bool HasItems()
         {
-            return pqu() > 0;
+            return GetCount() > 0;
         }
-        public int pqu()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public RefModel kde(int index)
+        public RefModel GetAt(int index)
         {
             return new RefModel(owner.FindNodeAt(info, index));
         }
@@ -4092,15 +4092,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool psh()
+        public bool HasItems()
         {
-            return psi() > 0;
+            return GetCount() > 0;
         }
-        public int psi()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public OutputModel kes(int index)
+        public OutputModel GetAt(int index)
         {
             return new OutputModel(owner.FindNodeAt(info, index));
         }
@@ -4125,15 +4125,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool psm()
+        public bool HasItems()
         {
-            return psn() > 0;
+            return GetCount() > 0;
         }
-        public int psn()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public InputModel kex(int index)
+        public InputModel GetAt(int index)
         {
             return new InputModel(owner.FindNodeAt(info, index));
         }
@@ -4158,15 +4158,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool psr()
+        public bool HasItems()
         {
-            return pss() > 0;
+            return GetCount() > 0;
         }
-        public int pss()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public SourceFlowElement kfc(int index)
+        public SourceFlowElement GetAt(int index)
         {
             return new SourceFlowElement(owner.FindNodeAt(info, index));
         }
@@ -4191,15 +4191,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool ptb()
+        public bool HasItems()
         {
-            return ptc() > 0;
+            return GetCount() > 0;
         }
-        public int ptc()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public TargetFlowElement kfm(int index)
+        public TargetFlowElement GetAt(int index)
         {
             return new TargetFlowElement(owner.FindNodeAt(info, index));
         }
@@ -4224,15 +4224,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool psw()
+        public bool HasItems()
         {
-            return psx() > 0;
+            return GetCount() > 0;
         }
-        public int psx()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ColumnRef kfh(int index)
+        public ColumnRef GetAt(int index)
         {
             return new ColumnRef(owner.FindNodeAt(info, index));
         }
@@ -4257,15 +4257,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool ptg()
+        public bool HasItems()
         {
-            return pth() > 0;
+            return GetCount() > 0;
         }
-        public int pth()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public BaseModel kfr(int index)
+        public BaseModel GetAt(int index)
         {
             return new BaseModel(owner.FindNodeAt(info, index));
         }
@@ -4290,15 +4290,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool ptl()
+        public bool HasItems()
         {
-            return ptm() > 0;
+            return GetCount() > 0;
         }
-        public int ptm()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public TextElement kfw(int index)
+        public TextElement GetAt(int index)
         {
             return new TextElement(owner.FindNodeAt(info, index));
         }
@@ -4323,15 +4323,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool puz()
+        public bool HasItems()
         {
-            return pva() > 0;
+            return GetCount() > 0;
         }
-        public int pva()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public TaskElement khk(int index)
+        public TaskElement GetAt(int index)
         {
             return new TaskElement(owner.FindNodeAt(info, index));
         }
@@ -4356,15 +4356,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pve()
+        public bool HasItems()
         {
-            return pvf() > 0;
+            return GetCount() > 0;
         }
-        public int pvf()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public SubProcessElement khp(int index)
+        public SubProcessElement GetAt(int index)
         {
             return new SubProcessElement(owner.FindNodeAt(info, index));
         }
@@ -4389,15 +4389,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pvj()
+        public bool HasItems()
         {
-            return pvk() > 0;
+            return GetCount() > 0;
         }
-        public int pvk()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public EventDefinitionElement khu(int index)
+        public EventDefinitionElement GetAt(int index)
         {
             return new EventDefinitionElement(owner.FindNodeAt(info, index));
         }
@@ -4422,15 +4422,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pvt()
+        public bool HasItems()
         {
-            return pvu() > 0;
+            return GetCount() > 0;
         }
-        public int pvu()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public GatewayElement kie(int index)
+        public GatewayElement GetAt(int index)
         {
             return new GatewayElement(owner.FindNodeAt(info, index));
         }
@@ -4455,15 +4455,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pvy()
+        public bool HasItems()
         {
-            return pvz() > 0;
+            return GetCount() > 0;
         }
-        public int pvz()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public DataElement kij(int index)
+        public DataElement GetAt(int index)
         {
             return new DataElement(owner.FindNodeAt(info, index));
         }
@@ -4488,15 +4488,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pwd()
+        public bool HasItems()
         {
-            return pwe() > 0;
+            return GetCount() > 0;
         }
-        public int pwe()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public MessageElement kio(int index)
+        public MessageElement GetAt(int index)
         {
             return new MessageElement(owner.FindNodeAt(info, index));
         }
@@ -4521,15 +4521,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pxr()
+        public bool HasItems()
         {
-            return pxs() > 0;
+            return GetCount() > 0;
         }
-        public int pxs()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ParticipantElement kkc(int index)
+        public ParticipantElement GetAt(int index)
         {
             return new ParticipantElement(owner.FindNodeAt(info, index));
         }
@@ -4554,15 +4554,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pxw()
+        public bool HasItems()
         {
-            return pxx() > 0;
+            return GetCount() > 0;
         }
-        public int pxx()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ProcessElement kkh(int index)
+        public ProcessElement GetAt(int index)
         {
             return new ProcessElement(owner.FindNodeAt(info, index));
         }
@@ -4587,15 +4587,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pyl()
+        public bool HasItems()
         {
-            return pym() > 0;
+            return GetCount() > 0;
         }
-        public int pym()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public DefinitionsElement kkw(int index)
+        public DefinitionsElement GetAt(int index)
         {
             return new DefinitionsElement(owner.FindNodeAt(info, index));
         }
@@ -4620,15 +4620,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pyg()
+        public bool HasItems()
         {
-            return pyh() > 0;
+            return GetCount() > 0;
         }
-        public int pyh()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public LaneElement kkr(int index)
+        public LaneElement GetAt(int index)
         {
             return new LaneElement(owner.FindNodeAt(info, index));
         }
@@ -4653,15 +4653,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pyq()
+        public bool HasItems()
         {
-            return pyr() > 0;
+            return GetCount() > 0;
         }
-        public int pyr()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public Collaboration klb(int index)
+        public Collaboration GetAt(int index)
         {
             return new Collaboration(owner.FindNodeAt(info, index));
         }
@@ -4686,15 +4686,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pyv()
+        public bool HasItems()
         {
-            return pyw() > 0;
+            return GetCount() > 0;
         }
-        public int pyw()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public Pool klg(int index)
+        public Pool GetAt(int index)
         {
             return new Pool(owner.FindNodeAt(info, index));
         }
@@ -4719,15 +4719,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qaj()
+        public bool HasItems()
         {
-            return qak() > 0;
+            return GetCount() > 0;
         }
-        public int qak()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ArtifactElement kmu(int index)
+        public ArtifactElement GetAt(int index)
         {
             return new ArtifactElement(owner.FindNodeAt(info, index));
         }
@@ -4752,15 +4752,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qao()
+        public bool HasItems()
         {
-            return qap() > 0;
+            return GetCount() > 0;
         }
-        public int qap()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public DocumentationElement kmz(int index)
+        public DocumentationElement GetAt(int index)
         {
             return new DocumentationElement(owner.FindNodeAt(info, index));
         }
@@ -4785,15 +4785,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qat()
+        public bool HasItems()
         {
-            return qau() > 0;
+            return GetCount() > 0;
         }
-        public int qau()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ExtensionElement kne(int index)
+        public ExtensionElement GetAt(int index)
         {
             return new ExtensionElement(owner.FindNodeAt(info, index));
         }
@@ -4818,15 +4818,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qbd()
+        public bool HasItems()
         {
-            return qbe() > 0;
+            return GetCount() > 0;
         }
-        public int qbe()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public DocumentationBase kno(int index)
+        public DocumentationBase GetAt(int index)
         {
             return new DocumentationBase(owner.FindNodeAt(info, index));
         }
@@ -4851,15 +4851,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qay()
+        public bool HasItems()
         {
-            return qaz() > 0;
+            return GetCount() > 0;
         }
-        public int qaz()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public CollaborationElement knj(int index)
+        public CollaborationElement GetAt(int index)
         {
             return new CollaborationElement(owner.FindNodeAt(info, index));
         }
@@ -4884,15 +4884,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qbi()
+        public bool HasItems()
         {
-            return qbj() > 0;
+            return GetCount() > 0;
         }
-        public int qbj()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ProcessModelElement knt(int index)
+        public ProcessModelElement GetAt(int index)
         {
             return new ProcessModelElement(owner.FindNodeAt(info, index));
         }
@@ -4917,15 +4917,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qbn()
+        public bool HasItems()
         {
-            return qbo() > 0;
+            return GetCount() > 0;
         }
-        public int qbo()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportSummary kny(int index)
+        public ReportSummary GetAt(int index)
         {
             return new ReportSummary(owner.FindNodeAt(info, index));
         }
@@ -4950,15 +4950,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pff()
+        public bool HasItems()
         {
-            return pfg() > 0;
+            return GetCount() > 0;
         }
-        public int pfg()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public BoundsSpec jrq(int index)
+        public BoundsSpec GetAt(int index)
         {
             return new BoundsSpec(owner.FindNodeAt(info, index));
         }
@@ -4983,15 +4983,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qcm()
+        public bool HasItems()
         {
-            return qcn() > 0;
+            return GetCount() > 0;
         }
-        public int qcn()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public FontSpec kox(int index)
+        public FontSpec GetAt(int index)
         {
             return new FontSpec(owner.FindNodeAt(info, index));
         }
@@ -5016,15 +5016,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool ppp()
+        public bool HasItems()
         {
-            return ppq() > 0;
+            return GetCount() > 0;
         }
-        public int ppq()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public GatewayNode kca(int index)
+        public GatewayNode GetAt(int index)
         {
             return new GatewayNode(owner.FindNodeAt(info, index));
         }
@@ -5049,15 +5049,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pup()
+        public bool HasItems()
         {
-            return puq() > 0;
+            return GetCount() > 0;
         }
-        public int puq()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public PlainNode kha(int index)
+        public PlainNode GetAt(int index)
         {
             return new PlainNode(owner.FindNodeAt(info, index));
         }
@@ -5082,15 +5082,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool puu()
+        public bool HasItems()
         {
-            return puv() > 0;
+            return GetCount() > 0;
         }
-        public int puv()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public LinkNode khf(int index)
+        public LinkNode GetAt(int index)
         {
             return new LinkNode(owner.FindNodeAt(info, index));
         }
@@ -5115,15 +5115,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pwn()
+        public bool HasItems()
         {
-            return pwo() > 0;
+            return GetCount() > 0;
         }
-        public int pwo()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ConditionNode kiy(int index)
+        public ConditionNode GetAt(int index)
         {
             return new ConditionNode(owner.FindNodeAt(info, index));
         }
@@ -5148,15 +5148,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool phs()
+        public bool HasItems()
         {
-            return pht() > 0;
+            return GetCount() > 0;
         }
-        public int pht()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportTable jud(int index)
+        public ReportTable GetAt(int index)
         {
             return new ReportTable(owner.FindNodeAt(info, index));
         }
@@ -5181,15 +5181,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool phi()
+        public bool HasItems()
         {
-            return phj() > 0;
+            return GetCount() > 0;
         }
-        public int phj()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportHeader jtt(int index)
+        public ReportHeader GetAt(int index)
         {
             return new ReportHeader(owner.FindNodeAt(info, index));
         }
@@ -5214,15 +5214,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pih()
+        public bool HasItems()
         {
-            return pii() > 0;
+            return GetCount() > 0;
         }
-        public int pii()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportRevision jus(int index)
+        public ReportRevision GetAt(int index)
         {
             return new ReportRevision(owner.FindNodeAt(info, index));
         }
@@ -5247,15 +5247,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool phx()
+        public bool HasItems()
         {
-            return phy() > 0;
+            return GetCount() > 0;
         }
-        public int phy()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportFooter jui(int index)
+        public ReportFooter GetAt(int index)
         {
             return new ReportFooter(owner.FindNodeAt(info, index));
         }
@@ -5280,15 +5280,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pob()
+        public bool HasItems()
         {
-            return poc() > 0;
+            return GetCount() > 0;
         }
-        public int poc()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportAttachment kam(int index)
+        public ReportAttachment GetAt(int index)
         {
             return new ReportAttachment(owner.FindNodeAt(info, index));
         }
@@ -5313,15 +5313,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pvo()
+        public bool HasItems()
         {
-            return pvp() > 0;
+            return GetCount() > 0;
         }
-        public int pvp()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportMetadata khz(int index)
+        public ReportMetadata GetAt(int index)
         {
             return new ReportMetadata(owner.FindNodeAt(info, index));
         }
@@ -5346,15 +5346,15 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool pyb()
+        public bool HasItems()
         {
-            return pyc() > 0;
+            return GetCount() > 0;
         }
-        public int pyc()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportAppendix kkm(int index)
+        public ReportAppendix GetAt(int index)
         {
             return new ReportAppendix(owner.FindNodeAt(info, index));
         }

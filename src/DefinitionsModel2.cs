@@ -174,17 +174,17 @@ internal class DefinitionsModel2 : ProcessModel2
             this.spec = spec;
         }
         
-        public bool mvu()
+        public bool HasItems()
         {
-            return mvv() > 0;
+            return GetCount() > 0;
         }
         
-        public int mvv()
+        public int GetCount()
         {
             return owner.CountMatches(spec);
         }
         
-        public Diagram2 crv(int index)
+        public Diagram2 GetAt(int index)
         {
             return new Diagram2(owner.FindNodeAt(spec, index));
         }
@@ -210,17 +210,17 @@ internal class DefinitionsModel2 : ProcessModel2
             this.spec = spec;
         }
         
-        public bool mvz()
+        public bool HasItems()
         {
-            return mwa() > 0;
+            return GetCount() > 0;
         }
         
-        public int mwa()
+        public int GetCount()
         {
             return owner.CountMatches(spec);
         }
         
-        public IntermediateEvent csa(int index)
+        public IntermediateEvent GetAt(int index)
         {
             return new IntermediateEvent(owner.FindNodeAt(spec, index));
         }
@@ -245,17 +245,17 @@ internal class DefinitionsModel2 : ProcessModel2
             this.spec = spec;
         }
         
-        public bool mwe()
+        public bool HasItems()
         {
-            return mwf() > 0;
+            return GetCount() > 0;
         }
         
-        public int mwf()
+        public int GetCount()
         {
             return owner.CountMatches(spec);
         }
         
-        public DataObject csf(int index)
+        public DataObject GetAt(int index)
         {
             return new DataObject(owner.FindNodeAt(spec, index));
         }
@@ -281,17 +281,17 @@ internal class DefinitionsModel2 : ProcessModel2
             this.spec = spec;
         }
         
-        public bool mwj()
+        public bool HasItems()
         {
-            return mwk() > 0;
+            return GetCount() > 0;
         }
         
-        public int mwk()
+        public int GetCount()
         {
             return owner.CountMatches(spec);
         }
         
-        public LoopActivity csk(int index)
+        public LoopActivity GetAt(int index)
         {
             return new LoopActivity(owner.FindNodeAt(spec, index));
         }
@@ -317,17 +317,17 @@ internal class DefinitionsModel2 : ProcessModel2
             this.spec = spec;
         }
         
-        public bool mwo()
+        public bool HasItems()
         {
-            return mwp() > 0;
+            return GetCount() > 0;
         }
         
-        public int mwp()
+        public int GetCount()
         {
             return owner.CountMatches(spec);
         }
         
-        public ActivityWithIoModel csp(int index)
+        public ActivityWithIoModel GetAt(int index)
         {
             return new ActivityWithIoModel(owner.FindNodeAt(spec, index));
         }
@@ -352,17 +352,17 @@ internal class DefinitionsModel2 : ProcessModel2
             this.spec = spec;
         }
         
-        public bool mwt()
+        public bool HasItems()
         {
-            return mwu() > 0;
+            return GetCount() > 0;
         }
         
-        public int mwu()
+        public int GetCount()
         {
             return owner.CountMatches(spec);
         }
         
-        public Engine csu(int index)
+        public Engine GetAt(int index)
         {
             return new Engine(owner.FindNodeAt(spec, index));
         }

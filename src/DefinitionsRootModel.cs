@@ -342,15 +342,15 @@ internal sealed class DefinitionsRootModel : GatewayModel {
       this.spec = spec;
     }
 
-    public bool nkv() {
-      return this.nkw() > 0;
+    public bool HasItems() {
+      return this.GetCount() > 0;
     }
 
-    public int nkw() {
+    public int GetCount() {
       return this.owner.CountMatches(this.spec);
     }
 
-    public Diagram2 dll(int index) {
+    public Diagram2 GetAt(int index) {
       return new Diagram2(this.owner.FindNodeAt(this.spec, index));
     }
 
@@ -375,15 +375,15 @@ internal sealed class DefinitionsRootModel : GatewayModel {
       this.spec = spec;
     }
 
-    public bool nla() {
-      return this.nlb() > 0;
+    public bool HasItems() {
+      return this.GetCount() > 0;
     }
 
-    public int nlb() {
+    public int GetCount() {
       return this.owner.CountMatches(this.spec);
     }
 
-    public Bounds dlq(int index) {
+    public Bounds GetAt(int index) {
       return new Bounds(this.owner.FindNodeAt(this.spec, index));
     }
 

@@ -61,15 +61,15 @@ internal class LinkNode : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public bool qij()
+        public bool HasItems()
         {
-            return qik() > 0;
+            return GetCount() > 0;
         }
-        public int qik()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public LaneNode kwd(int index)
+        public LaneNode GetAt(int index)
         {
             return new LaneNode(owner.FindNodeAt(info, index));
         }
@@ -264,15 +264,15 @@ internal class ConditionNode : LinkNode
             owner = parent;
             info = spec;
         }
-        public bool qio()
+        public bool HasItems()
         {
-            return qip() > 0;
+            return GetCount() > 0;
         }
-        public int qip()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public GatewayNode kwi(int index)
+        public GatewayNode GetAt(int index)
         {
             return new GatewayNode(owner.FindNodeAt(info, index));
         }
@@ -352,15 +352,15 @@ internal class ReportMetadata : ReportFooter
             owner = parent;
             info = spec;
         }
-        public bool qnf()
+        public bool HasItems()
         {
-            return qng() > 0;
+            return GetCount() > 0;
         }
-        public int qng()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public BoundsSpec lcf(int index)
+        public BoundsSpec GetAt(int index)
         {
             return new BoundsSpec(owner.FindNodeAt(info, index));
         }
@@ -440,15 +440,15 @@ internal class ReportTable : ReportFooter
             owner = parent;
             info = spec;
         }
-        public bool qjl()
+        public bool HasItems()
         {
-            return qjm() > 0;
+            return GetCount() > 0;
         }
-        public int qjm()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public BoundsSpec kxe(int index)
+        public BoundsSpec GetAt(int index)
         {
             return new BoundsSpec(owner.FindNodeAt(info, index));
         }
@@ -506,15 +506,15 @@ internal class ReportAttachment : ReportFooter
             owner = parent;
             info = spec;
         }
-        public bool qna()
+        public bool HasItems()
         {
-            return qnb() > 0;
+            return GetCount() > 0;
         }
-        public int qnb()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public LinkNode lca(int index)
+        public LinkNode GetAt(int index)
         {
             return new LinkNode(owner.FindNodeAt(info, index));
         }
@@ -533,15 +533,15 @@ internal class ReportAttachment : ReportFooter
             owner = parent;
             info = spec;
         }
-        public bool qmq()
+        public bool HasItems()
         {
-            return qmr() > 0;
+            return GetCount() > 0;
         }
-        public int qmr()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportSection lbq(int index)
+        public ReportSection GetAt(int index)
         {
             return new ReportSection(owner.FindNodeAt(info, index));
         }
@@ -560,15 +560,15 @@ internal class ReportAttachment : ReportFooter
             owner = parent;
             info = spec;
         }
-        public bool qmv()
+        public bool HasItems()
         {
-            return qmw() > 0;
+            return GetCount() > 0;
         }
-        public int qmw()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ShapeSpec lbv(int index)
+        public ShapeSpec GetAt(int index)
         {
             return new ShapeSpec(owner.FindNodeAt(info, index));
         }

@@ -132,15 +132,15 @@ internal sealed class DocumentModel : BaseModel
             owner = parent;
             info = spec;
         }
-        public ItemModel eji(int index)
+        public ItemModel GetAt(int index)
         {
             return new ItemModel(owner.FindNodeAt(info, index));
         }
-        public bool ody()
+        public bool HasItems()
         {
-            return odz() > 0;
+            return GetCount() > 0;
         }
-        public int odz()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }

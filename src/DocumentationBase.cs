@@ -69,15 +69,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool oow()
+        public bool HasItems()
         {
-            return oox() > 0;
+            return GetCount() > 0;
         }
-        public int oox()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ConditionModel2 jau(int index)
+        public ConditionModel2 GetAt(int index)
         {
             return new ConditionModel2(owner.FindNodeAt(info, index));
         }
@@ -97,15 +97,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool opb()
+        public bool HasItems()
         {
-            return opc() > 0;
+            return GetCount() > 0;
         }
-        public int opc()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public TransactionModel jaz(int index)
+        public TransactionModel GetAt(int index)
         {
             return new TransactionModel(owner.FindNodeAt(info, index));
         }
@@ -125,15 +125,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool opg()
+        public bool HasItems()
         {
-            return oph() > 0;
+            return GetCount() > 0;
         }
-        public int oph()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public EventModel2 jbe(int index)
+        public EventModel2 GetAt(int index)
         {
             return new EventModel2(owner.FindNodeAt(info, index));
         }
@@ -153,15 +153,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool opl()
+        public bool HasItems()
         {
-            return opm() > 0;
+            return GetCount() > 0;
         }
-        public int opm()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ArtifactModel2 jbj(int index)
+        public ArtifactModel2 GetAt(int index)
         {
             return new ArtifactModel2(owner.FindNodeAt(info, index));
         }
@@ -181,15 +181,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool opq()
+        public bool HasItems()
         {
-            return opr() > 0;
+            return GetCount() > 0;
         }
-        public int opr()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ConnectorModel jbo(int index)
+        public ConnectorModel GetAt(int index)
         {
             return new ConnectorModel(owner.FindNodeAt(info, index));
         }
@@ -209,15 +209,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool opv()
+        public bool HasItems()
         {
-            return opw() > 0;
+            return GetCount() > 0;
         }
-        public int opw()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public AssociationModel jbt(int index)
+        public AssociationModel GetAt(int index)
         {
             return new AssociationModel(owner.FindNodeAt(info, index));
         }
@@ -237,15 +237,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool osz()
+        public bool HasItems()
         {
-            return ota() > 0;
+            return GetCount() > 0;
         }
-        public int ota()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public TextModel jex(int index)
+        public TextModel GetAt(int index)
         {
             return new TextModel(owner.FindNodeAt(info, index));
         }
@@ -265,15 +265,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool ote()
+        public bool HasItems()
         {
-            return otf() > 0;
+            return GetCount() > 0;
         }
-        public int otf()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportChart jfc(int index)
+        public ReportChart GetAt(int index)
         {
             return new ReportChart(owner.FindNodeAt(info, index));
         }
@@ -293,15 +293,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool otj()
+        public bool HasItems()
         {
-            return otk() > 0;
+            return GetCount() > 0;
         }
-        public int otk()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportLegend jfh(int index)
+        public ReportLegend GetAt(int index)
         {
             return new ReportLegend(owner.FindNodeAt(info, index));
         }
@@ -321,15 +321,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool oto()
+        public bool HasItems()
         {
-            return otp() > 0;
+            return GetCount() > 0;
         }
-        public int otp()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public LaneModel jfm(int index)
+        public LaneModel GetAt(int index)
         {
             return new LaneModel(owner.FindNodeAt(info, index));
         }
@@ -349,15 +349,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool ott()
+        public bool HasItems()
         {
-            return otu() > 0;
+            return GetCount() > 0;
         }
-        public int otu()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public DefinitionsModel jfr(int index)
+        public DefinitionsModel GetAt(int index)
         {
             return new DefinitionsModel(owner.FindNodeAt(info, index));
         }
@@ -377,15 +377,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool oty()
+        public bool HasItems()
         {
-            return otz() > 0;
+            return GetCount() > 0;
         }
-        public int otz()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public MessageElement jfw(int index)
+        public MessageElement GetAt(int index)
         {
             return new MessageElement(owner.FindNodeAt(info, index));
         }
@@ -405,15 +405,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool oud()
+        public bool HasItems()
         {
-            return oue() > 0;
+            return GetCount() > 0;
         }
-        public int oue()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ArtifactElement jgb(int index)
+        public ArtifactElement GetAt(int index)
         {
             return new ArtifactElement(owner.FindNodeAt(info, index));
         }
@@ -433,15 +433,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool oxb()
+        public bool HasItems()
         {
-            return oxc() > 0;
+            return GetCount() > 0;
         }
-        public int oxc()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public CollaborationElement jiy(int index)
+        public CollaborationElement GetAt(int index)
         {
             return new CollaborationElement(owner.FindNodeAt(info, index));
         }
@@ -461,15 +461,15 @@ internal class DocumentationBase : SequenceFlow
             owner = parent;
             info = spec;
         }
-        public bool oxg()
+        public bool HasItems()
         {
-            return oxh() > 0;
+            return GetCount() > 0;
         }
-        public int oxh()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public LoopCharacteristicsNode jjd(int index)
+        public LoopCharacteristicsNode GetAt(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }

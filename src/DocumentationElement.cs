@@ -10,7 +10,7 @@ internal sealed class DocumentationElement : XmlRecordBase
     {
         return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationElementType]);
     }
-    public string ozv()
+    public string GetValue()
     {
         return XmlHelper.GetValue(GetNode(), EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentationElementText]);
     }

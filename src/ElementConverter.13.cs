@@ -40,7 +40,7 @@ internal sealed partial class ElementConverter
 	}
 
 	/// <summary>
-	/// Text nodes carry a single attribute, read through the nyo() call rather than a field, and no
+	/// Text nodes carry a single attribute, read through the GetValue() call rather than a field, and no
 	/// child lists or trailing group.
 	/// </summary>
 	public static Element ToElement(TextElement source)
@@ -49,7 +49,7 @@ internal sealed partial class ElementConverter
 		element.TypeName = source.GetNode().LocalName;
 		// Key 521747649 is also used for the DocumentationElement text, so both node kinds expose
 		// their text under the same attribute name.
-		element.Attributes.Add(StringTable.GetName(521747649), FormatDisplayText(source.nyo()));
+		element.Attributes.Add(StringTable.GetName(521747649), FormatDisplayText(source.GetValue()));
 		return element;
 	}
 
@@ -384,8 +384,8 @@ internal sealed partial class ElementConverter
 	}
 
 	/// <summary>
-	/// The text is read through ozv() rather than a field, and it is stored under the same key as
-	/// TextElement's nyo() value.
+	/// The text is read through GetValue() rather than a field, and it is stored under the same key as
+	/// TextElement's GetValue() value.
 	/// </summary>
 	public static Element ToElement(DocumentationElement source)
 	{
@@ -393,7 +393,7 @@ internal sealed partial class ElementConverter
 		element.TypeName = source.GetNode().LocalName;
 		// No trailing group is added, so documentation nodes have exactly one attribute and no
 		// child lists.
-		element.Attributes.Add(StringTable.GetName(521747649), FormatDisplayText(source.ozv()));
+		element.Attributes.Add(StringTable.GetName(521747649), FormatDisplayText(source.GetValue()));
 		return element;
 	}
 

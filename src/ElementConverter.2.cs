@@ -4,15 +4,15 @@ internal sealed partial class ElementConverter
 {
     #region Display text
     /// <summary>
-    /// Text comes back only when the label is non-null, qhm() is true and kvi() is non-null. Every
+    /// Text comes back only when the label is non-null, HasValue() is true and GetValue() is non-null. Every
     /// other case gives string.Empty, so callers cannot tell an absent label from one without a
     /// value.
     /// </summary>
     private static string FormatDisplayText(ReportSummary.ReportSummaryLabel label)
     {
-        if (label != null && label.qhm() && label.kvi() != null)
+        if (label != null && label.HasValue() && label.GetValue() != null)
         {
-            return label.kvi().ToString();
+            return label.GetValue().ToString();
         }
         return string.Empty;
     }
@@ -187,24 +187,24 @@ internal sealed partial class ElementConverter
 
     #region Element lists
     /// <summary>
-    /// Returns null, not an empty list, when the collection is null or its guard call qib() is
+    /// Returns null, not an empty list, when the collection is null or its guard call HasItems() is
     /// false, so callers must handle null and empty as separate cases. When the guard passes and
-    /// qic() is 0, the result is an empty list.
+    /// GetCount() is 0, the result is an empty list.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ContainerNode.PoolCollection collection)
     {
-        if (collection != null && collection.qib())
+        if (collection != null && collection.HasItems())
         {
             // The array is sized from the count before filling. With a count of 3, slots 0, 1 and
-            // 2 are filled from kvv(0), kvv(1) and kvv(2), in that order.
-            BPMN.Element[] elementArray = new BPMN.Element[collection.qic()];
+            // 2 are filled from GetAt(0), GetAt(1) and GetAt(2), in that order.
+            BPMN.Element[] elementArray = new BPMN.Element[collection.GetCount()];
             // The count is read again on every pass, so the loop bound matches the array length
             // only while the collection's count does not change during the loop.
-            for (int i = 0; i < collection.qic(); ++i)
+            for (int i = 0; i < collection.GetCount(); ++i)
             {
                 // No entry is skipped or filtered, so list index i always matches collection index
                 // i, whatever ToElement returns for that entry.
-                elementArray[i] = ToElement(collection.kvv(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             // The List<T> constructor copies the array's contents, so the returned list does not
             // share storage with elementArray.
@@ -214,17 +214,17 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Same rules as ElementsOfPoolCollection: null when the collection is null or qhw() is false,
-    /// otherwise qhx() entries from kvq in index order.
+    /// Same rules as ElementsOfPoolCollection: null when the collection is null or HasItems() is false,
+    /// otherwise GetCount() entries from GetAt in index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ContainerNode.PoolList collection)
     {
-        if (collection != null && collection.qhw())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.qhx()];
-            for (int i = 0; i < collection.qhx(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.GetCount()];
+            for (int i = 0; i < collection.GetCount(); ++i)
             {
-                elementArray[i] = ToElement(collection.kvq(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -232,17 +232,17 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or qij() is false. Otherwise qik() entries from kwd in
+    /// Null when the collection is null or HasItems() is false. Otherwise GetCount() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(LinkNode.LaneCollection collection)
     {
-        if (collection != null && collection.qij())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.qik()];
-            for (int i = 0; i < collection.qik(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.GetCount()];
+            for (int i = 0; i < collection.GetCount(); ++i)
             {
-                elementArray[i] = ToElement(collection.kwd(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -250,17 +250,17 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or qio() is false. Otherwise qip() entries from kwi in
+    /// Null when the collection is null or HasItems() is false. Otherwise GetCount() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ConditionNode.SequenceCollection collection)
     {
-        if (collection != null && collection.qio())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.qip()];
-            for (int i = 0; i < collection.qip(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.GetCount()];
+            for (int i = 0; i < collection.GetCount(); ++i)
             {
-                elementArray[i] = ToElement(collection.kwi(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -268,17 +268,17 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or qjg() is false. Otherwise qjh() entries from kwz in
+    /// Null when the collection is null or HasItems() is false. Otherwise GetCount() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ReportSection.ReportSectionItems collection)
     {
-        if (collection != null && collection.qjg())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.qjh()];
-            for (int i = 0; i < collection.qjh(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.GetCount()];
+            for (int i = 0; i < collection.GetCount(); ++i)
             {
-                elementArray[i] = ToElement(collection.kwz(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -286,17 +286,17 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or qjl() is false. Otherwise qjm() entries from kxe in
+    /// Null when the collection is null or HasItems() is false. Otherwise GetCount() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ReportTable.ReportTableRows collection)
     {
-        if (collection != null && collection.qjl())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.qjm()];
-            for (int i = 0; i < collection.qjm(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.GetCount()];
+            for (int i = 0; i < collection.GetCount(); ++i)
             {
-                elementArray[i] = ToElement(collection.kxe(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -310,12 +310,12 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<BPMN.Element> ToElementList(ReportIndex.ReportIndexTerms collection)
     {
-        if (collection != null && collection.qmi())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.qmj()];
-            for (int i = 0; i < collection.qmj(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.GetCount()];
+            for (int i = 0; i < collection.GetCount(); ++i)
             {
-                elementArray[i] = ToElement(collection.lbi(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -323,17 +323,17 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or qna() is false. Otherwise qnb() entries from lca in
+    /// Null when the collection is null or HasItems() is false. Otherwise GetCount() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ReportAttachment.ReportAttachmentNames collection)
     {
-        if (collection != null && collection.qna())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.qnb()];
-            for (int i = 0; i < collection.qnb(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.GetCount()];
+            for (int i = 0; i < collection.GetCount(); ++i)
             {
-                elementArray[i] = ToElement(collection.lca(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -341,17 +341,17 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or qmq() is false. Otherwise qmr() entries from lbq in
+    /// Null when the collection is null or HasItems() is false. Otherwise GetCount() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ReportAttachment.ReportAttachmentFiles collection)
     {
-        if (collection != null && collection.qmq())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.qmr()];
-            for (int i = 0; i < collection.qmr(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.GetCount()];
+            for (int i = 0; i < collection.GetCount(); ++i)
             {
-                elementArray[i] = ToElement(collection.lbq(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -359,17 +359,17 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or qmv() is false. Otherwise qmw() entries from lbv in
+    /// Null when the collection is null or HasItems() is false. Otherwise GetCount() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ReportAttachment.ReportAttachmentLinks collection)
     {
-        if (collection != null && collection.qmv())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.qmw()];
-            for (int i = 0; i < collection.qmw(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.GetCount()];
+            for (int i = 0; i < collection.GetCount(); ++i)
             {
-                elementArray[i] = ToElement(collection.lbv(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -377,17 +377,17 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or qnf() is false. Otherwise qng() entries from lcf in
+    /// Null when the collection is null or HasItems() is false. Otherwise GetCount() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ReportMetadata.ReportMetadataFields collection)
     {
-        if (collection != null && collection.qnf())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.qng()];
-            for (int i = 0; i < collection.qng(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.GetCount()];
+            for (int i = 0; i < collection.GetCount(); ++i)
             {
-                elementArray[i] = ToElement(collection.lcf(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -395,17 +395,17 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or qrp() is false. Otherwise qrq() entries from lis in
+    /// Null when the collection is null or HasItems() is false. Otherwise GetCount() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ShapeSpec.SignalCollection collection)
     {
-        if (collection != null && collection.qrp())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.qrq()];
-            for (int i = 0; i < collection.qrq(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.GetCount()];
+            for (int i = 0; i < collection.GetCount(); ++i)
             {
-                elementArray[i] = ToElement(collection.lis(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -413,17 +413,17 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or lpa() is false. Otherwise lpb() entries from bci in
+    /// Null when the collection is null or HasItems() is false. Otherwise GetCount() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Condition.ActivityCollection collection)
     {
-        if (collection != null && collection.lpa())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lpb()];
-            for (int i = 0; i < collection.lpb(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.GetCount()];
+            for (int i = 0; i < collection.GetCount(); ++i)
             {
-                elementArray[i] = ToElement(collection.bci(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -431,17 +431,17 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or lpp() is false. Otherwise lpq() entries from bcx in
+    /// Null when the collection is null or HasItems() is false. Otherwise GetCount() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Condition.ActivityGroup collection)
     {
-        if (collection != null && collection.lpp())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lpq()];
-            for (int i = 0; i < collection.lpq(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.GetCount()];
+            for (int i = 0; i < collection.GetCount(); ++i)
             {
-                elementArray[i] = ToElement(collection.bcx(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -449,17 +449,17 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or lqk() is false. Otherwise lql() entries from bds in
+    /// Null when the collection is null or HasItems() is false. Otherwise GetCount() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Gateway.ConditionCollection collection)
     {
-        if (collection != null && collection.lqk())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lql()];
-            for (int i = 0; i < collection.lql(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.GetCount()];
+            for (int i = 0; i < collection.GetCount(); ++i)
             {
-                elementArray[i] = ToElement(collection.bds(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -467,17 +467,17 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or lqr() is false. Otherwise lqs() entries from beb in
+    /// Null when the collection is null or HasItems() is false. Otherwise GetCount() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Gateway.ConditionGroup collection)
     {
-        if (collection != null && collection.lqr())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lqs()];
-            for (int i = 0; i < collection.lqs(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.GetCount()];
+            for (int i = 0; i < collection.GetCount(); ++i)
             {
-                elementArray[i] = ToElement(collection.beb(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -485,17 +485,17 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or lqw() is false. Otherwise lqx() entries from beg in
+    /// Null when the collection is null or HasItems() is false. Otherwise GetCount() entries from beg in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Gateway.ConditionList collection)
     {
-        if (collection != null && collection.lqw())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lqx()];
-            for (int i = 0; i < collection.lqx(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.GetCount()];
+            for (int i = 0; i < collection.GetCount(); ++i)
             {
-                elementArray[i] = ToElement(collection.beg(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -503,17 +503,17 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or lsa() is false. Otherwise lsb() entries from bfl in
+    /// Null when the collection is null or HasItems() is false. Otherwise GetCount() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Activity2.DataObjectCollection collection)
     {
-        if (collection != null && collection.lsa())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lsb()];
-            for (int i = 0; i < collection.lsb(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.GetCount()];
+            for (int i = 0; i < collection.GetCount(); ++i)
             {
-                elementArray[i] = ToElement(collection.bfl(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -521,17 +521,17 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or lsf() is false. Otherwise lsg() entries from bfq in
+    /// Null when the collection is null or HasItems() is false. Otherwise GetCount() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Activity2.DataObjectGroup collection)
     {
-        if (collection != null && collection.lsf())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lsg()];
-            for (int i = 0; i < collection.lsg(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.GetCount()];
+            for (int i = 0; i < collection.GetCount(); ++i)
             {
-                elementArray[i] = ToElement(collection.bfq(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -575,17 +575,17 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or lrq() is false. Otherwise lrr() entries from bfb in
+    /// Null when the collection is null or HasItems() is false. Otherwise GetCount() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Subprocess.DefinitionGroup collection)
     {
-        if (collection != null && collection.lrq())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lrr()];
-            for (int i = 0; i < collection.lrr(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.GetCount()];
+            for (int i = 0; i < collection.GetCount(); ++i)
             {
-                elementArray[i] = ToElement(collection.bfb(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -593,17 +593,17 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or lrv() is false. Otherwise lrw() entries from bfg in
+    /// Null when the collection is null or HasItems() is false. Otherwise GetCount() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Subprocess.DefinitionSet collection)
     {
-        if (collection != null && collection.lrv())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lrw()];
-            for (int i = 0; i < collection.lrw(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.GetCount()];
+            for (int i = 0; i < collection.GetCount(); ++i)
             {
-                elementArray[i] = ToElement(collection.bfg(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -773,17 +773,17 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or lsu() is false. Otherwise lsv() entries from bgh in
+    /// Null when the collection is null or HasItems() is false. Otherwise GetCount() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Collaboration.DiagramLaneSet collection)
     {
-        if (collection != null && collection.lsu())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.lsv()];
-            for (int i = 0; i < collection.lsv(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.GetCount()];
+            for (int i = 0; i < collection.GetCount(); ++i)
             {
-                elementArray[i] = ToElement(collection.bgh(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -791,17 +791,17 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or ltt() is false. Otherwise ltu() entries from bhg in
+    /// Null when the collection is null or HasItems() is false. Otherwise GetCount() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Collaboration.DiagramPoolSet collection)
     {
-        if (collection != null && collection.ltt())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.ltu()];
-            for (int i = 0; i < collection.ltu(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.GetCount()];
+            for (int i = 0; i < collection.GetCount(); ++i)
             {
-                elementArray[i] = ToElement(collection.bhg(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }
@@ -809,17 +809,17 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or lty() is false. Otherwise ltz() entries from bhl in
+    /// Null when the collection is null or HasItems() is false. Otherwise GetCount() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Collaboration.DiagramGroupSet collection)
     {
-        if (collection != null && collection.lty())
+        if (collection != null && collection.HasItems())
         {
-            BPMN.Element[] elementArray = new BPMN.Element[collection.ltz()];
-            for (int i = 0; i < collection.ltz(); ++i)
+            BPMN.Element[] elementArray = new BPMN.Element[collection.GetCount()];
+            for (int i = 0; i < collection.GetCount(); ++i)
             {
-                elementArray[i] = ToElement(collection.bhl(i));
+                elementArray[i] = ToElement(collection.GetAt(i));
             }
             return new List<BPMN.Element>(elementArray);
         }

@@ -8,26 +8,26 @@ internal sealed partial class ElementConverter
     /// <summary>
     /// Builds one BPMN element per item in index order, so position i of the result holds the
     /// conversion of item i. Returns null, never an empty list, when the collection is null or
-    /// mjr() fails, so callers must test for null before iterating.
+    /// HasItems() fails, so callers must test for null before iterating.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ActivityModel2.ChoreographyNodes child)
     {
-        // The null test must stay first: the short-circuiting && then never calls mjr() on a null
+        // The null test must stay first: the short-circuiting && then never calls HasItems() on a null
         // reference.
-        if (child != null && child.mjr())
+        if (child != null && child.HasItems())
         {
-            // The array length comes from mjs(). Zero gives an empty but non-null list, and a
+            // The array length comes from GetCount(). Zero gives an empty but non-null list, and a
             // negative value makes the allocation throw OverflowException.
-            BPMN.Element[] elems = new BPMN.Element[child.mjs()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            // mjs() is called again on every pass, so the loop bound matches the array length only
+            // GetCount() is called again on every pass, so the loop bound matches the array length only
             // while the collection stays unchanged during conversion.
-            for (int i = 0; i < child.mjs(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
                 // Whatever ToElement returns is stored as is, including null or repeated
                 // references. If it throws, the exception propagates and no partial list is
                 // returned.
-                elems[i] = ToElement(child.cae(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             // The List constructor copies the array, so 3 converted items give Count 3, and later
@@ -38,17 +38,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Same rules as above: null unless mjw() holds, otherwise mjx() elements in order.
+    /// Same rules as above: null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ActivityModel2.ConversationNodes child)
     {
-        if (child != null && child.mjw())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mjx()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.mjx(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.caj(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -57,17 +57,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mkj() holds, otherwise mkk() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ActivityWithIoModel.CallNodes child)
     {
-        if (child != null && child.mkj())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mkk()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.mkk(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.caw(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -76,17 +76,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mkw() holds, otherwise mkx() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(EventWithDefinitionModel.ErrorNodes child)
     {
-        if (child != null && child.mkw())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mkx()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.mkx(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.cbj(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -95,17 +95,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless lol() holds, otherwise lom() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(SequenceFlow.DataNodes child)
     {
-        if (child != null && child.lol())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.lom()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.lom(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.bbr(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -114,17 +114,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless lov() holds, otherwise low() elements in order.
+    /// Null unless HasItems() holds, otherwise low() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Event.ResourceNodes child)
     {
-        if (child != null && child.lov())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.low()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.low(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.bcd(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -133,17 +133,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless lpf() holds, otherwise lpg() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Event.CompensationNodes child)
     {
-        if (child != null && child.lpf())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.lpg()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.lpg(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.bcn(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -152,17 +152,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless lpk() holds, otherwise lpl() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Event.LoopNodes child)
     {
-        if (child != null && child.lpk())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.lpl()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.lpl(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.bcs(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -171,17 +171,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless lpu() holds, otherwise lpv() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Event.ActivityNodes child)
     {
-        if (child != null && child.lpu())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.lpv()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.lpv(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.bdc(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -190,17 +190,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless lpz() holds, otherwise lqa() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Event.BoundaryNodes child)
     {
-        if (child != null && child.lpz())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.lqa()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.lqa(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.bdh(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -399,17 +399,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless lsp() holds, otherwise lsq() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(GatewayModel.TerminateNodes child)
     {
-        if (child != null && child.lsp())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.lsq()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.lsq(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.bgc(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -418,17 +418,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless lsz() holds, otherwise lta() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Collaboration.LaneNodes child)
     {
-        if (child != null && child.lsz())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.lta()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.lta(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.bgm(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -437,17 +437,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless lte() holds, otherwise ltf() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(GatewayModel.EscalationNodes child)
     {
-        if (child != null && child.lte())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.ltf()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.ltf(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.bgr(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -456,17 +456,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless ltj() holds, otherwise ltk() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(GatewayModel.CancelNodes child)
     {
-        if (child != null && child.ltj())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.ltk()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.ltk(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.bgw(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -475,17 +475,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless lto() holds, otherwise ltp() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Collaboration.ParticipantNodes child)
     {
-        if (child != null && child.lto())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.ltp()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.ltp(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.bhb(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -513,17 +513,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mjf() holds, otherwise mjg() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Diagram2.EventNodes child)
     {
-        if (child != null && child.mjf())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mjg()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.mjg(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.bzt(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -532,17 +532,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mli() holds, otherwise mlj() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(EventModel.TimerNodes child)
     {
-        if (child != null && child.mli())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mlj()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.mlj(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.cbu(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -551,17 +551,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mlq() holds, otherwise mlr() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(EventModel.PoolNodes child)
     {
-        if (child != null && child.mlq())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mlr()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.mlr(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.ccc(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -570,17 +570,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mlv() holds, otherwise mlw() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(EventModel.SignalNodes child)
     {
-        if (child != null && child.mlv())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mlw()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.mlw(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.cch(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -589,17 +589,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mmg() holds, otherwise mmh() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Association2.SequenceFlowNodes child)
     {
-        if (child != null && child.mmg())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mmh()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.mmh(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.ccs(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -608,17 +608,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mml() holds, otherwise mmm() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Association2.MessageFlowNodes child)
     {
-        if (child != null && child.mml())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mmm()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.mmm(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.ccx(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -627,17 +627,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mke() holds, otherwise mkf() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Waypoint.GatewayNodes child)
     {
-        if (child != null && child.mke())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mkf()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.mkf(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.car(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -646,17 +646,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mko() holds, otherwise mkp() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Waypoint.TaskNodes child)
     {
-        if (child != null && child.mko())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mkp()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.mkp(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.cbb(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -665,17 +665,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mvf() holds, otherwise mvg() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.ScriptNodes child)
     {
-        if (child != null && child.mvf())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mvg()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.mvg(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.crg(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -684,17 +684,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mva() holds, otherwise mvb() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.ExpressionNodes child)
     {
-        if (child != null && child.mva())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mvb()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.mvb(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.crb(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -703,17 +703,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mvk() holds, otherwise mvl() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.InputNodes child)
     {
-        if (child != null && child.mvk())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mvl()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.mvl(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.crl(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -722,17 +722,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mvp() holds, otherwise mvq() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.BusinessRuleNodes child)
     {
-        if (child != null && child.mvp())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mvq()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.mvq(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.crq(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -741,17 +741,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mun() holds, otherwise muo() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DataModel2.DocumentationNodes child)
     {
-        if (child != null && child.mun())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.muo()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.muo(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.cqm(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -988,17 +988,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mvu() holds, otherwise mvv() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.SignalDefinitionNodes child)
     {
-        if (child != null && child.mvu())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mvv()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.mvv(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.crv(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -1007,17 +1007,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mvz() holds, otherwise mwa() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.TimerDefinitionNodes child)
     {
-        if (child != null && child.mvz())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mwa()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.mwa(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.csa(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -1026,17 +1026,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mwe() holds, otherwise mwf() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.EscalationDefinitionNodes child)
     {
-        if (child != null && child.mwe())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mwf()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.mwf(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.csf(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -1045,17 +1045,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mwj() holds, otherwise mwk() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.ErrorDefinitionNodes child)
     {
-        if (child != null && child.mwj())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mwk()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.mwk(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.csk(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -1064,17 +1064,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mwo() holds, otherwise mwp() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.CancelDefinitionNodes child)
     {
-        if (child != null && child.mwo())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mwp()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.mwp(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.csp(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);
@@ -1083,17 +1083,17 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mwt() holds, otherwise mwu() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.CompensateDefinitionNodes child)
     {
-        if (child != null && child.mwt())
+        if (child != null && child.HasItems())
         {
-            BPMN.Element[] elems = new BPMN.Element[child.mwu()];
+            BPMN.Element[] elems = new BPMN.Element[child.GetCount()];
 
-            for (int i = 0; i < child.mwu(); i++)
+            for (int i = 0; i < child.GetCount(); i++)
             {
-                elems[i] = ToElement(child.csu(i));
+                elems[i] = ToElement(child.GetAt(i));
             }
 
             return new List<BPMN.Element>(elems);

@@ -310,12 +310,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Engine.Collaboration p)
     {
-        if ((p != null) && p.mwy())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.mwz()];
-            for (int i = 0; i < p.mwz(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.csz(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -327,12 +327,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(ParticipantModel2.ReportElementCollection p)
     {
-        if ((p != null) && p.nin())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.nio()];
-            for (int i = 0; i < p.nio(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.dgn(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -344,12 +344,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(ParticipantModel2.ReportElementSet p)
     {
-        if ((p != null) && p.nis())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.nit()];
-            for (int i = 0; i < p.nit(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.dgs(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -361,12 +361,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(ChoreographyModel.SpanCollection p)
     {
-        if ((p != null) && p.nje())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.njf()];
-            for (int i = 0; i < p.njf(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.dhd(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -378,12 +378,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(TextModel.ImageCollection p)
     {
-        if ((p != null) && p.njj())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.njk()];
-            for (int i = 0; i < p.njk(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.dhi(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -395,12 +395,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Importing.Annotation p)
     {
-        if ((p != null) && p.nvq())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.nvr()];
-            for (int i = 0; i < p.nvr(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.dxf(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -412,12 +412,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(InterfaceModel.Category p)
     {
-        if ((p != null) && p.nwb())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.nwc()];
-            for (int i = 0; i < p.nwc(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.dxq(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -429,12 +429,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(ErrorModel2.Diagram2 p)
     {
-        if ((p != null) && p.nwj())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.nwk()];
-            for (int i = 0; i < p.nwk(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.dxy(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -446,12 +446,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Mapping.Shape2 p)
     {
-        if ((p != null) && p.nwz())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.nxa()];
-            for (int i = 0; i < p.nxa(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.dyo(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -463,12 +463,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(EscalationModel2.Edge2 p)
     {
-        if ((p != null) && p.nwr())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.nws()];
-            for (int i = 0; i < p.nws(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.dyg(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -480,12 +480,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(SequenceFlowModel.Bounds p)
     {
-        if ((p != null) && p.nxj())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.nxk()];
-            for (int i = 0; i < p.nxk(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.dyy(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -497,10 +497,10 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(SequenceFlowModel.Waypoint p)
     {
-        if ((p != null) && p.nxt())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.nxu()];
-            for (int i = 0; i < p.nxu(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
                 arr[i] = ToElement(p.GetAt(i));
             }
@@ -514,12 +514,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(SequenceFlowModel.Label2 p)
     {
-        if ((p != null) && p.nxo())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.nxp()];
-            for (int i = 0; i < p.nxp(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.dzd(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -531,12 +531,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(SequenceFlowModel.Plane2 p)
     {
-        if ((p != null) && p.nxe())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.nxf()];
-            for (int i = 0; i < p.nxf(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.dyt(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -548,12 +548,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(ConditionModel2.Style p)
     {
-        if ((p != null) && p.nyd())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.nye()];
-            for (int i = 0; i < p.nye(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.dzu(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -565,12 +565,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(ExtensionModel2.Font2 p)
     {
-        if ((p != null) && p.och())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.oci()];
-            for (int i = 0; i < p.oci(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.ehn(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -582,12 +582,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Caching.Color p)
     {
-        if ((p != null) && p.ocs())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.oct()];
-            for (int i = 0; i < p.oct(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.ehy(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -599,12 +599,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(Indexing.Marker p)
     {
-        if ((p != null) && p.odc())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.odd()];
-            for (int i = 0; i < p.odd(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.eik(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -616,12 +616,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(DocumentModel.Resource p)
     {
-        if ((p != null) && p.ody())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.odz()];
-            for (int i = 0; i < p.odz(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.eji(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);
@@ -633,12 +633,12 @@ internal sealed partial class ElementConverter
 
     private static List<BPMN.Element> ToElementList(SchemaModel.Role p)
     {
-        if ((p != null) && p.ont())
+        if ((p != null) && p.HasItems())
         {
-            BPMN.Element[] arr = new BPMN.Element[p.onu()];
-            for (int i = 0; i < p.onu(); i++)
+            BPMN.Element[] arr = new BPMN.Element[p.GetCount()];
+            for (int i = 0; i < p.GetCount(); i++)
             {
-                arr[i] = ToElement(p.izr(i));
+                arr[i] = ToElement(p.GetAt(i));
             }
 
             return new List<BPMN.Element>(arr);

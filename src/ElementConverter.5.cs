@@ -6,26 +6,26 @@ internal sealed partial class ElementConverter
 
 	/// <summary>
 	/// Copies the items of a ProcessSource, in index order, into a new list of elements. It returns
-	/// null, not an empty list, when source is null or nft() is false, so callers must check the
+	/// null, not an empty list, when source is null or HasItems() is false, so callers must check the
 	/// result for null before using it. Every overload below keeps this same contract, each with
 	/// its own gate, count and item accessor.
 	/// </summary>
 	private static List<Element> ToElementList(DataStoreModel.ProcessSource source)
 	{
-		// The null test has to come first: the && short-circuits, so nft() is never called on a
+		// The null test has to come first: the && short-circuits, so HasItems() is never called on a
 		// null source.
-		if (source != null && source.nft())
+		if (source != null && source.HasItems())
 		{
-			// nfu() sets the array size. Zero gives an empty list rather than null, and a negative
+			// GetCount() sets the array size. Zero gives an empty list rather than null, and a negative
 			// value makes the allocation throw OverflowException.
-			Element[] elements = new Element[source.nfu()];
-			// The bound calls nfu() again on every pass. It must keep returning the size used for
+			Element[] elements = new Element[source.GetCount()];
+			// The bound calls GetCount() again on every pass. It must keep returning the size used for
 			// the array, or the store below runs past the end and throws IndexOutOfRangeException.
-			for (int index = 0; index < source.nfu(); index++)
+			for (int index = 0; index < source.GetCount(); index++)
 			{
 				// Slot i always holds the conversion of item i, so source order is kept. Whatever
 				// ToElement returns, null included, is stored as it is.
-				elements[index] = ToElement(source.ddf(index));
+				elements[index] = ToElement(source.GetAt(index));
 			}
 			// The list copies the array, so its Count equals the array length; for example, three
 			// items give a list of three.
@@ -39,12 +39,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(LinkModel.EventSource source)
 	{
-		if (source != null && source.nfy())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nfz()];
-			for (int index = 0; index < source.nfz(); index++)
+			Element[] elements = new Element[source.GetCount()];
+			for (int index = 0; index < source.GetCount(); index++)
 			{
-				elements[index] = ToElement(source.ddk(index));
+				elements[index] = ToElement(source.GetAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -56,12 +56,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(LinkModel.GatewaySource source)
 	{
-		if (source != null && source.ngd())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nge()];
-			for (int index = 0; index < source.nge(); index++)
+			Element[] elements = new Element[source.GetCount()];
+			for (int index = 0; index < source.GetCount(); index++)
 			{
-				elements[index] = ToElement(source.ddp(index));
+				elements[index] = ToElement(source.GetAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -73,12 +73,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(ErrorModel.TaskSource source)
 	{
-		if (source != null && source.ngl())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.ngm()];
-			for (int index = 0; index < source.ngm(); index++)
+			Element[] elements = new Element[source.GetCount()];
+			for (int index = 0; index < source.GetCount(); index++)
 			{
-				elements[index] = ToElement(source.ddx(index));
+				elements[index] = ToElement(source.GetAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -90,12 +90,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(EscalationModel.LaneSource source)
 	{
-		if (source != null && source.ngz())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nha()];
-			for (int index = 0; index < source.nha(); index++)
+			Element[] elements = new Element[source.GetCount()];
+			for (int index = 0; index < source.GetCount(); index++)
 			{
-				elements[index] = ToElement(source.del(index));
+				elements[index] = ToElement(source.GetAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -192,12 +192,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.ArtifactSource source)
 	{
-		if (source != null && source.nkv())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nkw()];
-			for (int index = 0; index < source.nkw(); index++)
+			Element[] elements = new Element[source.GetCount()];
+			for (int index = 0; index < source.GetCount(); index++)
 			{
-				elements[index] = ToElement(source.dll(index));
+				elements[index] = ToElement(source.GetAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -719,12 +719,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsRootModel.DiagramSource source)
 	{
-		if (source != null && source.nla())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nlb()];
-			for (int index = 0; index < source.nlb(); index++)
+			Element[] elements = new Element[source.GetCount()];
+			for (int index = 0; index < source.GetCount(); index++)
 			{
-				elements[index] = ToElement(source.dlq(index));
+				elements[index] = ToElement(source.GetAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -889,12 +889,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(ImportModel.ScheduleSource source)
 	{
-		if (source != null && source.nll())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nlm()];
-			for (int index = 0; index < source.nlm(); index++)
+			Element[] elements = new Element[source.GetCount()];
+			for (int index = 0; index < source.GetCount(); index++)
 			{
-				elements[index] = ToElement(source.dmb(index));
+				elements[index] = ToElement(source.GetAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -906,12 +906,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(ExtensionModel.TransformSource source)
 	{
-		if (source != null && source.nmc())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nmd()];
-			for (int index = 0; index < source.nmd(); index++)
+			Element[] elements = new Element[source.GetCount()];
+			for (int index = 0; index < source.GetCount(); index++)
 			{
-				elements[index] = ToElement(source.dmr(index));
+				elements[index] = ToElement(source.GetAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -923,12 +923,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(ExtensionModel.VersionSource source)
 	{
-		if (source != null && source.nlx())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nly()];
-			for (int index = 0; index < source.nly(); index++)
+			Element[] elements = new Element[source.GetCount()];
+			for (int index = 0; index < source.GetCount(); index++)
 			{
-				elements[index] = ToElement(source.dmm(index));
+				elements[index] = ToElement(source.GetAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -940,12 +940,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(OutputModel.ProfileSource source)
 	{
-		if (source != null && source.nyw())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nyx()];
-			for (int index = 0; index < source.nyx(); index++)
+			Element[] elements = new Element[source.GetCount()];
+			for (int index = 0; index < source.GetCount(); index++)
 			{
-				elements[index] = ToElement(source.ebi(index));
+				elements[index] = ToElement(source.GetAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -957,12 +957,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(InputModel.AttributeSource source)
 	{
-		if (source != null && source.nzb())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nzc()];
-			for (int index = 0; index < source.nzc(); index++)
+			Element[] elements = new Element[source.GetCount()];
+			for (int index = 0; index < source.GetCount(); index++)
 			{
-				elements[index] = ToElement(source.ebn(index));
+				elements[index] = ToElement(source.GetAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -974,12 +974,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(InputModel.BindingSource source)
 	{
-		if (source != null && source.nzg())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nzh()];
-			for (int index = 0; index < source.nzh(); index++)
+			Element[] elements = new Element[source.GetCount()];
+			for (int index = 0; index < source.GetCount(); index++)
 			{
-				elements[index] = ToElement(source.ebs(index));
+				elements[index] = ToElement(source.GetAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -991,12 +991,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(TargetFlowElement.MappingSource source)
 	{
-		if (source != null && source.nzw())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.nzx()];
-			for (int index = 0; index < source.nzx(); index++)
+			Element[] elements = new Element[source.GetCount()];
+			for (int index = 0; index < source.GetCount(); index++)
 			{
-				elements[index] = ToElement(source.eck(index));
+				elements[index] = ToElement(source.GetAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -1008,12 +1008,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(TargetFlowElement.PatternSource source)
 	{
-		if (source != null && source.oab())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.oac()];
-			for (int index = 0; index < source.oac(); index++)
+			Element[] elements = new Element[source.GetCount()];
+			for (int index = 0; index < source.GetCount(); index++)
 			{
-				elements[index] = ToElement(source.ecp(index));
+				elements[index] = ToElement(source.GetAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -1025,12 +1025,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(TaskElement.QueueSource source)
 	{
-		if (source != null && source.oaj())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.oak()];
-			for (int index = 0; index < source.oak(); index++)
+			Element[] elements = new Element[source.GetCount()];
+			for (int index = 0; index < source.GetCount(); index++)
 			{
-				elements[index] = ToElement(source.ecx(index));
+				elements[index] = ToElement(source.GetAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -1042,12 +1042,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(EventDefinitionElement.StackSource source)
 	{
-		if (source != null && source.oep())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.oeq()];
-			for (int index = 0; index < source.oeq(); index++)
+			Element[] elements = new Element[source.GetCount()];
+			for (int index = 0; index < source.GetCount(); index++)
 			{
-				elements[index] = ToElement(source.emf(index));
+				elements[index] = ToElement(source.GetAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -1059,12 +1059,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(ParticipantElement.ColorSource source)
 	{
-		if (source != null && source.ofp())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.ofq()];
-			for (int index = 0; index < source.ofq(); index++)
+			Element[] elements = new Element[source.GetCount()];
+			for (int index = 0; index < source.GetCount(); index++)
 			{
-				elements[index] = ToElement(source.eng(index));
+				elements[index] = ToElement(source.GetAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -1093,12 +1093,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsElement.SizeSource source)
 	{
-		if (source != null && source.ofz())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.oga()];
-			for (int index = 0; index < source.oga(); index++)
+			Element[] elements = new Element[source.GetCount()];
+			for (int index = 0; index < source.GetCount(); index++)
 			{
-				elements[index] = ToElement(source.ens(index));
+				elements[index] = ToElement(source.GetAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -1110,12 +1110,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsElement.AnchorSource source)
 	{
-		if (source != null && source.ogj())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.ogk()];
-			for (int index = 0; index < source.ogk(); index++)
+			Element[] elements = new Element[source.GetCount()];
+			for (int index = 0; index < source.GetCount(); index++)
 			{
-				elements[index] = ToElement(source.eoc(index));
+				elements[index] = ToElement(source.GetAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -1127,12 +1127,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsElement.MarkerSource source)
 	{
-		if (source != null && source.ogt())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.ogu()];
-			for (int index = 0; index < source.ogu(); index++)
+			Element[] elements = new Element[source.GetCount()];
+			for (int index = 0; index < source.GetCount(); index++)
 			{
-				elements[index] = ToElement(source.eom(index));
+				elements[index] = ToElement(source.GetAt(index));
 			}
 			return new List<Element>(elements);
 		}
@@ -1144,12 +1144,12 @@ internal sealed partial class ElementConverter
 	/// </summary>
 	private static List<Element> ToElementList(DefinitionsElement.ValueSource source)
 	{
-		if (source != null && source.ogy())
+		if (source != null && source.HasItems())
 		{
-			Element[] elements = new Element[source.ogz()];
-			for (int index = 0; index < source.ogz(); index++)
+			Element[] elements = new Element[source.GetCount()];
+			for (int index = 0; index < source.GetCount(); index++)
 			{
-				elements[index] = ToElement(source.eor(index));
+				elements[index] = ToElement(source.GetAt(index));
 			}
 			return new List<Element>(elements);
 		}

@@ -11,17 +11,17 @@ internal sealed partial class ElementConverter
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource01 source)
     {
-        // A null source or a false pjg() gives null, not an empty list, so callers must check for
-        // null. A true pjg() with a count of 0 still gives an empty, non-null list.
-        if (source != null && source.pjg())
+        // A null source or a false HasItems() gives null, not an empty list, so callers must check for
+        // null. A true HasItems() with a count of 0 still gives an empty, non-null list.
+        if (source != null && source.HasItems())
         {
-            // The array length is fixed by this first pjh() call, but the loop condition calls
-            // pjh() again on every pass. pjh() must therefore return the same value for the whole
+            // The array length is fixed by this first GetCount() call, but the loop condition calls
+            // GetCount() again on every pass. GetCount() must therefore return the same value for the whole
             // conversion. A negative count makes the array creation throw OverflowException.
-            Element[] elementArray = new Element[source.pjh()];
-            for (int index = 0; index < source.pjh(); ++index)
-                elementArray[index] = ToElement(source.jvr(index));
-            // The list is built only after the array is fully filled, so an exception from jvr or
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
+            // The list is built only after the array is fully filled, so an exception from GetAt or
             // ToElement returns no partial list. The list copies the array's items, and the array
             // is not kept.
             return new List<Element>(elementArray);
@@ -30,990 +30,990 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// As ElementSource01: gate pjv(), count pjw(), items jwg().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource02 source)
     {
-        if (source != null && source.pjv())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pjw()];
-            for (int index = 0; index < source.pjw(); ++index)
-                elementArray[index] = ToElement(source.jwg(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pkk(), count pkl(), items jwv().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource03 source)
     {
-        if (source != null && source.pkk())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pkl()];
-            for (int index = 0; index < source.pkl(); ++index)
-                elementArray[index] = ToElement(source.jwv(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pkf(), count pkg(), items jwq().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource04 source)
     {
-        if (source != null && source.pkf())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pkg()];
-            for (int index = 0; index < source.pkg(); ++index)
-                elementArray[index] = ToElement(source.jwq(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pku(), count pkv(), items jxf().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource05 source)
     {
-        if (source != null && source.pku())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pkv()];
-            for (int index = 0; index < source.pkv(); ++index)
-                elementArray[index] = ToElement(source.jxf(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate ple(), count plf(), items jxp().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource06 source)
     {
-        if (source != null && source.ple())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.plf()];
-            for (int index = 0; index < source.plf(); ++index)
-                elementArray[index] = ToElement(source.jxp(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pog(), count poh(), items kar().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource07 source)
     {
-        if (source != null && source.pog())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.poh()];
-            for (int index = 0; index < source.poh(); ++index)
-                elementArray[index] = ToElement(source.kar(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pol(), count pom(), items kaw().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource08 source)
     {
-        if (source != null && source.pol())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pom()];
-            for (int index = 0; index < source.pom(); ++index)
-                elementArray[index] = ToElement(source.kaw(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate poq(), count por(), items kbb().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource09 source)
     {
-        if (source != null && source.poq())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.por()];
-            for (int index = 0; index < source.por(); ++index)
-                elementArray[index] = ToElement(source.kbb(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate ppa(), count ppb(), items kbl().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource10 source)
     {
-        if (source != null && source.ppa())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.ppb()];
-            for (int index = 0; index < source.ppb(); ++index)
-                elementArray[index] = ToElement(source.kbl(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pov(), count pow(), items kbg().
+    /// As ElementSource01: gate HasItems(), count pow(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource11 source)
     {
-        if (source != null && source.pov())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pow()];
-            for (int index = 0; index < source.pow(); ++index)
-                elementArray[index] = ToElement(source.kbg(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate ppf(), count ppg(), items kbq().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource12 source)
     {
-        if (source != null && source.ppf())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.ppg()];
-            for (int index = 0; index < source.ppg(); ++index)
-                elementArray[index] = ToElement(source.kbq(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate ppk(), count ppl(), items kbv().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource13 source)
     {
-        if (source != null && source.ppk())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.ppl()];
-            for (int index = 0; index < source.ppl(); ++index)
-                elementArray[index] = ToElement(source.kbv(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pqy(), count pqz(), items kdj().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource14 source)
     {
-        if (source != null && source.pqy())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pqz()];
-            for (int index = 0; index < source.pqz(); ++index)
-                elementArray[index] = ToElement(source.kdj(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate prd(), count pre(), items kdo().
+    /// As ElementSource01: gate HasItems(), count pre(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource15 source)
     {
-        if (source != null && source.prd())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pre()];
-            for (int index = 0; index < source.pre(); ++index)
-                elementArray[index] = ToElement(source.kdo(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pri(), count prj(), items kdt().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource16 source)
     {
-        if (source != null && source.pri())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.prj()];
-            for (int index = 0; index < source.prj(); ++index)
-                elementArray[index] = ToElement(source.kdt(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate prs(), count prt(), items ked().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource17 source)
     {
-        if (source != null && source.prs())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.prt()];
-            for (int index = 0; index < source.prt(); ++index)
-                elementArray[index] = ToElement(source.ked(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate prn(), count pro(), items kdy().
+    /// As ElementSource01: gate HasItems(), count pro(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource18 source)
     {
-        if (source != null && source.prn())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pro()];
-            for (int index = 0; index < source.pro(); ++index)
-                elementArray[index] = ToElement(source.kdy(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate prx(), count pry(), items kei().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource19 source)
     {
-        if (source != null && source.prx())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pry()];
-            for (int index = 0; index < source.pry(); ++index)
-                elementArray[index] = ToElement(source.kei(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate psc(), count psd(), items ken().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items ken().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource20 source)
     {
-        if (source != null && source.psc())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.psd()];
-            for (int index = 0; index < source.psd(); ++index)
-                elementArray[index] = ToElement(source.ken(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate ptq(), count ptr(), items kgb().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource21 source)
     {
-        if (source != null && source.ptq())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.ptr()];
-            for (int index = 0; index < source.ptr(); ++index)
-                elementArray[index] = ToElement(source.kgb(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate ptv(), count ptw(), items kgg().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource22 source)
     {
-        if (source != null && source.ptv())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.ptw()];
-            for (int index = 0; index < source.ptw(); ++index)
-                elementArray[index] = ToElement(source.kgg(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pua(), count pub(), items kgl().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource23 source)
     {
-        if (source != null && source.pua())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pub()];
-            for (int index = 0; index < source.pub(); ++index)
-                elementArray[index] = ToElement(source.kgl(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate puk(), count pul(), items kgv().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource24 source)
     {
-        if (source != null && source.puk())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pul()];
-            for (int index = 0; index < source.pul(); ++index)
-                elementArray[index] = ToElement(source.kgv(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate puf(), count pug(), items kgq().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource25 source)
     {
-        if (source != null && source.puf())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pug()];
-            for (int index = 0; index < source.pug(); ++index)
-                elementArray[index] = ToElement(source.kgq(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pwi(), count pwj(), items kit().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items kit().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource26 source)
     {
-        if (source != null && source.pwi())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pwj()];
-            for (int index = 0; index < source.pwj(); ++index)
-                elementArray[index] = ToElement(source.kit(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pws(), count pwt(), items kjd().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource27 source)
     {
-        if (source != null && source.pws())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pwt()];
-            for (int index = 0; index < source.pwt(); ++index)
-                elementArray[index] = ToElement(source.kjd(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pxc(), count pxd(), items kjn().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource28 source)
     {
-        if (source != null && source.pxc())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pxd()];
-            for (int index = 0; index < source.pxd(); ++index)
-                elementArray[index] = ToElement(source.kjn(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pwx(), count pwy(), items kji().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource29 source)
     {
-        if (source != null && source.pwx())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pwy()];
-            for (int index = 0; index < source.pwy(); ++index)
-                elementArray[index] = ToElement(source.kji(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pxh(), count pxi(), items kjs().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource30 source)
     {
-        if (source != null && source.pxh())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pxi()];
-            for (int index = 0; index < source.pxi(); ++index)
-                elementArray[index] = ToElement(source.kjs(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pxm(), count pxn(), items kjx().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource31 source)
     {
-        if (source != null && source.pxm())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pxn()];
-            for (int index = 0; index < source.pxn(); ++index)
-                elementArray[index] = ToElement(source.kjx(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pza(), count pzb(), items kll().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource32 source)
     {
-        if (source != null && source.pza())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pzb()];
-            for (int index = 0; index < source.pzb(); ++index)
-                elementArray[index] = ToElement(source.kll(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pzf(), count pzg(), items klq().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource33 source)
     {
-        if (source != null && source.pzf())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pzg()];
-            for (int index = 0; index < source.pzg(); ++index)
-                elementArray[index] = ToElement(source.klq(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pzk(), count pzl(), items klv().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource34 source)
     {
-        if (source != null && source.pzk())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pzl()];
-            for (int index = 0; index < source.pzl(); ++index)
-                elementArray[index] = ToElement(source.klv(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pzu(), count pzv(), items kmf().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource35 source)
     {
-        if (source != null && source.pzu())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pzv()];
-            for (int index = 0; index < source.pzv(); ++index)
-                elementArray[index] = ToElement(source.kmf(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pzp(), count pzq(), items kma().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource36 source)
     {
-        if (source != null && source.pzp())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pzq()];
-            for (int index = 0; index < source.pzq(); ++index)
-                elementArray[index] = ToElement(source.kma(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pzz(), count qaa(), items kmk().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource37 source)
     {
-        if (source != null && source.pzz())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.qaa()];
-            for (int index = 0; index < source.qaa(); ++index)
-                elementArray[index] = ToElement(source.kmk(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate qae(), count qaf(), items kmp().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource38 source)
     {
-        if (source != null && source.qae())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.qaf()];
-            for (int index = 0; index < source.qaf(); ++index)
-                elementArray[index] = ToElement(source.kmp(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate qbs(), count qbt(), items kod().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource39 source)
     {
-        if (source != null && source.qbs())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.qbt()];
-            for (int index = 0; index < source.qbt(); ++index)
-                elementArray[index] = ToElement(source.kod(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate qbx(), count qby(), items koi().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource40 source)
     {
-        if (source != null && source.qbx())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.qby()];
-            for (int index = 0; index < source.qby(); ++index)
-                elementArray[index] = ToElement(source.koi(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate qcc(), count qcd(), items kon().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource41 source)
     {
-        if (source != null && source.qcc())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.qcd()];
-            for (int index = 0; index < source.qcd(); ++index)
-                elementArray[index] = ToElement(source.kon(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate qch(), count qci(), items kos().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource42 source)
     {
-        if (source != null && source.qch())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.qci()];
-            for (int index = 0; index < source.qci(); ++index)
-                elementArray[index] = ToElement(source.kos(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate qcr(), count qcs(), items kpc().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource43 source)
     {
-        if (source != null && source.qcr())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.qcs()];
-            for (int index = 0; index < source.qcs(); ++index)
-                elementArray[index] = ToElement(source.kpc(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate qcw(), count qcx(), items kph().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource44 source)
     {
-        if (source != null && source.qcw())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.qcx()];
-            for (int index = 0; index < source.qcx(); ++index)
-                elementArray[index] = ToElement(source.kph(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate qdb(), count qdc(), items kpm().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource45 source)
     {
-        if (source != null && source.qdb())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.qdc()];
-            for (int index = 0; index < source.qdc(); ++index)
-                elementArray[index] = ToElement(source.kpm(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate qdg(), count qdh(), items kpr().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource46 source)
     {
-        if (source != null && source.qdg())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.qdh()];
-            for (int index = 0; index < source.qdh(); ++index)
-                elementArray[index] = ToElement(source.kpr(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate qdl(), count qdm(), items kpw().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource47 source)
     {
-        if (source != null && source.qdl())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.qdm()];
-            for (int index = 0; index < source.qdm(); ++index)
-                elementArray[index] = ToElement(source.kpw(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate qdv(), count qdw(), items kqg().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource48 source)
     {
-        if (source != null && source.qdv())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.qdw()];
-            for (int index = 0; index < source.qdw(); ++index)
-                elementArray[index] = ToElement(source.kqg(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate qdq(), count qdr(), items kqb().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource49 source)
     {
-        if (source != null && source.qdq())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.qdr()];
-            for (int index = 0; index < source.qdr(); ++index)
-                elementArray[index] = ToElement(source.kqb(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate qea(), count qeb(), items kql().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource50 source)
     {
-        if (source != null && source.qea())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.qeb()];
-            for (int index = 0; index < source.qeb(); ++index)
-                elementArray[index] = ToElement(source.kql(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate qef(), count qeg(), items kqq().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource51 source)
     {
-        if (source != null && source.qef())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.qeg()];
-            for (int index = 0; index < source.qeg(); ++index)
-                elementArray[index] = ToElement(source.kqq(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate qek(), count qel(), items kqv().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource52 source)
     {
-        if (source != null && source.qek())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.qel()];
-            for (int index = 0; index < source.qel(); ++index)
-                elementArray[index] = ToElement(source.kqv(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate qep(), count qeq(), items kra().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource53 source)
     {
-        if (source != null && source.qep())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.qeq()];
-            for (int index = 0; index < source.qeq(); ++index)
-                elementArray[index] = ToElement(source.kra(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate qeu(), count qev(), items krf().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource54 source)
     {
-        if (source != null && source.qeu())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.qev()];
-            for (int index = 0; index < source.qev(); ++index)
-                elementArray[index] = ToElement(source.krf(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate qfe(), count qff(), items krp().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource55 source)
     {
-        if (source != null && source.qfe())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.qff()];
-            for (int index = 0; index < source.qff(); ++index)
-                elementArray[index] = ToElement(source.krp(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate qez(), count qfa(), items krk().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource56 source)
     {
-        if (source != null && source.qez())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.qfa()];
-            for (int index = 0; index < source.qfa(); ++index)
-                elementArray[index] = ToElement(source.krk(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate qfj(), count qfk(), items kru().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource57 source)
     {
-        if (source != null && source.qfj())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.qfk()];
-            for (int index = 0; index < source.qfk(); ++index)
-                elementArray[index] = ToElement(source.kru(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate qfo(), count qfp(), items krz().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource58 source)
     {
-        if (source != null && source.qfo())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.qfp()];
-            for (int index = 0; index < source.qfp(); ++index)
-                elementArray[index] = ToElement(source.krz(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pgj(), count pgk(), items jsu().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource59 source)
     {
-        if (source != null && source.pgj())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pgk()];
-            for (int index = 0; index < source.pgk(); ++index)
-                elementArray[index] = ToElement(source.jsu(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pgo(), count pgp(), items jsz().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource60 source)
     {
-        if (source != null && source.pgo())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pgp()];
-            for (int index = 0; index < source.pgp(); ++index)
-                elementArray[index] = ToElement(source.jsz(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate phd(), count phe(), items jto().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource61 source)
     {
-        if (source != null && source.phd())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.phe()];
-            for (int index = 0; index < source.phe(); ++index)
-                elementArray[index] = ToElement(source.jto(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pim(), count pin(), items jux().
+    /// As ElementSource01: gate HasItems(), count pin(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource62 source)
     {
-        if (source != null && source.pim())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pin()];
-            for (int index = 0; index < source.pin(); ++index)
-                elementArray[index] = ToElement(source.jux(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate plo(), count plp(), items jxz().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource63 source)
     {
-        if (source != null && source.plo())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.plp()];
-            for (int index = 0; index < source.plp(); ++index)
-                elementArray[index] = ToElement(source.jxz(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pmd(), count pme(), items jyo().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource64 source)
     {
-        if (source != null && source.pmd())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pme()];
-            for (int index = 0; index < source.pme(); ++index)
-                elementArray[index] = ToElement(source.jyo(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pmi(), count pmj(), items jyt().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource65 source)
     {
-        if (source != null && source.pmi())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pmj()];
-            for (int index = 0; index < source.pmj(); ++index)
-                elementArray[index] = ToElement(source.jyt(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pnh(), count pni(), items jzs().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource66 source)
     {
-        if (source != null && source.pnh())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pni()];
-            for (int index = 0; index < source.pni(); ++index)
-                elementArray[index] = ToElement(source.jzs(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;
     }
 
     /// <summary>
-    /// As ElementSource01: gate pmx(), count pmy(), items jzi().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource67 source)
     {
-        if (source != null && source.pmx())
+        if (source != null && source.HasItems())
         {
-            Element[] elementArray = new Element[source.pmy()];
-            for (int index = 0; index < source.pmy(); ++index)
-                elementArray[index] = ToElement(source.jzi(index));
+            Element[] elementArray = new Element[source.GetCount()];
+            for (int index = 0; index < source.GetCount(); ++index)
+                elementArray[index] = ToElement(source.GetAt(index));
             return new List<Element>(elementArray);
         }
         return null;

@@ -5,28 +5,28 @@ internal sealed partial class ElementConverter
 {
     /// <summary>
     /// Turns one typed source list into generic elements. It returns null when value is null or
-    /// pnm() is false. When pnm() is true and the count is zero, it returns an empty list, so later
+    /// HasItems() is false. When HasItems() is true and the count is zero, it returns an empty list, so later
     /// stages see "absent" and "empty" as two different states. Every ToElementList overload below
     /// keeps this same rule, each with its own flag, count and item accessor.
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList01 value)
     {
-        // The && stops at a null list, so pnm() is never called on null. A null list and a false
-        // pnm() both give null.
-        if (value != null && value.pnm() == true)
+        // The && stops at a null list, so HasItems() is never called on null. A null list and a false
+        // HasItems() both give null.
+        if (value != null && value.HasItems() == true)
         {
-            // A negative count from pnn() makes this allocation throw OverflowException, so no
+            // A negative count from GetCount() makes this allocation throw OverflowException, so no
             // list is returned at all.
-            Element[] items = new Element[value.pnn()];
-            // pnn() is read again on every pass and must give the same count that sized the array.
+            Element[] items = new Element[value.GetCount()];
+            // GetCount() is read again on every pass and must give the same count that sized the array.
             // A larger value would index past the array. A smaller one would leave null entries at
             // the end of the result.
-            for (int i = 0; i < value.pnn(); i++)
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                // The ToElement overload is picked at compile time from the return type of jzx(i).
+                // The ToElement overload is picked at compile time from the return type of GetAt(i).
                 // Changing that type changes which mapping runs. A null item fails inside
                 // ToElement, which calls GetNode() on its argument straight away.
-                items[i] = ToElement(value.jzx(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             // The array is filled before the list is built, so the list is created at its final
             // size in one step. For a count of 3, the result holds the converted items at
@@ -37,17 +37,17 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Same rule as the first overload. pnw() gates the copy, and pnx() both sizes the array and
+    /// Same rule as the first overload. HasItems() gates the copy, and GetCount() both sizes the array and
     /// bounds the loop, so it must not change while the items are converted.
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList02 value)
     {
-        if (value != null && value.pnw() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pnx()];
-            for (int i = 0; i < value.pnx(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kah(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -56,12 +56,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList03 value)
     {
-        if (value != null && value.pge() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pgf()];
-            for (int i = 0; i < value.pgf(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.jsp(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -70,12 +70,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList04 value)
     {
-        if (value != null && value.pgt() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pgu()];
-            for (int i = 0; i < value.pgu(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.jte(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -84,12 +84,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList05 value)
     {
-        if (value != null && value.pgy() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pgz()];
-            for (int i = 0; i < value.pgz(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.jtj(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -98,12 +98,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList06 value)
     {
-        if (value != null && value.phn() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pho()];
-            for (int i = 0; i < value.pho(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.jty(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -112,12 +112,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList07 value)
     {
-        if (value != null && value.pic() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pid()];
-            for (int i = 0; i < value.pid(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.jun(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -126,12 +126,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList08 value)
     {
-        if (value != null && value.pir() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pis()];
-            for (int i = 0; i < value.pis(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.jvc(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -140,12 +140,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList09 value)
     {
-        if (value != null && value.plt() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.plu()];
-            for (int i = 0; i < value.plu(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.jye(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -154,12 +154,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList10 value)
     {
-        if (value != null && value.ply() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.plz()];
-            for (int i = 0; i < value.plz(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.jyj(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -168,12 +168,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList11 value)
     {
-        if (value != null && value.pmn() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pmo()];
-            for (int i = 0; i < value.pmo(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.jyy(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -182,12 +182,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList12 value)
     {
-        if (value != null && value.pnc() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pnd()];
-            for (int i = 0; i < value.pnd(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.jzn(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -196,12 +196,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList13 value)
     {
-        if (value != null && value.pms() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pmt()];
-            for (int i = 0; i < value.pmt(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.jzd(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -210,12 +210,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList14 value)
     {
-        if (value != null && value.pnr() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pns()];
-            for (int i = 0; i < value.pns(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kac(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -224,12 +224,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList15 value)
     {
-        if (value != null && value.ppu() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.ppv()];
-            for (int i = 0; i < value.ppv(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kcf(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -238,12 +238,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList16 value)
     {
-        if (value != null && value.ppz() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pqa()];
-            for (int i = 0; i < value.pqa(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kck(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -252,12 +252,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList17 value)
     {
-        if (value != null && value.pqj() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pqk()];
-            for (int i = 0; i < value.pqk(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kcu(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -266,12 +266,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList18 value)
     {
-        if (value != null && value.pqe() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pqf()];
-            for (int i = 0; i < value.pqf(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kcp(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -280,12 +280,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList19 value)
     {
-        if (value != null && value.pqo() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pqp()];
-            for (int i = 0; i < value.pqp(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kcz(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -294,12 +294,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList20 value)
     {
-        if (value != null && value.pqt() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pqu()];
-            for (int i = 0; i < value.pqu(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kde(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -308,12 +308,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList21 value)
     {
-        if (value != null && value.psh() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.psi()];
-            for (int i = 0; i < value.psi(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kes(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -322,12 +322,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList22 value)
     {
-        if (value != null && value.psm() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.psn()];
-            for (int i = 0; i < value.psn(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kex(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -336,12 +336,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList23 value)
     {
-        if (value != null && value.psr() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pss()];
-            for (int i = 0; i < value.pss(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kfc(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -350,12 +350,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList24 value)
     {
-        if (value != null && value.ptb() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.ptc()];
-            for (int i = 0; i < value.ptc(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kfm(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -364,12 +364,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList25 value)
     {
-        if (value != null && value.psw() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.psx()];
-            for (int i = 0; i < value.psx(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kfh(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -378,12 +378,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList26 value)
     {
-        if (value != null && value.ptg() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pth()];
-            for (int i = 0; i < value.pth(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kfr(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -392,12 +392,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList27 value)
     {
-        if (value != null && value.ptl() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.ptm()];
-            for (int i = 0; i < value.ptm(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kfw(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -406,12 +406,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList28 value)
     {
-        if (value != null && value.puz() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pva()];
-            for (int i = 0; i < value.pva(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.khk(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -420,12 +420,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList29 value)
     {
-        if (value != null && value.pve() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pvf()];
-            for (int i = 0; i < value.pvf(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.khp(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -434,12 +434,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList30 value)
     {
-        if (value != null && value.pvj() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pvk()];
-            for (int i = 0; i < value.pvk(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.khu(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -448,12 +448,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList31 value)
     {
-        if (value != null && value.pvt() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pvu()];
-            for (int i = 0; i < value.pvu(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kie(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -462,12 +462,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList32 value)
     {
-        if (value != null && value.pvy() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pvz()];
-            for (int i = 0; i < value.pvz(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kij(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -476,12 +476,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList33 value)
     {
-        if (value != null && value.pwd() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pwe()];
-            for (int i = 0; i < value.pwe(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kio(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -490,12 +490,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList34 value)
     {
-        if (value != null && value.pxr() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pxs()];
-            for (int i = 0; i < value.pxs(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kkc(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -504,12 +504,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList35 value)
     {
-        if (value != null && value.pxw() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pxx()];
-            for (int i = 0; i < value.pxx(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kkh(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -518,12 +518,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList36 value)
     {
-        if (value != null && value.pyl() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pym()];
-            for (int i = 0; i < value.pym(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kkw(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -532,12 +532,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList37 value)
     {
-        if (value != null && value.pyg() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pyh()];
-            for (int i = 0; i < value.pyh(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kkr(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -546,12 +546,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList38 value)
     {
-        if (value != null && value.pyq() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pyr()];
-            for (int i = 0; i < value.pyr(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.klb(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -560,12 +560,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList39 value)
     {
-        if (value != null && value.pyv() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pyw()];
-            for (int i = 0; i < value.pyw(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.klg(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -574,12 +574,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList40 value)
     {
-        if (value != null && value.qaj() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.qak()];
-            for (int i = 0; i < value.qak(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kmu(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -588,12 +588,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList41 value)
     {
-        if (value != null && value.qao() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.qap()];
-            for (int i = 0; i < value.qap(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kmz(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -602,12 +602,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList42 value)
     {
-        if (value != null && value.qat() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.qau()];
-            for (int i = 0; i < value.qau(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kne(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -616,12 +616,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList43 value)
     {
-        if (value != null && value.qbd() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.qbe()];
-            for (int i = 0; i < value.qbe(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kno(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -630,12 +630,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList44 value)
     {
-        if (value != null && value.qay() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.qaz()];
-            for (int i = 0; i < value.qaz(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.knj(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -644,12 +644,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList45 value)
     {
-        if (value != null && value.qbi() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.qbj()];
-            for (int i = 0; i < value.qbj(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.knt(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -658,12 +658,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList46 value)
     {
-        if (value != null && value.qbn() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.qbo()];
-            for (int i = 0; i < value.qbo(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kny(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -672,12 +672,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList47 value)
     {
-        if (value != null && value.pff() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pfg()];
-            for (int i = 0; i < value.pfg(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.jrq(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -686,12 +686,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList48 value)
     {
-        if (value != null && value.qcm() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.qcn()];
-            for (int i = 0; i < value.qcn(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kox(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -700,12 +700,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList49 value)
     {
-        if (value != null && value.ppp() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.ppq()];
-            for (int i = 0; i < value.ppq(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kca(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -714,12 +714,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList50 value)
     {
-        if (value != null && value.pup() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.puq()];
-            for (int i = 0; i < value.puq(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kha(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -728,12 +728,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList51 value)
     {
-        if (value != null && value.puu() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.puv()];
-            for (int i = 0; i < value.puv(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.khf(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -742,12 +742,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList52 value)
     {
-        if (value != null && value.pwn() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pwo()];
-            for (int i = 0; i < value.pwo(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kiy(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -756,12 +756,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList53 value)
     {
-        if (value != null && value.phs() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pht()];
-            for (int i = 0; i < value.pht(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.jud(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -770,12 +770,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList54 value)
     {
-        if (value != null && value.phi() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.phj()];
-            for (int i = 0; i < value.phj(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.jtt(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -784,12 +784,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList55 value)
     {
-        if (value != null && value.pih() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pii()];
-            for (int i = 0; i < value.pii(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.jus(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -798,12 +798,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList56 value)
     {
-        if (value != null && value.phx() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.phy()];
-            for (int i = 0; i < value.phy(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.jui(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -812,12 +812,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList57 value)
     {
-        if (value != null && value.pob() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.poc()];
-            for (int i = 0; i < value.poc(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kam(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -826,12 +826,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList58 value)
     {
-        if (value != null && value.pvo() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pvp()];
-            for (int i = 0; i < value.pvp(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.khz(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }
@@ -840,12 +840,12 @@ internal sealed partial class ElementConverter
 
     private static List<Element> ToElementList(DefinitionsLoader.SourceNodeList59 value)
     {
-        if (value != null && value.pyb() == true)
+        if (value != null && value.HasItems() == true)
         {
-            Element[] items = new Element[value.pyc()];
-            for (int i = 0; i < value.pyc(); i++)
+            Element[] items = new Element[value.GetCount()];
+            for (int i = 0; i < value.GetCount(); i++)
             {
-                items[i] = ToElement(value.kkm(i));
+                items[i] = ToElement(value.GetAt(i));
             }
             return new List<Element>(items);
         }

@@ -38,15 +38,15 @@ internal sealed class Engine : ActivityModel2
             owner = parent;
             info = spec;
         }
-        public LoopCharacteristicsNode csz(int index)
+        public LoopCharacteristicsNode GetAt(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
-        public bool mwy()
+        public bool HasItems()
         {
-            return mwz() > 0;
+            return GetCount() > 0;
         }
-        public int mwz()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }

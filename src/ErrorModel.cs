@@ -60,15 +60,15 @@ internal sealed class ErrorModel : BaseModel
             owner = parent;
             info = spec;
         }
-        public LoopCharacteristicsNode ddx(int index)
+        public LoopCharacteristicsNode GetAt(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
-        public bool ngl()
+        public bool HasItems()
         {
-            return ngm() > 0;
+            return GetCount() > 0;
         }
-        public int ngm()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }

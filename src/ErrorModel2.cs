@@ -49,15 +49,15 @@ internal sealed class ErrorModel2 : Condition
             owner = parent;
             info = spec;
         }
-        public bool nwj()
+        public bool HasItems()
         {
-            return nwk() > 0;
+            return GetCount() > 0;
         }
-        public int nwk()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportContents dxy(int index)
+        public ReportContents GetAt(int index)
         {
             return new ReportContents(owner.FindNodeAt(info, index));
         }

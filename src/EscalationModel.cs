@@ -60,15 +60,15 @@ internal sealed class EscalationModel : BaseModel
             owner = parent;
             info = spec;
         }
-        public LoopCharacteristicsNode del(int index)
+        public LoopCharacteristicsNode GetAt(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
-        public bool ngz()
+        public bool HasItems()
         {
-            return nha() > 0;
+            return GetCount() > 0;
         }
-        public int nha()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }

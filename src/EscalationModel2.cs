@@ -59,15 +59,15 @@ internal sealed class EscalationModel2 : Condition
             owner = parent;
             info = spec;
         }
-        public bool nwr()
+        public bool HasItems()
         {
-            return nws() > 0;
+            return GetCount() > 0;
         }
-        public int nws()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ErrorModel2 dyg(int index)
+        public ErrorModel2 GetAt(int index)
         {
             return new ErrorModel2(owner.FindNodeAt(info, index));
         }

@@ -148,15 +148,15 @@ internal class Event : SequenceFlow {
             this.spec = spec;
         }
 
-        public ConnectorModel bcd(int index) {
+        public ConnectorModel GetAt(int index) {
             return new ConnectorModel(this.owner.FindNodeAt(this.spec, index));
         }
 
-        public bool lov() {
-            return this.low() > 0;
+        public bool HasItems() {
+            return this.GetCount() > 0;
         }
 
-        public int low() {
+        public int GetCount() {
             return this.owner.CountMatches(this.spec);
         }
         
@@ -181,15 +181,15 @@ internal class Event : SequenceFlow {
             this.spec = spec;
         }
 
-        public TextModel bcn(int index) {
+        public TextModel GetAt(int index) {
             return new TextModel(this.owner.FindNodeAt(this.spec, index));
         }
 
-        public bool lpf() {
-            return this.lpg() > 0;
+        public bool HasItems() {
+            return this.GetCount() > 0;
         }
 
-        public int lpg() {
+        public int GetCount() {
             return this.owner.CountMatches(this.spec);
         }
         
@@ -214,15 +214,15 @@ internal class Event : SequenceFlow {
             this.spec = spec;
         }
 
-        public AssociationModel bcs(int index) {
+        public AssociationModel GetAt(int index) {
             return new AssociationModel(this.owner.FindNodeAt(this.spec, index));
         }
 
-        public bool lpk() {
-            return this.lpl() > 0;
+        public bool HasItems() {
+            return this.GetCount() > 0;
         }
 
-        public int lpl() {
+        public int GetCount() {
             return this.owner.CountMatches(this.spec);
         }
         
@@ -247,15 +247,15 @@ internal class Event : SequenceFlow {
             this.spec = spec;
         }
 
-        public Indexing bdc(int index) {
+        public Indexing GetAt(int index) {
             return new Indexing(this.owner.FindNodeAt(this.spec, index));
         }
 
-        public bool lpu() {
-            return this.lpv() > 0;
+        public bool HasItems() {
+            return this.GetCount() > 0;
         }
 
-        public int lpv() {
+        public int GetCount() {
             return this.owner.CountMatches(this.spec);
         }
         
@@ -280,15 +280,15 @@ internal class Event : SequenceFlow {
             this.spec = spec;
         }
 
-        public CatchModel bdh(int index) {
+        public CatchModel GetAt(int index) {
             return new CatchModel(this.owner.FindNodeAt(this.spec, index));
         }
 
-        public bool lpz() {
-            return this.lqa() > 0;
+        public bool HasItems() {
+            return this.GetCount() > 0;
         }
 
-        public int lqa() {
+        public int GetCount() {
             return this.owner.CountMatches(this.spec);
         }
         

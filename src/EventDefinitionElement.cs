@@ -110,15 +110,15 @@ internal sealed class EventDefinitionElement : Gateway
             owner = parent;
             info = spec;
         }
-        public ReportBanner emf(int index)
+        public ReportBanner GetAt(int index)
         {
             return new ReportBanner(owner.FindNodeAt(info, index));
         }
-        public bool oep()
+        public bool HasItems()
         {
-            return oeq() > 0;
+            return GetCount() > 0;
         }
-        public int oeq()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }

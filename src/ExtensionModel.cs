@@ -86,15 +86,15 @@ internal sealed class ExtensionModel : Condition
             owner = parent;
             info = spec;
         }
-        public LoopCharacteristicsNode dmm(int index)
+        public LoopCharacteristicsNode GetAt(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
-        public bool nlx()
+        public bool HasItems()
         {
-            return nly() > 0;
+            return GetCount() > 0;
         }
-        public int nly()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
@@ -113,15 +113,15 @@ internal sealed class ExtensionModel : Condition
             owner = parent;
             info = spec;
         }
-        public LoopCharacteristicsNode dmr(int index)
+        public LoopCharacteristicsNode GetAt(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
-        public bool nmc()
+        public bool HasItems()
         {
-            return nmd() > 0;
+            return GetCount() > 0;
         }
-        public int nmd()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }

@@ -86,15 +86,15 @@ internal sealed class ExtensionModel2 : Gateway
             owner = parent;
             info = spec;
         }
-        public ItemModel ehn(int index)
+        public ItemModel GetAt(int index)
         {
             return new ItemModel(owner.FindNodeAt(info, index));
         }
-        public bool och()
+        public bool HasItems()
         {
-            return oci() > 0;
+            return GetCount() > 0;
         }
-        public int oci()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }

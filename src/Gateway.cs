@@ -66,15 +66,15 @@ internal class Gateway : Condition
             owner = parent;
             info = spec;
         }
-        public Point2 bds(int index)
+        public Point2 GetAt(int index)
         {
             return new Point2(owner.FindNodeAt(info, index));
         }
-        public bool lqk()
+        public bool HasItems()
         {
-            return lql() > 0;
+            return GetCount() > 0;
         }
-        public int lql()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
@@ -92,15 +92,15 @@ internal class Gateway : Condition
             owner = parent;
             info = spec;
         }
-        public AnnotationModel beb(int index)
+        public AnnotationModel GetAt(int index)
         {
             return new AnnotationModel(owner.FindNodeAt(info, index));
         }
-        public bool lqr()
+        public bool HasItems()
         {
-            return lqs() > 0;
+            return GetCount() > 0;
         }
-        public int lqs()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
@@ -118,15 +118,15 @@ internal class Gateway : Condition
             owner = parent;
             info = spec;
         }
-        public LoopCharacteristicsNode beg(int index)
+        public LoopCharacteristicsNode GetAt(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
-        public bool lqw()
+        public bool HasItems()
         {
-            return lqx() > 0;
+            return GetCount() > 0;
         }
-        public int lqx()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }

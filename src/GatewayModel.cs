@@ -53,15 +53,15 @@ internal class GatewayModel : BaseModel
             owner = parent;
             info = spec;
         }
-        public bool lsp()
+        public bool HasItems()
         {
-            return lsq() > 0;
+            return GetCount() > 0;
         }
-        public int lsq()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public LoopCharacteristicsNode bgc(int index)
+        public LoopCharacteristicsNode GetAt(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
@@ -79,15 +79,15 @@ internal class GatewayModel : BaseModel
             owner = parent;
             info = spec;
         }
-        public bool lte()
+        public bool HasItems()
         {
-            return ltf() > 0;
+            return GetCount() > 0;
         }
-        public int ltf()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public GatewayModel2 bgr(int index)
+        public GatewayModel2 GetAt(int index)
         {
             return new GatewayModel2(owner.FindNodeAt(info, index));
         }
@@ -105,15 +105,15 @@ internal class GatewayModel : BaseModel
             owner = parent;
             info = spec;
         }
-        public bool ltj()
+        public bool HasItems()
         {
-            return ltk() > 0;
+            return GetCount() > 0;
         }
-        public int ltk()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ActivityModel bgw(int index)
+        public ActivityModel GetAt(int index)
         {
             return new ActivityModel(owner.FindNodeAt(info, index));
         }

@@ -54,15 +54,15 @@ internal sealed class GatewayModel2 : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public DataCollectionA(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public ConditionModel2 cfv(int index)
+		public ConditionModel2 GetAt(int index)
 		{
 			return new ConditionModel2(owner.FindNodeAt(spec, index));
 		}
-		public bool mnh()
+		public bool HasItems()
 		{
-			return mni() > 0;
+			return GetCount() > 0;
 		}
-		public int mni()
+		public int GetCount()
 		{
 			return owner.CountMatches(spec);
 		}
@@ -77,15 +77,15 @@ internal sealed class GatewayModel2 : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public DataCollectionB(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public Indexing cgd(int index)
+		public Indexing GetAt(int index)
 		{
 			return new Indexing(owner.FindNodeAt(spec, index));
 		}
-		public bool mnp()
+		public bool HasItems()
 		{
-			return mnq() > 0;
+			return GetCount() > 0;
 		}
-		public int mnq()
+		public int GetCount()
 		{
 			return owner.CountMatches(spec);
 		}
@@ -100,15 +100,15 @@ internal sealed class GatewayModel2 : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public DataCollectionD(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public ResourceModel cgl(int index)
+		public ResourceModel GetAt(int index)
 		{
 			return new ResourceModel(owner.FindNodeAt(spec, index));
 		}
-		public bool mnx()
+		public bool HasItems()
 		{
-			return mny() > 0;
+			return GetCount() > 0;
 		}
-		public int mny()
+		public int GetCount()
 		{
 			return owner.CountMatches(spec);
 		}
@@ -125,15 +125,15 @@ internal sealed class GatewayModel2 : Condition
 	{
 		XmlRecordBase owner; NodeSpec spec;
 		public DataCollectionC(XmlRecordBase owner, NodeSpec spec) { this.owner = owner; this.spec = spec; }
-		public EventModel2 cgt(int index)
+		public EventModel2 GetAt(int index)
 		{
 			return new EventModel2(owner.FindNodeAt(spec, index));
 		}
-		public bool mof()
+		public bool HasItems()
 		{
-			return mog() > 0;
+			return GetCount() > 0;
 		}
-		public int mog()
+		public int GetCount()
 		{
 			return owner.CountMatches(spec);
 		}

@@ -83,15 +83,15 @@ internal sealed class ImportModel : Condition
             owner = parent;
             info = spec;
         }
-        public bool nll()
+        public bool HasItems()
         {
-            return nlm() > 0;
+            return GetCount() > 0;
         }
-        public int nlm()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ItemModel dmb(int index)
+        public ItemModel GetAt(int index)
         {
             return new ItemModel(owner.FindNodeAt(info, index));
         }

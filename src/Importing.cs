@@ -66,15 +66,15 @@ internal sealed class Importing : Condition
             owner = parent;
             info = spec;
         }
-        public bool nvq()
+        public bool HasItems()
         {
-            return nvr() > 0;
+            return GetCount() > 0;
         }
-        public int nvr()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public LoopCharacteristicsNode dxf(int index)
+        public LoopCharacteristicsNode GetAt(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }

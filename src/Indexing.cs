@@ -138,15 +138,15 @@ internal sealed class Indexing : Condition
             owner = parent;
             info = spec;
         }
-        public bool odc()
+        public bool HasItems()
         {
-            return odd() > 0;
+            return GetCount() > 0;
         }
-        public int odd()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ItemModel eik(int index)
+        public ItemModel GetAt(int index)
         {
             return new ItemModel(owner.FindNodeAt(info, index));
         }

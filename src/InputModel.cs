@@ -27,15 +27,15 @@ internal sealed class InputModel : Condition
             owner = parent;
             info = spec;
         }
-        public bool nzb()
+        public bool HasItems()
         {
-            return nzc() > 0;
+            return GetCount() > 0;
         }
-        public int nzc()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportBanner ebn(int index)
+        public ReportBanner GetAt(int index)
         {
             return new ReportBanner(owner.FindNodeAt(info, index));
         }
@@ -53,15 +53,15 @@ internal sealed class InputModel : Condition
             owner = parent;
             info = spec;
         }
-        public bool nzg()
+        public bool HasItems()
         {
-            return nzh() > 0;
+            return GetCount() > 0;
         }
-        public int nzh()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportContents ebs(int index)
+        public ReportContents GetAt(int index)
         {
             return new ReportContents(owner.FindNodeAt(info, index));
         }

@@ -84,15 +84,15 @@ internal sealed class InterfaceModel : BaseModel
             owner = parent;
             info = spec;
         }
-        public Mapping dxq(int index)
+        public Mapping GetAt(int index)
         {
             return new Mapping(owner.FindNodeAt(info, index));
         }
-        public bool nwb()
+        public bool HasItems()
         {
-            return nwc() > 0;
+            return GetCount() > 0;
         }
-        public int nwc()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }

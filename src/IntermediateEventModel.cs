@@ -60,15 +60,15 @@ internal sealed class IntermediateEventModel : ReportFilter
             owner = parent;
             info = spec;
         }
-        public RefModel lfb(int index)
+        public RefModel GetAt(int index)
         {
             return new RefModel(owner.FindNodeAt(info, index));
         }
-        public bool qon()
+        public bool HasItems()
         {
-            return qoo() > 0;
+            return GetCount() > 0;
         }
-        public int qoo()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }

@@ -173,15 +173,15 @@ internal sealed class ArtifactModel : Condition
             // the owner's node as it is at that moment; nothing is cached.
             return new StandardLoopNode.LabelIterator (XmlHelper.GetChildElements (this._owner.GetNode (), this._spec).GetEnumerator ());
         }
-        public bool mes()
+        public bool HasItems()
         {
-            return met() > 0;
+            return GetCount() > 0;
         }
-        public int met()
+        public int GetCount()
         {
             return _owner.CountMatches(_spec);
         }
-        public StandardLoopNode btm(int index)
+        public StandardLoopNode GetAt(int index)
         {
             return new StandardLoopNode(_owner.FindNodeAt(_spec, index));
         }
@@ -203,15 +203,15 @@ internal sealed class ArtifactModel : Condition
             // in that type. The list name does not decide the wrapper type; the iterator does.
             return new MessageModel.SimpleTypeIterator (XmlHelper.GetChildElements (this._owner.GetNode (), this._spec).GetEnumerator ());
         }
-        public bool mex()
+        public bool HasItems()
         {
-            return mey() > 0;
+            return GetCount() > 0;
         }
-        public int mey()
+        public int GetCount()
         {
             return _owner.CountMatches(_spec);
         }
-        public MessageModel btr(int index)
+        public MessageModel GetAt(int index)
         {
             return new MessageModel(_owner.FindNodeAt(_spec, index));
         }
@@ -233,15 +233,15 @@ internal sealed class ArtifactModel : Condition
             // of each item comes from Condition.ComplexIterator.
             return new Condition.ComplexIterator (XmlHelper.GetChildElements (this._owner.GetNode (), this._spec).GetEnumerator ());
         }
-        public bool mfc()
+        public bool HasItems()
         {
-            return mfd() > 0;
+            return GetCount() > 0;
         }
-        public int mfd()
+        public int GetCount()
         {
             return _owner.CountMatches(_spec);
         }
-        public Condition btw(int index)
+        public Condition GetAt(int index)
         {
             return new Condition(_owner.FindNodeAt(_spec, index));
         }
@@ -329,15 +329,15 @@ internal sealed class MessageModel : Condition
             // in that type.
             return new ArtifactModel.ComplexTypeIterator (XmlHelper.GetChildElements (this._owner.GetNode (), this._spec).GetEnumerator ());
         }
-        public bool mfk()
+        public bool HasItems()
         {
-            return mfl() > 0;
+            return GetCount() > 0;
         }
-        public int mfl()
+        public int GetCount()
         {
             return _owner.CountMatches(_spec);
         }
-        public ArtifactModel bue(int index)
+        public ArtifactModel GetAt(int index)
         {
             return new ArtifactModel(_owner.FindNodeAt(_spec, index));
         }
@@ -426,15 +426,15 @@ internal sealed class LaneModel : ArtifactModel2
             // are returned.
             return new LoopCharacteristicsNode.TitleIterator (XmlHelper.GetChildElements (this._owner.GetNode (), this._spec).GetEnumerator ());
         }
-        public bool mfs()
+        public bool HasItems()
         {
-            return mft() > 0;
+            return GetCount() > 0;
         }
-        public int mft()
+        public int GetCount()
         {
             return _owner.CountMatches(_spec);
         }
-        public LoopCharacteristicsNode bum(int index)
+        public LoopCharacteristicsNode GetAt(int index)
         {
             return new LoopCharacteristicsNode(_owner.FindNodeAt(_spec, index));
         }
@@ -455,15 +455,15 @@ internal sealed class LaneModel : ArtifactModel2
             // Same iterator as GroupItemList2, but driven by a different NodeSpec.
             return new LoopCharacteristicsNode.TitleIterator (XmlHelper.GetChildElements (this._owner.GetNode (), this._spec).GetEnumerator ());
         }
-        public bool mfx()
+        public bool HasItems()
         {
-            return mfy() > 0;
+            return GetCount() > 0;
         }
-        public int mfy()
+        public int GetCount()
         {
             return _owner.CountMatches(_spec);
         }
-        public LoopCharacteristicsNode bur(int index)
+        public LoopCharacteristicsNode GetAt(int index)
         {
             return new LoopCharacteristicsNode(_owner.FindNodeAt(_spec, index));
         }
@@ -917,15 +917,15 @@ internal sealed class DefinitionsModel : ArtifactModel2
             // Looked up fresh from the owner's node on every enumeration.
             return new LoopCharacteristicsNode.TitleIterator (XmlHelper.GetChildElements (this._owner.GetNode (), this._spec).GetEnumerator ());
         }
-        public bool mha()
+        public bool HasItems()
         {
-            return mhb() > 0;
+            return GetCount() > 0;
         }
-        public int mhb()
+        public int GetCount()
         {
             return _owner.CountMatches(_spec);
         }
-        public LoopCharacteristicsNode bvu(int index)
+        public LoopCharacteristicsNode GetAt(int index)
         {
             return new LoopCharacteristicsNode(_owner.FindNodeAt(_spec, index));
         }

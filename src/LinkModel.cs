@@ -43,15 +43,15 @@ internal sealed class LinkModel : Condition
             owner = parent;
             info = spec;
         }
-        public bool nfy()
+        public bool HasItems()
         {
-            return nfz() > 0;
+            return GetCount() > 0;
         }
-        public int nfz()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public LoopCharacteristicsNode ddk(int index)
+        public LoopCharacteristicsNode GetAt(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }
@@ -71,15 +71,15 @@ internal sealed class LinkModel : Condition
             owner = parent;
             info = spec;
         }
-        public bool ngd()
+        public bool HasItems()
         {
-            return nge() > 0;
+            return GetCount() > 0;
         }
-        public int nge()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public LoopCharacteristicsNode ddp(int index)
+        public LoopCharacteristicsNode GetAt(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(info, index));
         }

@@ -60,15 +60,15 @@ internal sealed class Mapping : Condition
             owner = parent;
             info = spec;
         }
-        public ReportContents dyo(int index)
+        public ReportContents GetAt(int index)
         {
             return new ReportContents(owner.FindNodeAt(info, index));
         }
-        public bool nwz()
+        public bool HasItems()
         {
-            return nxa() > 0;
+            return GetCount() > 0;
         }
-        public int nxa()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }

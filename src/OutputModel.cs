@@ -60,15 +60,15 @@ internal sealed class OutputModel : BaseModel
             owner = parent;
             info = spec;
         }
-        public SourceFlowElement ebi(int index)
+        public SourceFlowElement GetAt(int index)
         {
             return new SourceFlowElement(owner.FindNodeAt(info, index));
         }
-        public bool nyw()
+        public bool HasItems()
         {
-            return nyx() > 0;
+            return GetCount() > 0;
         }
-        public int nyx()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }

@@ -105,17 +105,17 @@ internal sealed class ParticipantElement : NoteModel
             this.info = info;
         }
 
-        public ReportBanner eng(int index)
+        public ReportBanner GetAt(int index)
         {
             return new ReportBanner(owner.FindNodeAt(info, index));
         }
 
-        public bool ofp()
+        public bool HasItems()
         {
-            return ofq() > 0;
+            return GetCount() > 0;
         }
 
-        public int ofq()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }

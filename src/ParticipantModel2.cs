@@ -41,15 +41,15 @@ internal sealed class ParticipantModel2 : Condition
 		{
 			return new ReportContents.ReportContentsIterator(XmlHelper.GetChildElements(record.GetNode(), spec).GetEnumerator());
 		}
-		public bool nin()
+		public bool HasItems()
 		{
-			return nio() > 0;
+			return GetCount() > 0;
 		}
-		public int nio()
+		public int GetCount()
 		{
 			return record.CountMatches(spec);
 		}
-		public ReportContents dgn(int index)
+		public ReportContents GetAt(int index)
 		{
 			return new ReportContents(record.FindNodeAt(spec, index));
 		}
@@ -72,15 +72,15 @@ internal sealed class ParticipantModel2 : Condition
 		{
 			return new AdapterHost.EnumeratorWrapper(XmlHelper.GetChildElements(record.GetNode(), spec).GetEnumerator());
 		}
-		public bool nis()
+		public bool HasItems()
 		{
-			return nit() > 0;
+			return GetCount() > 0;
 		}
-		public int nit()
+		public int GetCount()
 		{
 			return record.CountMatches(spec);
 		}
-		public AdapterHost dgs(int index)
+		public AdapterHost GetAt(int index)
 		{
 			return new AdapterHost(record.FindNodeAt(spec, index));
 		}

@@ -42,15 +42,15 @@ internal class ReportFilter : GatewayModel
             owner = parent;
             info = spec;
         }
-        public ColumnRef laf(int index)
+        public ColumnRef GetAt(int index)
         {
             return new ColumnRef(owner.FindNodeAt(info, index));
         }
-        public bool qle()
+        public bool HasItems()
         {
-            return qlf() > 0;
+            return GetCount() > 0;
         }
-        public int qlf()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
@@ -69,15 +69,15 @@ internal class ReportFilter : GatewayModel
             owner = parent;
             info = spec;
         }
-        public SchemaElement kzv(int index)
+        public SchemaElement GetAt(int index)
         {
             return new SchemaElement(owner.FindNodeAt(info, index));
         }
-        public bool qku()
+        public bool HasItems()
         {
-            return qkv() > 0;
+            return GetCount() > 0;
         }
-        public int qkv()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
@@ -96,15 +96,15 @@ internal class ReportFilter : GatewayModel
             owner = parent;
             info = spec;
         }
-        public ElementBase laa(int index)
+        public ElementBase GetAt(int index)
         {
             return new ElementBase(owner.FindNodeAt(info, index));
         }
-        public bool qkz()
+        public bool HasItems()
         {
-            return qla() > 0;
+            return GetCount() > 0;
         }
-        public int qla()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
@@ -123,15 +123,15 @@ internal class ReportFilter : GatewayModel
             owner = parent;
             info = spec;
         }
-        public CompensationModel lak(int index)
+        public CompensationModel GetAt(int index)
         {
             return new CompensationModel(owner.FindNodeAt(info, index));
         }
-        public bool qlj()
+        public bool HasItems()
         {
-            return qlk() > 0;
+            return GetCount() > 0;
         }
-        public int qlk()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }

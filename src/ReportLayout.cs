@@ -84,15 +84,15 @@ internal sealed class ReportLayout : XmlRecordBase
             owner = parent;
             info = spec;
         }
-        public CollectionEnumeratorF kzk(int index)
+        public CollectionEnumeratorF GetAt(int index)
         {
             return new CollectionEnumeratorF(owner.FindNodeAt(info, index));
         }
-        public bool qkj()
+        public bool HasItems()
         {
-            return qkk() > 0;
+            return GetCount() > 0;
         }
-        public int qkk()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }

@@ -40,7 +40,7 @@ internal sealed class ReportSummary : Pool
             owner = parent;
             info = spec;
         }
-        public string kvi()
+        public string GetValue()
         {
             return XmlHelper.GetNodeText(XmlHelper.GetValueNode(owner.GetNode(), info), info);
         }
@@ -48,7 +48,7 @@ internal sealed class ReportSummary : Pool
         {
             XmlHelper.SetValue(owner.GetNode(), info, value);
         }
-        public bool qhm()
+        public bool HasValue()
         {
             return !(owner.GetValueNode(info) == null);
         }

@@ -86,15 +86,15 @@ internal sealed class SchemaModel : Gateway
             owner = parent;
             info = spec;
         }
-        public ItemModel izr(int index)
+        public ItemModel GetAt(int index)
         {
             return new ItemModel(owner.FindNodeAt(info, index));
         }
-        public bool ont()
+        public bool HasItems()
         {
-            return onu() > 0;
+            return GetCount() > 0;
         }
-        public int onu()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }

@@ -38,15 +38,15 @@ internal class SequenceFlow : Activity2
             owner = parent;
             info = spec;
         }
-        public ImportModel bbr(int index)
+        public ImportModel GetAt(int index)
         {
             return new ImportModel(owner.FindNodeAt(info, index));
         }
-        public bool lol()
+        public bool HasItems()
         {
-            return lom() > 0;
+            return GetCount() > 0;
         }
-        public int lom()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }

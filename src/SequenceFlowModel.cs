@@ -36,15 +36,15 @@ internal class SequenceFlowModel : Condition
             owner = parent;
             info = spec;
         }
-        public bool nxe()
+        public bool HasItems()
         {
-            return nxf() > 0;
+            return GetCount() > 0;
         }
-        public int nxf()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public StandardLoopNode dyt(int index)
+        public StandardLoopNode GetAt(int index)
         {
             return new StandardLoopNode(owner.FindNodeAt(info, index));
         }
@@ -64,15 +64,15 @@ internal class SequenceFlowModel : Condition
             owner = parent;
             info = spec;
         }
-        public bool nxj()
+        public bool HasItems()
         {
-            return nxk() > 0;
+            return GetCount() > 0;
         }
-        public int nxk()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public StandardLoopNode dyy(int index)
+        public StandardLoopNode GetAt(int index)
         {
             return new StandardLoopNode(owner.FindNodeAt(info, index));
         }
@@ -92,15 +92,15 @@ internal class SequenceFlowModel : Condition
             owner = parent;
             info = spec;
         }
-        public bool nxo()
+        public bool HasItems()
         {
-            return nxp() > 0;
+            return GetCount() > 0;
         }
-        public int nxp()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportContents dzd(int index)
+        public ReportContents GetAt(int index)
         {
             return new ReportContents(owner.FindNodeAt(info, index));
         }
@@ -120,11 +120,11 @@ internal class SequenceFlowModel : Condition
             owner = parent;
             info = spec;
         }
-        public bool nxt()
+        public bool HasItems()
         {
-            return nxu() > 0;
+            return GetCount() > 0;
         }
-        public int nxu()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }

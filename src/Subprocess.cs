@@ -214,15 +214,15 @@ internal class Subprocess : Activity2 {
             this.spec = spec;
         }
 
-        public TransactionModel bfb(int index) {
+        public TransactionModel GetAt(int index) {
             return new TransactionModel(this.owner.FindNodeAt(this.spec, index));
         }
 
-        public bool lrq() {
-            return this.lrr() > 0;
+        public bool HasItems() {
+            return this.GetCount() > 0;
         }
 
-        public int lrr() {
+        public int GetCount() {
             return this.owner.CountMatches(this.spec);
         }
         
@@ -253,15 +253,15 @@ internal class Subprocess : Activity2 {
             this.spec = spec;
         }
 
-        public CatchModel bfg(int index) {
+        public CatchModel GetAt(int index) {
             return new CatchModel(this.owner.FindNodeAt(this.spec, index));
         }
 
-        public bool lrv() {
-            return this.lrw() > 0;
+        public bool HasItems() {
+            return this.GetCount() > 0;
         }
 
-        public int lrw() {
+        public int GetCount() {
             return this.owner.CountMatches(this.spec);
         }
         

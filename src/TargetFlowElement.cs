@@ -51,15 +51,15 @@ internal sealed class TargetFlowElement : Condition
             owner = parent;
             info = spec;
         }
-        public bool nzw()
+        public bool HasItems()
         {
-            return nzx() > 0;
+            return GetCount() > 0;
         }
-        public int nzx()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportBanner eck(int index)
+        public ReportBanner GetAt(int index)
         {
             return new ReportBanner(owner.FindNodeAt(info, index));
         }
@@ -77,15 +77,15 @@ internal sealed class TargetFlowElement : Condition
             owner = parent;
             info = spec;
         }
-        public bool oab()
+        public bool HasItems()
         {
-            return oac() > 0;
+            return GetCount() > 0;
         }
-        public int oac()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }
-        public ReportContents ecp(int index)
+        public ReportContents GetAt(int index)
         {
             return new ReportContents(owner.FindNodeAt(info, index));
         }

@@ -62,15 +62,15 @@ internal sealed class TaskElement : Pool
             owner = parent;
             info = spec;
         }
-        public TextElement ecx(int index)
+        public TextElement GetAt(int index)
         {
             return new TextElement(owner.FindNodeAt(info, index));
         }
-        public bool oaj()
+        public bool HasItems()
         {
-            return oak() > 0;
+            return GetCount() > 0;
         }
-        public int oak()
+        public int GetCount()
         {
             return owner.CountMatches(info);
         }

@@ -10,7 +10,7 @@ internal sealed class TextElement : XmlRecordBase
     {
         return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TextElementType]);
     }
-    public string nyo()
+    public string GetValue()
     {
         return XmlHelper.GetValue(GetNode(), EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.TextElementText]);
     }

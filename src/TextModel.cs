@@ -41,15 +41,15 @@ internal sealed class TextModel : ArtifactModel2
 		{
 			return new ReportBanner.ReportBannerIterator(XmlHelper.GetChildElements(record.GetNode(), spec).GetEnumerator());
 		}
-		public bool njj()
+		public bool HasItems()
 		{
-			return njk() > 0;
+			return GetCount() > 0;
 		}
-		public int njk()
+		public int GetCount()
 		{
 			return record.CountMatches(spec);
 		}
-		public ReportBanner dhi(int index)
+		public ReportBanner GetAt(int index)
 		{
 			return new ReportBanner(record.FindNodeAt(spec, index));
 		}

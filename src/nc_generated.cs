@@ -154,15 +154,15 @@ internal class ProcessModel2 : BaseModel {
         public IEnumerator GetEnumerator() {
             return new Label2.ExtendedEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
-        public bool mva()
+        public bool HasItems()
         {
-            return mvb() > 0;
+            return GetCount() > 0;
         }
-        public int mvb()
+        public int GetCount()
         {
             return owner.CountMatches(spec);
         }
-        public Label2 crb(int index)
+        public Label2 GetAt(int index)
         {
             return new Label2(owner.FindNodeAt(spec, index));
         }
@@ -184,15 +184,15 @@ internal class ProcessModel2 : BaseModel {
         public IEnumerator GetEnumerator() {
             return new Bounds.ContentEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
-        public bool mvf()
+        public bool HasItems()
         {
-            return mvg() > 0;
+            return GetCount() > 0;
         }
-        public int mvg()
+        public int GetCount()
         {
             return owner.CountMatches(spec);
         }
-        public Bounds crg(int index)
+        public Bounds GetAt(int index)
         {
             return new Bounds(owner.FindNodeAt(spec, index));
         }
@@ -214,15 +214,15 @@ internal class ProcessModel2 : BaseModel {
         public IEnumerator GetEnumerator() {
             return new EventWithDefinitionModel.ConfigEnumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
-        public bool mvk()
+        public bool HasItems()
         {
-            return mvl() > 0;
+            return GetCount() > 0;
         }
-        public int mvl()
+        public int GetCount()
         {
             return owner.CountMatches(spec);
         }
-        public EventWithDefinitionModel crl(int index)
+        public EventWithDefinitionModel GetAt(int index)
         {
             return new EventWithDefinitionModel(owner.FindNodeAt(spec, index));
         }
@@ -244,15 +244,15 @@ internal class ProcessModel2 : BaseModel {
         public IEnumerator GetEnumerator() {
             return new LoopCharacteristicsNode.TitleIterator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
         }
-        public bool mvp()
+        public bool HasItems()
         {
-            return mvq() > 0;
+            return GetCount() > 0;
         }
-        public int mvq()
+        public int GetCount()
         {
             return owner.CountMatches(spec);
         }
-        public LoopCharacteristicsNode crq(int index)
+        public LoopCharacteristicsNode GetAt(int index)
         {
             return new LoopCharacteristicsNode(owner.FindNodeAt(spec, index));
         }

@@ -27,7 +27,7 @@ public class SemanticClassesTests
         ProcessElement start = process.StartEvent.Cast<ProcessElement>().Single();
         Assert.Equal("Start_1", start.Id.GetValue());
         Assert.Equal("Order received", start.Name.GetValue());
-        Assert.Equal(1, start.Outgoing.lsg());
+        Assert.Equal(1, start.Outgoing.GetCount());
         Assert.Equal("MessageEventDefinition_1", start.MessageEventDefinition.Cast<DefinitionsModel>().Single().Id.GetValue());
         Assert.Equal(1, start.MessageEventDefinition.TableCount());
         Assert.False(start.TimerEventDefinition.Cast<object>().Any());
@@ -59,17 +59,17 @@ public class SemanticClassesTests
         Assert.Equal("Task_Confirm", yes.TargetRef.GetValue());
         Assert.False(yes.IsImmediate.HasValue());
         Assert.Equal("${inStock}", yes.ConditionExpression.Cast<ReportBanner>().Single().GetValue());
-        Assert.Equal(0, flows[0].ConditionExpression.oeq());
+        Assert.Equal(0, flows[0].ConditionExpression.GetCount());
 
         MessageModel laneSet = process.LaneSet.Cast<MessageModel>().Single();
         Assert.Equal("LaneSet_1", laneSet.Id.GetValue());
         ArtifactModel lane = laneSet.Lane.Cast<ArtifactModel>().Single();
         Assert.Equal("Lane_Sales", lane.Id.GetValue());
         Assert.Equal("Sales", lane.Name.GetValue());
-        Assert.Equal(6, lane.FlowNodeRef.met());
+        Assert.Equal(6, lane.FlowNodeRef.GetCount());
         Assert.Equal(new[] { "Start_1", "Task_Check", "Gateway_Stock", "Task_Confirm", "Task_Reject", "End_1" },
             lane.FlowNodeRef.Cast<StandardLoopNode>().Select(n => n.GetLabel()).ToArray());
-        Assert.False(lane.ChildLaneSet.mex());
+        Assert.False(lane.ChildLaneSet.HasItems());
 
         ProcessModel2 collaboration = definitions.Collaboration.Cast<ProcessModel2>().Single();
         Assert.Equal("Collaboration_1", collaboration.Id.GetValue());
