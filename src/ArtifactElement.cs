@@ -14,16 +14,6 @@ internal sealed class ArtifactElement : ArtifactModel2
     private void InitializeMembers()
     {
     }
-    internal sealed class agn : IteratorBase
-    {
-        public agn(System.Collections.IEnumerator source) : base(source)
-        {
-        }
-        public override object Current
-        {
-            get { return new ArtifactElement((XmlNode)GetCurrentNode()); }
-        }
-    }
     internal sealed class Enumerator : IteratorBase
     {
         public Enumerator(System.Collections.IEnumerator source) : base(source)

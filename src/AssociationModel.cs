@@ -18,16 +18,6 @@ internal sealed class AssociationModel : ArtifactModel2
         WaitForCompletion = new TextSource048(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.AssociationModelWaitForCompletion]);
         ActivityRef = new TextSource049(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.AssociationModelActivityRef]);
     }
-    internal sealed class oh : IteratorBase
-    {
-        public oh(System.Collections.IEnumerator source) : base(source)
-        {
-        }
-        public override object Current
-        {
-            get { return new AssociationModel((XmlNode)GetCurrentNode()); }
-        }
-    }
     internal sealed class Enumerator : IteratorBase
     {
         public Enumerator(System.Collections.IEnumerator source) : base(source)

@@ -14,9 +14,9 @@ internal sealed class AssociationModel2 : BaseModel
     private void InitializeMembers()
     {
     }
-    internal sealed class adz : IteratorBase
+    internal sealed class AssociationModel2Iterator : IteratorBase
     {
-        public adz(System.Collections.IEnumerator source) : base(source)
+        public AssociationModel2Iterator(System.Collections.IEnumerator source) : base(source)
         {
         }
         public override object Current

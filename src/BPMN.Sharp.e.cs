@@ -426,9 +426,9 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// For arw.asf, HasItems guards, GetCount sizes the array, and GetAt gives each item.
+    /// For arw.ScriptList, HasItems guards, GetCount sizes the array, and GetAt gives each item.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(BoundaryEventModel.asf n) {
+    private static List<BPMN.Element> ToElementList(BoundaryEventModel.ScriptList n) {
         if (n != null && n.HasItems()) {
             BPMN.Element[] v = new BPMN.Element[n.GetCount()];
             for (int i = 0; i < n.GetCount(); i++) {
@@ -441,7 +441,7 @@ internal sealed partial class ElementConverter {
     /// <summary>
     /// For ary.ask, HasItems guards, GetCount sizes the array, and GetAt gives each item.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(IntermediateEventModel.ask n) {
+    private static List<BPMN.Element> ToElementList(IntermediateEventModel.RenderingList n) {
         if (n != null && n.HasItems()) {
             BPMN.Element[] v = new BPMN.Element[n.GetCount()];
             for (int i = 0; i < n.GetCount(); i++) {
@@ -881,9 +881,9 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Data store collection qv: HasItems guards and GetCount counts. Items are read through GetAt.
+    /// Data store collection InterfaceRefList: HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(DataStoreModel.qv n) {
+    private static List<BPMN.Element> ToElementList(DataStoreModel.InterfaceRefList n) {
         if (n != null && n.HasItems()) {
             BPMN.Element[] v = new BPMN.Element[n.GetCount()];
             for (int i = 0; i < n.GetCount(); i++) {
@@ -894,10 +894,10 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Data store collection qw: HasItems guards and GetCount counts. Items are read through GetAt. As in every
+    /// Data store collection EndPointRefList: HasItems guards and GetCount counts. Items are read through GetAt. As in every
     /// overload, a null n or a false guard gives null.
     /// </summary>
-    private static List<BPMN.Element> ToElementList(DataStoreModel.qw n) {
+    private static List<BPMN.Element> ToElementList(DataStoreModel.EndPointRefList n) {
         if (n != null && n.HasItems()) {
             BPMN.Element[] v = new BPMN.Element[n.GetCount()];
             for (int i = 0; i < n.GetCount(); i++) {

@@ -1100,7 +1100,7 @@ internal sealed class ServiceTaskModel : NoteModel
 
         public IEnumerator GetEnumerator()
         {
-            return new Indexing.IndexingIterator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
+            return new Indexing.Enumerator(XmlHelper.GetChildElements(owner.GetNode(), info).GetEnumerator());
         }
 
         public ItemView CreateCursor()

@@ -17,9 +17,9 @@ internal class BaseModel : Condition
     {
     }
 
-    internal sealed class cj : IteratorBase
+    internal sealed class BaseModelIterator : IteratorBase
     {
-        public cj(System.Collections.IEnumerator source) : base(source)
+        public BaseModelIterator(System.Collections.IEnumerator source) : base(source)
         {
         }
         public override object Current

@@ -3,8 +3,8 @@ using System.Xml;
 /// <summary>Wraps tGlobalScriptTask.</summary>
 internal sealed class BoundaryEventModel : ReportFilter
 {
-    public ase ScriptLanguage;
-    public asf Script;
+    public ScriptLanguageValue ScriptLanguage;
+    public ScriptList Script;
     public BoundaryEventModel(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -15,12 +15,12 @@ internal sealed class BoundaryEventModel : ReportFilter
     }
     private void InitializeMembers()
     {
-        ScriptLanguage = new ase(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.BoundaryEventModelScriptLanguage]);
-        Script = new asf(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.BoundaryEventModelScript]);
+        ScriptLanguage = new ScriptLanguageValue(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.BoundaryEventModelScriptLanguage]);
+        Script = new ScriptList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.BoundaryEventModelScript]);
     }
-    internal sealed class asd : IteratorBase
+    internal sealed class BoundaryEventModelIterator : IteratorBase
     {
-        public asd(System.Collections.IEnumerator source) : base(source)
+        public BoundaryEventModelIterator(System.Collections.IEnumerator source) : base(source)
         {
         }
         public override object Current
@@ -28,11 +28,11 @@ internal sealed class BoundaryEventModel : ReportFilter
             get { return new BoundaryEventModel((XmlNode)GetCurrentNode()); }
         }
     }
-    public sealed class ase
+    public sealed class ScriptLanguageValue
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public ase(XmlRecordBase parent, NodeSpec spec)
+        public ScriptLanguageValue(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -51,11 +51,11 @@ internal sealed class BoundaryEventModel : ReportFilter
         }
     }
     [System.Reflection.DefaultMember("Item")]
-    public sealed class asf : System.Collections.IEnumerable
+    public sealed class ScriptList : System.Collections.IEnumerable
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public asf(XmlRecordBase parent, NodeSpec spec)
+        public ScriptList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;

@@ -19,9 +19,9 @@ internal sealed class ContainerNode : PlainNode
         BPMNPlane = new PoolCollection(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ContainerNodeBPMNPlane]);
         BPMNLabelStyle = new PoolList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ContainerNodeBPMNLabelStyle]);
     }
-    internal sealed class aot : IteratorBase
+    internal sealed class ContainerNodeIterator : IteratorBase
     {
-        public aot(System.Collections.IEnumerator source) : base(source)
+        public ContainerNodeIterator(System.Collections.IEnumerator source) : base(source)
         {
         }
         public override object Current

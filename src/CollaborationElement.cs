@@ -3,9 +3,9 @@ using System.Xml;
 /// <summary>Wraps tTimerEventDefinition.</summary>
 internal sealed class CollaborationElement : ArtifactModel2
 {
-    public agq TimeDate;
-    public agr TimeDuration;
-    public ags TimeCycle;
+    public TimeDateList TimeDate;
+    public TimeDurationList TimeDuration;
+    public TimeCycleList TimeCycle;
     public CollaborationElement(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -16,19 +16,9 @@ internal sealed class CollaborationElement : ArtifactModel2
     }
     private void InitializeMembers()
     {
-        TimeDate = new agq(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationElementTimeDate]);
-        TimeDuration = new agr(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationElementTimeDuration]);
-        TimeCycle = new ags(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationElementTimeCycle]);
-    }
-    internal sealed class agp : IteratorBase
-    {
-        public agp(System.Collections.IEnumerator source) : base(source)
-        {
-        }
-        public override object Current
-        {
-            get { return new CollaborationElement((XmlNode)GetCurrentNode()); }
-        }
+        TimeDate = new TimeDateList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationElementTimeDate]);
+        TimeDuration = new TimeDurationList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationElementTimeDuration]);
+        TimeCycle = new TimeCycleList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationElementTimeCycle]);
     }
     internal sealed class Enumerator : IteratorBase
     {
@@ -41,11 +31,11 @@ internal sealed class CollaborationElement : ArtifactModel2
         }
     }
     [System.Reflection.DefaultMember("Item")]
-    public sealed class agq : System.Collections.IEnumerable
+    public sealed class TimeDateList : System.Collections.IEnumerable
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public agq(XmlRecordBase parent, NodeSpec spec)
+        public TimeDateList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -68,11 +58,11 @@ internal sealed class CollaborationElement : ArtifactModel2
         }
     }
     [System.Reflection.DefaultMember("Item")]
-    public sealed class agr : System.Collections.IEnumerable
+    public sealed class TimeDurationList : System.Collections.IEnumerable
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public agr(XmlRecordBase parent, NodeSpec spec)
+        public TimeDurationList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -95,11 +85,11 @@ internal sealed class CollaborationElement : ArtifactModel2
         }
     }
     [System.Reflection.DefaultMember("Item")]
-    public sealed class ags : System.Collections.IEnumerable
+    public sealed class TimeCycleList : System.Collections.IEnumerable
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public ags(XmlRecordBase parent, NodeSpec spec)
+        public TimeCycleList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;

@@ -18,9 +18,9 @@ internal sealed class DataElement : BaseModel
         Name = new TextSource175(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataElementName]);
         StructureRef = new TextSource176(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataElementStructureRef]);
     }
-    internal sealed class aaf : IteratorBase
+    internal sealed class DataElementIterator : IteratorBase
     {
-        public aaf(System.Collections.IEnumerator source) : base(source)
+        public DataElementIterator(System.Collections.IEnumerator source) : base(source)
         {
         }
         public override object Current

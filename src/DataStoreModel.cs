@@ -5,8 +5,8 @@ internal sealed class DataStoreModel : Condition
 {
     public TextSource143 Name;
     public TextSource144 ProcessRef;
-    public qv InterfaceRef;
-    public qw EndPointRef;
+    public InterfaceRefList InterfaceRef;
+    public EndPointRefList EndPointRef;
     public ProcessSource ParticipantMultiplicity;
 
     public DataStoreModel(XmlNode node) : base(node)
@@ -23,8 +23,8 @@ internal sealed class DataStoreModel : Condition
     {
         Name = new TextSource143(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataStoreModelName]);
         ProcessRef = new TextSource144(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataStoreModelProcessRef]);
-        InterfaceRef = new qv(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataStoreModelInterfaceRef]);
-        EndPointRef = new qw(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataStoreModelEndPointRef]);
+        InterfaceRef = new InterfaceRefList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataStoreModelInterfaceRef]);
+        EndPointRef = new EndPointRefList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataStoreModelEndPointRef]);
         ParticipantMultiplicity = new ProcessSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DataStoreModelParticipantMultiplicity]);
     }
 
@@ -86,11 +86,11 @@ internal sealed class DataStoreModel : Condition
     }
 
     [System.Reflection.DefaultMember("Item")]
-    public sealed class qv : System.Collections.IEnumerable
+    public sealed class InterfaceRefList : System.Collections.IEnumerable
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public qv(XmlRecordBase parent, NodeSpec spec)
+        public InterfaceRefList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -114,11 +114,11 @@ internal sealed class DataStoreModel : Condition
     }
 
     [System.Reflection.DefaultMember("Item")]
-    public sealed class qw : System.Collections.IEnumerable
+    public sealed class EndPointRefList : System.Collections.IEnumerable
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public qw(XmlRecordBase parent, NodeSpec spec)
+        public EndPointRefList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;

@@ -4,33 +4,33 @@ using System.Xml;
 /// <summary>Wraps a loaded BPMN document: one list per global element of the schemas (BPMNDI, MODEL, DC, DI).</summary>
 internal sealed class DefinitionsLoader : XmlRecordBase
 {
-    public aha BPMNDiagram;
-    public ahb BPMNEdge;
-    public ahc BPMNLabel;
-    public ahd BPMNLabelStyle;
-    public ahe BPMNPlane;
-    public ahf BPMNShape;
-    public ahm Activity;
-    public ahn AdHocSubProcess;
-    public aho Artifact;
-    public ahp Assignment;
-    public ahq Association;
-    public ahr Auditing;
-    public ahs BaseElement;
-    public aht BaseElementWithMixedContent;
-    public ahu BoundaryEvent;
-    public ahw BusinessRuleTask;
-    public ahx CallableElement;
-    public ahy CallActivity;
-    public ahz CallChoreography;
-    public aio CallConversation;
-    public aip CancelEventDefinition;
-    public air CatchEvent;
-    public ais Category;
-    public aiu CategoryValue;
-    public aix Choreography;
-    public aiz ChoreographyActivity;
-    public ajb ChoreographyTask;
+    public BPMNDiagramList BPMNDiagram;
+    public BPMNEdgeList BPMNEdge;
+    public BPMNLabelList BPMNLabel;
+    public BPMNLabelStyleList BPMNLabelStyle;
+    public BPMNPlaneList BPMNPlane;
+    public BPMNShapeList BPMNShape;
+    public ActivityList Activity;
+    public AdHocSubProcessList AdHocSubProcess;
+    public ArtifactList Artifact;
+    public AssignmentList Assignment;
+    public AssociationList Association;
+    public AuditingList Auditing;
+    public BaseElementList BaseElement;
+    public BaseElementWithMixedContentList BaseElementWithMixedContent;
+    public BoundaryEventList BoundaryEvent;
+    public BusinessRuleTaskList BusinessRuleTask;
+    public CallableElementList CallableElement;
+    public CallActivityList CallActivity;
+    public CallChoreographyList CallChoreography;
+    public CallConversationList CallConversation;
+    public CancelEventDefinitionList CancelEventDefinition;
+    public CatchEventList CatchEvent;
+    public CategoryList Category;
+    public CategoryValueList CategoryValue;
+    public ChoreographyList Choreography;
+    public ChoreographyActivityList ChoreographyActivity;
+    public ChoreographyTaskList ChoreographyTask;
     public ElementSource01 Collaboration;
     public ElementSource02 CompensateEventDefinition;
     public ElementSource03 ComplexBehaviorDefinition;
@@ -167,33 +167,33 @@ internal sealed class DefinitionsLoader : XmlRecordBase
     }
     private void InitializeMembers()
     {
-        BPMNDiagram = new aha(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBPMNDiagram]);
-        BPMNEdge = new ahb(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBPMNEdge]);
-        BPMNLabel = new ahc(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBPMNLabel]);
-        BPMNLabelStyle = new ahd(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBPMNLabelStyle]);
-        BPMNPlane = new ahe(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBPMNPlane]);
-        BPMNShape = new ahf(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBPMNShape]);
-        Activity = new ahm(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderActivity]);
-        AdHocSubProcess = new ahn(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderAdHocSubProcess]);
-        Artifact = new aho(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderArtifact]);
-        Assignment = new ahp(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderAssignment]);
-        Association = new ahq(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderAssociation]);
-        Auditing = new ahr(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderAuditing]);
-        BaseElement = new ahs(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBaseElement]);
-        BaseElementWithMixedContent = new aht(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBaseElementWithMixedContent]);
-        BoundaryEvent = new ahu(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBoundaryEvent]);
-        BusinessRuleTask = new ahw(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBusinessRuleTask]);
-        CallableElement = new ahx(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCallableElement]);
-        CallActivity = new ahy(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCallActivity]);
-        CallChoreography = new ahz(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCallChoreography]);
-        CallConversation = new aio(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCallConversation]);
-        CancelEventDefinition = new aip(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCancelEventDefinition]);
-        CatchEvent = new air(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCatchEvent]);
-        Category = new ais(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCategory]);
-        CategoryValue = new aiu(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCategoryValue]);
-        Choreography = new aix(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderChoreography]);
-        ChoreographyActivity = new aiz(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderChoreographyActivity]);
-        ChoreographyTask = new ajb(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderChoreographyTask]);
+        BPMNDiagram = new BPMNDiagramList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBPMNDiagram]);
+        BPMNEdge = new BPMNEdgeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBPMNEdge]);
+        BPMNLabel = new BPMNLabelList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBPMNLabel]);
+        BPMNLabelStyle = new BPMNLabelStyleList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBPMNLabelStyle]);
+        BPMNPlane = new BPMNPlaneList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBPMNPlane]);
+        BPMNShape = new BPMNShapeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBPMNShape]);
+        Activity = new ActivityList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderActivity]);
+        AdHocSubProcess = new AdHocSubProcessList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderAdHocSubProcess]);
+        Artifact = new ArtifactList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderArtifact]);
+        Assignment = new AssignmentList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderAssignment]);
+        Association = new AssociationList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderAssociation]);
+        Auditing = new AuditingList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderAuditing]);
+        BaseElement = new BaseElementList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBaseElement]);
+        BaseElementWithMixedContent = new BaseElementWithMixedContentList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBaseElementWithMixedContent]);
+        BoundaryEvent = new BoundaryEventList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBoundaryEvent]);
+        BusinessRuleTask = new BusinessRuleTaskList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderBusinessRuleTask]);
+        CallableElement = new CallableElementList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCallableElement]);
+        CallActivity = new CallActivityList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCallActivity]);
+        CallChoreography = new CallChoreographyList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCallChoreography]);
+        CallConversation = new CallConversationList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCallConversation]);
+        CancelEventDefinition = new CancelEventDefinitionList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCancelEventDefinition]);
+        CatchEvent = new CatchEventList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCatchEvent]);
+        Category = new CategoryList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCategory]);
+        CategoryValue = new CategoryValueList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCategoryValue]);
+        Choreography = new ChoreographyList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderChoreography]);
+        ChoreographyActivity = new ChoreographyActivityList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderChoreographyActivity]);
+        ChoreographyTask = new ChoreographyTaskList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderChoreographyTask]);
         Collaboration = new ElementSource01(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCollaboration]);
         CompensateEventDefinition = new ElementSource02(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderCompensateEventDefinition]);
         ComplexBehaviorDefinition = new ElementSource03(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderComplexBehaviorDefinition]);
@@ -321,11 +321,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
         Shape = new SourceNodeList58(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderShape]);
         Style = new SourceNodeList59(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DefinitionsLoaderStyle]);
     }
-    public sealed class aha : IEnumerable<ContainerNode>
+    public sealed class BPMNDiagramList : IEnumerable<ContainerNode>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public aha(XmlRecordBase parent, NodeSpec spec)
+        public BPMNDiagramList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -354,11 +354,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             return GetEnumerator();
         }
     }
-    public sealed class ahb : IEnumerable<ReportSection>
+    public sealed class BPMNEdgeList : IEnumerable<ReportSection>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public ahb(XmlRecordBase parent, NodeSpec spec)
+        public BPMNEdgeList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -387,11 +387,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             return GetEnumerator();
         }
     }
-    public sealed class ahc : IEnumerable<ReportDetail>
+    public sealed class BPMNLabelList : IEnumerable<ReportDetail>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public ahc(XmlRecordBase parent, NodeSpec spec)
+        public BPMNLabelList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -420,11 +420,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             return GetEnumerator();
         }
     }
-    public sealed class ahd : IEnumerable<ReportIndex>
+    public sealed class BPMNLabelStyleList : IEnumerable<ReportIndex>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public ahd(XmlRecordBase parent, NodeSpec spec)
+        public BPMNLabelStyleList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -453,11 +453,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             return GetEnumerator();
         }
     }
-    public sealed class ahe : IEnumerable<ReportGlossary>
+    public sealed class BPMNPlaneList : IEnumerable<ReportGlossary>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public ahe(XmlRecordBase parent, NodeSpec spec)
+        public BPMNPlaneList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -486,11 +486,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             return GetEnumerator();
         }
     }
-    public sealed class ahf : IEnumerable<ShapeSpec>
+    public sealed class BPMNShapeList : IEnumerable<ShapeSpec>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public ahf(XmlRecordBase parent, NodeSpec spec)
+        public BPMNShapeList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -519,11 +519,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             return GetEnumerator();
         }
     }
-    public sealed class ahm : IEnumerable<Subprocess>
+    public sealed class ActivityList : IEnumerable<Subprocess>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public ahm(XmlRecordBase parent, NodeSpec spec)
+        public ActivityList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -552,11 +552,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             return GetEnumerator();
         }
     }
-    public sealed class ahn : IEnumerable<Diagram2>
+    public sealed class AdHocSubProcessList : IEnumerable<Diagram2>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public ahn(XmlRecordBase parent, NodeSpec spec)
+        public AdHocSubProcessList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -585,11 +585,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             return GetEnumerator();
         }
     }
-    public sealed class aho : IEnumerable<Bounds>
+    public sealed class ArtifactList : IEnumerable<Bounds>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public aho(XmlRecordBase parent, NodeSpec spec)
+        public ArtifactList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -618,11 +618,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             return GetEnumerator();
         }
     }
-    public sealed class ahp : IEnumerable<Waypoint>
+    public sealed class AssignmentList : IEnumerable<Waypoint>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public ahp(XmlRecordBase parent, NodeSpec spec)
+        public AssignmentList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -651,11 +651,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             return GetEnumerator();
         }
     }
-    public sealed class ahq : IEnumerable<Label2>
+    public sealed class AssociationList : IEnumerable<Label2>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public ahq(XmlRecordBase parent, NodeSpec spec)
+        public AssociationList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -684,11 +684,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             return GetEnumerator();
         }
     }
-    public sealed class ahr : IEnumerable<Point2>
+    public sealed class AuditingList : IEnumerable<Point2>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public ahr(XmlRecordBase parent, NodeSpec spec)
+        public AuditingList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -717,11 +717,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             return GetEnumerator();
         }
     }
-    public sealed class ahs : IEnumerable<Condition>
+    public sealed class BaseElementList : IEnumerable<Condition>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public ahs(XmlRecordBase parent, NodeSpec spec)
+        public BaseElementList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -750,11 +750,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             return GetEnumerator();
         }
     }
-    public sealed class aht : IEnumerable<Association2>
+    public sealed class BaseElementWithMixedContentList : IEnumerable<Association2>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public aht(XmlRecordBase parent, NodeSpec spec)
+        public BaseElementWithMixedContentList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -783,11 +783,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             return GetEnumerator();
         }
     }
-    public sealed class ahu : IEnumerable<IntermediateEvent>
+    public sealed class BoundaryEventList : IEnumerable<IntermediateEvent>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public ahu(XmlRecordBase parent, NodeSpec spec)
+        public BoundaryEventList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -816,11 +816,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             return GetEnumerator();
         }
     }
-    public sealed class ahw : IEnumerable<LoopActivity>
+    public sealed class BusinessRuleTaskList : IEnumerable<LoopActivity>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public ahw(XmlRecordBase parent, NodeSpec spec)
+        public BusinessRuleTaskList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -849,11 +849,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             return GetEnumerator();
         }
     }
-    public sealed class ahx : IEnumerable<GatewayModel>
+    public sealed class CallableElementList : IEnumerable<GatewayModel>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public ahx(XmlRecordBase parent, NodeSpec spec)
+        public CallableElementList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -882,11 +882,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             return GetEnumerator();
         }
     }
-    public sealed class ahy : IEnumerable<DataObject>
+    public sealed class CallActivityList : IEnumerable<DataObject>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public ahy(XmlRecordBase parent, NodeSpec spec)
+        public CallActivityList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -915,11 +915,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             return GetEnumerator();
         }
     }
-    public sealed class ahz : IEnumerable<ActivityWithIoModel>
+    public sealed class CallChoreographyList : IEnumerable<ActivityWithIoModel>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public ahz(XmlRecordBase parent, NodeSpec spec)
+        public CallChoreographyList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -948,11 +948,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             return GetEnumerator();
         }
     }
-    public sealed class aio : IEnumerable<EventWithDefinitionModel>
+    public sealed class CallConversationList : IEnumerable<EventWithDefinitionModel>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public aio(XmlRecordBase parent, NodeSpec spec)
+        public CallConversationList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -981,11 +981,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             return GetEnumerator();
         }
     }
-    public sealed class aip : IEnumerable<ConnectorModel>
+    public sealed class CancelEventDefinitionList : IEnumerable<ConnectorModel>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public aip(XmlRecordBase parent, NodeSpec spec)
+        public CancelEventDefinitionList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -1014,11 +1014,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             return GetEnumerator();
         }
     }
-    public sealed class air : IEnumerable<Event>
+    public sealed class CatchEventList : IEnumerable<Event>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public air(XmlRecordBase parent, NodeSpec spec)
+        public CatchEventList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -1047,11 +1047,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             return GetEnumerator();
         }
     }
-    public sealed class ais : IEnumerable<DataModel2>
+    public sealed class CategoryList : IEnumerable<DataModel2>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public ais(XmlRecordBase parent, NodeSpec spec)
+        public CategoryList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -1080,11 +1080,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             return GetEnumerator();
         }
     }
-    public sealed class aiu : IEnumerable<MessageModel2>
+    public sealed class CategoryValueList : IEnumerable<MessageModel2>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public aiu(XmlRecordBase parent, NodeSpec spec)
+        public CategoryValueList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -1113,11 +1113,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             return GetEnumerator();
         }
     }
-    public sealed class aix : IEnumerable<DefinitionsModel2>
+    public sealed class ChoreographyList : IEnumerable<DefinitionsModel2>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public aix(XmlRecordBase parent, NodeSpec spec)
+        public ChoreographyList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -1146,11 +1146,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             return GetEnumerator();
         }
     }
-    public sealed class aiz : IEnumerable<ActivityModel2>
+    public sealed class ChoreographyActivityList : IEnumerable<ActivityModel2>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public aiz(XmlRecordBase parent, NodeSpec spec)
+        public ChoreographyActivityList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -1179,11 +1179,11 @@ internal sealed class DefinitionsLoader : XmlRecordBase
             return GetEnumerator();
         }
     }
-    public sealed class ajb : IEnumerable<Engine>
+    public sealed class ChoreographyTaskList : IEnumerable<Engine>
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public ajb(XmlRecordBase parent, NodeSpec spec)
+        public ChoreographyTaskList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;

@@ -24,9 +24,9 @@ internal sealed class DocumentModel : BaseModel
         ItemSubjectRef = new TextSource077(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentModelItemSubjectRef]);
         DataState = new Resource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.DocumentModelDataState]);
     }
-    internal sealed class zk : IteratorBase
+    internal sealed class DocumentModelIterator : IteratorBase
     {
-        public zk(System.Collections.IEnumerator source) : base(source)
+        public DocumentModelIterator(System.Collections.IEnumerator source) : base(source)
         {
         }
         public override object Current

@@ -81,7 +81,7 @@ private static System.Collections.Generic.List<Element> ToElementList( Definitio
 private static System.Collections.Generic.List<Element> ToElementList( DefinitionsElement.PolicyList o ) { if( o != null && o.Any() ) { Element[] temp = new Element[o.Count()]; for( int i = 0; i < o.Count(); i++ ) temp[i] = ElementConverter.ToElement( o.GetItem(i) ); return new List<Element>(temp); } return null; }
 private static System.Collections.Generic.List<Element> ToElementList( DefinitionsElement.ContextList o ) { if( o != null && o.Any() ) { Element[] temp = new Element[o.Count()]; for( int i = 0; i < o.Count(); i++ ) temp[i] = ElementConverter.ToElement( o.GetItem(i) ); return new List<Element>(temp); } return null; }
 /// <summary>
-/// SubProcess is also read by the ahd overload. The two overloads differ only by parameter type, so
+/// SubProcess is also read by the BPMNLabelStyleList overload. The two overloads differ only by parameter type, so
 /// a call must pass a typed expression; a bare null argument cannot pick one of them.
 /// </summary>
 private static System.Collections.Generic.List<Element> ToElementList( DefinitionsElement.RequestList o ) { if( o != null && o.Any() ) { Element[] temp = new Element[o.Count()]; for( int i = 0; i < o.Count(); i++ ) temp[i] = ElementConverter.ToElement( o.GetItem(i) ); return new List<Element>(temp); } return null; }
@@ -98,26 +98,26 @@ private static System.Collections.Generic.List<Element> ToElementList( Definitio
 /// The LaneElement holders follow the same contract. Documentation entries keep their source order
 /// in the result.
 /// </summary>
-private static System.Collections.Generic.List<Element> ToElementList( LaneElement.agm o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( LaneElement.SubConversationList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
 /// <summary>
 /// Only ErrorEventDefinition is read here. The other event definitions on lanes have their own
 /// holder types and overloads.
 /// </summary>
-private static System.Collections.Generic.List<Element> ToElementList( LaneElement.agj o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
-private static System.Collections.Generic.List<Element> ToElementList( LaneElement.agk o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
-private static System.Collections.Generic.List<Element> ToElementList( LaneElement.agl o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( LaneElement.ConversationNodeList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( LaneElement.CallConversationList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( LaneElement.ConversationList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
 /// <summary>
-/// ExtensionElement.agv contributes only link event definitions. A false
+/// ExtensionElement.TextList contributes only link event definitions. A false
 /// LinkEventDefinitionSpecified gives null.
 /// </summary>
-private static System.Collections.Generic.List<Element> ToElementList( ExtensionElement.agv o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( ExtensionElement.TextList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
 /// <summary>
 /// The CollaborationElement holders carry conditional, terminate and message event definitions,
 /// each converted through its own overload.
 /// </summary>
-private static System.Collections.Generic.List<Element> ToElementList( CollaborationElement.agr o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
-private static System.Collections.Generic.List<Element> ToElementList( CollaborationElement.ags o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
-private static System.Collections.Generic.List<Element> ToElementList( CollaborationElement.agq o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( CollaborationElement.TimeDurationList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( CollaborationElement.TimeCycleList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( CollaborationElement.TimeDateList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
 /// <summary>
 /// The member and flag names are used as declared, in lower case: rcbCategory and
 /// rcbCategorySpecified. The contract is otherwise the same as every other overload here.
@@ -127,78 +127,78 @@ private static System.Collections.Generic.List<Element> ToElementList( ReportSum
 /// The event holders from DefinitionsLoader start here. Boundary events keep their index order, so
 /// position i in the list matches BoundaryEvent[i].
 /// </summary>
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.aht o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.ahw o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.ahz o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.BaseElementWithMixedContentList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.BusinessRuleTaskList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.CallChoreographyList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
 /// <summary>
 /// A false StartEventSpecified gives null even if the StartEvent array is populated, because the
 /// flag is checked before the array is touched.
 /// </summary>
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.aip o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.air o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.ais o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.CancelEventDefinitionList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.CatchEventList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.CategoryList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
 /// <summary>
-/// Participant is also read by the ajb overload. Each overload reads only its own holder, so
+/// Participant is also read by the ChoreographyTaskList overload. Each overload reads only its own holder, so
 /// converting both holders gives two separate lists.
 /// </summary>
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.aha o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.BPMNDiagramList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
 /// <summary>
 /// Choreography activities are converted one entry at a time. The list count equals the number of
 /// entries, with no de-duplication.
 /// </summary>
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.ahb o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.BPMNEdgeList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
 /// <summary>
 /// This is the second SubProcess reader, for the DefinitionsLoader holder. Duplicate sub-processes
 /// in the array produce duplicate list items.
 /// </summary>
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.ahd o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.ahc o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.ahe o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.ahf o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.ahn o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.BPMNLabelStyleList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.BPMNLabelList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.BPMNPlaneList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.BPMNShapeList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.AdHocSubProcessList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
 /// <summary>
 /// Cost types are copied in order. An empty CostType array with the flag set gives an empty list.
 /// </summary>
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.ahp o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.ahr o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.AssignmentList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.AuditingList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
 /// <summary>
 /// Nested definitions are passed to ToElement as whole entries. This method does not walk into
 /// their contents.
 /// </summary>
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.aix o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.aiz o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.ChoreographyList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.ChoreographyActivityList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
 /// <summary>
-/// This is the ajb counterpart of the aha Participant overload. Results from the two are never
+/// This is the ChoreographyTaskList counterpart of the BPMNDiagramList Participant overload. Results from the two are never
 /// merged here.
 /// </summary>
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.ajb o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.ahm o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.ChoreographyTaskList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.ActivityList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
 /// <summary>
 /// Artifacts, groups and text annotations come from separate holders. Each overload returns only
 /// its own kind.
 /// </summary>
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.aiu o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.aho o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.ahq o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.CategoryValueList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.ArtifactList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.AssociationList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
 /// <summary>
 /// Human performers and potential owners use separate overloads, and neither reads the other's
 /// array.
 /// </summary>
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.ahu o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.ahs o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.BoundaryEventList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.BaseElementList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
 /// <summary>
 /// Item definitions follow the shared contract: null holder or false flag gives null, otherwise one
 /// result per entry in order.
 /// </summary>
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.ahx o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.CallableElementList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
 /// <summary>
 /// Lanes here come from the DefinitionsLoader holder, separate from the lane sets read through
 /// DefinitionsElement.aba.
 /// </summary>
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.ahy o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.CallActivityList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
 /// <summary>
 /// This is the last overload and keeps the same contract. Interface entries map one to one, so four
 /// interfaces give a list of Count 4.
 /// </summary>
-private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.aio o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
+private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.CallConversationList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
 }

@@ -532,17 +532,17 @@ internal sealed partial class ElementConverter {
 		return string.Empty;
 	}
 
-	private static string FormatDisplayText(SignalModel2.aeb value) {
+	private static string FormatDisplayText(SignalModel2.NameValue value) {
 		if(value != null && value.HasValue() && value.GetValue() != null) return value.GetValue().ToString();
 		return string.Empty;
 	}
 
-	private static string FormatDisplayText(SignalModel2.aec value) {
+	private static string FormatDisplayText(SignalModel2.ErrorCodeValue value) {
 		if(value != null && value.HasValue() && value.GetValue() != null) return value.GetValue().ToString();
 		return string.Empty;
 	}
 
-	private static string FormatDisplayText(SignalModel2.aed value) {
+	private static string FormatDisplayText(SignalModel2.StructureRefValue value) {
 		if(value != null && value.HasValue() && value.GetValue() != null) return value.GetValue().ToString();
 		return string.Empty;
 	}
@@ -627,12 +627,12 @@ internal sealed partial class ElementConverter {
 		return string.Empty;
 	}
 
-	private static string FormatDisplayText(BoundaryEventModel.ase value) {
+	private static string FormatDisplayText(BoundaryEventModel.ScriptLanguageValue value) {
 		if(value != null && value.HasValue() && value.GetValue() != null) return value.GetValue().ToString();
 		return string.Empty;
 	}
 
-	private static string FormatDisplayText(IntermediateEventModel.asj value) {
+	private static string FormatDisplayText(IntermediateEventModel.ImplementationValue value) {
 		if(value != null && value.HasValue() && value.GetValue() != null) return value.GetValue().ToString();
 		return string.Empty;
 	}

@@ -18,9 +18,9 @@ internal sealed class ErrorModel : BaseModel
         Name = new TextSource147(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ErrorModelName]);
         ParticipantRef = new TaskSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ErrorModelParticipantRef]);
     }
-    internal sealed class rb : IteratorBase
+    internal sealed class ErrorModelIterator : IteratorBase
     {
-        public rb(System.Collections.IEnumerator source) : base(source)
+        public ErrorModelIterator(System.Collections.IEnumerator source) : base(source)
         {
         }
         public override object Current

@@ -18,9 +18,9 @@ internal sealed class EscalationModel : BaseModel
         Name = new TextSource148(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EscalationModelName]);
         ParticipantRef = new LaneSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EscalationModelParticipantRef]);
     }
-    internal sealed class rh : IteratorBase
+    internal sealed class EscalationModelIterator : IteratorBase
     {
-        public rh(System.Collections.IEnumerator source) : base(source)
+        public EscalationModelIterator(System.Collections.IEnumerator source) : base(source)
         {
         }
         public override object Current

@@ -4,7 +4,7 @@ using System.Xml;
 internal sealed class ExtensionElement : Bounds
 {
     public TextSource181 TextFormat;
-    public agv Text;
+    public TextList Text;
     public ExtensionElement(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -16,7 +16,7 @@ internal sealed class ExtensionElement : Bounds
     private void InitializeMembers()
     {
         TextFormat = new TextSource181(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionElementTextFormat]);
-        Text = new agv(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionElementText]);
+        Text = new TextList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionElementText]);
     }
     internal sealed class ActionEnumerator : IteratorBase
     {
@@ -53,11 +53,11 @@ internal sealed class ExtensionElement : Bounds
             return !(owner.GetValueNode(info) == null);
         }
     }
-    public sealed class agv : System.Collections.IEnumerable
+    public sealed class TextList : System.Collections.IEnumerable
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public agv(XmlRecordBase parent, NodeSpec spec)
+        public TextList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;

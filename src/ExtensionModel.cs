@@ -22,9 +22,9 @@ internal sealed class ExtensionModel : Condition
         Source = new VersionSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionModelSource]);
         Target = new TransformSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ExtensionModelTarget]);
     }
-    internal sealed class tk : IteratorBase
+    internal sealed class ExtensionModelIterator : IteratorBase
     {
-        public tk(System.Collections.IEnumerator source) : base(source)
+        public ExtensionModelIterator(System.Collections.IEnumerator source) : base(source)
         {
         }
         public override object Current

@@ -91,7 +91,7 @@ internal sealed class GatewayModel2 : Condition
 		}
 		public IEnumerator GetEnumerator()
 		{
-			return new Indexing.IndexIterator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
+			return new Indexing.Enumerator(XmlHelper.GetChildElements(owner.GetNode(), spec).GetEnumerator());
 		}
 	}
 

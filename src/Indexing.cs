@@ -37,28 +37,6 @@ internal sealed class Indexing : Condition
         }
     }
 
-    internal sealed class IndexIterator : IteratorBase
-    {
-        public IndexIterator(System.Collections.IEnumerator source) : base(source)
-        {
-        }
-        public override object Current
-        {
-            get { return new Indexing((System.Xml.XmlNode)GetCurrentNode()); }
-        }
-    }
-
-    internal sealed class IndexingIterator : IteratorBase
-    {
-        public IndexingIterator(System.Collections.IEnumerator source) : base(source)
-        {
-        }
-        public override object Current
-        {
-            get { return new Indexing((System.Xml.XmlNode)GetCurrentNode()); }
-        }
-    }
-
     public sealed class TextSource070
     {
         private XmlRecordBase owner;

@@ -20,9 +20,9 @@ internal sealed class InterfaceModel : BaseModel
         Type = new TextSource059(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.InterfaceModelTypeAttribute]);
         CorrelationPropertyRetrievalExpression = new Category(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.InterfaceModelCorrelationPropertyRetrievalExpression]);
     }
-    internal sealed class wf : IteratorBase
+    internal sealed class InterfaceModelIterator : IteratorBase
     {
-        public wf(System.Collections.IEnumerator source) : base(source)
+        public InterfaceModelIterator(System.Collections.IEnumerator source) : base(source)
         {
         }
         public override object Current

@@ -3,8 +3,8 @@ using System.Xml;
 /// <summary>Wraps tGlobalUserTask.</summary>
 internal sealed class IntermediateEventModel : ReportFilter
 {
-    public asj Implementation;
-    public ask Rendering;
+    public ImplementationValue Implementation;
+    public RenderingList Rendering;
     public IntermediateEventModel(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -15,12 +15,12 @@ internal sealed class IntermediateEventModel : ReportFilter
     }
     private void InitializeMembers()
     {
-        Implementation = new asj(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.IntermediateEventModelImplementation]);
-        Rendering = new ask(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.IntermediateEventModelRendering]);
+        Implementation = new ImplementationValue(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.IntermediateEventModelImplementation]);
+        Rendering = new RenderingList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.IntermediateEventModelRendering]);
     }
-    internal sealed class asi : IteratorBase
+    internal sealed class IntermediateEventModelIterator : IteratorBase
     {
-        public asi(System.Collections.IEnumerator source) : base(source)
+        public IntermediateEventModelIterator(System.Collections.IEnumerator source) : base(source)
         {
         }
         public override object Current
@@ -28,11 +28,11 @@ internal sealed class IntermediateEventModel : ReportFilter
             get { return new IntermediateEventModel((XmlNode)GetCurrentNode()); }
         }
     }
-    public sealed class asj
+    public sealed class ImplementationValue
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public asj(XmlRecordBase parent, NodeSpec spec)
+        public ImplementationValue(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -51,11 +51,11 @@ internal sealed class IntermediateEventModel : ReportFilter
         }
     }
     [System.Reflection.DefaultMember("Item")]
-    public sealed class ask : System.Collections.IEnumerable
+    public sealed class RenderingList : System.Collections.IEnumerable
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public ask(XmlRecordBase parent, NodeSpec spec)
+        public RenderingList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;

@@ -3,10 +3,10 @@ using System.Xml;
 /// <summary>Wraps tSubConversation.</summary>
 internal sealed class LaneElement : EventModel
 {
-    public agj ConversationNode;
-    public agk CallConversation;
-    public agl Conversation;
-    public agm SubConversation;
+    public ConversationNodeList ConversationNode;
+    public CallConversationList CallConversation;
+    public ConversationList Conversation;
+    public SubConversationList SubConversation;
 
     public LaneElement(XmlNode node) : base(node)
     {
@@ -20,10 +20,10 @@ internal sealed class LaneElement : EventModel
 
     private void InitializeMembers()
     {
-        ConversationNode = new agj(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LaneElementConversationNode]);
-        CallConversation = new agk(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LaneElementCallConversation]);
-        Conversation = new agl(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LaneElementConversation]);
-        SubConversation = new agm(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LaneElementSubConversation]);
+        ConversationNode = new ConversationNodeList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LaneElementConversationNode]);
+        CallConversation = new CallConversationList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LaneElementCallConversation]);
+        Conversation = new ConversationList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LaneElementConversation]);
+        SubConversation = new SubConversationList(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LaneElementSubConversation]);
     }
 
     internal sealed class ElementEnumerator : IteratorBase
@@ -38,11 +38,11 @@ internal sealed class LaneElement : EventModel
     }
 
     [System.Reflection.DefaultMember("Item")]
-    public sealed class agj : System.Collections.IEnumerable
+    public sealed class ConversationNodeList : System.Collections.IEnumerable
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public agj(XmlRecordBase parent, NodeSpec spec)
+        public ConversationNodeList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -66,11 +66,11 @@ internal sealed class LaneElement : EventModel
     }
 
     [System.Reflection.DefaultMember("Item")]
-    public sealed class agk : System.Collections.IEnumerable
+    public sealed class CallConversationList : System.Collections.IEnumerable
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public agk(XmlRecordBase parent, NodeSpec spec)
+        public CallConversationList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -94,11 +94,11 @@ internal sealed class LaneElement : EventModel
     }
 
     [System.Reflection.DefaultMember("Item")]
-    public sealed class agl : System.Collections.IEnumerable
+    public sealed class ConversationList : System.Collections.IEnumerable
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public agl(XmlRecordBase parent, NodeSpec spec)
+        public ConversationList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -122,11 +122,11 @@ internal sealed class LaneElement : EventModel
     }
 
     [System.Reflection.DefaultMember("Item")]
-    public sealed class agm : System.Collections.IEnumerable
+    public sealed class SubConversationList : System.Collections.IEnumerable
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public agm(XmlRecordBase parent, NodeSpec spec)
+        public SubConversationList(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;

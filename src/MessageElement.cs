@@ -16,16 +16,6 @@ internal sealed class MessageElement : ArtifactModel2
     {
         SignalRef = new TextSource177(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.MessageElementSignalRef]);
     }
-    internal sealed class aam : IteratorBase
-    {
-        public aam(System.Collections.IEnumerator source) : base(source)
-        {
-        }
-        public override object Current
-        {
-            get { return new MessageElement((XmlNode)GetCurrentNode()); }
-        }
-    }
     internal sealed class Enumerator : IteratorBase
     {
         public Enumerator(System.Collections.IEnumerator source) : base(source)

@@ -579,7 +579,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new ContainerNode.aot (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
+			return new ContainerNode.ContainerNodeIterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -1045,7 +1045,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new StartEventModel.asb (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
+			return new StartEventModel.StartEventModelIterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -1104,7 +1104,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new AssociationModel.oh (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
+			return new AssociationModel.Enumerator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -1162,7 +1162,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new TransactionModel2.asc (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
+			return new TransactionModel2.TransactionModel2Iterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -1278,7 +1278,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new BoundaryEventModel.asd (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
+			return new BoundaryEventModel.BoundaryEventModelIterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -1394,7 +1394,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new InterfaceModel.wf (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
+			return new InterfaceModel.InterfaceModelIterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -1452,7 +1452,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new IntermediateEventModel.asi (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
+			return new IntermediateEventModel.IntermediateEventModelIterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -1510,7 +1510,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new DocumentModel.zk (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
+			return new DocumentModel.DocumentModelIterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -1626,7 +1626,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new SignalModel2.aea (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
+			return new SignalModel2.SignalModel2Iterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -1743,7 +1743,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new AssociationModel2.adz (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
+			return new AssociationModel2.AssociationModel2Iterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -2152,7 +2152,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new ErrorModel.rb (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
+			return new ErrorModel.ErrorModelIterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -2269,7 +2269,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new EscalationModel.rh (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
+			return new EscalationModel.EscalationModelIterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -2327,7 +2327,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new ExtensionModel.tk (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
+			return new ExtensionModel.ExtensionModelIterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -2385,7 +2385,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new OutputModel.xj (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
+			return new OutputModel.OutputModelIterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -2443,7 +2443,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new BaseModel.cj (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
+			return new BaseModel.BaseModelIterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -2501,7 +2501,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new DataElement.aaf (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
+			return new DataElement.DataElementIterator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -2559,7 +2559,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new MessageElement.aam (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
+			return new MessageElement.Enumerator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -2618,7 +2618,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new CollaborationElement.agp (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
+			return new CollaborationElement.Enumerator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{
@@ -2676,7 +2676,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 		public global::System.Collections.IEnumerator GetEnumerator ()
 		{
-			return new ArtifactElement.agn (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
+			return new ArtifactElement.Enumerator (XmlHelper.GetChildElements (owner.GetNode (), info).GetEnumerator ());
 		}
 		public ItemView CreateReference ()
 		{

@@ -18,9 +18,9 @@ internal sealed class OutputModel : BaseModel
         Name = new TextSource161(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.OutputModelName]);
         ResourceParameter = new ProfileSource(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.OutputModelResourceParameter]);
     }
-    internal sealed class xj : IteratorBase
+    internal sealed class OutputModelIterator : IteratorBase
     {
-        public xj(System.Collections.IEnumerator source) : base(source)
+        public OutputModelIterator(System.Collections.IEnumerator source) : base(source)
         {
         }
         public override object Current

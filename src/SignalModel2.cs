@@ -3,9 +3,9 @@ using System.Xml;
 /// <summary>Wraps tError.</summary>
 internal sealed class SignalModel2 : BaseModel
 {
-    public aeb Name;
-    public aec ErrorCode;
-    public aed StructureRef;
+    public NameValue Name;
+    public ErrorCodeValue ErrorCode;
+    public StructureRefValue StructureRef;
     public SignalModel2(XmlNode node) : base(node)
     {
         InitializeMembers();
@@ -16,13 +16,13 @@ internal sealed class SignalModel2 : BaseModel
     }
     private void InitializeMembers()
     {
-        Name = new aeb(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SignalModel2Name]);
-        ErrorCode = new aec(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SignalModel2ErrorCode]);
-        StructureRef = new aed(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SignalModel2StructureRef]);
+        Name = new NameValue(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SignalModel2Name]);
+        ErrorCode = new ErrorCodeValue(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SignalModel2ErrorCode]);
+        StructureRef = new StructureRefValue(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.SignalModel2StructureRef]);
     }
-    internal sealed class aea : IteratorBase
+    internal sealed class SignalModel2Iterator : IteratorBase
     {
-        public aea(System.Collections.IEnumerator source) : base(source)
+        public SignalModel2Iterator(System.Collections.IEnumerator source) : base(source)
         {
         }
         public override object Current
@@ -30,11 +30,11 @@ internal sealed class SignalModel2 : BaseModel
             get { return new SignalModel2((XmlNode)GetCurrentNode()); }
         }
     }
-    public sealed class aeb
+    public sealed class NameValue
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public aeb(XmlRecordBase parent, NodeSpec spec)
+        public NameValue(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -52,11 +52,11 @@ internal sealed class SignalModel2 : BaseModel
             return !(owner.GetValueNode(info) == null);
         }
     }
-    public sealed class aec
+    public sealed class ErrorCodeValue
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public aec(XmlRecordBase parent, NodeSpec spec)
+        public ErrorCodeValue(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;
@@ -74,11 +74,11 @@ internal sealed class SignalModel2 : BaseModel
             return !(owner.GetValueNode(info) == null);
         }
     }
-    public sealed class aed
+    public sealed class StructureRefValue
     {
         private XmlRecordBase owner;
         private NodeSpec info;
-        public aed(XmlRecordBase parent, NodeSpec spec)
+        public StructureRefValue(XmlRecordBase parent, NodeSpec spec)
         {
             owner = parent;
             info = spec;

@@ -14,9 +14,9 @@ internal sealed class StartEventModel : ProcessModel2
     private void InitializeMembers()
     {
     }
-    internal sealed class asb : IteratorBase
+    internal sealed class StartEventModelIterator : IteratorBase
     {
-        public asb(System.Collections.IEnumerator source) : base(source)
+        public StartEventModelIterator(System.Collections.IEnumerator source) : base(source)
         {
         }
         public override object Current

@@ -14,9 +14,9 @@ internal sealed class TransactionModel2 : ReportFilter
     private void InitializeMembers()
     {
     }
-    internal sealed class asc : IteratorBase
+    internal sealed class TransactionModel2Iterator : IteratorBase
     {
-        public asc(System.Collections.IEnumerator source) : base(source)
+        public TransactionModel2Iterator(System.Collections.IEnumerator source) : base(source)
         {
         }
         public override object Current
