@@ -7,17 +7,17 @@ internal sealed partial class ElementConverter {
     /// enumerate the result.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Nodes.EntryList30 n) {
-        // The null test comes first so that oxv is never called on a null reference. The &&
+        // The null test comes first so that HasItems is never called on a null reference. The &&
         // short-circuits, so a null n returns null without an exception.
         if (n != null && n.HasItems()) {
-            // The array is sized from oxw once, and the loop below reads oxw again on every pass.
+            // The array is sized from GetCount once, and the loop below reads GetCount again on every pass.
             // The count must stay the same for the whole call. If it grew between the two reads,
             // v[i] would throw IndexOutOfRangeException. If it shrank, the last slots would be
             // left null.
             BPMN.Element[] v = new BPMN.Element[n.GetCount()];
             // Index i runs from 0 to count minus 1, so element order in the result is the same as
-            // the order jjs returns for each index. For example, a count of 3 reads jjs(0), jjs(1)
-            // and jjs(2) into v[0..2].
+            // the order GetAt returns for each index. For example, a count of 3 reads GetAt(0), GetAt(1)
+            // and GetAt(2) into v[0..2].
             for (int i = 0; i < n.GetCount(); i++) {
                 // Each item is converted one at a time. Any exception ToElement throws leaves the
                 // method with nothing returned.
@@ -33,12 +33,12 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Same contract as the overload above: null when n is null or oyf is false, otherwise one
-    /// element per index from 0 to oyg minus 1, in that order.
+    /// Same contract as the overload above: null when n is null or HasItems is false, otherwise one
+    /// element per index from 0 to GetCount minus 1, in that order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Nodes.EntryList32 n) {
         if (n != null && n.HasItems()) {
-            // oyg is read here and again in the loop condition, so its value must not change while
+            // GetCount is read here and again in the loop condition, so its value must not change while
             // the list is being built.
             BPMN.Element[] v = new BPMN.Element[n.GetCount()];
             for (int i = 0; i < n.GetCount(); i++) {
@@ -49,7 +49,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// A null or unflagged afs gives null. Otherwise jjx(i) is converted for each i below oyb,
+    /// A null or unflagged EntryList31 gives null. Otherwise GetAt(i) is converted for each i below GetCount,
     /// keeping the source order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Nodes.EntryList31 n) {
@@ -63,7 +63,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Result length equals oyq at the time of the call. jkm is called with each index exactly
+    /// Result length equals GetCount at the time of the call. GetAt is called with each index exactly
     /// once.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Nodes.EntryList34 n) {
@@ -77,7 +77,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// oyz guards the read. When it is false, oza and jkw are never called, even if n is non-null.
+    /// HasItems guards the read. When it is false, GetCount and GetAt are never called, even if n is non-null.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Nodes.EntryList36 n) {
         if (n != null && n.HasItems()) {
@@ -90,8 +90,8 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Gives null for a null afy or a false oze. Otherwise the list holds ToElement(jlb(i)) for i
-    /// from 0 to ozf minus 1.
+    /// Gives null for a null EntryList37 or a false HasItems. Otherwise the list holds ToElement(GetAt(i)) for i
+    /// from 0 to GetCount minus 1.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Nodes.EntryList37 n) {
         if (n != null && n.HasItems()) {
@@ -104,8 +104,8 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// oza is the check and ozp is the count for aga. Only when the check passes is any item read
-    /// through jll.
+    /// HasItems is the check and GetCount is the count for EntryList39. Only when the check passes is any item read
+    /// through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Nodes.EntryList39 n) {
         if (n != null && n.HasItems()) {
@@ -118,7 +118,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Same pattern as above for afz: ozj guards, ozk sizes, and jlg supplies each item in index
+    /// Same pattern as above for EntryList38: HasItems guards, GetCount sizes, and GetAt supplies each item in index
     /// order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Nodes.EntryList38 n) {
@@ -132,7 +132,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// For aeh the guard is oqw and the count is oqx. A count of 0 with a true guard yields an
+    /// For EntryList03 the guard is HasItems and the count is GetCount. A count of 0 with a true guard yields an
     /// empty list, not null.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Nodes.EntryList03 n) {
@@ -146,7 +146,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// afu follows the same rule. Any count change during the loop breaks the fixed-size array
+    /// EntryList33 follows the same rule. Any count change during the loop breaks the fixed-size array
     /// written here.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Nodes.EntryList33 n) {
@@ -160,7 +160,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// This overload handles acz.adv. The list is null unless HasItems returns true, and then it has GetCount
+    /// This overload handles DocumentationBase.Part03List. The list is null unless HasItems returns true, and then it has GetCount
     /// entries.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DocumentationBase.Part03List n) {
@@ -174,7 +174,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// For acz.adx, HasItems guards and GetCount gives the length. Item k of the result comes from GetAt(k).
+    /// For DocumentationBase.Part05List, HasItems guards and GetCount gives the length. Item k of the result comes from GetAt(k).
     /// </summary>
     private static List<BPMN.Element> ToElementList(DocumentationBase.Part05List n) {
         if (n != null && n.HasItems()) {
@@ -187,7 +187,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// For acz.aew, the guard is HasItems and the count is GetCount. Order is preserved from GetAt.
+    /// For DocumentationBase.Part11List, the guard is HasItems and the count is GetCount. Order is preserved from GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DocumentationBase.Part11List n) {
         if (n != null && n.HasItems()) {
@@ -200,7 +200,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// For acz.aet, HasItems must be true before GetCount and GetAt are touched.
+    /// For DocumentationBase.Part08List, HasItems must be true before GetCount and GetAt are touched.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DocumentationBase.Part08List n) {
         if (n != null && n.HasItems()) {
@@ -213,7 +213,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// For acz.adt, the result is null on a null n or a false HasItems. Otherwise it has exactly GetCount
+    /// For DocumentationBase.Part01List, the result is null on a null n or a false HasItems. Otherwise it has exactly GetCount
     /// elements.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DocumentationBase.Part01List n) {
@@ -227,7 +227,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// For acz.adu, HasItems guards and GetCount counts. A true guard with count 0 gives an empty list.
+    /// For DocumentationBase.Part02List, HasItems guards and GetCount counts. A true guard with count 0 gives an empty list.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DocumentationBase.Part02List n) {
         if (n != null && n.HasItems()) {
@@ -240,7 +240,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// For acz.adw, the same index-by-index copy is made with GetAt, sized by GetCount.
+    /// For DocumentationBase.Part04List, the same index-by-index copy is made with GetAt, sized by GetCount.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DocumentationBase.Part04List n) {
         if (n != null && n.HasItems()) {
@@ -253,7 +253,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// For acz.ady, HasItems guards and GetCount sizes the array. Items come from GetAt in index order.
+    /// For DocumentationBase.Part06List, HasItems guards and GetCount sizes the array. Items come from GetAt in index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DocumentationBase.Part06List n) {
         if (n != null && n.HasItems()) {
@@ -266,7 +266,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// For acz.aes, HasItems guards and GetCount counts. GetAt is called once per index.
+    /// For DocumentationBase.Part07List, HasItems guards and GetCount counts. GetAt is called once per index.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DocumentationBase.Part07List n) {
         if (n != null && n.HasItems()) {
@@ -279,7 +279,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// For acz.aev, HasItems guards and GetCount counts. Source order is kept through GetAt.
+    /// For DocumentationBase.Part10List, HasItems guards and GetCount counts. Source order is kept through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DocumentationBase.Part10List n) {
         if (n != null && n.HasItems()) {
@@ -292,7 +292,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// For acz.aex, the result is null unless HasItems is true. Its length is then GetCount.
+    /// For DocumentationBase.Part12List, the result is null unless HasItems is true. Its length is then GetCount.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DocumentationBase.Part12List n) {
         if (n != null && n.HasItems()) {
@@ -305,7 +305,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// For acz.aey, HasItems guards and GetCount counts. Items are read through GetAt.
+    /// For DocumentationBase.Part13List, HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DocumentationBase.Part13List n) {
         if (n != null && n.HasItems()) {
@@ -318,7 +318,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// For acz.afn, HasItems guards and GetCount counts. Items are read through GetAt.
+    /// For DocumentationBase.Part14List, HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DocumentationBase.Part14List n) {
         if (n != null && n.HasItems()) {
@@ -331,7 +331,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// For acz.afo, HasItems guards and GetCount counts. Items are read through GetAt.
+    /// For DocumentationBase.Part15List, HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DocumentationBase.Part15List n) {
         if (n != null && n.HasItems()) {
@@ -344,7 +344,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// For acz.aeu, HasItems guards and GetCount counts. Items are read through GetAt.
+    /// For DocumentationBase.Part09List, HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DocumentationBase.Part09List n) {
         if (n != null && n.HasItems()) {
@@ -426,7 +426,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// For arw.ScriptList, HasItems guards, GetCount sizes the array, and GetAt gives each item.
+    /// For BoundaryEventModel.ScriptList, HasItems guards, GetCount sizes the array, and GetAt gives each item.
     /// </summary>
     private static List<BPMN.Element> ToElementList(BoundaryEventModel.ScriptList n) {
         if (n != null && n.HasItems()) {
@@ -439,7 +439,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// For ary.ask, HasItems guards, GetCount sizes the array, and GetAt gives each item.
+    /// For IntermediateEventModel.RenderingList, HasItems guards, GetCount sizes the array, and GetAt gives each item.
     /// </summary>
     private static List<BPMN.Element> ToElementList(IntermediateEventModel.RenderingList n) {
         if (n != null && n.HasItems()) {
@@ -452,7 +452,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// For arz.aso, HasItems guards and GetCount counts. Items are read through GetAt.
+    /// For ColumnRef.ValueList, HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ColumnRef.ValueList n) {
         if (n != null && n.HasItems()) {
@@ -465,7 +465,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// For arz.asp, HasItems guards and GetCount counts. Items are read through GetAt.
+    /// For ColumnRef.DefaultList, HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ColumnRef.DefaultList n) {
         if (n != null && n.HasItems()) {
@@ -478,7 +478,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// For arz.asn, HasItems guards and GetCount counts. Items are read through GetAt.
+    /// For ColumnRef.ParameterList, HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ColumnRef.ParameterList n) {
         if (n != null && n.HasItems()) {
@@ -491,7 +491,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Gateway collection kq: HasItems guards and GetCount counts. Order from GetAt is kept.
+    /// Gateway collection DataCollectionA: HasItems guards and GetCount counts. Order from GetAt is kept.
     /// </summary>
     private static List<BPMN.Element> ToElementList(GatewayModel2.DataCollectionA n) {
         if (n != null && n.HasItems()) {
@@ -504,7 +504,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Gateway collection ks: HasItems guards and GetCount counts. Items are read through GetAt.
+    /// Gateway collection DataCollectionB: HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(GatewayModel2.DataCollectionB n) {
         if (n != null && n.HasItems()) {
@@ -517,7 +517,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Gateway collection kw: HasItems guards and GetCount counts. Items are read through GetAt.
+    /// Gateway collection DataCollectionC: HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(GatewayModel2.DataCollectionC n) {
         if (n != null && n.HasItems()) {
@@ -530,7 +530,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Gateway collection ku: HasItems guards and GetCount counts. Items are read through GetAt.
+    /// Gateway collection DataCollectionD: HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(GatewayModel2.DataCollectionD n) {
         if (n != null && n.HasItems()) {
@@ -543,7 +543,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Event collection lc: HasItems guards and GetCount counts. Items are read through GetAt.
+    /// Event collection ItemList: HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(EventModel2.ItemList n) {
         if (n != null && n.HasItems()) {
@@ -556,7 +556,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Event collection le: HasItems guards and GetCount counts. Items are read through GetAt.
+    /// Event collection OptionList: HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(EventModel2.OptionList n) {
         if (n != null && n.HasItems()) {
@@ -569,7 +569,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Event collection lf: HasItems guards and GetCount counts. Items are read through GetAt.
+    /// Event collection ValueList: HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(EventModel2.ValueList n) {
         if (n != null && n.HasItems()) {
@@ -582,7 +582,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Event collection ld: HasItems guards and GetCount counts. Items are read through GetAt.
+    /// Event collection FilterList: HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(EventModel2.FilterList n) {
         if (n != null && n.HasItems()) {
@@ -595,7 +595,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Flow collection lk: HasItems guards and GetCount counts. Flows keep the index order of GetAt.
+    /// Flow collection EntryList: HasItems guards and GetCount counts. Flows keep the index order of GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(FlowModel.EntryList n) {
         if (n != null && n.HasItems()) {
@@ -608,7 +608,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Artifact collection fr: HasItems guards and GetCount counts. Items are read through GetAt.
+    /// Artifact collection GroupList2: HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ArtifactModel.GroupList2 n) {
         if (n != null && n.HasItems()) {
@@ -621,7 +621,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Artifact collection fp: HasItems guards and met counts. Items are read through GetAt.
+    /// Artifact collection AttributeList2: HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ArtifactModel.AttributeList2 n) {
         if (n != null && n.HasItems()) {
@@ -634,7 +634,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Artifact collection fq: HasItems guards and GetCount counts. Items are read through GetAt.
+    /// Artifact collection ElementList2: HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ArtifactModel.ElementList2 n) {
         if (n != null && n.HasItems()) {
@@ -647,7 +647,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Message collection fv: HasItems guards and GetCount counts. Items are read through GetAt.
+    /// Message collection FacetList2: HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(MessageModel.FacetList2 n) {
         if (n != null && n.HasItems()) {
@@ -660,7 +660,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Lane collection fz: HasItems guards and GetCount counts. Lane order from GetAt is kept.
+    /// Lane collection GroupItemList2: HasItems guards and GetCount counts. Lane order from GetAt is kept.
     /// </summary>
     private static List<BPMN.Element> ToElementList(LaneModel.GroupItemList2 n) {
         if (n != null && n.HasItems()) {
@@ -673,7 +673,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Lane collection ga: HasItems guards and GetCount counts. Items are read through GetAt.
+    /// Lane collection GroupAttributeList2: HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(LaneModel.GroupAttributeList2 n) {
         if (n != null && n.HasItems()) {
@@ -686,7 +686,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Definitions collection gr: HasItems guards and GetCount counts. Items are read through GetAt.
+    /// Definitions collection SequenceItemList2: HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DefinitionsModel.SequenceItemList2 n) {
         if (n != null && n.HasItems()) {
@@ -699,7 +699,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Service task collection mn: mta guards and mtb counts. Items are read through clq.
+    /// Service task collection RowList: HasItems guards and Count counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ServiceTaskModel.RowList n) {
         if (n != null && n.HasItems()) {
@@ -712,7 +712,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Service task collection mo: mtf guards and mtg counts. Items are read through clv.
+    /// Service task collection ColumnList: HasItems guards and Count counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ServiceTaskModel.ColumnList n) {
         if (n != null && n.HasItems()) {
@@ -725,7 +725,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Service task collection mq: mtp guards and mtq counts. Items are read through cmf.
+    /// Service task collection CellList: HasItems guards and Count counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ServiceTaskModel.CellList n) {
         if (n != null && n.HasItems()) {
@@ -738,7 +738,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Service task collection mm: msv guards and msw counts. Items are read through cll.
+    /// Service task collection SheetList: HasItems guards and Count counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ServiceTaskModel.SheetList n) {
         if (n != null && n.HasItems()) {
@@ -751,7 +751,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Service task collection mp: mtk guards and mtl counts. Items are read through cma.
+    /// Service task collection PageList: HasItems guards and Count counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ServiceTaskModel.PageList n) {
         if (n != null && n.HasItems()) {
@@ -764,7 +764,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Service task collection ls: HasItems guards and GetCount counts. Items are read through GetAt.
+    /// Service task collection GroupList: HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ServiceTaskModel.GroupList n) {
         if (n != null && n.HasItems()) {
@@ -777,7 +777,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Service task collection lr: HasItems guards and GetCount counts. Items are read through GetAt.
+    /// Service task collection LineList: HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ServiceTaskModel.LineList n) {
         if (n != null && n.HasItems()) {
@@ -790,7 +790,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Call collection mb: HasItems guards and GetCount counts. Items are read through GetAt.
+    /// Call collection ReasonList: HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(CallModel.ReasonList n) {
         if (n != null && n.HasItems()) {
@@ -803,7 +803,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Call collection me: HasItems guards and GetCount counts. Items are read through GetAt.
+    /// Call collection RuleList: HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(CallModel.RuleList n) {
         if (n != null && n.HasItems()) {
@@ -816,7 +816,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Call collection md: HasItems guards and GetCount counts. Items are read through GetAt.
+    /// Call collection CheckList: HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(CallModel.CheckList n) {
         if (n != null && n.HasItems()) {
@@ -829,7 +829,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Resource collection mi: HasItems guards and GetCount counts. Items are read through GetAt.
+    /// Resource collection TagList: HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ResourceModel.TagList n) {
         if (n != null && n.HasItems()) {
@@ -842,7 +842,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Resource collection mj: HasItems guards and GetCount counts. Items are read through GetAt.
+    /// Resource collection LabelList: HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ResourceModel.LabelList n) {
         if (n != null && n.HasItems()) {
@@ -855,7 +855,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Resource collection ml: HasItems guards and GetCount counts. Items are read through GetAt.
+    /// Resource collection NoteList: HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ResourceModel.NoteList n) {
         if (n != null && n.HasItems()) {
@@ -868,7 +868,7 @@ internal sealed partial class ElementConverter {
         return null;
     }
     /// <summary>
-    /// Resource collection mk: HasItems guards and GetCount counts. Items are read through GetAt.
+    /// Resource collection BadgeList: HasItems guards and GetCount counts. Items are read through GetAt.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ResourceModel.BadgeList n) {
         if (n != null && n.HasItems()) {

@@ -15,7 +15,7 @@ internal sealed partial class ElementConverter {
         element.Attributes.Add(StringTable.GetName(521732362), FormatDisplayText(model.OperationRef));
         element.Attributes.Add(StringTable.GetName(521732381), FormatDisplayText(model.InputDataRef));
         element.Attributes.Add(StringTable.GetName(521732576), FormatDisplayText(model.OutputDataRef));
-        // Every converter with content ends with the same three entries: the axr attribute and the
+        // Every converter with content ends with the same three entries: the Id attribute and the
         // Documentation and ExtensionElements child lists, under the same three name keys. Keep these keys and their order
         // identical across methods, so every element exposes these entries under the same names.
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
@@ -24,8 +24,8 @@ internal sealed partial class ElementConverter {
         return element;
     }
     /// <summary>
-    /// Four list-valued fields go in before the shared trailer. The keys used for cdb and cdd are
-    /// the same ones ProcessModel uses for awy and axa, so both kinds show those lists under the
+    /// Four list-valued fields go in before the shared trailer. The keys used for DataOutput and OutputSet are
+    /// the same ones ProcessModel uses for DataOutput and OutputSet, so both kinds show those lists under the
     /// same names.
     /// </summary>
     public static BPMN.Element ToElement(GatewayModel2 model) {
@@ -41,9 +41,9 @@ internal sealed partial class ElementConverter {
         return element;
     }
     /// <summary>
-    /// cdq goes under the name key that most converters also use for a single leading attribute,
-    /// such as cdx, brl, brs and cdg. That keeps one attribute name shared across many element
-    /// kinds.
+    /// Name goes under the name key that most converters also use for a single leading attribute,
+    /// such as the Name of other element kinds. That keeps one attribute name shared across many
+    /// element kinds.
     /// </summary>
     public static BPMN.Element ToElement(EventModel2 model) {
         BPMN.Element element = new BPMN.Element();
@@ -59,7 +59,7 @@ internal sealed partial class ElementConverter {
         return element;
     }
     /// <summary>
-    /// The key used for cdy is the same one CallModel uses for cfc, so both expose that value under
+    /// The key used for ImplementationRef is the same one CallModel uses for ImplementationRef, so both expose that value under
     /// the same attribute name.
     /// </summary>
     public static BPMN.Element ToElement(FlowModel model) {
@@ -74,8 +74,8 @@ internal sealed partial class ElementConverter {
         return element;
     }
     /// <summary>
-    /// This is the largest list-based converter apart from DefinitionsRootModel. The block from awr
-    /// through aya, with keys ending ...295, ...627, ...322, ...943, ...659, ...610 and ...457,
+    /// This is the largest list-based converter apart from DefinitionsRootModel. The block from Property
+    /// through CategoryValueRef, with keys ending ...295, ...627, ...322, ...943, ...659, ...610 and ...457,
     /// also appears in SubProcessModel, ParticipantModel and ProcessRootModel. TimerModel shares
     /// the part from Incoming onward. If a field is added to that shared run, add it in each of those
     /// converters so the outputs stay the same shape.
@@ -116,8 +116,8 @@ internal sealed partial class ElementConverter {
     }
     /// <summary>
     /// Mirrors ProcessModel, but its first fourteen list fields are the iy* set with partly
-    /// different keys: iyl and iyn take the GatewayModel2 keys, and iym takes a key that
-    /// ParticipantModel uses for ayp. From awr onward it is identical to ProcessModel.
+    /// different keys: DataInput and InputSet take the GatewayModel2 keys, and DataInputAssociation takes a key that
+    /// ParticipantModel uses for DataInputAssociation. From Property onward it is identical to ProcessModel.
     /// </summary>
     public static BPMN.Element ToElement(SubProcessModel model) {
         BPMN.Element element = new BPMN.Element();
@@ -217,7 +217,7 @@ internal sealed partial class ElementConverter {
         return element;
     }
     /// <summary>
-    /// The first four attributes, ayj through aym, and the lists ayn through ayx also appear
+    /// The first four attributes, IsForCompensation through Default, and the lists IoSpecification through StandardLoopCharacteristics also appear
     /// verbatim at the top of ProcessRootModel. Keep the two in step when fields change.
     /// </summary>
     public static BPMN.Element ToElement(ParticipantModel model) {
@@ -260,7 +260,7 @@ internal sealed partial class ElementConverter {
         return element;
     }
     /// <summary>
-    /// The key used here for the bsw child list is the same one ActivityModel uses for its bsz
+    /// The key used here for the OperationRef child list is the same one ActivityModel uses for its OperationRef
     /// attribute, and ProcessRootModel uses for its OperationRef attribute. The same name can therefore be a
     /// child list on one element type and an attribute on another. Lookups by name must check the
     /// right collection.
@@ -268,7 +268,7 @@ internal sealed partial class ElementConverter {
     public static BPMN.Element ToElement(DefinitionsModel model) {
         BPMN.Element element = new BPMN.Element();
         element.TypeName = model.GetNode().LocalName;
-        // bsv goes under the same key as TaskModel's cdj and ProcessRootModel's MessageRef.
+        // MessageRef goes under the same key as TaskModel's MessageRef and ProcessRootModel's MessageRef.
         element.Attributes.Add(StringTable.GetName(521739917), FormatDisplayText(model.MessageRef));
         element.Elements.Add(StringTable.GetName(521732362), ToElementList(model.OperationRef));
         element.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
@@ -366,7 +366,7 @@ internal sealed partial class ElementConverter {
         return element;
     }
     /// <summary>
-    /// This converter carries only dfq before the shared Incoming…aya block and trailer. Unlike
+    /// This converter carries only GatewayDirection before the shared Incoming…CategoryValueRef block and trailer. Unlike
     /// ProcessModel, it has none of the earlier list fields.
     /// </summary>
     public static BPMN.Element ToElement(TimerModel model) {
@@ -455,8 +455,8 @@ internal sealed partial class ElementConverter {
     }
     /// <summary>
     /// This is the widest converter. It has four leading attributes and roughly fifty child lists.
-    /// The djs through djv keys match ParticipantModel's ayr through ayu keys. Near the end it adds
-    /// azv as an attribute among the lists, before azw, azx and azy.
+    /// The ResourceRole through PotentialOwner keys match ParticipantModel's ResourceRole through PotentialOwner keys. Near the end it adds
+    /// Name as an attribute among the lists, before SupportedInterfaceRef, ReceiveTask and IoBinding.
     /// </summary>
     public static BPMN.Element ToElement(DefinitionsRootModel model) {
         BPMN.Element element = new BPMN.Element();
@@ -513,7 +513,7 @@ internal sealed partial class ElementConverter {
         element.Elements.Add(StringTable.GetName(521737421), ToElementList(model.PotentialOwner));
         element.Elements.Add(StringTable.GetName(521733503), ToElementList(model.CorrelationSubscription));
         element.Elements.Add(StringTable.GetName(521733469), ToElementList(model.Supports));
-        // azv uses the same name key as cdq, cdx and the other single leading attributes, but here
+        // Name uses the same name key as the other single leading Name attributes, but here
         // it comes late rather than first. Attribute position is not consistent across element
         // types.
         element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
@@ -586,8 +586,8 @@ internal sealed partial class ElementConverter {
         return element;
     }
     /// <summary>
-    /// The key used for Source is the same as for LaneModel's bry, and the key used for Target is the
-    /// same as for brz, so these lists line up by name between the two element kinds.
+    /// The key used for Source is the same as for LaneModel's Source, and the key used for Target is the
+    /// same as for LaneModel's Target, so these lists line up by name between the two element kinds.
     /// </summary>
     public static BPMN.Element ToElement(ExtensionModel model) {
         BPMN.Element element = new BPMN.Element();
@@ -634,7 +634,7 @@ internal sealed partial class ElementConverter {
     }
     /// <summary>
     /// Two child lists and no attributes of its own. The only attribute on the result is the shared
-    /// axr entry.
+    /// Id entry.
     /// </summary>
     public static BPMN.Element ToElement(InputModel model) {
         BPMN.Element element = new BPMN.Element();

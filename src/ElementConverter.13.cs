@@ -11,7 +11,7 @@ internal sealed partial class ElementConverter
 	{
 		Element element = new Element();
 		element.TypeName = source.GetNode().LocalName;
-		// Key 521746943 labels Name here, but other overloads use the same key for axx or byh, so
+		// Key 521746943 labels Name here, but other overloads use the same key for their own Name members, so
 		// one attribute name can come from different members depending on the node type.
 		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
 		element.Attributes.Add(StringTable.GetName(521734477), FormatDisplayText(source.Type));
@@ -23,7 +23,7 @@ internal sealed partial class ElementConverter
 	}
 
 	/// <summary>
-	/// The Expression and ear lists sit between the ParameterRef attribute and the shared trailing group, so
+	/// The Expression and FormalExpression lists sit between the ParameterRef attribute and the shared trailing group, so
 	/// attributes and child lists are interleaved rather than grouped by kind.
 	/// </summary>
 	public static Element ToElement(TargetFlowElement source)
@@ -54,7 +54,7 @@ internal sealed partial class ElementConverter
 	}
 
 	/// <summary>
-	/// From ayj to aya, this block is repeated member for member in the SubProcess, Gateway,
+	/// From IsForCompensation to CategoryValueRef, this block is repeated member for member in the SubProcess, Gateway,
 	/// ProcessModel and ReportSummary converters. Keys and members must stay paired the same way in
 	/// all of them.
 	/// </summary>
@@ -134,7 +134,7 @@ internal sealed partial class ElementConverter
 	}
 
 	/// <summary>
-	/// Event definition nodes take only the axx to aya part of the shared block, without the ayj to
+	/// Event definition nodes take only the Name to CategoryValueRef part of the shared block, without the IsForCompensation to
 	/// Outgoing run that Task nodes carry.
 	/// </summary>
 	public static Element ToElement(EventDefinitionElement source)
@@ -194,7 +194,7 @@ internal sealed partial class ElementConverter
 	}
 
 	/// <summary>
-	/// Data nodes use key 521746943 for Name, the same key that other types fill from axx.
+	/// Data nodes use key 521746943 for Name, the same key that other types fill from their own Name.
 	/// </summary>
 	public static Element ToElement(DataElement source)
 	{
@@ -239,8 +239,8 @@ internal sealed partial class ElementConverter
 	}
 
 	/// <summary>
-	/// Process nodes reuse key 521737295 for awr and key 521737273 for awz. Both keys are used
-	/// again later in this method for ayo and ayq, so a Process node holds two lists under each of
+	/// Process nodes reuse key 521737295 for Property and key 521737273 for DataOutputAssociation. Both keys are used
+	/// again later in this method for Property and DataOutputAssociation, so a Process node holds two lists under each of
 	/// those names.
 	/// </summary>
 	public static Element ToElement(ProcessElement source)
@@ -248,7 +248,7 @@ internal sealed partial class ElementConverter
 		Element element = new Element();
 		element.TypeName = source.GetNode().LocalName;
 		element.Attributes.Add(StringTable.GetName(521733196), FormatDisplayText(source.IsInterrupting));
-		// awx is kept as an attribute, while the many lists that follow it go into Elements.
+		// ParallelMultiple is kept as an attribute, while the many lists that follow it go into Elements.
 		element.Attributes.Add(StringTable.GetName(521748044), FormatDisplayText(source.ParallelMultiple));
 		element.Elements.Add(StringTable.GetName(521738701), ToElementList(source.DataOutput));
 		element.Elements.Add(StringTable.GetName(521737273), ToElementList(source.DataOutputAssociation));
@@ -265,10 +265,10 @@ internal sealed partial class ElementConverter
 		element.Elements.Add(StringTable.GetName(521748441), ToElementList(source.TerminateEventDefinition));
 		element.Elements.Add(StringTable.GetName(521748408), ToElementList(source.TimerEventDefinition));
 		element.Elements.Add(StringTable.GetName(521738676), ToElementList(source.EventDefinitionRef));
-		// awr is placed out of alphabetical order after axm. Its key matches ayo's, so this is one
+		// Property is placed out of alphabetical order after EventDefinitionRef. Its key matches that of the Property list below, so this is one
 		// of the duplicated list names.
 		element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Property));
-		// The Incoming and Outgoing lists, together with the axx to aya and axr to ExtensionElements groups, follow the
+		// The Incoming and Outgoing lists, together with the Name to CategoryValueRef and Id to ExtensionElements groups, follow the
 		// same key pattern as in the other converters.
 		element.Elements.Add(StringTable.GetName(521737627), ToElementList(source.Incoming));
 		element.Elements.Add(StringTable.GetName(521737322), ToElementList(source.Outgoing));
@@ -283,8 +283,8 @@ internal sealed partial class ElementConverter
 	}
 
 	/// <summary>
-	/// The long ekk to elt run of child lists uses the same keys, in the same order, as the bad to
-	/// bbm run in ProcessModelElement. Adding or removing a list in one should be matched in the
+	/// The long FlowElement to TextAnnotation run of child lists uses the same keys, in the same order, as the FlowElement to
+	/// TextAnnotation run in ProcessModelElement. Adding or removing a list in one should be matched in the
 	/// other.
 	/// </summary>
 	public static Element ToElement(DefinitionsElement source)
@@ -327,8 +327,8 @@ internal sealed partial class ElementConverter
 		element.Elements.Add(StringTable.GetName(521746525), ToElementList(source.Association));
 		element.Elements.Add(StringTable.GetName(521747509), ToElementList(source.Group));
 		element.Elements.Add(StringTable.GetName(521738582), ToElementList(source.TextAnnotation));
-		// bxg and bxh are attributes placed between the list runs. bxi and bxj use the same keys
-		// as byi and byk in LaneElement.
+		// InitiatingParticipantRef and LoopType are attributes placed between the list runs. ParticipantRef and CorrelationKey use the same keys
+		// as ParticipantRef and CorrelationKey in LaneElement.
 		element.Attributes.Add(StringTable.GetName(521738338), FormatDisplayText(source.InitiatingParticipantRef));
 		element.Attributes.Add(StringTable.GetName(521747731), FormatDisplayText(source.LoopType));
 		element.Elements.Add(StringTable.GetName(521738285), ToElementList(source.ParticipantRef));
@@ -346,8 +346,8 @@ internal sealed partial class ElementConverter
 	}
 
 	/// <summary>
-	/// Lane nodes start with four lane-specific lists and then use byh, byi, byj and byk instead of
-	/// the shared axx group.
+	/// Lane nodes start with four lane-specific lists and then use Name, ParticipantRef, MessageFlowRef and CorrelationKey instead of
+	/// the shared Name group.
 	/// </summary>
 	public static Element ToElement(LaneElement source)
 	{
@@ -358,7 +358,7 @@ internal sealed partial class ElementConverter
 		element.Elements.Add(StringTable.GetName(521740079), ToElementList(source.Conversation));
 		element.Elements.Add(StringTable.GetName(521740082), ToElementList(source.SubConversation));
 		element.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(source.Name));
-		// Key 521738285 matches Definitions bxi, and key 521738290 below matches bxj, so these
+		// Key 521738285 matches Definitions ParticipantRef, and key 521738290 below matches CorrelationKey, so these
 		// lists share their names across both node types.
 		element.Elements.Add(StringTable.GetName(521738285), ToElementList(source.ParticipantRef));
 		element.Elements.Add(StringTable.GetName(521738433), ToElementList(source.MessageFlowRef));
@@ -429,19 +429,19 @@ internal sealed partial class ElementConverter
 	}
 
 	/// <summary>
-	/// Process model nodes combine the Method and bab attributes, the bac list, the Definitions-style
-	/// bad to bbm run and the full Task-style block. This gives the largest key set of any
+	/// Process model nodes combine the Method and TriggeredByEvent attributes, the LaneSet list, the Definitions-style
+	/// FlowElement to TextAnnotation run and the full Task-style block. This gives the largest key set of any
 	/// converter.
 	/// </summary>
 	public static Element ToElement(ProcessModelElement source)
 	{
 		Element element = new Element();
 		element.TypeName = source.GetNode().LocalName;
-		// Method and bab are the only attributes placed before the list runs.
+		// Method and TriggeredByEvent are the only attributes placed before the list runs.
 		element.Attributes.Add(StringTable.GetName(521733123), FormatDisplayText(source.Method));
 		element.Attributes.Add(StringTable.GetName(521747760), FormatDisplayText(source.TriggeredByEvent));
 		element.Elements.Add(StringTable.GetName(521747595), ToElementList(source.LaneSet));
-		// Keys from here through bbm mirror the ekk to elt keys in the Definitions converter one
+		// Keys from here through TextAnnotation mirror the FlowElement to TextAnnotation keys in the Definitions converter one
 		// for one.
 		element.Elements.Add(StringTable.GetName(521737344), ToElementList(source.FlowElement));
 		element.Elements.Add(StringTable.GetName(521737362), ToElementList(source.AdHocSubProcess));

@@ -523,7 +523,7 @@ internal sealed partial class ElementConverter
 		return element;
 	}
 	/// <summary>
-	/// Records one attribute, read through the node's loh method and formatted for display.
+	/// Records one attribute, read through the node's GetTitle method and formatted for display.
 	/// </summary>
 	public static BPMN.Element ToElement(LoopCharacteristicsNode node)
 	{
@@ -534,7 +534,7 @@ internal sealed partial class ElementConverter
 		return element;
 	}
 	/// <summary>
-	/// Records one attribute, read through lnv and stored under the shared key 521747649.
+	/// Records one attribute, read through GetLabel and stored under the shared key 521747649.
 	/// </summary>
 	public static BPMN.Element ToElement(StandardLoopNode node)
 	{

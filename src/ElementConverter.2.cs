@@ -18,8 +18,8 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Returns string.Empty for a null node or when qrb() is false. Otherwise it returns the text
-    /// of lig().
+    /// Returns string.Empty for a null node or when HasValue() is false. Otherwise it returns the text
+    /// of GetValue().
     /// </summary>
     private static string FormatDisplayText(BoundsSpec.TaskNode node)
     {
@@ -32,7 +32,7 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Returns string.Empty for a null node or when qqy() is false. Otherwise it returns the text
+    /// Returns string.Empty for a null node or when HasValue() is false. Otherwise it returns the text
     /// of lid().
     /// </summary>
     private static string FormatDisplayText(BoundsSpec.TaskBoundaryNode node)
@@ -46,8 +46,8 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Returns string.Empty for a null node or when qqv() is false. Otherwise it returns the text
-    /// of lia().
+    /// Returns string.Empty for a null node or when HasValue() is false. Otherwise it returns the text
+    /// of GetValue().
     /// </summary>
     private static string FormatDisplayText(BoundsSpec.TaskLoopNode node)
     {
@@ -60,8 +60,8 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Returns string.Empty for a null node or when qqs() is false. Otherwise it returns the text
-    /// of lhx().
+    /// Returns string.Empty for a null node or when HasValue() is false. Otherwise it returns the text
+    /// of GetValue().
     /// </summary>
     private static string FormatDisplayText(BoundsSpec.TaskCallNode node)
     {
@@ -74,7 +74,7 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Like ExpressionToText, this checks lhr() for null before calling ToString. Any failed check
+    /// Like ExpressionToText, this checks GetValue() for null before calling ToString. Any failed check
     /// gives string.Empty.
     /// </summary>
     private static string FormatDisplayText(FontSpec.StartEventNode node)
@@ -87,8 +87,8 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Returns string.Empty for a null node or when qqp() is false. Otherwise it returns the text
-    /// of lhu().
+    /// Returns string.Empty for a null node or when HasValue() is false. Otherwise it returns the text
+    /// of GetValue().
     /// </summary>
     private static string FormatDisplayText(FontSpec.EndEventNode node)
     {
@@ -101,8 +101,8 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Returns string.Empty for a null node or when lhc() is false. Otherwise it returns the text
-    /// of lhb().
+    /// Returns string.Empty for a null node or when HasValue() is false. Otherwise it returns the text
+    /// of GetValue().
     /// </summary>
     private static string FormatDisplayText(FontSpec.TimerEventNode node)
     {
@@ -115,8 +115,8 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Returns string.Empty for a null node or when lhg() is false. Otherwise it returns the text
-    /// of lhf().
+    /// Returns string.Empty for a null node or when HasValue() is false. Otherwise it returns the text
+    /// of GetValue().
     /// </summary>
     private static string FormatDisplayText(FontSpec.ErrorEventNode node)
     {
@@ -129,8 +129,8 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Returns string.Empty for a null node or when lhk() is false. Otherwise it returns the text
-    /// of lhj().
+    /// Returns string.Empty for a null node or when HasValue() is false. Otherwise it returns the text
+    /// of GetValue().
     /// </summary>
     private static string FormatDisplayText(FontSpec.SignalEventNode node)
     {
@@ -143,8 +143,8 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Returns string.Empty for a null node or when lho() is false. Otherwise it returns the text
-    /// of lhn().
+    /// Returns string.Empty for a null node or when HasValue() is false. Otherwise it returns the text
+    /// of GetValue().
     /// </summary>
     private static string FormatDisplayText(FontSpec.MessageEventNode node)
     {
@@ -157,8 +157,8 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Returns string.Empty for a null node or when qre() is false. Otherwise it returns the text
-    /// of lij().
+    /// Returns string.Empty for a null node or when HasValue() is false. Otherwise it returns the text
+    /// of GetValue().
     /// </summary>
     private static string FormatDisplayText(GatewayNode.ExclusiveGatewayNode node)
     {
@@ -171,7 +171,7 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Returns string.Empty for a null node or when qrh() is false. Otherwise it returns the text
+    /// Returns string.Empty for a null node or when HasValue() is false. Otherwise it returns the text
     /// of lim().
     /// </summary>
     private static string FormatDisplayText(GatewayNode.ParallelGatewayNode node)
@@ -485,7 +485,7 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or HasItems() is false. Otherwise GetCount() entries from beg in
+    /// Null when the collection is null or HasItems() is false. Otherwise GetCount() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Gateway.ConditionList collection)
@@ -557,7 +557,7 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or lwq() is false. Otherwise lwr() entries from bkd in
+    /// Null when the collection is null or HasItems() is false. Otherwise CountItems() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Subprocess.DefinitionList collection)
@@ -611,7 +611,7 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or mac() is false. Otherwise mad() entries from bnp in
+    /// Null when the collection is null or HasItems() is false. Otherwise CountItems() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Subprocess.DefinitionReferences collection)
@@ -629,7 +629,7 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or lvm() is false. Otherwise lvn() entries from biz in
+    /// Null when the collection is null or HasItems() is false. Otherwise CountItems() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Subprocess.DefinitionEntries collection)
@@ -647,7 +647,7 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or lwb() is false. Otherwise lwc() entries from bjo in
+    /// Null when the collection is null or HasItems() is false. Otherwise CountItems() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Subprocess.DefinitionItems collection)
@@ -665,7 +665,7 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or lwl() is false. Otherwise lwm() entries from bjy in
+    /// Null when the collection is null or HasItems() is false. Otherwise CountItems() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Subprocess.DefinitionSlots collection)
@@ -683,7 +683,7 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or lvw() is false. Otherwise lvx() entries from bjj in
+    /// Null when the collection is null or HasItems() is false. Otherwise CountItems() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Subprocess.DefinitionBlock collection)
@@ -701,7 +701,7 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or lwg() is false. Otherwise lwh() entries from bjt in
+    /// Null when the collection is null or HasItems() is false. Otherwise CountItems() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Subprocess.DefinitionBag collection)
@@ -719,7 +719,7 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or mah() is false. Otherwise mai() entries from bnu in
+    /// Null when the collection is null or HasItems() is false. Otherwise CountItems() entries from GetAt in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Subprocess.DefinitionExtras collection)
@@ -755,7 +755,7 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or mbv() is false. Otherwise mbw() entries from bpi in
+    /// Null when the collection is null or Exists() is false. Otherwise Count() entries from Item in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Collaboration.DiagramEdgeList collection)
@@ -869,7 +869,7 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Null when the collection is null or lyj() is false. Otherwise lyk() entries from blw in
+    /// Null when the collection is null or Exists() is false. Otherwise Count() entries from Item in
     /// index order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Collaboration.DiagramWaypointList collection)

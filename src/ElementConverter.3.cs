@@ -114,7 +114,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless HasItems() holds, otherwise low() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Event.ResourceNodes child)
     {
@@ -209,7 +209,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless lud() holds, otherwise lue() elements in order.
+    /// Null unless HasAnySlots() holds, otherwise SlotCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Event.DefinitionNodes child)
     {
@@ -228,7 +228,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless lui() holds, otherwise luj() elements in order.
+    /// Null unless HasAnyRows() holds, otherwise RowCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Event.ImportNodes child)
     {
@@ -247,7 +247,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless lun() holds, otherwise luo() elements in order.
+    /// Null unless HasAnyColumns() holds, otherwise ColumnCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Event.AssociationNodes child)
     {
@@ -266,7 +266,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless lus() holds, otherwise lut() elements in order.
+    /// Null unless HasAnyFields() holds, otherwise FieldCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Event.ExtensionNodes child)
     {
@@ -285,7 +285,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless lux() holds, otherwise luy() elements in order.
+    /// Null unless HasAnyParams() holds, otherwise ParamCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Event.AuditNodes child)
     {
@@ -304,7 +304,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless lvc() holds, otherwise lvd() elements in order.
+    /// Null unless HasAnyTables() holds, otherwise TableCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Event.CorrelationNodes child)
     {
@@ -323,7 +323,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless lvh() holds, otherwise lvi() elements in order.
+    /// Null unless HasAnyValues() holds, otherwise ValueCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Event.ConditionNodes child)
     {
@@ -342,7 +342,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless lzn() holds, otherwise lzo() elements in order.
+    /// Null unless HasAnyLinks() holds, otherwise LinkCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Event.PropertyNodes child)
     {
@@ -361,7 +361,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless lzs() holds, otherwise lzt() elements in order.
+    /// Null unless HasAnyRules() holds, otherwise RuleCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Event.ParameterNodes child)
     {
@@ -380,7 +380,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless lzx() holds, otherwise lzy() elements in order.
+    /// Null unless HasAnyMaps() holds, otherwise MapCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Event.ItemNodes child)
     {
@@ -494,7 +494,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mdt() holds, otherwise mdu() elements in order.
+    /// Null unless Exists() holds, otherwise Count() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Collaboration.CollaborationNodes child)
     {
@@ -760,7 +760,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mxx() holds, otherwise mxy() elements in order.
+    /// Null unless HasItems() holds, otherwise Count() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.ManualNodes child)
     {
@@ -779,7 +779,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless myh() holds, otherwise myi() elements in order.
+    /// Null unless HasItems() holds, otherwise Count() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.ParticipantRefNodes child)
     {
@@ -798,7 +798,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mym() holds, otherwise myn() elements in order.
+    /// Null unless HasItems() holds, otherwise Count() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.ResultNodes child)
     {
@@ -817,7 +817,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mxi() holds, otherwise mxj() elements in order.
+    /// Null unless HasItems() holds, otherwise Count() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.MultiInstanceNodes child)
     {
@@ -836,7 +836,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mxn() holds, otherwise mxo() elements in order.
+    /// Null unless HasItems() holds, otherwise Count() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.SendNodes child)
     {
@@ -855,7 +855,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mxs() holds, otherwise mxt() elements in order.
+    /// Null unless HasItems() holds, otherwise Count() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.EventDefinitionNodes child)
     {
@@ -874,7 +874,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless nbn() holds, otherwise nbo() elements in order.
+    /// Null unless HasItems() holds, otherwise Count() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.UserNodes child)
     {
@@ -893,7 +893,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless nbs() holds, otherwise nbt() elements in order.
+    /// Null unless HasItems() holds, otherwise Count() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.AssignmentNodes child)
     {
@@ -912,7 +912,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless nbx() holds, otherwise nby() elements in order.
+    /// Null unless HasItems() holds, otherwise Count() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.ServiceNodes child)
     {
@@ -931,7 +931,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless ncc() holds, otherwise ncd() elements in order.
+    /// Null unless HasItems() holds, otherwise Count() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.LinkNodes child)
     {
@@ -950,7 +950,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless myc() holds, otherwise myd() elements in order.
+    /// Null unless HasItems() holds, otherwise Count() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.OutputNodes child)
     {
@@ -969,7 +969,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless nch() holds, otherwise nci() elements in order.
+    /// Null unless HasItems() holds, otherwise Count() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(ProcessModel2.ReceiveNodes child)
     {
@@ -1102,7 +1102,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless myr() holds, otherwise mys() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.ConditionalDefinitionNodes child)
     {
@@ -1121,7 +1121,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mzg() holds, otherwise mzh() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.LinkDefinitionNodes child)
     {
@@ -1140,7 +1140,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mzq() holds, otherwise mzr() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.TerminateDefinitionNodes child)
     {
@@ -1159,7 +1159,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mzv() holds, otherwise mzw() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.ExclusiveNodes child)
     {
@@ -1178,7 +1178,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless nak() holds, otherwise nal() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.DataStoreNodes child)
     {
@@ -1197,7 +1197,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless nap() holds, otherwise naq() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.ParallelNodes child)
     {
@@ -1216,7 +1216,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless nbe() holds, otherwise nbf() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.InclusiveNodes child)
     {
@@ -1235,7 +1235,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless ncw() holds, otherwise ncx() elements in order.
+    /// Null unless HasItems() holds, otherwise GetCount() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(DefinitionsModel2.MessageNodes child)
     {
@@ -1254,7 +1254,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mcp() holds, otherwise mcq() elements in order.
+    /// Null unless Exists() holds, otherwise Count() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Collaboration.SubProcessNodes child)
     {
@@ -1273,7 +1273,7 @@ internal sealed partial class ElementConverter
         return null;
     }
     /// <summary>
-    /// Null unless mdj() holds, otherwise mdk() elements in order.
+    /// Null unless Exists() holds, otherwise Count() elements in order.
     /// </summary>
     private static List<BPMN.Element> ToElementList(Collaboration.ArtifactNodes child)
     {

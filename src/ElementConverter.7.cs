@@ -165,7 +165,7 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// As ElementSource01: gate HasItems(), count pow(), items GetAt().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource11 source)
     {
@@ -225,7 +225,7 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// As ElementSource01: gate HasItems(), count pre(), items GetAt().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource15 source)
     {
@@ -270,7 +270,7 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// As ElementSource01: gate HasItems(), count pro(), items GetAt().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource18 source)
     {
@@ -300,7 +300,7 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// As ElementSource01: gate HasItems(), count GetCount(), items ken().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource20 source)
     {
@@ -390,7 +390,7 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// As ElementSource01: gate HasItems(), count GetCount(), items kit().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource26 source)
     {
@@ -930,7 +930,7 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// As ElementSource01: gate HasItems(), count pin(), items GetAt().
+    /// As ElementSource01: gate HasItems(), count GetCount(), items GetAt().
     /// </summary>
     private static List<Element> ToElementList(DefinitionsLoader.ElementSource62 source)
     {

@@ -880,7 +880,7 @@ internal sealed partial class ElementConverter
     {
         Element item = new Element();
         item.TypeName = value.GetNode().LocalName;
-        // ksc and ksd each go through the ToElementList overload that matches their declared type.
+        // BPMNPlane and BPMNLabelStyle each go through the ToElementList overload that matches their declared type.
         // The key is added even when that overload returns null, so a consumer has to handle a
         // null list under an existing key.
         item.Elements.Add(StringTable.GetName(521734909), ToElementList(value.BPMNPlane));
@@ -893,7 +893,7 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Maps a node with one attribute and one child list. ksg is stored under the same key id that
+    /// Maps a node with one attribute and one child list. Id is stored under the same key id that
     /// PlainNode and ContainerNode use for Id, so consumers read both under one attribute name.
     /// </summary>
     public static Element ToElement(LinkNode value)
@@ -901,21 +901,21 @@ internal sealed partial class ElementConverter
         Element item = new Element();
         item.TypeName = value.GetNode().LocalName;
         item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.Id));
-        // This key id for ksh is shared by every report mapping below, so their main child lists
+        // This key id for Extension is shared by every report mapping below, so their main child lists
         // are all found under one name.
         item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.Extension));
         return item;
     }
 
     /// <summary>
-    /// ConditionNode and ReportHeader are mapped in exactly the same way. The ksk list, the ksg
-    /// attribute and the ksh list go in that order, under the same three key ids.
+    /// ConditionNode and ReportHeader are mapped in exactly the same way. The Waypoint list, the Id
+    /// attribute and the Extension list go in that order, under the same three key ids.
     /// </summary>
     public static Element ToElement(ConditionNode value)
     {
         Element item = new Element();
         item.TypeName = value.GetNode().LocalName;
-        // This key id for ksk is also used by ReportHeader and ReportSection.
+        // This key id for Waypoint is also used by ReportHeader and ReportSection.
         item.Elements.Add(StringTable.GetName(521737917), ToElementList(value.Waypoint));
         item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.Id));
         item.Elements.Add(StringTable.GetName(521737901), ToElementList(value.Extension));
@@ -923,7 +923,7 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// Same mapping as ToElement(ConditionNode): the ksk list, the ksg attribute and the ksh list,
+    /// Same mapping as ToElement(ConditionNode): the Waypoint list, the Id attribute and the Extension list,
     /// under the same key ids.
     /// </summary>
     public static Element ToElement(ReportHeader value)
@@ -938,7 +938,7 @@ internal sealed partial class ElementConverter
 
     /// <summary>
     /// ReportSection adds four binding attributes and the SectionItems list. After them come the
-    /// ksk, ksg and ksh entries it shares with ReportHeader, using the same key ids, so code that
+    /// Waypoint, Id and Extension entries it shares with ReportHeader, using the same key ids, so code that
     /// reads a header's entries finds them on a section too.
     /// </summary>
     public static Element ToElement(ReportSection value)
@@ -961,7 +961,7 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// ReportFooter has the same shape as LinkNode: one ksg attribute and one ksh list, under the
+    /// ReportFooter has the same shape as LinkNode: one Id attribute and one Extension list, under the
     /// same key ids.
     /// </summary>
     public static Element ToElement(ReportFooter value)
@@ -974,7 +974,7 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// ReportTable stores its rows under their own key id, then adds the ksg and ksh pair shared
+    /// ReportTable stores its rows under their own key id, then adds the Id and Extension pair shared
     /// with the other report mappings.
     /// </summary>
     public static Element ToElement(ReportTable value)
