@@ -22,7 +22,7 @@ internal sealed class CollectionEnumeratorF : XmlRecordBase
         TextFormat = new TextSource088(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollectionEnumeratorFTextFormat]);
     }
 
-    public string GetIdentifier()
+    public string GetValue()
     {
         NodeSpec spec = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollectionEnumeratorFText];
         return XmlHelper.GetValue(GetNode(), spec);

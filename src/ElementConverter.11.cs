@@ -66,7 +66,7 @@ internal sealed partial class ElementConverter {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     // Attributes
-    elem.Attributes.Add(StringTable.DecodeString(521747649), FormatDisplayText(valueObj.GetIdentifier()));
+    elem.Attributes.Add(StringTable.DecodeString(521747649), FormatDisplayText(valueObj.GetValue()));
     // Caption is stored under the Documentation key used by the other converters, so it appears
     // where documentation text appears for other elements.
     elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));

@@ -115,8 +115,7 @@ internal sealed partial class ElementConverter {
         return element;
     }
     /// <summary>
-    /// Mirrors ProcessModel, but its first fourteen list fields are the iy* set with partly
-    /// different keys: DataInput and InputSet take the GatewayModel2 keys, and DataInputAssociation takes a key that
+    /// Mirrors ProcessModel, but its first fourteen list fields have partly different keys: DataInput and InputSet take the GatewayModel2 keys, and DataInputAssociation takes a key that
     /// ParticipantModel uses for DataInputAssociation. From Property onward it is identical to ProcessModel.
     /// </summary>
     public static BPMN.Element ToElement(SubProcessModel model) {

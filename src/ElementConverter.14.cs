@@ -321,7 +321,7 @@ internal sealed partial class ElementConverter
 		element.TypeName = node.GetNode().LocalName;
 		// The caption text comes from a method call rather than a field. The same key, 521747649,
 		// is used by both loop node converters, so all three share one attribute name.
-		element.Attributes.Add(StringTable.GetName(521747649), FormatDisplayText(node.GetCaptionText()));
+		element.Attributes.Add(StringTable.GetName(521747649), FormatDisplayText(node.GetValue()));
 		return element;
 	}
 	public static BPMN.Element ToElement(ReportSignature node)
@@ -523,24 +523,24 @@ internal sealed partial class ElementConverter
 		return element;
 	}
 	/// <summary>
-	/// Records one attribute, read through the node's GetTitle method and formatted for display.
+	/// Records one attribute, read through the node's GetValue method and formatted for display.
 	/// </summary>
 	public static BPMN.Element ToElement(LoopCharacteristicsNode node)
 	{
 		BPMN.Element element = new BPMN.Element();
 		element.TypeName = node.GetNode().LocalName;
 		// This uses the same key as ReportCaption and StandardLoopNode.
-		element.Attributes.Add(StringTable.GetName(521747649), FormatDisplayText(node.GetTitle()));
+		element.Attributes.Add(StringTable.GetName(521747649), FormatDisplayText(node.GetValue()));
 		return element;
 	}
 	/// <summary>
-	/// Records one attribute, read through GetLabel and stored under the shared key 521747649.
+	/// Records one attribute, read through GetValue and stored under the shared key 521747649.
 	/// </summary>
 	public static BPMN.Element ToElement(StandardLoopNode node)
 	{
 		BPMN.Element element = new BPMN.Element();
 		element.TypeName = node.GetNode().LocalName;
-		element.Attributes.Add(StringTable.GetName(521747649), FormatDisplayText(node.GetLabel()));
+		element.Attributes.Add(StringTable.GetName(521747649), FormatDisplayText(node.GetValue()));
 		return element;
 	}
 }

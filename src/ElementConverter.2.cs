@@ -33,7 +33,7 @@ internal sealed partial class ElementConverter
 
     /// <summary>
     /// Returns string.Empty for a null node or when HasValue() is false. Otherwise it returns the text
-    /// of lid().
+    /// of GetValue().
     /// </summary>
     private static string FormatDisplayText(BoundsSpec.TaskBoundaryNode node)
     {
@@ -172,7 +172,7 @@ internal sealed partial class ElementConverter
 
     /// <summary>
     /// Returns string.Empty for a null node or when HasValue() is false. Otherwise it returns the text
-    /// of lim().
+    /// of GetValue().
     /// </summary>
     private static string FormatDisplayText(GatewayNode.ParallelGatewayNode node)
     {

@@ -29,7 +29,7 @@ private static System.Collections.Generic.List<Element> ToElementList( Definitio
 private static System.Collections.Generic.List<Element> ToElementList( DefinitionsElement.FilterList o ) { if( o != null && o.Any() ) { Element[] temp = new Element[o.Count()]; for( int i = 0; i < o.Count(); i++ ) temp[i] = ElementConverter.ToElement( o.GetItem(i) ); return new List<Element>(temp); } return null; }
 private static System.Collections.Generic.List<Element> ToElementList( DefinitionsElement.ValidatorList o ) { if( o != null && o.Any() ) { Element[] temp = new Element[o.Count()]; for( int i = 0; i < o.Count(); i++ ) temp[i] = ElementConverter.ToElement( o.GetItem(i) ); return new List<Element>(temp); } return null; }
 /// <summary>
-/// This overload reads only MessageFlow. Sequence flows come from the abj overload, and nothing
+/// This overload reads only MessageFlow. Sequence flows come from the ModuleList overload, and nothing
 /// here orders the two kinds against each other.
 /// </summary>
 private static System.Collections.Generic.List<Element> ToElementList( DefinitionsElement.TypeList o ) { if( o != null && o.Any() ) { Element[] temp = new Element[o.Count()]; for( int i = 0; i < o.Count(); i++ ) temp[i] = ElementConverter.ToElement( o.GetItem(i) ); return new List<Element>(temp); } return null; }
@@ -193,7 +193,7 @@ private static System.Collections.Generic.List<Element> ToElementList( Definitio
 private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.CallableElementList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
 /// <summary>
 /// Lanes here come from the DefinitionsLoader holder, separate from the lane sets read through
-/// DefinitionsElement.aba.
+/// DefinitionsElement.
 /// </summary>
 private static System.Collections.Generic.List<Element> ToElementList( DefinitionsLoader.CallActivityList o ) { if( o != null && o.HasItems() ) { Element[] temp = new Element[o.GetCount()]; for( int i = 0; i < o.GetCount(); i++ ) temp[i] = ElementConverter.ToElement( o.GetAt(i) ); return new List<Element>(temp); } return null; }
 /// <summary>

@@ -864,7 +864,7 @@ internal sealed partial class ElementConverter
         item.TypeName = value.GetNode().LocalName;
         // Each value goes through FormatDisplayText, so the attributes hold text rather than the
         // source values. The four key ids here are the same ones ToElement(ContainerNode) uses for
-        // ivy to Id, so both node kinds expose these fields under the same attribute names.
+        // Name to Id, so both node kinds expose these fields under the same attribute names.
         item.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(value.Name));
         item.Attributes.Add(StringTable.GetName(521737765), FormatDisplayText(value.Documentation));
         item.Attributes.Add(StringTable.GetName(521737737), FormatDisplayText(value.Resolution));

@@ -1,6 +1,6 @@
 /// <summary>
-/// Wrapper over a loop characteristics element with one title attribute. The title spec is looked
-/// up in the shared table on every get and set.
+/// Wrapper over an element whose text is a qualified name (xs:QName). The value spec is looked up
+/// in the shared table on every get and set.
 /// </summary>
 internal sealed class LoopCharacteristicsNode : XmlRecordBase {
   
@@ -12,12 +12,12 @@ internal sealed class LoopCharacteristicsNode : XmlRecordBase {
         return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LoopCharacteristicsNodeType]);
     }
     
-    public string GetTitle() {
+    public string GetValue() {
         NodeSpec @__descriptor = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LoopCharacteristicsNodeText];
         return XmlHelper.GetValue(this.GetNode(),@__descriptor);
     }   
      
-    public void SetTitle(string newValue) {
+    public void SetValue(string newValue) {
         NodeSpec @__descriptor = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LoopCharacteristicsNodeText];
         XmlHelper.SetValue(this.GetNode(),@__descriptor,newValue);
     } 

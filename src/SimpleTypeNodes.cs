@@ -290,7 +290,7 @@ internal sealed class MessageNode : XmlRecordBase
 }
 
 /// <summary>
-/// Simple-type class whose content is text, read as the caption text.
+/// Simple-type class whose content is text, read as its value.
 /// </summary>
 internal sealed class ReportCaption : XmlRecordBase
 {
@@ -298,7 +298,7 @@ internal sealed class ReportCaption : XmlRecordBase
     {
     }
 
-    public string GetCaptionText()
+    public string GetValue()
     {
         return XmlHelper.GetValue(GetNode(), EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LoopCharacteristicsNodeText]);
     }

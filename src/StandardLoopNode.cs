@@ -1,5 +1,5 @@
 /// <summary>
-/// Wrapper over a standard loop element with one label attribute. The label spec is looked up in
+/// Wrapper over an element whose text is an ID reference (xs:IDREF). The value spec is looked up in
 /// the shared table on every get and set.
 /// </summary>
 internal sealed class StandardLoopNode : XmlRecordBase {
@@ -12,12 +12,12 @@ internal sealed class StandardLoopNode : XmlRecordBase {
         return new Definition(EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.StandardLoopNodeType]);
     }
     
-    public string GetLabel() {
+    public string GetValue() {
         NodeSpec @__descriptor = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.StandardLoopNodeText];
         return XmlHelper.GetValue(this.GetNode(),@__descriptor);
     }   
      
-    public void SetLabel(string newValue) {
+    public void SetValue(string newValue) {
         NodeSpec @__descriptor = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.StandardLoopNodeText];
         XmlHelper.SetValue(this.GetNode(),@__descriptor,newValue);
     } 

@@ -21,8 +21,8 @@ public class SemanticClassesTests
         Assert.Equal(3, process.Task.ItemCount());
         Assert.Equal(new[] { "Task_Check", "Task_Confirm", "Task_Reject" }, tasks.Select(t => t.Id.GetValue()).ToArray());
         Assert.Equal(new[] { "Check stock", "Confirm order", "Reject order" }, tasks.Select(t => t.Name.GetValue()).ToArray());
-        Assert.Equal("Flow_1", tasks[0].Incoming.Cast<LoopCharacteristicsNode>().Single().GetTitle());
-        Assert.Equal("Flow_2", tasks[0].Outgoing.Cast<LoopCharacteristicsNode>().Single().GetTitle());
+        Assert.Equal("Flow_1", tasks[0].Incoming.Cast<LoopCharacteristicsNode>().Single().GetValue());
+        Assert.Equal("Flow_2", tasks[0].Outgoing.Cast<LoopCharacteristicsNode>().Single().GetValue());
 
         ProcessElement start = process.StartEvent.Cast<ProcessElement>().Single();
         Assert.Equal("Start_1", start.Id.GetValue());
@@ -36,7 +36,7 @@ public class SemanticClassesTests
         Assert.Equal("Gateway_Stock", gateway.Id.GetValue());
         Assert.Equal("In stock?", gateway.Name.GetValue());
         Assert.Equal("Flow_No", gateway.Default.GetValue());
-        Assert.Equal(new[] { "Flow_Yes", "Flow_No" }, gateway.Outgoing.Cast<LoopCharacteristicsNode>().Select(n => n.GetTitle()).ToArray());
+        Assert.Equal(new[] { "Flow_Yes", "Flow_No" }, gateway.Outgoing.Cast<LoopCharacteristicsNode>().Select(n => n.GetValue()).ToArray());
         Assert.False(gateway.GatewayDirection.HasValue());
 
         ExtensionModel2 data = process.DataObject.Cast<ExtensionModel2>().Single();
@@ -68,7 +68,7 @@ public class SemanticClassesTests
         Assert.Equal("Sales", lane.Name.GetValue());
         Assert.Equal(6, lane.FlowNodeRef.GetCount());
         Assert.Equal(new[] { "Start_1", "Task_Check", "Gateway_Stock", "Task_Confirm", "Task_Reject", "End_1" },
-            lane.FlowNodeRef.Cast<StandardLoopNode>().Select(n => n.GetLabel()).ToArray());
+            lane.FlowNodeRef.Cast<StandardLoopNode>().Select(n => n.GetValue()).ToArray());
         Assert.False(lane.ChildLaneSet.HasItems());
 
         ProcessModel2 collaboration = definitions.Collaboration.Cast<ProcessModel2>().Single();
