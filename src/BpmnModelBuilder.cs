@@ -16,15 +16,15 @@ internal sealed class BpmnModelBuilder
     /// <returns></returns>
     public static Model LoadModel(string file)
     {
-        DefinitionsLoader d = DefinitionsLoader.LoadDefinitions(file);
+        DefinitionsLoader document = DefinitionsLoader.LoadDefinitions(file);
 
         // Only the first definitions item is read; a file with none yields null instead of an
         // empty model.
-        Nodes tde = d.Definitions.FirstOrDefault();
-        if (tde == null) { return null; }
+        Nodes definitions = document.Definitions.FirstOrDefault();
+        if (definitions == null) { return null; }
 
         Model m = new Model();
-        m.Root = ElementConverter.ToElement(tde);
+        m.Root = ElementConverter.ToElement(definitions);
 
         foreach (KeyValuePair<string, List<Element>> keyValue in m.Root.Elements)
         {
@@ -41,7 +41,7 @@ internal sealed class BpmnModelBuilder
             }
         }
 
-        foreach (ContainerNode diagram in tde.BPMNDiagram)
+        foreach (ContainerNode diagram in definitions.BPMNDiagram)
         {
             // An unnamed diagram gets an empty name, never null.
             string diagramName = diagram.Name.HasValue() ? diagram.Name.GetValue() : string.Empty;

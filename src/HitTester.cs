@@ -38,8 +38,8 @@ internal sealed class HitTester
             // never tested.
             for (int i = 1; i < edge.Points.Count; i++)
             {
-                pt1 = (PointF)edge.Points[i - 1];
-                pt2 = (PointF)edge.Points[i];
+                pt1 = edge.Points[i - 1];
+                pt2 = edge.Points[i];
 
                 // Make the big important call!
                 numIntersections = FindCircleLineIntersections(point, tolerance, pt1, pt2,
@@ -81,7 +81,7 @@ internal sealed class HitTester
 			{
 				// Only the first bounds entry is tested, and RectangleF.Contains includes the left
 				// and top sides but excludes the right and bottom.
-				RectangleF shapeBounds = (RectangleF)shape.Bounds[0];
+				RectangleF shapeBounds = shape.Bounds[0];
 				if (shapeBounds.Contains(point))
 				{
 					matches.Add(shape);
@@ -151,7 +151,7 @@ internal sealed class HitTester
 			if (!object.ReferenceEquals(testShape, shape) && testShape.Bounds != null
 				&& testShape.Bounds.Count > 0)
 			{
-				RectangleF testAsset = (RectangleF)testShape.Bounds[0];
+				RectangleF testAsset = testShape.Bounds[0];
                 if (testAsset.Contains(searchLocation))
                 {
                     matches.Add(testShape);
@@ -193,7 +193,7 @@ internal sealed class HitTester
         {
             if (testShape.Bounds != null && testShape.Bounds.Count > 0)
             {
-                RectangleF testAsset = (RectangleF)testShape.Bounds[0];
+                RectangleF testAsset = testShape.Bounds[0];
                 // The parent shape itself fails the Contains test and is left out, while shapes
                 // lying wholly inside it still intersect and are kept.
                 if (!testAsset.Contains(searchLocation) &&
@@ -305,8 +305,8 @@ internal sealed class HitTester
 				return 1;
 			}
 
-			Rectangle xBounds = (Rectangle)x.Bounds[0];
-			Rectangle yBounds = (Rectangle)y.Bounds[0];
+			Rectangle xBounds = x.Bounds[0];
+			Rectangle yBounds = y.Bounds[0];
 
 			Size xSize = xBounds.Size;
 			Size ySize = yBounds.Size;

@@ -13,13 +13,11 @@ internal sealed class LoopCharacteristicsNode : XmlRecordBase {
     }
     
     public string GetValue() {
-        NodeSpec @__descriptor = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LoopCharacteristicsNodeText];
-        return XmlHelper.GetValue(this.GetNode(),@__descriptor);
+        return XmlHelper.GetValue(this.GetNode(),EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LoopCharacteristicsNodeText]);
     }   
      
     public void SetValue(string newValue) {
-        NodeSpec @__descriptor = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LoopCharacteristicsNodeText];
-        XmlHelper.SetValue(this.GetNode(),@__descriptor,newValue);
+        XmlHelper.SetValue(this.GetNode(),EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.LoopCharacteristicsNodeText],newValue);
     } 
     
     /// <summary>

@@ -267,7 +267,7 @@ internal sealed class Period
 					break;
 				case 7:
 					// Digit count sets the scale: "5" gives 0.5 and "05" gives 0.05.
-					fraction = number * System.Math.Pow(0.1, (double)numOfDigits);
+					fraction = number * System.Math.Pow(0.1, numOfDigits);
 					break;
 			}
 			parsingStatus = nextParsingState + 1;

@@ -13,13 +13,11 @@ internal sealed class StandardLoopNode : XmlRecordBase {
     }
     
     public string GetValue() {
-        NodeSpec @__descriptor = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.StandardLoopNodeText];
-        return XmlHelper.GetValue(this.GetNode(),@__descriptor);
+        return XmlHelper.GetValue(this.GetNode(),EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.StandardLoopNodeText]);
     }   
      
     public void SetValue(string newValue) {
-        NodeSpec @__descriptor = EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.StandardLoopNodeText];
-        XmlHelper.SetValue(this.GetNode(),@__descriptor,newValue);
+        XmlHelper.SetValue(this.GetNode(),EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.StandardLoopNodeText],newValue);
     } 
     
     /// <summary>

@@ -32,8 +32,6 @@ sealed class XmlDocumentHelper
     {
         if (Xml.GetNode() is XmlDocument)
         {
-            XmlDocument Document = (XmlDocument)Xml.GetNode();
-            XmlNode Root = Document.DocumentElement;
             return;
         }
 
