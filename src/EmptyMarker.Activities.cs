@@ -1,4 +1,4 @@
-/// <summary>Schema table entries of the flow node, activity, event, gateway, choreography activity and conversation node classes (Activities area).</summary>
+/// <summary>Schema table entries of the flow node, activity, event, gateway, choreography activity and conversation node classes.</summary>
 internal sealed partial class EmptyMarker
 {
     // tFlowNode (Activity2)

@@ -1,4 +1,4 @@
-/// <summary>Schema table entries of the Misc area (Condition, DocumentationBase, the Interop/BPMN.g/nc_generated classes and the small model files).</summary>
+/// <summary>Schema table entries of the base, root and throw event classes (Condition, BaseModel, DocumentationBase) and of the other element classes, including those in SchemaElement.cs, TaskModel.cs and ProcessModel2.cs.</summary>
 internal sealed partial class EmptyMarker
 {
     // tBaseElement (Condition)

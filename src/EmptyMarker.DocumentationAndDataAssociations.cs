@@ -1,4 +1,4 @@
-/// <summary>Schema table entries of the leftover classes (CollectionEnumeratorF, ReportPreface, ReportContents, SequenceFlowModel, TransactionModel, CatchModel).</summary>
+/// <summary>Schema table entries of documentation, extension elements, formal expressions and data associations (CollectionEnumeratorF, ReportPreface, ReportContents, SequenceFlowModel, TransactionModel, CatchModel).</summary>
 internal sealed partial class EmptyMarker
 {
     // tDocumentation (CollectionEnumeratorF)
