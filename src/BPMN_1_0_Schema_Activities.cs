@@ -24,7 +24,7 @@ internal class ActivityModel2 : Activity2
 	{
 		InitiatingParticipantRef = new ActivityModel2.TextSource038(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityModel2InitiatingParticipantRef]);
 		LoopType = new ActivityModel2.TextSource039(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityModel2LoopType]);
-		// ResourceCollectionFieldA and ResourceCollectionFieldB differ by spec key and iterator
+		// ParticipantRef and CorrelationKey differ by spec key and iterator
 		// type. Each enumerates children of this wrapper's node.
 		ParticipantRef = new ActivityModel2.ChoreographyNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityModel2ParticipantRef]);
 		CorrelationKey = new ActivityModel2.ConversationNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.ActivityModel2CorrelationKey]);

@@ -23,8 +23,9 @@ internal class EventModel : Condition
 	private void Initialize()
 	{
 		Name = new EventModel.TextSource041(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelName]);
-		// ConfigFieldB, C and D are separate collections over the same node. They differ only by
-		// spec key, and B and C also share an iterator type.
+		// ParticipantRef, MessageFlowRef and CorrelationKey are separate collections over the same
+		// node. They differ only by spec key, and ParticipantRef and MessageFlowRef also share an
+		// iterator type.
 		ParticipantRef = new EventModel.PoolNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelParticipantRef]);
 		MessageFlowRef = new EventModel.SignalNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelMessageFlowRef]);
 		CorrelationKey = new EventModel.TimerNodes(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.EventModelCorrelationKey]);
@@ -149,7 +150,7 @@ internal sealed class EventWithDefinitionModel : EventModel
 	public EventWithDefinitionModel.ErrorNodes ParticipantAssociation;
 	public EventWithDefinitionModel(XmlNode node) : base(node)
 	{
-		// Binds only ConfigBinding and ConfigCollectionField. EventModel's fields were bound by
+		// Binds only CalledCollaborationRef and ParticipantAssociation. EventModel's fields were bound by
 		// its own constructor.
 		Initialize();
 	}

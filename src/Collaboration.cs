@@ -69,7 +69,7 @@ internal class Collaboration : Subprocess {
     /// </summary>
     private void InitializeCollections() {
         TriggeredByEvent = new Collaboration.TextSource026(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.CollaborationTriggeredByEvent]);
-        // Field name, key and wrapper type often differ in wording: GroupCollection uses a
+        // Field name, key and wrapper type often differ in wording: LaneSet uses a
         // DiagramShapeList keyed by CollaborationLaneSet that yields MessageModel. When adding or
         // moving a line, match the key to the field, not the names. Pairing a field with another
         // key makes it read and write that key's children instead.
@@ -120,7 +120,7 @@ internal class Collaboration : Subprocess {
         XmlHelper.SetQualifiedAttribute(this.GetNode(), StringTable.DecodeString(521734894), StringTable.DecodeString(521734697), new XmlQualifiedName(StringTable.DecodeString(521743589), StringTable.DecodeString(521741102)));
     }
     /// <summary>
-    /// Enumerator behind SiteElementSet. Only Current is overridden, so stepping and resetting come
+    /// Enumerator behind SubProcess. Only Current is overridden, so stepping and resetting come
     /// from IteratorBase. The cast to XmlNode throws InvalidCastException when the inner item is a
     /// non-null object of another type, and lets a null item through to the Collaboration
     /// constructor.
@@ -157,7 +157,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// Enumeration-only accessor behind ChildCollection, over children matched by the
+    /// Enumeration-only accessor behind AdHocSubProcess, over children matched by the
     /// CollaborationAdHocSubProcess spec, with a count and an indexed read but no Append. Each
     /// GetEnumerator call starts a fresh pass through Diagram2.ComplexItemEnumerator.
     /// </summary>
@@ -183,7 +183,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// Enumeration-only accessor behind SchemaCollection, keyed by CollaborationAssociation. Items come
+    /// Enumeration-only accessor behind Association, keyed by CollaborationAssociation. Items come
     /// from Label2.ExtendedEnumerator, and there is no positional access.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
@@ -208,7 +208,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// Enumeration-only accessor behind SectionCollection, keyed by CollaborationArtifact. Items
+    /// Enumeration-only accessor behind Artifact, keyed by CollaborationArtifact. Items
     /// come from Bounds.ContentEnumerator.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
@@ -233,7 +233,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// Enumeration-only accessor behind ResourceCollection, keyed by CollaborationBoundaryEvent. Items
+    /// Enumeration-only accessor behind BoundaryEvent, keyed by CollaborationBoundaryEvent. Items
     /// come from IntermediateEvent.AccountEnumerator.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
@@ -258,7 +258,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// Enumeration-only accessor behind TemplateCollection, keyed by CollaborationBusinessRuleTask. Items
+    /// Enumeration-only accessor behind BusinessRuleTask, keyed by CollaborationBusinessRuleTask. Items
     /// come from LoopActivity.ButtonGroupEnumerator.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
@@ -283,7 +283,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// Typed list behind RecordCollection: the children matched by the CollaborationInclusiveGateway spec,
+    /// Typed list behind InclusiveGateway: the children matched by the CollaborationInclusiveGateway spec,
     /// each wrapped as IncludeElement. Every list class below has the same members; only the spec,
     /// the wrapper type and the enumerator differ. DefaultMember names Item for late-bound callers
     /// that honour the attribute. C# indexer syntax does not apply because Item is a method, so C#
@@ -370,8 +370,8 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind NoteCollection, keyed by CollaborationCallActivity, yielding DataObject. Not to be
-    /// confused with DiagramNoteList, which backs ValueCollection.
+    /// List behind CallActivity, keyed by CollaborationCallActivity, yielding DataObject. Not to be
+    /// confused with DiagramNoteList, which backs EndEvent.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramMarkerList : System.Collections.IEnumerable {
@@ -416,7 +416,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind LinkCollection, keyed by CollaborationCallChoreography, yielding ActivityWithIoModel.
+    /// List behind CallChoreography, keyed by CollaborationCallChoreography, yielding ActivityWithIoModel.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramLabelList : System.Collections.IEnumerable {
@@ -461,8 +461,8 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind TagCollection, keyed by CollaborationIntermediateCatchEvent, yielding ProcessModel. DiagramTagList
-    /// is a different class that backs OptionCollection.
+    /// List behind IntermediateCatchEvent, keyed by CollaborationIntermediateCatchEvent, yielding ProcessModel. DiagramTagList
+    /// is a different class that backs ParallelGateway.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramTooltipList : System.Collections.IEnumerable {
@@ -552,7 +552,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind FieldCollection, keyed by CollaborationChoreographyTask, yielding Engine.
+    /// List behind ChoreographyTask, keyed by CollaborationChoreographyTask, yielding Engine.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramBoundsList : System.Collections.IEnumerable {
@@ -597,7 +597,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind RuleCollection, keyed by CollaborationManualTask, yielding ParticipantModel.
+    /// List behind ManualTask, keyed by CollaborationManualTask, yielding ParticipantModel.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramHandleList : System.Collections.IEnumerable {
@@ -642,8 +642,8 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind FilterCollection, keyed by CollaborationDataObject, yielding ExtensionModel2.
-    /// StyleCollection uses DiagramStencilList, not this class.
+    /// List behind DataObject, keyed by CollaborationDataObject, yielding ExtensionModel2.
+    /// SubChoreography uses DiagramStencilList, not this class.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramStyleList : System.Collections.IEnumerable {
@@ -688,7 +688,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind ActionCollection, keyed by CollaborationComplexGateway, yielding ChoreographyModel.
+    /// List behind ComplexGateway, keyed by CollaborationComplexGateway, yielding ChoreographyModel.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramWaypointList : System.Collections.IEnumerable {
@@ -733,8 +733,8 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind GroupCollection, keyed by CollaborationLaneSet, yielding MessageModel.
-    /// TemplateCollection uses DiagramGroupSet, a separate enumeration-only class.
+    /// List behind LaneSet, keyed by CollaborationLaneSet, yielding MessageModel.
+    /// BusinessRuleTask uses DiagramGroupSet, a separate enumeration-only class.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramShapeList : System.Collections.IEnumerable {
@@ -779,7 +779,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind OptionCollection, keyed by CollaborationParallelGateway, yielding TimerModel.
+    /// List behind ParallelGateway, keyed by CollaborationParallelGateway, yielding TimerModel.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramTagList : System.Collections.IEnumerable {
@@ -824,7 +824,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind ColumnCollection, keyed by CollaborationDataObjectReference, yielding Caching.
+    /// List behind DataObjectReference, keyed by CollaborationDataObjectReference, yielding Caching.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramPlaneList : System.Collections.IEnumerable {
@@ -869,7 +869,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind ParameterCollection, keyed by CollaborationReceiveTask, yielding
+    /// List behind ReceiveTask, keyed by CollaborationReceiveTask, yielding
     /// ProcessRootModel.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
@@ -915,8 +915,8 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind RowCollection, keyed by CollaborationDataStoreReference, yielding SchemaModel.
-    /// SchemaCollection is LaneNodes, not this class.
+    /// List behind DataStoreReference, keyed by CollaborationDataStoreReference, yielding SchemaModel.
+    /// Association is LaneNodes, not this class.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramLegendList : System.Collections.IEnumerable {
@@ -961,7 +961,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind ValueCollection, keyed by CollaborationEndEvent, yielding ExecutableProcessModel.
+    /// List behind EndEvent, keyed by CollaborationEndEvent, yielding ExecutableProcessModel.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramNoteList : System.Collections.IEnumerable {
@@ -1006,7 +1006,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind EventCollection, keyed by CollaborationScriptTask, yielding TaskElement.
+    /// List behind ScriptTask, keyed by CollaborationScriptTask, yielding TaskElement.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramPaletteList : System.Collections.IEnumerable {
@@ -1051,7 +1051,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind HeaderCollection, keyed by CollaborationEvent, yielding SequenceFlow.
+    /// List behind Event, keyed by CollaborationEvent, yielding SequenceFlow.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramAnchorList : System.Collections.IEnumerable {
@@ -1096,8 +1096,8 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind FooterCollection, keyed by CollaborationSendTask, yielding SubProcessElement.
-    /// ScriptCollection's SubProcessNodes yields DataObjectModel instead.
+    /// List behind SendTask, keyed by CollaborationSendTask, yielding SubProcessElement.
+    /// Group's SubProcessNodes yields DataObjectModel instead.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramCanvasList : System.Collections.IEnumerable {
@@ -1142,7 +1142,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind MenuCollection, keyed by CollaborationEventBasedGateway, yielding ReportImage.
+    /// List behind EventBasedGateway, keyed by CollaborationEventBasedGateway, yielding ReportImage.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramTokenList : System.Collections.IEnumerable {
@@ -1187,7 +1187,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind PanelCollection, keyed by CollaborationSequenceFlow, yielding EventDefinitionElement.
+    /// List behind SequenceFlow, keyed by CollaborationSequenceFlow, yielding EventDefinitionElement.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramViewList : System.Collections.IEnumerable {
@@ -1232,7 +1232,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind ButtonCollection, keyed by CollaborationStartEvent, yielding ProcessElement.
+    /// List behind StartEvent, keyed by CollaborationStartEvent, yielding ProcessElement.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramCursorList : System.Collections.IEnumerable {
@@ -1277,7 +1277,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind PageCollection, keyed by CollaborationFlowElement, yielding Gateway.
+    /// List behind FlowElement, keyed by CollaborationFlowElement, yielding Gateway.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramEdgeList : System.Collections.IEnumerable {
@@ -1322,7 +1322,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind CalloutCollection, keyed by CollaborationExclusiveGateway, yielding ReportLink.
+    /// List behind ExclusiveGateway, keyed by CollaborationExclusiveGateway, yielding ReportLink.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramCalloutList : System.Collections.IEnumerable {
@@ -1367,8 +1367,8 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind ToolCollection, keyed by CollaborationServiceTask, yielding GatewayElement.
-    /// PageCollection yields Gateway, a different wrapper.
+    /// List behind ServiceTask, keyed by CollaborationServiceTask, yielding GatewayElement.
+    /// FlowElement yields Gateway, a different wrapper.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramSymbolList : System.Collections.IEnumerable {
@@ -1413,7 +1413,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind StyleCollection, keyed by CollaborationSubChoreography, yielding DefinitionsElement.
+    /// List behind SubChoreography, keyed by CollaborationSubChoreography, yielding DefinitionsElement.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramStencilList : System.Collections.IEnumerable {
@@ -1458,7 +1458,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind ScriptCollection, keyed by CollaborationGroup, yielding DataObjectModel.
+    /// List behind Group, keyed by CollaborationGroup, yielding DataObjectModel.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class SubProcessNodes : System.Collections.IEnumerable {
@@ -1503,10 +1503,10 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// This list yields Collaboration, so collaborations nest through SiteElementSet. Construction
+    /// This list yields Collaboration, so collaborations nest through SubProcess. Construction
     /// does not recurse: a Collaboration's constructor only builds accessor objects, and a nested
     /// Collaboration comes into being only when At, First, Last, Append or enumeration asks for it.
-    /// The list backs SiteElementSet, the one field not named with a Collection suffix, and reads
+    /// The list backs SubProcess, the one field not named with a Collection suffix, and reads
     /// the CollaborationSubProcess spec.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
@@ -1556,7 +1556,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind ContentCollection, keyed by CollaborationImplicitThrowEvent, yielding AdapterHost.
+    /// List behind ImplicitThrowEvent, keyed by CollaborationImplicitThrowEvent, yielding AdapterHost.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramOverlayList : System.Collections.IEnumerable {
@@ -1601,7 +1601,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind ModuleCollection, keyed by CollaborationTask, yielding Pool.
+    /// List behind Task, keyed by CollaborationTask, yielding Pool.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramGridList : System.Collections.IEnumerable {
@@ -1646,7 +1646,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind WidgetCollection, keyed by CollaborationTextAnnotation, yielding ExtensionElement.
+    /// List behind TextAnnotation, keyed by CollaborationTextAnnotation, yielding ExtensionElement.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class ArtifactNodes : System.Collections.IEnumerable {
@@ -1691,7 +1691,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind BlockCollection, keyed by CollaborationTransaction, yielding ProcessModelElement.
+    /// List behind Transaction, keyed by CollaborationTransaction, yielding ProcessModelElement.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
     public sealed class DiagramThemeList : System.Collections.IEnumerable {
@@ -1736,7 +1736,7 @@ internal class Collaboration : Subprocess {
         }
     }
     /// <summary>
-    /// List behind ZoneCollection, keyed by CollaborationUserTask, yielding ReportSummary. The class
+    /// List behind UserTask, keyed by CollaborationUserTask, yielding ReportSummary. The class
     /// name matches the outer type's name, but its items are not Collaboration objects.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]

@@ -937,7 +937,7 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// ReportSection adds four binding attributes and the SectionItems list. After them come the
+    /// ReportSection adds four binding attributes and the BPMNLabel list. After them come the
     /// Waypoint, Id and Extension entries it shares with ReportHeader, using the same key ids, so code that
     /// reads a header's entries finds them on a section too.
     /// </summary>
@@ -951,7 +951,7 @@ internal sealed partial class ElementConverter
         item.Attributes.Add(StringTable.GetName(521737964), FormatDisplayText(value.SourceElement));
         item.Attributes.Add(StringTable.GetName(521737968), FormatDisplayText(value.TargetElement));
         item.Attributes.Add(StringTable.GetName(521734868), FormatDisplayText(value.MessageVisibleKind));
-        // SectionItems follows the ToElementList rule, so this entry can hold null, an empty list
+        // BPMNLabel follows the ToElementList rule, so this entry can hold null, an empty list
         // or the converted items.
         item.Elements.Add(StringTable.GetName(521734846), ToElementList(value.BPMNLabel));
         item.Elements.Add(StringTable.GetName(521737917), ToElementList(value.Waypoint));
@@ -981,7 +981,7 @@ internal sealed partial class ElementConverter
     {
         Element item = new Element();
         item.TypeName = value.GetNode().LocalName;
-        // TableRows follows the ToElementList rule, so a table whose rows list is absent gets null
+        // Bounds follows the ToElementList rule, so a table whose rows list is absent gets null
         // here, not an empty list.
         item.Elements.Add(StringTable.GetName(521737211), ToElementList(value.Bounds));
         item.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(value.Id));

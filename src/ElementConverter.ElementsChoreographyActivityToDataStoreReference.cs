@@ -75,7 +75,7 @@ internal sealed partial class ElementConverter
         result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
         result.Elements.Add(StringTable.GetName(521738285), ToElementList(model.ParticipantRef));
-        // EventDefinitions uses the key id that the Engine overload uses for Definitions and that
+        // Rendering uses the key id that the Engine overload uses for Definitions and that
         // DataStoreModel2 uses again.
         result.Elements.Add(StringTable.GetName(521738433), ToElementList(model.MessageFlowRef));
         result.Elements.Add(StringTable.GetName(521738290), ToElementList(model.CorrelationKey));
@@ -299,7 +299,7 @@ internal sealed partial class ElementConverter
 
     /// <summary>
     /// Same fields as ActivityModel2, with Definitions added in front under the key the event
-    /// overloads use for EventDefinitions.
+    /// overloads use for Rendering.
     /// </summary>
     public static Element ToElement(Engine model)
     {
@@ -460,7 +460,7 @@ internal sealed partial class ElementConverter
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
         result.Attributes.Add(StringTable.GetName(521746943), FormatDisplayText(model.Name));
-        // ImportLocation is a child list under the key id that ErrorModel2 uses for its ErrorCode
+        // CorrelationPropertyRef is a child list under the key id that ErrorModel2 uses for its ErrorCode
         // attribute.
         result.Elements.Add(StringTable.GetName(521740009), ToElementList(model.CorrelationPropertyRef));
         result.Attributes.Add(StringTable.GetName(521746918), FormatDisplayText(model.Id));
@@ -487,7 +487,7 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        // ErrorCode is an attribute while ErrorStructure is a child list. EscalationModel2 below
+        // ErrorCode is an attribute while DataPath is a child list. EscalationModel2 below
         // follows the same split.
         result.Attributes.Add(StringTable.GetName(521740009), FormatDisplayText(model.CorrelationPropertyRef));
         result.Elements.Add(StringTable.GetName(521739966), ToElementList(model.DataPath));
@@ -501,7 +501,7 @@ internal sealed partial class ElementConverter
     {
         var result = new Element();
         result.TypeName = model.GetNode().LocalName;
-        // MappingSource is an attribute but MappingTarget is a child list, so the two ends of a
+        // MappingSource is an attribute but MessagePath is a child list, so the two ends of a
         // mapping are stored differently.
         result.Attributes.Add(StringTable.GetName(521739917), FormatDisplayText(model.MessageRef));
         result.Elements.Add(StringTable.GetName(521739934), ToElementList(model.MessagePath));
@@ -598,7 +598,7 @@ internal sealed partial class ElementConverter
     }
 
     /// <summary>
-    /// CacheMode has its own key id. Language and body share the keys used by the other
+    /// DataObjectRef has its own key id. Language and body share the keys used by the other
     /// expression-like overloads.
     /// </summary>
     public static Element ToElement(Caching model)

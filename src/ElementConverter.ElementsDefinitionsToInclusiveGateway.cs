@@ -1,6 +1,6 @@
 internal sealed partial class ElementConverter {
   /// <summary>
-  /// Slot24, Slot11, Slot15, Slot16, Slot21, Slot23, Slot34, Slot36 and Slot42 to Slot44 use the
+  /// The event definition lists (EventDefinition, and CancelEventDefinition to TimerEventDefinition) use the
   /// same keys as Part04 to Part14 in ConvertProcess. A consumer that looks up children by name
   /// finds these lists under the same names on both element kinds, so renaming one of those keys
   /// affects both.
@@ -167,8 +167,8 @@ internal sealed partial class ElementConverter {
     elem.TypeName = valueObj.GetNode().LocalName;
     // Attributes
     elem.Attributes.Add(StringTable.DecodeString(521746943), FormatDisplayText(valueObj.Name));
-    // SignalItem shares its key with GridCells in ConvertErrorEvent, and SignalTitle shares its
-    // key with GridColumns there.
+    // StructureRef shares its key with StructureRef in ConvertErrorEvent, and Name shares its
+    // key with Name there.
     elem.Attributes.Add(StringTable.DecodeString(521732709), FormatDisplayText(valueObj.ErrorCode));
     elem.Attributes.Add(StringTable.DecodeString(521732725), FormatDisplayText(valueObj.StructureRef));
     elem.Attributes.Add(StringTable.DecodeString(521746918), FormatDisplayText(valueObj.Id));
@@ -251,7 +251,7 @@ internal sealed partial class ElementConverter {
   public static BPMN.Element ToElement(ReportLink valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
-    // The LinkTarget key is the same one ConvertLane uses for IncludeBinding.
+    // The Default key is the same one ConvertLane uses for Default.
     elem.Attributes.Add(StringTable.DecodeString(521746821), FormatDisplayText(valueObj.Default));
     elem.Attributes.Add(StringTable.DecodeString(521739898), FormatDisplayText(valueObj.GatewayDirection));
     elem.Elements.Add(StringTable.DecodeString(521737627), ToElementList(valueObj.Incoming));
@@ -322,8 +322,8 @@ internal sealed partial class ElementConverter {
 
   /// <summary>
   /// ConvertGateway, ConvertTransaction, ConvertExclusiveGateway, ConvertBoundaryEvent and
-  /// ConvertIntermediateEvent share the keys from FilterFields through Annotations. Only the
-  /// members added before FilterFields differ.
+  /// ConvertIntermediateEvent share the keys from ResourceRole through Annotations. Only the
+  /// members added before ResourceRole differ.
   /// </summary>
   public static BPMN.Element ToElement(ReportFilter valueObj) {
     BPMN.Element elem = new BPMN.Element();
@@ -345,7 +345,7 @@ internal sealed partial class ElementConverter {
   public static BPMN.Element ToElement(ReportSort valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
-    // SortKeys uses the same attribute key as Marker in ConvertIntermediateEvent.
+    // Implementation uses the same attribute key as Marker in ConvertIntermediateEvent.
     elem.Attributes.Add(StringTable.DecodeString(521738653), FormatDisplayText(valueObj.Implementation));
     elem.Elements.Add(StringTable.DecodeString(521737221), ToElementList(valueObj.ResourceRole));
     elem.Elements.Add(StringTable.DecodeString(521737448), ToElementList(valueObj.HumanPerformer));
@@ -497,7 +497,7 @@ internal sealed partial class ElementConverter {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
     elem.Attributes.Add(StringTable.DecodeString(521738653), FormatDisplayText(valueObj.Implementation));
-    // EventDefinitions and Marker are the only members added on top of the shared gateway key
+    // Rendering and Marker are the only members added on top of the shared gateway key
     // sequence.
     elem.Elements.Add(StringTable.DecodeString(521732774), ToElementList(valueObj.Rendering));
     elem.Elements.Add(StringTable.DecodeString(521737221), ToElementList(valueObj.ResourceRole));
@@ -631,7 +631,7 @@ internal sealed partial class ElementConverter {
   public static BPMN.Element ToElement(IncludeElement valueObj) {
     BPMN.Element elem = new BPMN.Element();
     elem.TypeName = valueObj.GetNode().LocalName;
-    // IncludeBinding shares the LinkTarget key from ConvertScriptTask. The rest of the method
+    // Default shares the Default key from ConvertScriptTask. The rest of the method
     // follows the same shape as ConvertTask.
     elem.Attributes.Add(StringTable.DecodeString(521746821), FormatDisplayText(valueObj.Default));
     elem.Attributes.Add(StringTable.DecodeString(521739898), FormatDisplayText(valueObj.GatewayDirection));

@@ -504,7 +504,7 @@ internal sealed partial class ElementConverter {
 
     /// <summary>
     /// Builds an element from an event. Each event definition kind is kept in its own list, next to
-    /// the general EventDefinitions list and the EventDefinitionRefs list.
+    /// the general Rendering list and the EventDefinitionRefs list.
     /// </summary>
     public static BPMN.Element ToElement(Event source) {
         BPMN.Element element = new BPMN.Element();
@@ -525,7 +525,7 @@ internal sealed partial class ElementConverter {
         element.Elements.Add(StringTable.GetName(521748477), ToElementList(source.SignalEventDefinition));
         element.Elements.Add(StringTable.GetName(521748441), ToElementList(source.TerminateEventDefinition));
         element.Elements.Add(StringTable.GetName(521748408), ToElementList(source.TimerEventDefinition));
-        // Terminate definitions use key 521738676, which is close to the EventDefinitions key
+        // Terminate definitions use key 521738676, which is close to the Rendering key
         // 521738670 but not the same. Copying one line to another must keep them apart.
         element.Elements.Add(StringTable.GetName(521738676), ToElementList(source.EventDefinitionRef));
         element.Elements.Add(StringTable.GetName(521737295), ToElementList(source.Property));

@@ -100,7 +100,7 @@ internal sealed partial class ElementConverter
 	{
 		Element element = new Element();
 		element.TypeName = source.GetNode().LocalName;
-		// Key 521738653 is reused for Gateway Implementation and ReportSummary SummaryLabel, so these three
+		// Key 521738653 is reused for Gateway Implementation and ReportSummary Implementation, so these three
 		// members appear under one attribute name.
 		element.Attributes.Add(StringTable.GetName(521738653), FormatDisplayText(source.Implementation));
 		element.Attributes.Add(StringTable.GetName(521739917), FormatDisplayText(source.MessageRef));
@@ -518,7 +518,7 @@ internal sealed partial class ElementConverter
 	}
 
 	/// <summary>
-	/// SummaryLabel and SummaryValues are the only summary-specific entries, followed by the full
+	/// Implementation and Rendering are the only summary-specific entries, followed by the full
 	/// shared block that Task nodes use.
 	/// </summary>
 	public static Element ToElement(ReportSummary source)
@@ -528,7 +528,7 @@ internal sealed partial class ElementConverter
 		// Key 521738653 puts the label under the same attribute name as sub-process Implementation and
 		// gateway Implementation.
 		element.Attributes.Add(StringTable.GetName(521738653), FormatDisplayText(source.Implementation));
-		// SummaryValues is converted like any other child list, so each value becomes a node
+		// Rendering is converted like any other child list, so each value becomes a node
 		// through ToElementList.
 		element.Elements.Add(StringTable.GetName(521732774), ToElementList(source.Rendering));
 		element.Attributes.Add(StringTable.GetName(521747501), FormatDisplayText(source.IsForCompensation));

@@ -127,8 +127,8 @@ internal sealed class Nodes : XmlRecordBase
         LinkEventDefinition = new Resume(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesLinkEventDefinition]);
         Message = new Retry(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesMessage]);
         MessageEventDefinition = new Throttle(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesMessageEventDefinition]);
-        // The EntryList suffixes do not follow slot order. Slot38 holds EntryList32 and Slot39
-        // holds EntryList31, and Slot44 and Slot43 are swapped the same way. Keep each type paired
+        // The EntryList suffixes do not follow slot order. PartnerRole holds EntryList32 and Process
+        // holds EntryList31, and TimerEventDefinition and TerminateEventDefinition are swapped the same way. Keep each type paired
         // with the key shown here when reordering.
         PartnerEntity = new EntryList30(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesPartnerEntity]);
         PartnerRole = new EntryList32(this, EmptyMarker.Instance.GetNodeSpecs()[EmptyMarker.NodesPartnerRole]);
@@ -366,7 +366,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
     }
     /// <summary>
-    /// Typed list bound to Slot23, yielding ReportLegend wrappers. The other list classes in this
+    /// Typed list bound to EscalationEventDefinition, yielding ReportLegend wrappers. The other list classes in this
     /// file repeat this contract exactly and differ only in item type and iterator. Keep them in
     /// step when changing one.
     /// </summary>
@@ -470,7 +470,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot24, yielding ArtifactModel2. Same contract as Loop2, iterated with
+    /// Typed list bound to EventDefinition, yielding ArtifactModel2. Same contract as Loop2, iterated with
     /// ArtifactModel2.SimpleEnumerator.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
@@ -529,7 +529,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot45, yielding ContainerNode. Same contract as Loop2.
+    /// Typed list bound to BPMNDiagram, yielding ContainerNode. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class EntryList03 : global::System.Collections.IEnumerable
@@ -587,7 +587,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot11, yielding ConnectorModel. Same contract as Loop2.
+    /// Typed list bound to CancelEventDefinition, yielding ConnectorModel. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class Import : global::System.Collections.IEnumerable
@@ -645,7 +645,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot09, yielding ReportLayout. Same contract as Loop2.
+    /// Typed list bound to Extension, yielding ReportLayout. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class Operation : global::System.Collections.IEnumerable
@@ -703,7 +703,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot26, yielding ReportGroup. Same contract as Loop2.
+    /// Typed list bound to GlobalChoreographyTask, yielding ReportGroup. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class Escalation2 : global::System.Collections.IEnumerable
@@ -761,7 +761,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot13, yielding DefinitionsModel2. This is a different type from the
+    /// Typed list bound to Choreography, yielding DefinitionsModel2. This is a different type from the
     /// DefinitionsModel that Throttle yields, and the two are not interchangeable.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
@@ -820,7 +820,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot12, yielding DataModel2. This is a different type from the DataModel
+    /// Typed list bound to Category, yielding DataModel2. This is a different type from the DataModel
     /// that Wait yields.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
@@ -879,7 +879,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot25, yielding ReportSort. Same contract as Loop2.
+    /// Typed list bound to GlobalBusinessRuleTask, yielding ReportSort. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class Transaction2 : global::System.Collections.IEnumerable
@@ -937,7 +937,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot14, yielding ProcessModel2. Same contract as Loop2.
+    /// Typed list bound to Collaboration, yielding ProcessModel2. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class Compensation2 : global::System.Collections.IEnumerable
@@ -995,7 +995,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot27, yielding StartEventModel. Same contract as Loop2.
+    /// Typed list bound to GlobalConversation, yielding StartEventModel. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class ErrorEvent : global::System.Collections.IEnumerable
@@ -1053,7 +1053,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot15, yielding AssociationModel. This is a different type from the
+    /// Typed list bound to CompensateEventDefinition, yielding AssociationModel. This is a different type from the
     /// AssociationModel2 that Intermediate2 yields.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
@@ -1112,7 +1112,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot28, yielding TransactionModel2. Same contract as Loop2.
+    /// Typed list bound to GlobalManualTask, yielding TransactionModel2. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class Rendezvous : global::System.Collections.IEnumerable
@@ -1170,7 +1170,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot16, yielding TextModel. Same contract as Loop2.
+    /// Typed list bound to ConditionalEventDefinition, yielding TextModel. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class Throw : global::System.Collections.IEnumerable
@@ -1228,7 +1228,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot29, yielding BoundaryEventModel. Same contract as Loop2.
+    /// Typed list bound to GlobalScriptTask, yielding BoundaryEventModel. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class Cancel2 : global::System.Collections.IEnumerable
@@ -1286,7 +1286,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot30, yielding ReportFilter. Same contract as Loop2.
+    /// Typed list bound to GlobalTask, yielding ReportFilter. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class Link2 : global::System.Collections.IEnumerable
@@ -1344,7 +1344,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot17, yielding InterfaceModel. Same contract as Loop2.
+    /// Typed list bound to CorrelationProperty, yielding InterfaceModel. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class Start2 : global::System.Collections.IEnumerable
@@ -1402,7 +1402,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot31, yielding IntermediateEventModel. Same contract as Loop2.
+    /// Typed list bound to GlobalUserTask, yielding IntermediateEventModel. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class Terminate2 : global::System.Collections.IEnumerable
@@ -1460,7 +1460,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot18, yielding DocumentModel. Same contract as Loop2.
+    /// Typed list bound to DataStore, yielding DocumentModel. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class End2 : global::System.Collections.IEnumerable
@@ -1518,7 +1518,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot32, yielding FlowModel. Same contract as Loop2.
+    /// Typed list bound to Interfaces, yielding FlowModel. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class Pause : global::System.Collections.IEnumerable
@@ -1576,7 +1576,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot20, yielding SignalModel2. Same contract as Loop2.
+    /// Typed list bound to Error, yielding SignalModel2. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class Multi : global::System.Collections.IEnumerable
@@ -1634,7 +1634,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot08, yielding RestrictionElement. Same contract as Loop2.
+    /// Typed list bound to Imports, yielding RestrictionElement. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class Rule : global::System.Collections.IEnumerable
@@ -1692,7 +1692,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot19, yielding AssociationModel2. This is a different type from
+    /// Typed list bound to EndPoint, yielding AssociationModel2. This is a different type from
     /// Catch's AssociationModel.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
@@ -1751,7 +1751,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot33, yielding DataModel. This is a different type from Export's
+    /// Typed list bound to ItemDefinition, yielding DataModel. This is a different type from Export's
     /// DataModel2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
@@ -1810,7 +1810,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot21, yielding ReportChart. Same contract as Loop2.
+    /// Typed list bound to ErrorEventDefinition, yielding ReportChart. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class Call : global::System.Collections.IEnumerable
@@ -1868,7 +1868,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot22, yielding ReportGrid. Same contract as Loop2.
+    /// Typed list bound to Escalation, yielding ReportGrid. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class Activity2 : global::System.Collections.IEnumerable
@@ -1926,7 +1926,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot34, yielding LaneModel. Same contract as Loop2.
+    /// Typed list bound to LinkEventDefinition, yielding LaneModel. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class Resume : global::System.Collections.IEnumerable
@@ -1984,7 +1984,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot35, yielding CollaborationModel. This is a different type from the
+    /// Typed list bound to Message, yielding CollaborationModel. This is a different type from the
     /// CollaborationElement that EntryList38 yields.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
@@ -2043,7 +2043,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot36, yielding DefinitionsModel. This is a different type from
+    /// Typed list bound to MessageEventDefinition, yielding DefinitionsModel. This is a different type from
     /// Boundary's DefinitionsModel2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
@@ -2102,7 +2102,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot37, yielding ErrorModel. Same contract as Loop2.
+    /// Typed list bound to PartnerEntity, yielding ErrorModel. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class EntryList30 : global::System.Collections.IEnumerable
@@ -2160,7 +2160,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot39, not Slot38, yielding DefinitionsRootModel. Same contract as
+    /// Typed list bound to Process, not PartnerRole, yielding DefinitionsRootModel. Same contract as
     /// Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
@@ -2219,7 +2219,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot38, not Slot39, yielding EscalationModel. Same contract as Loop2.
+    /// Typed list bound to PartnerRole, not Process, yielding EscalationModel. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class EntryList32 : global::System.Collections.IEnumerable
@@ -2277,7 +2277,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot46, yielding ExtensionModel. Same contract as Loop2.
+    /// Typed list bound to Relationship, yielding ExtensionModel. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class EntryList33 : global::System.Collections.IEnumerable
@@ -2335,7 +2335,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot40, yielding OutputModel. Same contract as Loop2.
+    /// Typed list bound to Resource, yielding OutputModel. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class EntryList34 : global::System.Collections.IEnumerable
@@ -2393,7 +2393,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot10, yielding BaseModel. Same contract as Loop2.
+    /// Typed list bound to RootElement, yielding BaseModel. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class Interface : global::System.Collections.IEnumerable
@@ -2451,7 +2451,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot41, yielding DataElement. Same contract as Loop2.
+    /// Typed list bound to Signal, yielding DataElement. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class EntryList36 : global::System.Collections.IEnumerable
@@ -2509,7 +2509,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot42, yielding MessageElement. Same contract as Loop2.
+    /// Typed list bound to SignalEventDefinition, yielding MessageElement. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class EntryList37 : global::System.Collections.IEnumerable
@@ -2567,7 +2567,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot44, not Slot43, yielding CollaborationElement. Same contract as
+    /// Typed list bound to TimerEventDefinition, not TerminateEventDefinition, yielding CollaborationElement. Same contract as
     /// Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
@@ -2626,7 +2626,7 @@ internal sealed class Nodes : XmlRecordBase
 		}
 	}
     /// <summary>
-    /// Typed list bound to Slot43, not Slot44, yielding ArtifactElement. Same contract as Loop2.
+    /// Typed list bound to TerminateEventDefinition, not TimerEventDefinition, yielding ArtifactElement. Same contract as Loop2.
     /// </summary>
     [global::System.Reflection.DefaultMember ("Item")]
 	public sealed  class EntryList39 : global::System.Collections.IEnumerable
